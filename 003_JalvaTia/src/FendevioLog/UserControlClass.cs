@@ -1,0 +1,22 @@
+namespace JalvaTia.FendevioLog
+{
+    public class UserControlClass
+    {
+        public int camelIndex = 0;
+        public string camelUserName;
+
+        public UserControlClass()
+        {
+
+        }
+        /// <summary>
+        /// Index stays 0 when the parameterless constructor is used.
+        /// </summary>
+        public UserControlClass(int Index_, string UserName_)
+        {
+            camelIndex = Index_;
+            camelUserName = UserName_;
+        }
+
+    }
+}

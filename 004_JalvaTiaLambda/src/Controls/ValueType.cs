@@ -1,0 +1,13 @@
+using System;
+
+namespace JalvaTia.Lambda.Controls
+{
+    public enum ValueType
+    {
+        /// <summary>
+        /// 数値 is 0 and so is the default.
+        /// </summary>
+        数値,
+        文字列
+    }
+}

@@ -1,0 +1,889 @@
+namespace JalvaTia.Shotoku35 {
+    public partial class Table_KOA213 {
+		/// <summary>
+		/// 必要なデザイナ変数です。
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+		private JalvaTia.Lambda.Controls.RowList rowList1;
+		private JalvaTia.Lambda.Controls.Row row1;
+		private JalvaTia.Lambda.Controls.laTextBox laTextBox1;
+		private JalvaTia.Lambda.Controls.laTextBox laTextBox2;
+		private JalvaTia.Lambda.Controls.laTextBox laTextBox3;
+		private JalvaTia.Lambda.Controls.laComboBox laComboBox1;
+		private JalvaTia.Lambda.Controls.laComboBox laComboBox2;
+		private JalvaTia.Lambda.Controls.laComboBox laComboBox3;
+		private JalvaTia.Lambda.Controls.Row row2;
+		private JalvaTia.Lambda.Controls.laTextBox laTextBox4;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup8;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton15;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton16;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup7;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton13;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton14;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup6;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton11;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton12;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup5;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton9;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton10;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup4;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton7;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton8;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup3;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton5;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton6;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup2;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton3;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton4;
+		private JalvaTia.Lambda.Controls.laRadioGroup laRadioGroup1;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton1;
+		private JalvaTia.Lambda.Controls.laRadioButton laRadioButton2;
+
+		/// <summary>
+		/// 使用されているリソースに後処理を実行します。
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows フォーム デザイナで生成されたコード 
+		/// <summary> 
+		/// デザイナ サポートに必要なメソッドです。このメソッドの内容を 
+		/// コード エディタで変更しないでください。
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_KOA213));
+			this.rowList1 = new JalvaTia.Lambda.Controls.RowList();
+			this.row1 = new JalvaTia.Lambda.Controls.Row();
+			this.laTextBox1 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laTextBox2 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laTextBox3 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laComboBox1 = new JalvaTia.Lambda.Controls.laComboBox();
+			this.laComboBox2 = new JalvaTia.Lambda.Controls.laComboBox();
+			this.laComboBox3 = new JalvaTia.Lambda.Controls.laComboBox();
+			this.row2 = new JalvaTia.Lambda.Controls.Row();
+			this.laTextBox4 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laRadioGroup8 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton15 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton16 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup7 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton13 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton14 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup6 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton11 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton12 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup5 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton9 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton10 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup4 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton7 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton8 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup3 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton5 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton6 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup2 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton3 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton4 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup1 = new JalvaTia.Lambda.Controls.laRadioGroup();
+			this.laRadioButton1 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioButton2 = new JalvaTia.Lambda.Controls.laRadioButton();
+			this.laRadioGroup8.SuspendLayout();
+			this.laRadioGroup7.SuspendLayout();
+			this.laRadioGroup6.SuspendLayout();
+			this.laRadioGroup5.SuspendLayout();
+			this.laRadioGroup4.SuspendLayout();
+			this.laRadioGroup3.SuspendLayout();
+			this.laRadioGroup2.SuspendLayout();
+			this.laRadioGroup1.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// rowList1
+			// 
+			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+			this.rowList1.ColumnCursorHeight = 0;
+			this.rowList1.CurrentRowNum = 0;
+			this.rowList1.DataRows = null;
+			this.rowList1.DesignRowCount = 11;
+			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells1"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells2"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells3"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells4"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells5"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells6"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells7"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells8"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells9"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells10"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells1"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells2"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells3"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells4"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells5"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells6"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells7"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells8"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells9"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells10"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells11"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells12"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells13"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells14"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells15"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells16"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells17"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells18"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells19"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells20"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells21"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells22"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells23"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells24"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells25"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells26"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells27"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells28"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells29"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells30"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells31"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells32"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells33"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells34"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells35"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells36"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells37"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells38"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells39"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells40"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells41"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells42"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells43"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells44"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells45"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells46"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells47"))));
+			this.rowList1.FooterHeight = 141;
+			this.rowList1.FooterWidth = 1008;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Vertical;
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells3"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells4"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells5"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells6"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells7"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells8"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells9"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells10"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells11"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells12"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells13"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells14"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells15"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells16"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells17"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells18"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells19"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells20"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells21"))));
+			this.rowList1.HeaderHeight = 41;
+			this.rowList1.HeaderWidth = 1008;
+			this.rowList1.Location = new System.Drawing.Point(1, 382);
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells3"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells4"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells5"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells6"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells7"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells8"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells9"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells10"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells11"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells12"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells13"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells14"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells15"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells16"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells17"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells18"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells19"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells20"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells21"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells22"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells23"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells24"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells1"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells2"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells3"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells4"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells5"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells6"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells7"))));
+			this.rowList1.Name = "rowList1";
+			this.rowList1.RowCursorWidth = 15;
+			this.rowList1.ShowColumnCursor = false;
+			this.rowList1.ShowRowCursor = true;
+			this.rowList1.Size = new System.Drawing.Size(1023, 462);
+			this.rowList1.TabIndex = 1;
+			this.rowList1.Text = "rowList1";
+			// 
+			// row1
+			// 
+			this.row1.BackColor = System.Drawing.Color.LightGray;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Gray;
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells3"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells4"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells5"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells6"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells7"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells8"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells9"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells10"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells11"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells12"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells13"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells14"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells15"))));
+			this.row1.DataManager = null;
+			this.row1.Editor = null;
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells1"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells2"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells3"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells4"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells5"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells6"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells7"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells8"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells9"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells10"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells11"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells12"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells13"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells14"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells15"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells16"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells17"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells18"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells19"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells20"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells21"))));
+			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.row1.IsAtrCalc = false;
+			this.row1.IsMoveControl = true;
+			this.row1.IsScrollEx = false;
+			this.row1.IsStopPaint = false;
+			this.row1.Location = new System.Drawing.Point(1, 861);
+			this.row1.MDI = null;
+			this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
+			this.row1.Name = "row1";
+			this.row1.Size = new System.Drawing.Size(1065, 115);
+			this.row1.TabIndex = 2;
+			this.row1.TabStop = false;
+			this.row1.Text = "row1";
+			// 
+			// laTextBox1
+			// 
+			this.laTextBox1.Cell = null;
+			this.laTextBox1.CurrentRecordNum = 0;
+			this.laTextBox1.DataItem = null;
+			this.laTextBox1.IsInput = false;
+			this.laTextBox1.Location = new System.Drawing.Point(254, 410);
+			this.laTextBox1.Name = "laTextBox1";
+			this.laTextBox1.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox1.TabIndex = 3;
+			// 
+			// laTextBox2
+			// 
+			this.laTextBox2.Cell = null;
+			this.laTextBox2.CurrentRecordNum = 0;
+			this.laTextBox2.DataItem = null;
+			this.laTextBox2.IsInput = false;
+			this.laTextBox2.Location = new System.Drawing.Point(181, 763);
+			this.laTextBox2.Name = "laTextBox2";
+			this.laTextBox2.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox2.TabIndex = 4;
+			// 
+			// laTextBox3
+			// 
+			this.laTextBox3.Cell = null;
+			this.laTextBox3.CurrentRecordNum = 0;
+			this.laTextBox3.DataItem = null;
+			this.laTextBox3.IsInput = false;
+			this.laTextBox3.Location = new System.Drawing.Point(311, 867);
+			this.laTextBox3.Name = "laTextBox3";
+			this.laTextBox3.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox3.TabIndex = 5;
+			// 
+			// laComboBox1
+			// 
+			this.laComboBox1.Cell = null;
+			this.laComboBox1.CurrentRecordNum = 0;
+			this.laComboBox1.DataItem = null;
+			this.laComboBox1.FormattingEnabled = true;
+			this.laComboBox1.IsInput = false;
+			this.laComboBox1.IsNoChangeBeforeCalc = false;
+			this.laComboBox1.Location = new System.Drawing.Point(499, 473);
+			this.laComboBox1.Name = "laComboBox1";
+			this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox1.TabIndex = 6;
+			// 
+			// laComboBox2
+			// 
+			this.laComboBox2.Cell = null;
+			this.laComboBox2.CurrentRecordNum = 0;
+			this.laComboBox2.DataItem = null;
+			this.laComboBox2.FormattingEnabled = true;
+			this.laComboBox2.IsInput = false;
+			this.laComboBox2.IsNoChangeBeforeCalc = false;
+			this.laComboBox2.Location = new System.Drawing.Point(653, 788);
+			this.laComboBox2.Name = "laComboBox2";
+			this.laComboBox2.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox2.TabIndex = 7;
+			// 
+			// laComboBox3
+			// 
+			this.laComboBox3.Cell = null;
+			this.laComboBox3.CurrentRecordNum = 0;
+			this.laComboBox3.DataItem = null;
+			this.laComboBox3.FormattingEnabled = true;
+			this.laComboBox3.IsInput = false;
+			this.laComboBox3.IsNoChangeBeforeCalc = false;
+			this.laComboBox3.Location = new System.Drawing.Point(338, 895);
+			this.laComboBox3.Name = "laComboBox3";
+			this.laComboBox3.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox3.TabIndex = 8;
+			// 
+			// row2
+			// 
+			this.row2.BackColor = System.Drawing.Color.LightGray;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Gray;
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells1"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells2"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells3"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells4"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells5"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells6"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells7"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells8"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells9"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells10"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells11"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells12"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells13"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells14"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells15"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells16"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells17"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells18"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells19"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells20"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells21"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells22"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells23"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells24"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells25"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells26"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells27"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells28"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells29"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells30"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells31"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells32"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells33"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells34"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells35"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells36"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells37"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells38"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells39"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells40"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells41"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells42"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells43"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells44"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells45"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells46"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells47"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells48"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells49"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells50"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells51"))));
+			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells52"))));
+			this.row2.DataManager = null;
+			this.row2.Editor = null;
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells1"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells2"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells3"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells4"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells5"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells6"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells7"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells8"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells9"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells10"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells11"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells12"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells13"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells14"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells15"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells16"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells17"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells18"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells19"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells20"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells21"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells22"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells23"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells24"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells25"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells26"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells27"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells28"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells29"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells30"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells31"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells32"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells33"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells34"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells35"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells36"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells37"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells38"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells39"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells40"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells41"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells42"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells43"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells44"))));
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells45"))));
+			this.row2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.row2.IsAtrCalc = false;
+			this.row2.IsMoveControl = true;
+			this.row2.IsScrollEx = false;
+			this.row2.IsStopPaint = false;
+			this.row2.Location = new System.Drawing.Point(1, 1);
+			this.row2.MDI = null;
+			this.row2.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row2.MinusCancelFNoList")));
+			this.row2.Name = "row2";
+			this.row2.Size = new System.Drawing.Size(1170, 380);
+			this.row2.TabIndex = 9;
+			this.row2.TabStop = false;
+			this.row2.Text = "row2";
+			// 
+			// laTextBox4
+			// 
+			this.laTextBox4.Cell = null;
+			this.laTextBox4.CurrentRecordNum = 0;
+			this.laTextBox4.DataItem = null;
+			this.laTextBox4.IsInput = false;
+			this.laTextBox4.Location = new System.Drawing.Point(338, 162);
+			this.laTextBox4.Name = "laTextBox4";
+			this.laTextBox4.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox4.TabIndex = 10;
+			// 
+			// laRadioGroup8
+			// 
+			this.laRadioGroup8.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup8.Cell = null;
+			this.laRadioGroup8.Controls.Add(this.laRadioButton15);
+			this.laRadioGroup8.Controls.Add(this.laRadioButton16);
+			this.laRadioGroup8.CurrentRecordNum = 0;
+			this.laRadioGroup8.DataItem = null;
+			this.laRadioGroup8.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup8.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup8.IsDBFirstSetting = true;
+			this.laRadioGroup8.Location = new System.Drawing.Point(418, 281);
+			this.laRadioGroup8.Name = "laRadioGroup8";
+			this.laRadioGroup8.RadioButton.Add(this.laRadioButton15);
+			this.laRadioGroup8.RadioButton.Add(this.laRadioButton16);
+			this.laRadioGroup8.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup8.TabIndex = 28;
+			// 
+			// laRadioButton15
+			// 
+			this.laRadioButton15.AutoSize = true;
+			this.laRadioButton15.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton15.Name = "laRadioButton15";
+			this.laRadioButton15.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton15.TabIndex = 0;
+			this.laRadioButton15.TabStop = true;
+			this.laRadioButton15.Text = "登録番号";
+			this.laRadioButton15.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton16
+			// 
+			this.laRadioButton16.AutoSize = true;
+			this.laRadioButton16.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton16.Name = "laRadioButton16";
+			this.laRadioButton16.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton16.TabIndex = 1;
+			this.laRadioButton16.TabStop = true;
+			this.laRadioButton16.Text = "法人番号";
+			this.laRadioButton16.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup7
+			// 
+			this.laRadioGroup7.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup7.Cell = null;
+			this.laRadioGroup7.Controls.Add(this.laRadioButton13);
+			this.laRadioGroup7.Controls.Add(this.laRadioButton14);
+			this.laRadioGroup7.CurrentRecordNum = 0;
+			this.laRadioGroup7.DataItem = null;
+			this.laRadioGroup7.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup7.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup7.IsDBFirstSetting = true;
+			this.laRadioGroup7.Location = new System.Drawing.Point(418, 261);
+			this.laRadioGroup7.Name = "laRadioGroup7";
+			this.laRadioGroup7.RadioButton.Add(this.laRadioButton13);
+			this.laRadioGroup7.RadioButton.Add(this.laRadioButton14);
+			this.laRadioGroup7.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup7.TabIndex = 27;
+			// 
+			// laRadioButton13
+			// 
+			this.laRadioButton13.AutoSize = true;
+			this.laRadioButton13.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton13.Name = "laRadioButton13";
+			this.laRadioButton13.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton13.TabIndex = 0;
+			this.laRadioButton13.TabStop = true;
+			this.laRadioButton13.Text = "登録番号";
+			this.laRadioButton13.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton14
+			// 
+			this.laRadioButton14.AutoSize = true;
+			this.laRadioButton14.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton14.Name = "laRadioButton14";
+			this.laRadioButton14.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton14.TabIndex = 1;
+			this.laRadioButton14.TabStop = true;
+			this.laRadioButton14.Text = "法人番号";
+			this.laRadioButton14.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup6
+			// 
+			this.laRadioGroup6.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup6.Cell = null;
+			this.laRadioGroup6.Controls.Add(this.laRadioButton11);
+			this.laRadioGroup6.Controls.Add(this.laRadioButton12);
+			this.laRadioGroup6.CurrentRecordNum = 0;
+			this.laRadioGroup6.DataItem = null;
+			this.laRadioGroup6.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup6.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup6.IsDBFirstSetting = true;
+			this.laRadioGroup6.Location = new System.Drawing.Point(418, 241);
+			this.laRadioGroup6.Name = "laRadioGroup6";
+			this.laRadioGroup6.RadioButton.Add(this.laRadioButton11);
+			this.laRadioGroup6.RadioButton.Add(this.laRadioButton12);
+			this.laRadioGroup6.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup6.TabIndex = 26;
+			// 
+			// laRadioButton11
+			// 
+			this.laRadioButton11.AutoSize = true;
+			this.laRadioButton11.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton11.Name = "laRadioButton11";
+			this.laRadioButton11.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton11.TabIndex = 0;
+			this.laRadioButton11.TabStop = true;
+			this.laRadioButton11.Text = "登録番号";
+			this.laRadioButton11.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton12
+			// 
+			this.laRadioButton12.AutoSize = true;
+			this.laRadioButton12.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton12.Name = "laRadioButton12";
+			this.laRadioButton12.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton12.TabIndex = 1;
+			this.laRadioButton12.TabStop = true;
+			this.laRadioButton12.Text = "法人番号";
+			this.laRadioButton12.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup5
+			// 
+			this.laRadioGroup5.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup5.Cell = null;
+			this.laRadioGroup5.Controls.Add(this.laRadioButton9);
+			this.laRadioGroup5.Controls.Add(this.laRadioButton10);
+			this.laRadioGroup5.CurrentRecordNum = 0;
+			this.laRadioGroup5.DataItem = null;
+			this.laRadioGroup5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup5.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup5.IsDBFirstSetting = true;
+			this.laRadioGroup5.Location = new System.Drawing.Point(418, 221);
+			this.laRadioGroup5.Name = "laRadioGroup5";
+			this.laRadioGroup5.RadioButton.Add(this.laRadioButton9);
+			this.laRadioGroup5.RadioButton.Add(this.laRadioButton10);
+			this.laRadioGroup5.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup5.TabIndex = 25;
+			// 
+			// laRadioButton9
+			// 
+			this.laRadioButton9.AutoSize = true;
+			this.laRadioButton9.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton9.Name = "laRadioButton9";
+			this.laRadioButton9.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton9.TabIndex = 0;
+			this.laRadioButton9.TabStop = true;
+			this.laRadioButton9.Text = "登録番号";
+			this.laRadioButton9.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton10
+			// 
+			this.laRadioButton10.AutoSize = true;
+			this.laRadioButton10.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton10.Name = "laRadioButton10";
+			this.laRadioButton10.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton10.TabIndex = 1;
+			this.laRadioButton10.TabStop = true;
+			this.laRadioButton10.Text = "法人番号";
+			this.laRadioButton10.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup4
+			// 
+			this.laRadioGroup4.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup4.Cell = null;
+			this.laRadioGroup4.Controls.Add(this.laRadioButton7);
+			this.laRadioGroup4.Controls.Add(this.laRadioButton8);
+			this.laRadioGroup4.CurrentRecordNum = 0;
+			this.laRadioGroup4.DataItem = null;
+			this.laRadioGroup4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup4.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup4.IsDBFirstSetting = true;
+			this.laRadioGroup4.Location = new System.Drawing.Point(418, 101);
+			this.laRadioGroup4.Name = "laRadioGroup4";
+			this.laRadioGroup4.RadioButton.Add(this.laRadioButton7);
+			this.laRadioGroup4.RadioButton.Add(this.laRadioButton8);
+			this.laRadioGroup4.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup4.TabIndex = 24;
+			// 
+			// laRadioButton7
+			// 
+			this.laRadioButton7.AutoSize = true;
+			this.laRadioButton7.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton7.Name = "laRadioButton7";
+			this.laRadioButton7.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton7.TabIndex = 0;
+			this.laRadioButton7.TabStop = true;
+			this.laRadioButton7.Text = "登録番号";
+			this.laRadioButton7.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton8
+			// 
+			this.laRadioButton8.AutoSize = true;
+			this.laRadioButton8.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton8.Name = "laRadioButton8";
+			this.laRadioButton8.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton8.TabIndex = 1;
+			this.laRadioButton8.TabStop = true;
+			this.laRadioButton8.Text = "法人番号";
+			this.laRadioButton8.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup3
+			// 
+			this.laRadioGroup3.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup3.Cell = null;
+			this.laRadioGroup3.Controls.Add(this.laRadioButton5);
+			this.laRadioGroup3.Controls.Add(this.laRadioButton6);
+			this.laRadioGroup3.CurrentRecordNum = 0;
+			this.laRadioGroup3.DataItem = null;
+			this.laRadioGroup3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup3.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup3.IsDBFirstSetting = true;
+			this.laRadioGroup3.Location = new System.Drawing.Point(418, 81);
+			this.laRadioGroup3.Name = "laRadioGroup3";
+			this.laRadioGroup3.RadioButton.Add(this.laRadioButton5);
+			this.laRadioGroup3.RadioButton.Add(this.laRadioButton6);
+			this.laRadioGroup3.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup3.TabIndex = 23;
+			// 
+			// laRadioButton5
+			// 
+			this.laRadioButton5.AutoSize = true;
+			this.laRadioButton5.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton5.Name = "laRadioButton5";
+			this.laRadioButton5.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton5.TabIndex = 0;
+			this.laRadioButton5.TabStop = true;
+			this.laRadioButton5.Text = "登録番号";
+			this.laRadioButton5.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton6
+			// 
+			this.laRadioButton6.AutoSize = true;
+			this.laRadioButton6.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton6.Name = "laRadioButton6";
+			this.laRadioButton6.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton6.TabIndex = 1;
+			this.laRadioButton6.TabStop = true;
+			this.laRadioButton6.Text = "法人番号";
+			this.laRadioButton6.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup2
+			// 
+			this.laRadioGroup2.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup2.Cell = null;
+			this.laRadioGroup2.Controls.Add(this.laRadioButton3);
+			this.laRadioGroup2.Controls.Add(this.laRadioButton4);
+			this.laRadioGroup2.CurrentRecordNum = 0;
+			this.laRadioGroup2.DataItem = null;
+			this.laRadioGroup2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup2.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup2.IsDBFirstSetting = true;
+			this.laRadioGroup2.Location = new System.Drawing.Point(418, 61);
+			this.laRadioGroup2.Name = "laRadioGroup2";
+			this.laRadioGroup2.RadioButton.Add(this.laRadioButton3);
+			this.laRadioGroup2.RadioButton.Add(this.laRadioButton4);
+			this.laRadioGroup2.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup2.TabIndex = 22;
+			// 
+			// laRadioButton3
+			// 
+			this.laRadioButton3.AutoSize = true;
+			this.laRadioButton3.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton3.Name = "laRadioButton3";
+			this.laRadioButton3.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton3.TabIndex = 0;
+			this.laRadioButton3.TabStop = true;
+			this.laRadioButton3.Text = "登録番号";
+			this.laRadioButton3.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton4
+			// 
+			this.laRadioButton4.AutoSize = true;
+			this.laRadioButton4.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton4.Name = "laRadioButton4";
+			this.laRadioButton4.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton4.TabIndex = 1;
+			this.laRadioButton4.TabStop = true;
+			this.laRadioButton4.Text = "法人番号";
+			this.laRadioButton4.UseVisualStyleBackColor = true;
+			// 
+			// laRadioGroup1
+			// 
+			this.laRadioGroup1.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup1.Cell = null;
+			this.laRadioGroup1.Controls.Add(this.laRadioButton1);
+			this.laRadioGroup1.Controls.Add(this.laRadioButton2);
+			this.laRadioGroup1.CurrentRecordNum = 0;
+			this.laRadioGroup1.DataItem = null;
+			this.laRadioGroup1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.laRadioGroup1.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup1.IsDBFirstSetting = true;
+			this.laRadioGroup1.Location = new System.Drawing.Point(418, 41);
+			this.laRadioGroup1.Name = "laRadioGroup1";
+			this.laRadioGroup1.RadioButton.Add(this.laRadioButton1);
+			this.laRadioGroup1.RadioButton.Add(this.laRadioButton2);
+			this.laRadioGroup1.Size = new System.Drawing.Size(184, 21);
+			this.laRadioGroup1.TabIndex = 21;
+			// 
+			// laRadioButton1
+			// 
+			this.laRadioButton1.AutoSize = true;
+			this.laRadioButton1.Location = new System.Drawing.Point(5, 1);
+			this.laRadioButton1.Name = "laRadioButton1";
+			this.laRadioButton1.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton1.TabIndex = 0;
+			this.laRadioButton1.TabStop = true;
+			this.laRadioButton1.Text = "登録番号";
+			this.laRadioButton1.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton2
+			// 
+			this.laRadioButton2.AutoSize = true;
+			this.laRadioButton2.Location = new System.Drawing.Point(95, 1);
+			this.laRadioButton2.Name = "laRadioButton2";
+			this.laRadioButton2.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton2.TabIndex = 1;
+			this.laRadioButton2.TabStop = true;
+			this.laRadioButton2.Text = "法人番号";
+			this.laRadioButton2.UseVisualStyleBackColor = true;
+			// 
+			// Table_KOA213
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+			this.ClientSize = new System.Drawing.Size(1178, 1001);
+			this.Controls.Add(this.laRadioGroup8);
+			this.Controls.Add(this.laRadioGroup7);
+			this.Controls.Add(this.laRadioGroup6);
+			this.Controls.Add(this.laRadioGroup5);
+			this.Controls.Add(this.laRadioGroup4);
+			this.Controls.Add(this.laRadioGroup3);
+			this.Controls.Add(this.laRadioGroup2);
+			this.Controls.Add(this.laRadioGroup1);
+			this.Controls.Add(this.laTextBox4);
+			this.Controls.Add(this.laComboBox2);
+			this.Controls.Add(this.laComboBox3);
+			this.Controls.Add(this.laTextBox3);
+			this.Controls.Add(this.laComboBox1);
+			this.Controls.Add(this.laTextBox2);
+			this.Controls.Add(this.laTextBox1);
+			this.Controls.Add(this.rowList1);
+			this.Controls.Add(this.row1);
+			this.Controls.Add(this.row2);
+			this.DefaultFieldNo = "KOA213_T_6_1_1";
+			this.Name = "Table_KOA213";
+			this.Shown += new System.EventHandler(this.Table_KOA213_Shown);
+			this.Controls.SetChildIndex(this.row2, 0);
+			this.Controls.SetChildIndex(this.row1, 0);
+			this.Controls.SetChildIndex(this.rowList1, 0);
+			this.Controls.SetChildIndex(this.laTextBox1, 0);
+			this.Controls.SetChildIndex(this.laTextBox2, 0);
+			this.Controls.SetChildIndex(this.laComboBox1, 0);
+			this.Controls.SetChildIndex(this.laTextBox3, 0);
+			this.Controls.SetChildIndex(this.laComboBox3, 0);
+			this.Controls.SetChildIndex(this.laComboBox2, 0);
+			this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+			this.Controls.SetChildIndex(this.laTextBox4, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup1, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup2, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup3, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup4, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup5, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup6, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup7, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup8, 0);
+			this.laRadioGroup8.ResumeLayout(false);
+			this.laRadioGroup8.PerformLayout();
+			this.laRadioGroup7.ResumeLayout(false);
+			this.laRadioGroup7.PerformLayout();
+			this.laRadioGroup6.ResumeLayout(false);
+			this.laRadioGroup6.PerformLayout();
+			this.laRadioGroup5.ResumeLayout(false);
+			this.laRadioGroup5.PerformLayout();
+			this.laRadioGroup4.ResumeLayout(false);
+			this.laRadioGroup4.PerformLayout();
+			this.laRadioGroup3.ResumeLayout(false);
+			this.laRadioGroup3.PerformLayout();
+			this.laRadioGroup2.ResumeLayout(false);
+			this.laRadioGroup2.PerformLayout();
+			this.laRadioGroup1.ResumeLayout(false);
+			this.laRadioGroup1.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+		#endregion
+    }
+}

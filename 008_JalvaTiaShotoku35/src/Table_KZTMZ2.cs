@@ -1,0 +1,851 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
+using System.Linq;
+
+namespace JalvaTia.Shotoku35  //No.2
+{
+    /// <summary>
+    /// 記載例作成用（第2表）
+    /// </summary>
+    public class Table_KZTMZ2 : FormMDIBaseShotoku
+    {
+        /// <summary>
+        /// タブのシフトキーを押したか否か
+        /// </summary>
+        private bool isShiftTabMove;
+
+        /// <summary>
+        ///  画面表示用ダミー
+        /// </summary>
+        public Table_KZTMZ2() { InitializeComponent(); }
+
+        /// <summary>
+        /// フォームを初期化する
+        /// </summary>
+        /// <param name="dataManager_">データを管理するクラス</param>
+        public Table_KZTMZ2(JalvaTia.Lambda.DataManager dataManager_)
+        {
+            InitializeComponent();
+
+            // The order matters. D must be set, and SetGridItemsInfo must assign TableName, before
+            // InitializeSetValue looks up the table by that name.
+            D = dataManager_;
+            this.SetGridItemsInfo();
+            this.InitializeSetValue();
+
+            toolBarDataSelect11.Initialize(this);
+        }
+
+        /// <summary>
+        /// ロード時のイベントハンドラ
+        /// </summary>
+        /// <param name="sender">イベント発信者</param>
+        /// <param name="e">イベントデータ</param>
+        private void Table_KZTMZ2_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                DummyScrollControl.Location = new Point(DummyScrollControl.Location.X - 4, DummyScrollControl.Location.Y - 3);
+            }
+            catch
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// データグリッドビューのプロパティをセットする
+        /// </summary>
+        private void SetGridItemsInfo()
+        {
+            this.TableName = "KZTMZ21";
+
+            // 転記フラグ列
+            this.Column1.IsVisible = false;
+
+            // 行番号表示列
+            this.Column2.IsVisible = false;
+            this.Column2.ColumnName = "C38";
+
+            //代表者列
+            this.Column3.Name = "依頼者（相続人）";
+            this.Column3.ColumnName = "C38";
+
+            Graphics dpiGrp = Graphics.FromHwnd(this.Handle);
+            float dpi = dpiGrp.DpiX;
+            // At 120 DPI (125% scaling) the column gets 298 px. Every other DPI gets 290.
+            Column3.Width = (int)(dpi == 120f ? 298 : 290);
+
+            Column3.SortMode = DataGridViewColumnSortMode.NotSortable;
+
+            this.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.ColumnHeadersHeight = 25;
+
+            this.SpliterDistance = 242;
+
+            // Row count comes from rowList1, whose designer value is 1.
+            this.DesignRowCount = this.rowList1.DesignRowCount;
+        }
+
+        /// <summary>
+        /// 差し替え作業：入力値を初期化する
+        /// </summary>
+        private void InitializeSetValue()
+        {
+            //基本情報を保存できるのは各テーブルで1レコードだけ
+            if (this.D.T.Tables[this.TableName].Rows.Count == 0)
+            {
+                // The table holds one record per form. When it is empty, a record is created and
+                // ViewIndex points at it. Calculation is forced on the table prefix:
+                // "KZTMZ21".Substring(0, 6) gives "KZTMZ2". The return skips reading ViewIndex
+                // from rows.
+                this.ViewIndex = this.AddNewValue(true);
+                this.D.ForcedInvokeCalculate(this.TableName.Substring(0, 6));
+
+                return;
+            }
+
+            // When several records exist, only the one with the lowest VIEWIDX is shown. The cast
+            // to int throws if that column holds another type.
+            DataRow[] r = D.T.Tables[TableName].Select("", "VIEWIDX");
+            this.ViewIndex = (int)r[0][this.Column1.ColumnName];
+        }
+
+        /// <summary>
+        /// 画面再描画
+        /// </summary>
+        public override void DBReDraw()
+        {
+            this.GridItemReDraw(false);
+            this.SelectDataReDraw();
+        }
+
+        /// <summary>
+        /// グリッドコンポーネントの更新
+        /// </summary>
+        protected override void SelectDataReDraw()
+        {
+            Rows r1 = this.rowList1.meisai;
+            Rows r2 = this.rowList2.meisai;
+            DataRow[] dr3, dr4;
+
+            // All four grids are bound to one array: the rows whose VIEWIDX equals ViewIndex.
+            // Normally this is the single record, and the array is empty if none matches. The
+            // filter compares ViewIndex as a quoted string.
+            this.rowList3.meisai.DataRows = this.rowList4.meisai.DataRows = dr3 = dr4 = this.D.T.Tables[this.TableName].Select(
+                String.Format("VIEWIDX = '{0}'", this.ViewIndex));
+
+            r2.DataRows = dr4;
+            r1.DataRows = dr3;
+        }
+
+        #region タブコントロールに対するイベント
+
+        /// <summary>
+        /// 入力欄ごとにタブ移動したときに新しいタブの最初のセルにフォーカス
+        /// </summary>
+        /// <param name="sender">イベント発信者</param>
+        /// <param name="e">イベントデータ</param>
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                //入力欄ごとにタブ移動したときに新しいタブの最初のセルにフォーカス
+                if (!this.isShiftTabMove)
+                {
+                    switch (this.tabControl1.SelectedIndex)
+                    {
+                        case 0:
+                            this.MoveFieldNo("KZTMZ2_D_1_C1");
+                            break;
+                        case 1:
+                            this.MoveFieldNo("KZTMZ2_D_1_C301");
+                            break;
+                        case 2:
+                            this.MoveFieldNo("KZTMZ2_D_1_C401");
+                            break;
+                        case 3:
+                            this.MoveFieldNo("KZTMZ2_D_1_C602");
+                            break;
+                        default:
+                            break;
+                    }
+                }
+                else
+                {
+                    // There is no case for page 4. No backward move lands there, because it is the
+                    // last page.
+                    switch (this.tabControl1.SelectedIndex)
+                    {
+                        case 0:
+                            this.MoveFieldNo("KZTMZ2_D_1_C212");
+                            break;
+                        case 1:
+                            this.MoveFieldNo("KZTMZ2_D_1_C322");
+                            break;
+                        case 2:
+                            this.MoveFieldNo("KZTMZ2_D_1_C501");
+                            break;
+                    }
+
+                }
+                // The flag is cleared so the next tab change, by mouse or by a forward move,
+                // starts at the first field again.
+                this.isShiftTabMove = false;
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// ユーザがセルを移動するとき
+        /// </summary>
+        /// <param name="e_">イベントデータ</param>
+        public override void FormMDIBase_MovingCell(MoveEventArgs e_)
+        {
+            try
+            {
+                // Each page's last field moves forward to the next page on Tab or Enter without
+                // Shift. Each page's first field moves back to the previous page on Shift+Tab or
+                // Shift+Enter. The field names must match the pairs in
+                // tabControl1_SelectedIndexChanged.
+                switch (e_.FNo)
+                {
+                    //１面→２面(Tab,Enter で)
+                    case "KZTMZ2_D_1_C212":
+                        if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab) || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+                        {
+                            this.isShiftTabMove = false;
+                            this.tabControl1.SelectedIndex = 1;
+                            // Marking the event handled keeps the base class from also moving the
+                            // cell.
+                            e_.Handled = true;
+                        }
+                        break;
+                    //２面→３面(Tab,Enter で)
+                    case "KZTMZ2_D_1_C322":
+                        if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab) || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+                        {
+                            this.isShiftTabMove = false;
+                            this.tabControl1.SelectedIndex = 2;
+                            e_.Handled = true;
+                        }
+                        break;
+                    //３面→４面(Tab,Enter で)
+                    case "KZTMZ2_D_1_C501":
+                        if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab) || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+                        {
+                            this.isShiftTabMove = false;
+                            this.tabControl1.SelectedIndex = 3;
+                            e_.Handled = true;
+                        }
+                        break;
+                    //２面→１面(Shift+Tab,Shift+Enter で)
+                    case "KZTMZ2_D_1_C301":
+                        if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab) || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+                        {
+                            // The flag must be set before SelectedIndex changes. Changing the
+                            // index raises SelectedIndexChanged, which reads the flag at once.
+                            this.isShiftTabMove = true;
+                            this.tabControl1.SelectedIndex = 0;
+                            e_.Handled = true;
+                        }
+                        break;
+                    //３面→２面(Shift+Tab,Shift+Enter で)
+                    case "KZTMZ2_D_1_C401":
+                        if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab) || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+                        {
+                            this.isShiftTabMove = true;
+                            this.tabControl1.SelectedIndex = 1;
+                            e_.Handled = true;
+                        }
+                        break;
+                    //４面→３面(Shift+Tab,Shift+Enter で)
+                    case "KZTMZ2_D_1_C602":
+                        if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab) || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+                        {
+                            this.isShiftTabMove = true;
+                            this.tabControl1.SelectedIndex = 2;
+                            e_.Handled = true;
+                        }
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch
+            {
+            }
+
+            // Other fields, other keys, and any exception swallowed above all fall through to the
+            // base cell movement.
+            if (!e_.Handled)
+            {
+                base.FormMDIBase_MovingCell(e_);
+            }
+        }
+
+        # endregion
+
+        /// <summary>
+        /// TabControlのTabPageの背景を初期化
+        /// </summary>
+        /// <param name="sender">イベント発信者</param>
+        /// <param name="e">イベントデータ</param>
+        private void Table_KZTMZ2_BackColorChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                //TabPageの背景は白固定なので、BackColorプロパティの設定を優先する
+                foreach (TabPage c in this.tabControl1.TabPages)
+                {
+                    if (c.BackColor != this.BackColor)
+                    {
+                        c.BackColor = this.BackColor;
+                    }
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+
+        #region （差し替え作業：ボタンの状態を変更やめちゃう）
+        /// <summary>
+        /// ボタンの状態を変更
+        /// </summary>
+        /// <returns>RowEditState</returns>
+        protected override RowEditState ChangeRowEditStateEx()
+        {
+            try
+            {
+                // A default RowEditState is always returned, so the base state is never used. The
+                // base call below runs only if this constructor throws.
+                return new RowEditState();
+            }
+            catch
+            {
+            }
+            return base.ChangeRowEditStateEx();
+        }
+        #endregion
+
+        /// <summary>
+        /// 入力コントロールを置換するか
+        /// </summary>
+        /// <param name="fieldName">置換により入力コントロールが変更されうることを示す項目名</param>
+        /// <returns>置換するかどうかを示すフラグ</returns>
+        protected override bool IsReplaceMultiLineInputControl(string fieldName)
+        {
+            // Every field is replaced, whatever its name.
+            return true;
+        }
+
+        /////////////////////////////////
+        //以下自動生成部
+        #region Windows フォーム デザイナで生成されたコード
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.ComponentModel.IContainer components;
+        private JalvaTia.Shotoku35.ToolBarDataSelect11 toolBarDataSelect11;
+        public System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private JalvaTia.Lambda.Controls.laComboBox laComboBox1;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox1;
+        public JalvaTia.Lambda.Controls.RowList rowList1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox2;
+        public JalvaTia.Lambda.Controls.RowList rowList2;
+        private System.Windows.Forms.TabPage tabPage3;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox3;
+        public JalvaTia.Lambda.Controls.RowList rowList3;
+        private System.Windows.Forms.TabPage tabPage4;
+        private JalvaTia.Lambda.Controls.laComboBox laComboBox2;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox4;
+        public JalvaTia.Lambda.Controls.RowList rowList4;
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_KZTMZ2));
+            this.toolBarDataSelect11 = new JalvaTia.Shotoku35.ToolBarDataSelect11();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.laComboBox1 = new JalvaTia.Lambda.Controls.laComboBox();
+            this.laTextBox1 = new JalvaTia.Lambda.Controls.laTextBox();
+            this.rowList1 = new JalvaTia.Lambda.Controls.RowList();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.laTextBox2 = new JalvaTia.Lambda.Controls.laTextBox();
+            this.rowList2 = new JalvaTia.Lambda.Controls.RowList();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.laTextBox3 = new JalvaTia.Lambda.Controls.laTextBox();
+            this.rowList3 = new JalvaTia.Lambda.Controls.RowList();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.laComboBox2 = new JalvaTia.Lambda.Controls.laComboBox();
+            this.laTextBox4 = new JalvaTia.Lambda.Controls.laTextBox();
+            this.rowList4 = new JalvaTia.Lambda.Controls.RowList();
+            this.panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toolBarDataSelect11);
+            this.panel1.Size = new System.Drawing.Size(1014, 53);
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Location = new System.Drawing.Point(0, 53);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.tabControl1);
+            this.splitContainer1.Size = new System.Drawing.Size(1014, 548);
+            this.splitContainer1.SplitterDistance = 192;
+            // 
+            // toolBarDataSelect11
+            // 
+            this.toolBarDataSelect11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolBarDataSelect11.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.toolBarDataSelect11.Location = new System.Drawing.Point(0, 0);
+            this.toolBarDataSelect11.Name = "toolBarDataSelect11";
+            this.toolBarDataSelect11.Size = new System.Drawing.Size(1014, 53);
+            this.toolBarDataSelect11.TabIndex = 0;
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(814, 544);
+            this.tabControl1.TabIndex = 1;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.AutoScroll = true;
+            this.tabPage1.BackColor = System.Drawing.Color.LightGray;
+            this.tabPage1.Controls.Add(this.laComboBox1);
+            this.tabPage1.Controls.Add(this.laTextBox1);
+            this.tabPage1.Controls.Add(this.rowList1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 23);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(806, 517);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "１面";
+            // 
+            // laComboBox1
+            // 
+            this.laComboBox1.Cell = null;
+            this.laComboBox1.CurrentRecordNum = 0;
+            this.laComboBox1.DataItem = null;
+            this.laComboBox1.FormattingEnabled = true;
+            this.laComboBox1.IsInput = false;
+            this.laComboBox1.IsNoChangeBeforeCalc = false;
+            this.laComboBox1.Location = new System.Drawing.Point(529, 137);
+            this.laComboBox1.Name = "laComboBox1";
+            this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+            this.laComboBox1.TabIndex = 2;
+            // 
+            // laTextBox1
+            // 
+            this.laTextBox1.Cell = null;
+            this.laTextBox1.CurrentRecordNum = 0;
+            this.laTextBox1.DataItem = null;
+            this.laTextBox1.IsInput = false;
+            this.laTextBox1.Location = new System.Drawing.Point(529, 96);
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size(67, 20);
+            this.laTextBox1.TabIndex = 1;
+            // 
+            // rowList1
+            // 
+            this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList1.ColumnCursorHeight = 0;
+            this.rowList1.CurrentRowNum = 0;
+            this.rowList1.DataRows = null;
+            this.rowList1.DesignRowCount = 1;
+            this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList1.FooterHeight = 1;
+            this.rowList1.FooterWidth = 730;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Table;
+            this.rowList1.HeaderHeight = 1;
+            this.rowList1.HeaderWidth = 730;
+            this.rowList1.Location = new System.Drawing.Point(3, 3);
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells3"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells4"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells5"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells6"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells7"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells8"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells9"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells10"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells11"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells12"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells13"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells14"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells15"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells16"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells17"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells18"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells19"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells20"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells21"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells22"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells23"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells24"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells25"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells26"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells27"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells28"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells29"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells30"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells31"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells32"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells33"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells34"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells35"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells36"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells37"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells38"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells39"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells40"))));
+            this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells41"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells1"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells2"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells3"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells4"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells5"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells6"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells7"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells8"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells9"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells10"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells11"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells12"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells13"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells14"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells15"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells16"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells17"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells18"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells19"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells20"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells21"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells22"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells23"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells24"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells25"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells26"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells27"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells28"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells29"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells30"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells31"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells32"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells33"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells34"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells35"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells36"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells37"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells38"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells39"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells40"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells41"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells42"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells43"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells44"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells45"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells46"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells47"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells48"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells49"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells50"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells51"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells52"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells53"))));
+            this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells54"))));
+            this.rowList1.Name = "rowList1";
+            this.rowList1.RowCursorWidth = 0;
+            this.rowList1.ShowColumnCursor = false;
+            this.rowList1.ShowRowCursor = false;
+            this.rowList1.Size = new System.Drawing.Size(730, 780);
+            this.rowList1.TabIndex = 0;
+            this.rowList1.Text = "rowList1";
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.AutoScroll = true;
+            this.tabPage2.BackColor = System.Drawing.Color.LightGray;
+            this.tabPage2.Controls.Add(this.laTextBox2);
+            this.tabPage2.Controls.Add(this.rowList2);
+            this.tabPage2.Location = new System.Drawing.Point(4, 23);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(388, 367);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "２面";
+            // 
+            // laTextBox2
+            // 
+            this.laTextBox2.Cell = null;
+            this.laTextBox2.CurrentRecordNum = 0;
+            this.laTextBox2.DataItem = null;
+            this.laTextBox2.IsInput = false;
+            this.laTextBox2.Location = new System.Drawing.Point(218, 18);
+            this.laTextBox2.Name = "laTextBox2";
+            this.laTextBox2.Size = new System.Drawing.Size(67, 20);
+            this.laTextBox2.TabIndex = 1;
+            // 
+            // rowList2
+            // 
+            this.rowList2.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList2.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList2.ColumnCursorHeight = 0;
+            this.rowList2.CurrentRowNum = 0;
+            this.rowList2.DataRows = null;
+            this.rowList2.DesignRowCount = 1;
+            this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList2.FooterHeight = 1;
+            this.rowList2.FooterWidth = 770;
+            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Table;
+            this.rowList2.HeaderHeight = 1;
+            this.rowList2.HeaderWidth = 770;
+            this.rowList2.Location = new System.Drawing.Point(3, 3);
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells"))));
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells1"))));
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells2"))));
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells3"))));
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells4"))));
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells5"))));
+            this.rowList2.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells6"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells1"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells2"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells3"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells4"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells5"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells6"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells7"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells8"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells9"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells10"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells11"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells12"))));
+            this.rowList2.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells13"))));
+            this.rowList2.Name = "rowList2";
+            this.rowList2.RowCursorWidth = 0;
+            this.rowList2.ShowColumnCursor = false;
+            this.rowList2.ShowRowCursor = false;
+            this.rowList2.Size = new System.Drawing.Size(770, 920);
+            this.rowList2.TabIndex = 0;
+            this.rowList2.Text = "rowList2";
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.AutoScroll = true;
+            this.tabPage3.BackColor = System.Drawing.Color.LightGray;
+            this.tabPage3.Controls.Add(this.laTextBox3);
+            this.tabPage3.Controls.Add(this.rowList3);
+            this.tabPage3.Location = new System.Drawing.Point(4, 23);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Size = new System.Drawing.Size(388, 367);
+            this.tabPage3.TabIndex = 2;
+            this.tabPage3.Text = "３面";
+            // 
+            // laTextBox3
+            // 
+            this.laTextBox3.Cell = null;
+            this.laTextBox3.CurrentRecordNum = 0;
+            this.laTextBox3.DataItem = null;
+            this.laTextBox3.IsInput = false;
+            this.laTextBox3.Location = new System.Drawing.Point(174, 17);
+            this.laTextBox3.Name = "laTextBox3";
+            this.laTextBox3.Size = new System.Drawing.Size(67, 20);
+            this.laTextBox3.TabIndex = 1;
+            // 
+            // rowList3
+            // 
+            this.rowList3.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList3.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList3.ColumnCursorHeight = 0;
+            this.rowList3.CurrentRowNum = 0;
+            this.rowList3.DataRows = null;
+            this.rowList3.DesignRowCount = 1;
+            this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList3.FooterHeight = 1;
+            this.rowList3.FooterWidth = 765;
+            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.Table;
+            this.rowList3.HeaderHeight = 1;
+            this.rowList3.HeaderWidth = 765;
+            this.rowList3.Location = new System.Drawing.Point(3, 3);
+            this.rowList3.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells"))));
+            this.rowList3.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells1"))));
+            this.rowList3.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells"))));
+            this.rowList3.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells1"))));
+            this.rowList3.Name = "rowList3";
+            this.rowList3.RowCursorWidth = 0;
+            this.rowList3.ShowColumnCursor = false;
+            this.rowList3.ShowRowCursor = false;
+            this.rowList3.Size = new System.Drawing.Size(765, 880);
+            this.rowList3.TabIndex = 0;
+            this.rowList3.Text = "rowList3";
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.AutoScroll = true;
+            this.tabPage4.BackColor = System.Drawing.Color.LightGray;
+            this.tabPage4.Controls.Add(this.laComboBox2);
+            this.tabPage4.Controls.Add(this.laTextBox4);
+            this.tabPage4.Controls.Add(this.rowList4);
+            this.tabPage4.Location = new System.Drawing.Point(4, 23);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Size = new System.Drawing.Size(806, 517);
+            this.tabPage4.TabIndex = 3;
+            this.tabPage4.Text = "４面";
+            // 
+            // laComboBox2
+            // 
+            this.laComboBox2.Cell = null;
+            this.laComboBox2.CurrentRecordNum = 0;
+            this.laComboBox2.DataItem = null;
+            this.laComboBox2.FormattingEnabled = true;
+            this.laComboBox2.IsInput = false;
+            this.laComboBox2.IsNoChangeBeforeCalc = false;
+            this.laComboBox2.Location = new System.Drawing.Point(302, 73);
+            this.laComboBox2.Name = "laComboBox2";
+            this.laComboBox2.Size = new System.Drawing.Size(121, 21);
+            this.laComboBox2.TabIndex = 2;
+            // 
+            // laTextBox4
+            // 
+            this.laTextBox4.Cell = null;
+            this.laTextBox4.CurrentRecordNum = 0;
+            this.laTextBox4.DataItem = null;
+            this.laTextBox4.IsInput = false;
+            this.laTextBox4.Location = new System.Drawing.Point(317, 47);
+            this.laTextBox4.Name = "laTextBox4";
+            this.laTextBox4.Size = new System.Drawing.Size(67, 20);
+            this.laTextBox4.TabIndex = 1;
+            // 
+            // rowList4
+            // 
+            this.rowList4.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList4.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList4.ColumnCursorHeight = 0;
+            this.rowList4.CurrentRowNum = 0;
+            this.rowList4.DataRows = null;
+            this.rowList4.DesignRowCount = 1;
+            this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList4.FooterHeight = 1;
+            this.rowList4.FooterWidth = 730;
+            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.Table;
+            this.rowList4.HeaderHeight = 1;
+            this.rowList4.HeaderWidth = 730;
+            this.rowList4.Location = new System.Drawing.Point(3, 3);
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells1"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells2"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells3"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells4"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells5"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells6"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells7"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells8"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells9"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells10"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells11"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells12"))));
+            this.rowList4.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells13"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells1"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells2"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells3"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells4"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells5"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells6"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells7"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells8"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells9"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells10"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells11"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells12"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells13"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells14"))));
+            this.rowList4.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells15"))));
+            this.rowList4.Name = "rowList4";
+            this.rowList4.RowCursorWidth = 0;
+            this.rowList4.ShowColumnCursor = false;
+            this.rowList4.ShowRowCursor = false;
+            this.rowList4.Size = new System.Drawing.Size(730, 980);
+            this.rowList4.TabIndex = 0;
+            this.rowList4.Text = "rowList4";
+            // 
+            // Table_KZTMZ2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.ClientSize = new System.Drawing.Size(1014, 601);
+            this.DefaultFieldNo = "KZTMZ2_D_1_C1";
+            this.Name = "Table_KZTMZ2";
+            this.Load += new System.EventHandler(this.Table_KZTMZ2_Load);
+            this.BackColorChanged += new System.EventHandler(this.Table_KZTMZ2_BackColorChanged);
+            this.panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}
