@@ -27,7 +27,7 @@ namespace JalvaTia.MahoujinCipher
 
         private readonly byte[] _tempKey;                                                                               // パスワードの一時保管用
 
-        private ProductType product = ProductType.None;                                                                 // データの種類
+        private ProductType product = ProductType.ptNone;                                                                 // データの種類
 
         private bool modified = false;                                                                                  // ダーティフラグ
 
@@ -73,25 +73,25 @@ namespace JalvaTia.MahoujinCipher
         {
             switch (product_)
             {
-                case ProductType.Genka :
+                case ProductType.ptGenka :
                     return ".mgenka";
 
-                case ProductType.Hojin :
+                case ProductType.ptHojin :
                     return ".mhojin";
 
-                case ProductType.Hotei :
+                case ProductType.ptHotei :
                     return ".mhotei";
 
-                case ProductType.Shohi :
+                case ProductType.ptShohi :
                     return ".mshohi";
 
-                case ProductType.Shotok :
+                case ProductType.ptShotoku :
                     return ".mshotok";
 
-                case ProductType.Sozok :
+                case ProductType.ptSozok :
                     return ".msozok";
 
-                case ProductType.Uchi :
+                case ProductType.ptUchi :
                     return ".muchi";
 
             }
@@ -137,7 +137,7 @@ namespace JalvaTia.MahoujinCipher
             {
                 switch (this.product)
                 {
-                    case ProductType.Sozok:
+                    case ProductType.ptSozok:
                         // 管理ツールの場合ファイルに記載されたバージョン情報を使用する
                         if (this.IsKanriTool && ( this.fileVersion != string.Empty ))
                         {
@@ -431,7 +431,7 @@ namespace JalvaTia.MahoujinCipher
                 this.dataSet = null;            
                 this.dataSet = new DataSet();   //Dataset初期化
 
-                this.product = ProductType.None;
+                this.product = ProductType.ptNone;
                 this.filePath = "";
 
                 this.fileVersion = "";
@@ -470,28 +470,28 @@ namespace JalvaTia.MahoujinCipher
             switch (System.IO.Path.GetExtension(filePath_))
             {
                 case ".mgenka" :
-                    return ProductType.Genka;
+                    return ProductType.ptGenka;
 
                 case ".mhojin" :
-                    return ProductType.Hojin;
+                    return ProductType.ptHojin;
 
                 case ".mhotei" :
-                    return ProductType.Hotei;
+                    return ProductType.ptHotei;
 
                 case ".mshohi" :
-                    return ProductType.Shohi;
+                    return ProductType.ptShohi;
 
                 case ".mshotok" :
-                    return ProductType.Shotok;
+                    return ProductType.ptShotoku;
 
                 case ".msozok" :
-                    return ProductType.Sozok;
+                    return ProductType.ptSozok;
 
                 case ".muchi" :
-                    return ProductType.Uchi;
+                    return ProductType.ptUchi;
 
             }
-            return ProductType.None;
+            return ProductType.ptNone;
         }
 
         private string MakeFileName(ProductType product_, string dataID_)

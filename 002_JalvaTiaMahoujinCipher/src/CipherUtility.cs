@@ -406,6 +406,9 @@ namespace JalvaTia.MahoujinCipher
                 case MahoujinCipherType.Rijndael_256_CBC:
                     _result = EncryptRijndael(dataBytes_, key_, iv_);
                     break;
+                case MahoujinCipherType.DES:
+                    _result = TransformDES(dataBytes_, key_, iv_, true);
+                    break;
             }
 
             return _result;
@@ -548,6 +551,9 @@ namespace JalvaTia.MahoujinCipher
                 case MahoujinCipherType.Rijndael_256_CBC:
                     result = DecryptRijndael(encryptData_, key_, iv_);
                     break;
+                case MahoujinCipherType.DES:
+                    result = TransformDES(encryptData_, key_, iv_, false);
+                    break;
             }
 
             return result;
@@ -628,6 +634,23 @@ namespace JalvaTia.MahoujinCipher
             }
             return _result;
         }
+        /// <summary>
+        /// DESでデータを暗号化・復号化する
+        /// </summary>
+        /// <param name="dataBytes_">対象データ</param>
+        /// <param name="key_">暗号化キー(8バイト)</param>
+        /// <param name="iv_">初期化ベクトル(8バイト)</param>
+        /// <param name="encrypt_">true:暗号化 false:復号化</param>
+        /// <returns>変換されたデータ</returns>
+        private static byte[] TransformDES(byte[] dataBytes_, byte[] key_, byte[] iv_, bool encrypt_)
+        {
+            // Same mode and padding as the Rijndael pair, so trailing zeros stay after decryption.
+            using (DESCryptoServiceProvider _des = new DESCryptoServiceProvider() { Key = key_, IV = iv_, Mode = CipherMode.CBC, Padding = PaddingMode.Zeros })
+            using (ICryptoTransform _trans = encrypt_ ? _des.CreateEncryptor() : _des.CreateDecryptor())
+            {
+                return _trans.TransformFinalBlock(dataBytes_, 0, dataBytes_.Length);
+            }
+        }
         #endregion 10.2.5版以後の実装（暗号化方式の選択、ハッシュ値算出方式の自由度向上）
 
         #region キーサイズの取得
@@ -644,6 +667,9 @@ namespace JalvaTia.MahoujinCipher
             {
                 case MahoujinCipherType.Rijndael_256_CBC:
                     _result = 256;
+                    break;
+                case MahoujinCipherType.DES:
+                    _result = 64;
                     break;
             }
             return _result;
@@ -665,6 +691,9 @@ namespace JalvaTia.MahoujinCipher
             {
                 case MahoujinCipherType.Rijndael_256_CBC:
                     _result = 128;
+                    break;
+                case MahoujinCipherType.DES:
+                    _result = 64;
                     break;
             }
             return _result;

@@ -6,7 +6,7 @@ using JalvaTia.VelsaLia;
 namespace JalvaTia.MahoujinCipher
 {
     /// <summary>パスワード変更</summary>
-    public partial class DialogPasswordChange : Mahoujin.MahoujinCipher.FormDialogPasswordBase
+    public partial class DialogPasswordChange : FormDialogPasswordBase
     {
         ///<summary>パスワード更新記録メソッド</summary>
         public Event_PasswordLog onEvent_PasswordLog = null;

@@ -1,5 +1,3 @@
-using Hand.Common;
-
 namespace JalvaTia.MahoujinCipher {
 	/// <summary>
 	/// 暗号化パスワードが変更された時に呼ばれます。

@@ -7,5 +7,10 @@ namespace JalvaTia.MahoujinCipher {
 		/// Rijndael 256 CBC
 		/// </summary>
 		Rijndael_256_CBC,
+
+		/// <summary>
+		/// DES 64 CBC（操作ログの暗号化に使用）
+		/// </summary>
+		DES,
 	}
 }

@@ -1,6 +1,3 @@
-using JalvaTia.VelsaLia.Exceptions;
-using JalvaTia.VelsaLia.Debug;
-using JalvaTia.VelsaLia.Utility;
 
 namespace JalvaTia.Lambda
 {

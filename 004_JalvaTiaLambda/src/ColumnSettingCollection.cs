@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 
-using JalvaTia.VelsaLia.Debug;
 
 namespace JalvaTia.Lambda
 {

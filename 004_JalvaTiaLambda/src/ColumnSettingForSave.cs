@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.Utility;
 
 using Infragistics.Win.UltraWinGrid;
 

@@ -15,11 +15,8 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 
-using JalvaTia.VelsaLia.Debug;
-using JalvaTia.VelsaLia.Exceptions;
-using JalvaTia.VelsaLia.Utility;
 
 namespace JalvaTia.Lambda
 {

@@ -8,7 +8,7 @@ using System.Timers;
 using System.Xml;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.MyNumberAPI;
 
 namespace JalvaTia.Lambda {
@@ -875,8 +875,8 @@ namespace JalvaTia.Lambda {
 		/// <summary>
 		/// 操作状態（在中か出中か）
 		/// </summary>
-		private FendevioOperationType operation;
-		public FendevioOperationType Operation {
+		private MahoujinOperationType operation;
+		public MahoujinOperationType Operation {
 			get { return operation; }
 			set { operation = value; }
 		}
@@ -1391,7 +1391,7 @@ namespace JalvaTia.Lambda {
 		/// <param name="fendevioData_">当該申告書名、作成者</param>
 		/// <param name="processCaption_">動作するメソッドを表す文字</param>
 		/// <returns></returns>
-		public bool ConfirmSavePath(Form parentForm_, bool isKurikoshi_, FendevioData fendevioData_, string processCaption_) {
+		public bool ConfirmSavePath(Form parentForm_, bool isKurikoshi_, MahoujinData fendevioData_, string processCaption_) {
 			// In data recovery the path is kept and no folder dialog is shown.
 			if (IsSaveSameDirectory == CurrentDirecotryConfirmType.データ復活) {
 				return true;

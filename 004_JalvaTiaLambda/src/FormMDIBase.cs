@@ -1049,7 +1049,7 @@ namespace JalvaTia.Lambda
 		/// <param name="rowList_"></param>
 		/// <param name="fno_"></param>
 		/// <param name="isFirstRow_"></param>
-		public void MoveFieldNo(Com.RowList rowList_, string fno_, bool isFirstRow_)
+		public void MoveFieldNo(Com.RowList rowList_, string fno_, bool isFirstRow_ = true)
 		{
 			try
 			{

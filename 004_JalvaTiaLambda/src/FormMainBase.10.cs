@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-using DenshiMaster;
 
 #endregion // using
 

@@ -9,9 +9,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
 
-using Hand.MahoujinCSV;
 
-using JalvaTia.DenshiMaster;
 
 namespace JalvaTia.Lambda
 {

@@ -8,9 +8,10 @@ using System.Collections.Generic;
 using System.Threading;
 
 using JalvaTia.Lambda.Controls;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.VelsaLia;
 using JalvaTia.FendevioLog;
+using JalvaTia.Lambda.Athena;
 
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinDataSource;
@@ -49,7 +50,7 @@ namespace JalvaTia.Lambda
        /// The tree tyohyo.
        /// </summary>
        [System.ComponentModel.Browsable(false)]
-       public FendevioTree TreeTyohyo
+       public MahoujinTree TreeTyohyo
        {
            get { return this.treeTyohyo; }
        }

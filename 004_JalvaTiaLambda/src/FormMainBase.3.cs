@@ -9,15 +9,9 @@ using System.Drawing.Text;
 using System.IO;
 using System.Security.Cryptography;
 using System.Threading;
-using JalvaTia.DB.SQLServer2000;
 using Infragistics.Win.UltraWinToolbars;
-using Hand.Com.Fendevio.EXTClass;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.Update;
-using JalvaTia.VelsaLia.Winforms.Controls;
 using JalvaTia.MyNumberAPI;
-using JalvaTia.SchemaMap;
-using JalvaTia.Lambda.WinformsCode;
 using JalvaTia.Lambda.Properties;
 using JalvaTia.Lambda.DataIntegration;
 using static JalvaTia.Lambda.DataIntegration.DataIntegrationManager;
@@ -808,7 +802,7 @@ namespace JalvaTia.Lambda
         private bool IsDataToRecovery(string fileName_)
         {
             FileInfo fi = new FileInfo(fileName_);
-            FendevioData md = new FendevioData();
+            MahoujinData md = new MahoujinData();
             md.SetFileInfo(fi);
 
             // 事情は異なってもバンが同一であれば OK

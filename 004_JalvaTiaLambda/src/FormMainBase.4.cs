@@ -4,8 +4,7 @@ using System.Windows.Forms;
 using System.Text;
 using System.IO;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
-using JalvaTia.FendevioMyNumber10;
+using JalvaTia.MahoujinCipher;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
@@ -494,7 +493,7 @@ namespace JalvaTia.Lambda
 
                                     // The user picks the save location for each file. Refusing
                                     // stops the whole batch.
-                                    if (_dataManager.ConfirmSavePath(this, true, kurikoshiForm_.GetFendevioData(_fileName), ProcessCaption_) == false)
+                                    if (_dataManager.ConfirmSavePath(this, true, kurikoshiForm_.GetMahoujinData(_fileName), ProcessCaption_) == false)
                                     {
                                         // The cancelled list is emptied so that the summary does
                                         // not report the files before the refusal as failures.
@@ -534,7 +533,7 @@ namespace JalvaTia.Lambda
 
                                     try
                                     {
-                                        FendevioData data = kurikoshiForm_.GetFendevioData(_fileName);
+                                        MahoujinData data = kurikoshiForm_.GetMahoujinData(_fileName);
 
                                         string noticeMessage = ProcessCaption_ + "中・・・" + Environment.NewLine +
                                                                "　ファイル名：" + _fileName + Environment.NewLine +
@@ -930,7 +929,7 @@ namespace JalvaTia.Lambda
 
                                     // Refusing a save location stops the batch and empties the
                                     // cancelled list, the same as in FormKurikoshiShowProc.
-                                    if (_dataManager.ConfirmSavePath(this, true, kurikoshiForm_.GetFendevioData(_fileName), ProcessCaption_) == false) 
+                                    if (_dataManager.ConfirmSavePath(this, true, kurikoshiForm_.GetMahoujinData(_fileName), ProcessCaption_) == false) 
                                     {
                                         _canceled = string.Empty;
                                         _ret = false;
@@ -958,7 +957,7 @@ namespace JalvaTia.Lambda
 
                                     try
                                     {
-                                        FendevioData data = kurikoshiForm_.GetFendevioData(_fileName);
+                                        MahoujinData data = kurikoshiForm_.GetMahoujinData(_fileName);
 
                                         string noticeMessage = ProcessCaption_ + "中・・・" + Environment.NewLine +
                                                                "　ファイル名：" + _fileName + Environment.NewLine +

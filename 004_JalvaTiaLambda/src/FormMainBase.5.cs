@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinStatusBar;
 using JalvaTia.MahoujinCipher;
 using JalvaTia.VelsaLia;
-using MyNumberAPI;
-using JalvaTia.DenshiMaster2;
 
 namespace JalvaTia.Lambda
 {

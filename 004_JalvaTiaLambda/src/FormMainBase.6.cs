@@ -8,12 +8,9 @@ using System.IO;
 using System.Text.RegularExpressions;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Dialogs;
-using JalvaTia.MyNumberAPI.Structure;
 using JalvaTia;
-using JalvaTia.Lambda12Bridge;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDock;

@@ -6,15 +6,11 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinDock;
 
-using JalvaTia.Lambda.Column;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda.Properties;
-using JalvaTia.Lambda.Utility;
-using JalvaTia.Lambda.Validate;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
-using JalvaTia.FendevioLogCSV;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.FendevioLog;
 
 using sys = System;

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.FendevioLog;
 using JalvaTia.Lambda.MyNumberAPI;
 namespace JalvaTia.Lambda
@@ -23,9 +23,9 @@ namespace JalvaTia.Lambda
             // before any file work, clearing the cloud link on RESTORE.
             if (_dataManager.Product == ProductType.マイナンバー帳票)
             {
-                using (JalvaTia.FendevioCipher.DialogPasswordSetting form = new JalvaTia.FendevioCipher.DialogPasswordSetting(_dataManager.CipherD, ConfigManager.GetInstance().Setting.IsTooltipShow, true))
+                using (JalvaTia.MahoujinCipher.DialogPasswordSetting form = new JalvaTia.MahoujinCipher.DialogPasswordSetting(_dataManager.CipherD, ConfigManager.GetInstance().Setting.IsTooltipShow, true))
                 {
-                    form.ShowHelpPDF += new JalvaTia.FendevioCipher.FormDialogPasswordBase.InvokeShowHelpPDF(HelpPassword);
+                    form.ShowHelpPDF += new JalvaTia.MahoujinCipher.FormDialogPasswordBase.InvokeShowHelpPDF(HelpPassword);
                     form.Icon = this.Icon;
                     if (form.ShowDialog() != DialogResult.OK)
                     {
@@ -39,9 +39,9 @@ namespace JalvaTia.Lambda
             }
             else
             {
-                using (JalvaTia.FendevioCipher.DialogPasswordSetting form = new JalvaTia.FendevioCipher.DialogPasswordSetting(_dataManager.CipherD, ConfigManager.GetInstance().Setting.IsTooltipShow))
+                using (JalvaTia.MahoujinCipher.DialogPasswordSetting form = new JalvaTia.MahoujinCipher.DialogPasswordSetting(_dataManager.CipherD, ConfigManager.GetInstance().Setting.IsTooltipShow))
                 {
-                    form.ShowHelpPDF += new JalvaTia.FendevioCipher.FormDialogPasswordBase.InvokeShowHelpPDF(HelpPassword);
+                    form.ShowHelpPDF += new JalvaTia.MahoujinCipher.FormDialogPasswordBase.InvokeShowHelpPDF(HelpPassword);
                     form.Icon = this.Icon;
                     if (form.ShowDialog() != DialogResult.OK)
                     {
@@ -108,7 +108,7 @@ namespace JalvaTia.Lambda
 
             MyNumberFilePath_ = _dataManager.CipherD.FilePath;
             bool IsCipherSaved = false;
-            using (JalvaTia.FendevioCipher.DialogProgressMynumber _dialog = new JalvaTia.FendevioCipher.DialogProgressMynumber())
+            using (JalvaTia.MahoujinCipher.DialogProgressMynumber _dialog = new JalvaTia.MahoujinCipher.DialogProgressMynumber())
             {
                 _dialog.Text = "データを保存しています";
                 _dialog.AutoProgress = 100;
@@ -222,7 +222,7 @@ namespace JalvaTia.Lambda
         }
 
         //20211123　パスワードログ2
-        public void Complete_PasswordLog(bool Complete_, bool IsChange_, JalvaTia.FendevioCipher.CipherDataManager C)
+        public void Complete_PasswordLog(bool Complete_, bool IsChange_, JalvaTia.MahoujinCipher.CipherDataManager C)
         {
             string[] MyNumberInfo_ = null;
             try
@@ -276,15 +276,15 @@ namespace JalvaTia.Lambda
             // A read-only encrypted file cannot be re-keyed, so the dialog is not opened at all.
             if (_dataManager.CipherD.IsReadOnly ) { return; }
 
-            using (JalvaTia.FendevioCipher.DialogPasswordChange form = new JalvaTia.FendevioCipher.DialogPasswordChange(_dataManager.CipherD, configManager.Setting.IsTooltipShow))
+            using (JalvaTia.MahoujinCipher.DialogPasswordChange form = new JalvaTia.MahoujinCipher.DialogPasswordChange(_dataManager.CipherD, configManager.Setting.IsTooltipShow))
             {
                 //20210625 修正START ローカルファイルのパスワードとクラウドのパスワードを切り替えるとき
                 form.onEvent_PasswordLog += Complete_PasswordLog;
                 //20210625 修正END ローカルファイルのパスワードとクラウドのパスワードを切り替えるとき
-                form.ShowHelpPDF += new JalvaTia.FendevioCipher.FormDialogPasswordBase.InvokeShowHelpPDF(HelpPassword);
+                form.ShowHelpPDF += new JalvaTia.MahoujinCipher.FormDialogPasswordBase.InvokeShowHelpPDF(HelpPassword);
                 form.MessageManagerLambda = messageManagerLambda;
-                form.CheckMynumberWorkDirectory += new JalvaTia.FendevioCipher.FormDialogPasswordBase.InvokeCheckMynumberWorkDirectory(CheckMynumberWorkDirectory);
-                form.ExceptionProcAtSave += new JalvaTia.FendevioCipher.FormDialogPasswordBase.InvokeExceptionProcAtSave(ExceptionProcAtSave);
+                form.CheckMynumberWorkDirectory += new JalvaTia.MahoujinCipher.FormDialogPasswordBase.InvokeCheckMynumberWorkDirectory(CheckMynumberWorkDirectory);
+                form.ExceptionProcAtSave += new JalvaTia.MahoujinCipher.FormDialogPasswordBase.InvokeExceptionProcAtSave(ExceptionProcAtSave);
                 form.Icon = this.Icon;
                 form.ShowDialog();
             }

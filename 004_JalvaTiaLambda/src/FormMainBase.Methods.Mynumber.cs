@@ -10,8 +10,8 @@ using JalvaTia.MyNumberAPI;
 using JalvaTia.MahoujinCipher;
 using System.Collections;
 using System.Security;
-using JalvaTia.Lambda.View;
 using JalvaTia.MahoujinLog;
+using JalvaTia.FendevioLog;
 
 namespace JalvaTia.Lambda
 {
@@ -49,7 +49,7 @@ namespace JalvaTia.Lambda
             SetMenuList("MYNUM", "マイナンバー");
             MenuEnableSet();
             // 操作ログを記録
-            Complete_PasswordLog(MahoujinMyNumberLogType.DataReset, sDataFilePath);
+            Complete_PasswordLog(FendevioMyNumberLogType.DataReset, sDataFilePath);
 
         }
 
@@ -68,7 +68,7 @@ namespace JalvaTia.Lambda
                     if (ResetDataID(ref sLog, type_))
                     {
                         // 操作ログを記録
-                        Complete_PasswordLog(MahoujinMyNumberLogType.DataReset, sLog);
+                        Complete_PasswordLog(FendevioMyNumberLogType.DataReset, sLog);
                     }
                 }
 
@@ -108,7 +108,7 @@ namespace JalvaTia.Lambda
                         if (ResetDataID(ref sLog, type_))
                         {
                             // 操作ログを記録
-                            Complete_PasswordLog(MahoujinMyNumberLogType.IDDataReset, sLog);
+                            Complete_PasswordLog(FendevioMyNumberLogType.IDDataReset, sLog);
                         }
                     }
                 }
@@ -838,7 +838,7 @@ namespace JalvaTia.Lambda
                     if (ResetDataID(ref sDataFilePath, JalvaTia.MahoujinCipher.ForgetPasswordType.EXCLOUD))
                     {
                         // 操作ログを記録
-                        Complete_PasswordLog_Cloud(MahoujinMyNumberLogType.CloudIDDataReset, sDataFilePath);
+                        Complete_PasswordLog_Cloud(FendevioMyNumberLogType.CloudIDDataReset, sDataFilePath);
                     }
                 }
             }
@@ -848,7 +848,7 @@ namespace JalvaTia.Lambda
                 if (ResetDataID(ref sDataFilePath, JalvaTia.MahoujinCipher.ForgetPasswordType.EXCLOUD))
                 {
                     // 操作ログを記録
-                    Complete_PasswordLog_Cloud(MahoujinMyNumberLogType.CloudIDDataReset, sDataFilePath);
+                    Complete_PasswordLog_Cloud(FendevioMyNumberLogType.CloudIDDataReset, sDataFilePath);
                 }
             }
         }

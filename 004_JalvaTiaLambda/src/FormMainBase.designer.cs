@@ -6,7 +6,6 @@ using System.ComponentModel;
 using JalvaTia.VelsaLia;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.MahoujinCipher;
-using JalvaTia.DenshiMaster2;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.MahoujinCipher;
 using JalvaTia.VelsaLia;
-using JalvaTia.DenshiMaster2;
 using System.IO;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;

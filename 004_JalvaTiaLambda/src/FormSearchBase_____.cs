@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinListView;
 using System.ComponentModel;
 using Infragistics.Win;
 using System.Drawing;
-using DenshiMaster2;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda

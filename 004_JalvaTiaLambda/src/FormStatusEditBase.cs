@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using JalvaTia.Setting;
 using JalvaTia.Lambda.Controls;
 
 namespace JalvaTia.Lambda

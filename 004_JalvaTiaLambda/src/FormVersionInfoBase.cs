@@ -188,7 +188,7 @@ namespace JalvaTia.Lambda
 		/// Write-only. Set it before the form is shown, because Shown reads it once to decide
 		/// visibility.
 		/// </summary>
-		public Mahoujin.Lambda.License.LicenseDataManagerBase LicenseDataManager
+		public JalvaTia.Lambda.License.LicenseDataManagerBase LicenseDataManager
 		{
 			set { this._licenseDataManager = value; }
 

@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinGrid;
-using JalvaTia.VelsaLia.Dialog;
 using System.Windows.Forms;
 using JalvaTia.VelsaLia;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using MahoujinCommon;
 using System.IO;
 using System.Windows.Forms;
 using System.Data;

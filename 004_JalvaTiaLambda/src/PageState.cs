@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
 
-using JalvaTia.VelsaLia.Debug;
-using JalvaTia.VelsaLia.Utility;
-using JalvaTia.FendevioLogCSV;
 
 namespace JalvaTia.Lambda
 {   

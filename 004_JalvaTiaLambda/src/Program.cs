@@ -251,7 +251,7 @@ namespace JalvaTia.Lambda
                 {
                     // The master file's version comes from its own library, not from file version
                     // info.
-                    version = Athena.DenshiMaster2.MasterFileLibrary.GetMasterFileVersion();
+                    version = JalvaTia.Athena.DenshiMaster2.MasterFileLibrary.GetMasterFileVersion();
                 }
                 else
                 {

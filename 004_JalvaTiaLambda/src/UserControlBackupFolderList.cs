@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using JalvaTia.VelsaLia;
 using Infragistics.Win.UltraWinListView;
-using JalvaTia.FendevioLogCSV;
 using Infragistics.Win.UltraWinToolTip;
 using System.Collections.Generic;
 using Infragistics.Shared;

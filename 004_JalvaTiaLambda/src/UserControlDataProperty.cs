@@ -20,7 +20,7 @@ namespace JalvaTia.Lambda
             InitializeComponent();
 
             this.viewItems = new ViewItemCollection(this);
-            this.fendevioData = new FendevioData();
+            this.fendevioData = new MahoujinData();
             // The DPI is read once, when the control is created. It selects the minimum key column
             // width used in SettingReset and ColumnResized: 140 at 96 DPI, 175 at 120 and 210 at
             // 144, which is 140 scaled by the DPI ratio (144/96 × 140 = 210). Any other DPI gets
@@ -111,7 +111,7 @@ namespace JalvaTia.Lambda
         }
 
         public System.Windows.Forms.Form PropertyDialog;
-        private FendevioData fendevioData = null;
+        private MahoujinData fendevioData = null;
 
         #region プロパティ
         private ViewItemCollection viewItems;

@@ -11,7 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using JalvaTia.VelsaLia;
 using Infragistics.Win.UltraWinStatusBar;
-using JalvaTia.FendevioLogCSV;
 using Microsoft.VisualBasic;
 using System.Xml;
 
@@ -256,11 +255,11 @@ namespace JalvaTia.Lambda
                 {
                     try
                     {
-                        FendevioData _data = null;
+                        MahoujinData _data = null;
                         String _caption = "";
                         foreach (String _fullPath in this.zeirishiIkkatuForm.SelectDatas)
                         {
-                            _data = new FendevioData();
+                            _data = new MahoujinData();
                             _data.SetFileInfo(new FileInfo(_fullPath));
                             // Files without the number or name item show an empty value instead of
                             // failing.

@@ -14,7 +14,7 @@ using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda.Print;
 using System.Xml;
 using JalvaTia.FendevioLog;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 
 namespace JalvaTia.Lambda
 {
@@ -1036,10 +1036,10 @@ namespace JalvaTia.Lambda
         /// <summary>
         /// DataCore.FilePath用のディレクトリパスのみ作成して返します。
         /// </summary>
-        /// <param name="md_">FendevioData</param>
+        /// <param name="md_">MahoujinData</param>
         /// <param name="formatStringArg_">フォーマット文字列</param>
         /// <returns>処理済文字列</returns>
-        public static string FieldFormatDecode(FendevioData md_, string formatStringArg_)
+        public static string FieldFormatDecode(MahoujinData md_, string formatStringArg_)
         {
             string formatString = formatStringArg_;
             
@@ -2781,7 +2781,7 @@ namespace JalvaTia.Lambda
         }
         #endregion
 
-        #region //  Datacore・FendevioData //
+        #region //  Datacore・MahoujinData //
         /// <summary>
         /// DataCore保存用、従前との差異チェックを行い、値が完全一致の場合、削除状態に変更する
         /// </summary>
@@ -2913,7 +2913,7 @@ namespace JalvaTia.Lambda
                         System.IO.FileInfo fInfo = new System.IO.FileInfo(data);
 
                         //ここで判定のために簡易的ではあるがFendevioData生成
-                        FendevioData itreg = new FendevioData();
+                        MahoujinData itreg = new MahoujinData();
                         itreg.SetFileInfo(fInfo);
 
                         int saveVersion = Utility.VersionStringConvert(itreg.ItItems["X_Ban"].ToString() + " - " + itreg.ItItems["X_Version"].ToString());
@@ -3150,7 +3150,7 @@ namespace JalvaTia.Lambda
         /// 申告情報に元号番号を格納する
         /// </summary>
         /// <param name="md_"></param>
-        public static void SetEraITItems(FendevioData md_)
+        public static void SetEraITItems(MahoujinData md_)
         {
             string tName = LambdaMainProperty.GetJigyoNendoFieldName(0);
             string linkName = tName + "era";

@@ -398,7 +398,7 @@ namespace JalvaTia.Lambda
 			{
 				if (string.IsNullOrEmpty(key_) ||
 					(string.IsNullOrEmpty(dataItem_.S)
-					&& dataItem_.A == FieldAttribute.None
+					&& dataItem_.A == FieldAttribute.未指定
 					&& string.IsNullOrEmpty(dataItem_.LItems)))
 				{
 					return;
@@ -444,7 +444,7 @@ namespace JalvaTia.Lambda
 				// field_が数値で始まる場合は前にプレフィックスを付ける
 				writer_.WriteStartElement(char.IsDigit(field_, 0) ? NUMERAL_TAG_PREFIX + field_ : field_);
 
-				if (item_.A != FieldAttribute.None)
+				if (item_.A != FieldAttribute.未指定)
 				{
 					writer_.WriteAttributeString("at", item_.A.ToString("d"));
 				}

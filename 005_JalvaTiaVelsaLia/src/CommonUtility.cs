@@ -327,11 +327,11 @@ namespace JalvaTia.VelsaLia
                     return Color.Black;
                 case ProductType.ptHojin:
                     return Color.DarkGreen;
-                case ProductType.ptUchiwake:
+                case ProductType.ptUchi:
                     return Color.FromArgb(200, 200, 0);
                 case ProductType.ptShotoku:
                     return Color.FromArgb(200, 0, 0);
-                case ProductType.ptSozoku:
+                case ProductType.ptSozok:
                     return Color.FromArgb(230, 0, 230);
                 case ProductType.ptHotei:
                     return Color.FromArgb(0, 200, 200);
@@ -359,11 +359,11 @@ namespace JalvaTia.VelsaLia
                     return Color.DimGray;
                 case ProductType.ptHojin:
                     return Color.Green;
-                case ProductType.ptUchiwake:
+                case ProductType.ptUchi:
                     return Color.FromArgb(170, 170, 0);
                 case ProductType.ptShotoku:
                     return Color.DarkRed;
-                case ProductType.ptSozoku:
+                case ProductType.ptSozok:
                     return Color.FromArgb(80, 0, 80);
                 case ProductType.ptHotei:
                     return Color.FromArgb(0, 100, 100);

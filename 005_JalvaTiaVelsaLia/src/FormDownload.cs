@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinToolTip;
+using JalvaTia.Lambda.Athena;
 
 namespace JalvaTia.VelsaLia
 {

@@ -665,7 +665,7 @@ namespace JalvaTia.VelsaLia
         /// writes MessageCheck and sets no checkbox text. TopMost_ and mt_ are passed straight to
         /// the form.
         /// </summary>
-        public string HMessageShow(string ID_, string SubID_, bool TopMost_, string[] Argument_, MessageFormType mt_)
+        public string HMessageShow(string ID_, string SubID_, bool TopMost_, string[] Argument_, MessageFormType mt_ = MessageFormType.デフォルト)
         {
             try
             {

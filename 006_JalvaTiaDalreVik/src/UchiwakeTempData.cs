@@ -222,7 +222,7 @@ namespace JalvaTia.DalreVik
             {
                 // rCount and Rows both come from FilterString, so pos indexes Rows safely while
                 // pos < rCount.
-                int rCount = MahoujinShared.RecordCount(Table, FilterString);
+                int rCount = FendevioShared.RecordCount(Table, FilterString);
 
                 DataRow[] Rows = Table.Select(FilterString, "VIEWIDX");
 
@@ -370,11 +370,11 @@ namespace JalvaTia.DalreVik
                                     Status = 0x10;   // その他一括
                                 }
                                 else
-                                    Status = PrintUtility.IsEmptyRow(Rows[pos], dstTable) || SonotaTotal.IsModified(Rows, pos) ? 0x1000 : 0x40;
+                                    Status = FendevioShared.IsEmptyRow(Rows[pos], dstTable) || SonotaTotal.IsModified(Rows, pos) ? 0x1000 : 0x40;
                             }
                             else
                             {
-                                Status = PrintUtility.IsEmptyRow(Rows[pos], dstTable) ? 0x1000 : 0x40;
+                                Status = FendevioShared.IsEmptyRow(Rows[pos], dstTable) ? 0x1000 : 0x40;
                             }
                         }
                     }
@@ -393,7 +393,7 @@ namespace JalvaTia.DalreVik
                             // subject total gets no extra row.
                             if (SonotaTotal.Count > 0 || (!Status.Equals(0) && !Status.Equals(0x20) || (IsFixedKei && !IsEOF)))
                             {
-                                DataRow dr = MahoujinShared.GetRowEmpty(dstTable);
+                                DataRow dr = FendevioShared.GetRowEmpty(dstTable);
                                 dr["C1"] = -99;
 
                                 if (dstTable.TableName.Equals("UYOKIN1"))
@@ -423,7 +423,7 @@ namespace JalvaTia.DalreVik
                         //解列
                         if (SonotaTotal.Count > 0)
                         {
-                            DataRow dr2 = MahoujinShared.GetRowEmpty(dstTable);
+                            DataRow dr2 = FendevioShared.GetRowEmpty(dstTable);
                             dr2["C1"] = 10;
                             if (KamokuTotal.IsActived)
                             {
@@ -455,7 +455,7 @@ namespace JalvaTia.DalreVik
                         //集計行の前に調整行
                         if (dstTable.Select(String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[2].Index)).Length > 0) //計が存在する時は
                         {
-                            DataRow dr3 = MahoujinShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[2].Index), dstTable.Rows.Count + 1);
+                            DataRow dr3 = FendevioShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[2].Index), dstTable.Rows.Count + 1);
                             dr3["C1"] = -3;//小計１を表示する
                             dr3[C_TITLE] = SubTotal[2].TitleText;
                             dstTable.Rows.Add(dr3);
@@ -471,7 +471,7 @@ namespace JalvaTia.DalreVik
                         //集計行の前に調整行
                         if (dstTable.Select(String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[1].Index)).Length > 0) //計が存在する時は
                         {
-                            DataRow dr4 = MahoujinShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[1].Index), dstTable.Rows.Count + 1);
+                            DataRow dr4 = FendevioShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[1].Index), dstTable.Rows.Count + 1);
                             dr4["C1"] = -2;//小計２を表示する
                             dr4[C_TITLE] = SubTotal[1].TitleText;
                             dstTable.Rows.Add(dr4);
@@ -485,7 +485,7 @@ namespace JalvaTia.DalreVik
                         //集計行の前に調整行
                         if (dstTable.Select(String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[0].Index)).Length > 0) //計が存在する時は
                         {
-                            DataRow dr5 = MahoujinShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[0].Index), dstTable.Rows.Count + 1);
+                            DataRow dr5 = FendevioShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", SubTotal[0].Index), dstTable.Rows.Count + 1);
                             dr5["C1"] = -1;//小計３を表示する
                             dr5[C_TITLE] = SubTotal[0].TitleText;
                             dstTable.Rows.Add(dr5);
@@ -517,13 +517,13 @@ namespace JalvaTia.DalreVik
                                     // and the total becomes row 25.
                                     for (int i = dstTable.Rows.Count % LineCount; i < LineCount - 1; i++)
                                     {
-                                        DataRow dr6 = MahoujinShared.GetRowEmpty(dstTable);
+                                        DataRow dr6 = FendevioShared.GetRowEmpty(dstTable);
                                         dr6["C1"] = 0;
                                         dstTable.Rows.Add(dr6);
                                     }
 
                                     //科目計見出し作成
-                                    DataRow dr7 = MahoujinShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", KamokuTotal.Index), dstTable.Rows.Count + 1);
+                                    DataRow dr7 = FendevioShared.GetKei(dstTable, String.Format("(VIEWIDX > {0}) AND (C1 > 0)", KamokuTotal.Index), dstTable.Rows.Count + 1);
                                     dr7["C1"] = -10;//科目計を表示する
                                     dr7[C_TITLE] = KamokuTotal.TitleText;
                                     dstTable.Rows.Add(dr7);
@@ -545,7 +545,7 @@ namespace JalvaTia.DalreVik
                         {
                             if (printVIEWIDXs == null || printVIEWIDXs.Contains((int)Rows[pos]["VIEWIDX"]))
                             {
-                                DataRow dr8 = MahoujinShared.GetRowEmpty(dstTable);
+                                DataRow dr8 = FendevioShared.GetRowEmpty(dstTable);
                                 dr8["C1"] = 0;
                                 dstTable.Rows.Add(dr8);
                             }
@@ -605,7 +605,7 @@ namespace JalvaTia.DalreVik
                         {
                             if (i == LineCount - 1)
                             {
-                                DataRow dr9 = MahoujinShared.GetKei(dstTable, "(VIEWIDX > 0) AND (C1 > 0)", dstTable.Rows.Count + 1);
+                                DataRow dr9 = FendevioShared.GetKei(dstTable, "(VIEWIDX > 0) AND (C1 > 0)", dstTable.Rows.Count + 1);
                                 dr9["C1"] = -20; //総計を表示する
                                 dr9[C_TITLE] = (dstTable.TableName.Equals("UYOKIN1")) ? "" : "計";
                                 if (dstTable.TableName.Equals("UKARII1"))
@@ -618,7 +618,7 @@ namespace JalvaTia.DalreVik
                             }
                             else
                             {
-                                DataRow dr10 = MahoujinShared.GetRowEmpty(dstTable);
+                                DataRow dr10 = FendevioShared.GetRowEmpty(dstTable);
                                 dr10["C1"] = 0;
                                 dstTable.Rows.Add(dr10);
                             }
@@ -2145,7 +2145,7 @@ namespace JalvaTia.DalreVik
                 // calling this twice in a row produces only one line.
                 if (Count > 0)
                 {
-                    DataRow dr1 = MahoujinShared.GetRowEmpty(Table_);
+                    DataRow dr1 = FendevioShared.GetRowEmpty(Table_);
                     dr1["C1"] = -1;
                     dr1[FieldName_] = String.Format("その他 {0} 件", Count);
                     for (int i = 0; i < ValueField.Length; i++)

@@ -45,13 +45,13 @@ namespace JalvaTia.SchemaCheck
         public delegate bool InvokeIsShownOnProgressDialog_Sozok(string id_);
         public delegate string InvokeHoteiCheckRequired(Detail detail_, CheckData[] data_, bool isNum_);
         public delegate string InvokeShotokuCheckRequired(Detail detail_, CheckData[] data_, bool isNum_);
-        public delegate FendevioTree InvokeAddTreeTyohyo(FendevioTree tree_);
+        public delegate MahoujinTree InvokeAddTreeTyohyo(MahoujinTree tree_);
         public delegate List<SchemaErrorClass> InvokeParticularCheck();
 
         SchemaClass sc;
         DataManager D;
-        FendevioTree tree;
-        FendevioTree checkTree;
+        MahoujinTree tree;
+        MahoujinTree checkTree;
         public CheckMojiSize_Sozok onCheckMojiSize_Sozok;
         public CheckGroup_Sozok onCheckGroup_Sozok;
         public CheckGroup_Sozok onCheckRequired;
@@ -91,7 +91,7 @@ namespace JalvaTia.SchemaCheck
             set { camelZenshisan = value; }
         }
 
-        public SchemaIkkatsuCheck(SchemaClass sc_, DataManager d_, FendevioTree tree_)
+        public SchemaIkkatsuCheck(SchemaClass sc_, DataManager d_, MahoujinTree tree_)
         {
             sc = sc_;
             D = d_;

@@ -339,14 +339,14 @@ public class CalcCommon
 			}
 
 			/// <summary>
-			/// Setting Effective never overrides an attribute that is already Ineffective or
-			/// Effective; any other attribute is written as given.
+			/// Setting 上書入力 never overrides an attribute that is already 上書計算 or
+			/// 上書入力; any other attribute is written as given.
 			/// </summary>
 			public static void SetAtrEx(DataItem item_,FieldAttribute atr_)
 			{
-				if(atr_ == FieldAttribute.Effective)
+				if(atr_ == FieldAttribute.上書入力)
 				{
-					if(item_.A != FieldAttribute.Ineffective && item_.A != FieldAttribute.Effective)
+					if(item_.A != FieldAttribute.上書計算 && item_.A != FieldAttribute.上書入力)
 						item_.A = atr_;
 				}
 				else

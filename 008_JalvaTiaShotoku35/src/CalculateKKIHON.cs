@@ -16,7 +16,7 @@ namespace JalvaTia.Shotoku35
 		public void Calculate(DataManager D, EventArgs eventArgs_)
 		{
 
-			FieldAttribute AnVal = FieldAttribute.Normal;
+			FieldAttribute AnVal = FieldAttribute.入力;
 
 			try
 			{
@@ -40,13 +40,13 @@ namespace JalvaTia.Shotoku35
 					string valD = D[("KKIHON_T_2_6_" + Convert.ToString(i))].S;
 					// Every row starts protected. It only becomes editable when a full, parsable
 					// birth date is on or before dtFurikaeJigen and 2_17 is unchecked.
-					AnVal = FieldAttribute.Protect;
+					AnVal = FieldAttribute.淡色化;
 
 					if (string.IsNullOrEmpty(valG) || string.IsNullOrEmpty(valY) || string.IsNullOrEmpty(valM) || string.IsNullOrEmpty(valD)
 						|| valY == "0" || valM == "0" || valD == "0"
 						|| D[("KKIHON_T_2_17_" + Convert.ToString(i))].I == 1)
 					{
-						AnVal = FieldAttribute.Protect;
+						AnVal = FieldAttribute.淡色化;
 					}
 					else
 					{
@@ -54,17 +54,17 @@ namespace JalvaTia.Shotoku35
 						{
 							// A birth date exactly equal to dtFurikaeJigen still counts as
 							// elderly, because the comparison is <=.
-							AnVal = Utility.WarekiToDateTime(valG, valY, valM, valD) <= dtFurikaeJigen ? FieldAttribute.Normal : FieldAttribute.Protect;
+							AnVal = Utility.WarekiToDateTime(valG, valY, valM, valD) <= dtFurikaeJigen ? FieldAttribute.入力 : FieldAttribute.淡色化;
 						}
 						catch (System.Exception)
 						{
-							AnVal = FieldAttribute.Protect;
+							AnVal = FieldAttribute.淡色化;
 						}
 					}
 					D[("KKIHON_T_2_8_" + Convert.ToString(i))].A = AnVal;
 					// The 老親等 value is only assigned when the box is not already 老人. SetHuyouKubun
 					// later turns 老親等 back into 老人 for anyone not living together (同居).
-					if (AnVal == FieldAttribute.Normal && D[("KKIHON_T_2_8_" + Convert.ToString(i))].S != "老人")
+					if (AnVal == FieldAttribute.入力 && D[("KKIHON_T_2_8_" + Convert.ToString(i))].S != "老人")
 					{
 						D[("KKIHON_T_2_8_" + Convert.ToString(i))].SS = "老親等";
 					}
@@ -80,17 +80,17 @@ namespace JalvaTia.Shotoku35
 					{
 						if (D[String.Format("KKIHON_T_2_21_{0}", i)].I == 1)
 						{//事前連動チェック済みの場合
-							D[String.Format("KKIHON_T_2_17_{0}", i)].A = FieldAttribute.Protect;
+							D[String.Format("KKIHON_T_2_17_{0}", i)].A = FieldAttribute.淡色化;
 							D[String.Format("KKIHON_T_2_17_{0}", i)].I = 0;
 						}
 						else
 						{
-							D[String.Format("KKIHON_T_2_17_{0}", i)].A = FieldAttribute.Normal;
+							D[String.Format("KKIHON_T_2_17_{0}", i)].A = FieldAttribute.入力;
 						}
 					}
 					else
 					{
-						D[String.Format("KKIHON_T_2_17_{0}", i)].A = FieldAttribute.Protect;
+						D[String.Format("KKIHON_T_2_17_{0}", i)].A = FieldAttribute.淡色化;
 						D[String.Format("KKIHON_T_2_17_{0}", i)].I = 0;
 					}
 				}
@@ -100,12 +100,12 @@ namespace JalvaTia.Shotoku35
 				{
 					if (D[String.Format("KKIHON_T_2_21_{0}", i)].I == 1)
 					{//事前連動チェック済みの場合
-						D[String.Format("KKIHON_T_2_7_{0}", i)].A = FieldAttribute.Protect;
+						D[String.Format("KKIHON_T_2_7_{0}", i)].A = FieldAttribute.淡色化;
 						D[String.Format("KKIHON_T_2_7_{0}", i)].S = "";
 					}
 					else
 					{
-						D[String.Format("KKIHON_T_2_7_{0}", i)].A = FieldAttribute.Normal;
+						D[String.Format("KKIHON_T_2_7_{0}", i)].A = FieldAttribute.入力;
 					}
 				}
 
@@ -114,17 +114,17 @@ namespace JalvaTia.Shotoku35
 				{
 					if (D[String.Format("KKIHON_T_2_21_{0}", i)].I == 1)
 					{//事前連動チェック済みの場合
-						D[String.Format("KKIHON_T_2_9_{0}", i)].A = FieldAttribute.Protect;
+						D[String.Format("KKIHON_T_2_9_{0}", i)].A = FieldAttribute.淡色化;
 						D[String.Format("KKIHON_T_2_9_{0}", i)].S = "";
 					}
 					else if (D[String.Format("KKIHON_T_2_17_{0}", i)].I == 1)
 					{//個別同居老親等チェック済みの場合
-						D[String.Format("KKIHON_T_2_9_{0}", i)].A = FieldAttribute.Protect;
+						D[String.Format("KKIHON_T_2_9_{0}", i)].A = FieldAttribute.淡色化;
 						D[String.Format("KKIHON_T_2_9_{0}", i)].S = "";
 					}
 					else
 					{
-						D[String.Format("KKIHON_T_2_9_{0}", i)].A = FieldAttribute.Normal;
+						D[String.Format("KKIHON_T_2_9_{0}", i)].A = FieldAttribute.入力;
 					}
 				}
 
@@ -135,13 +135,13 @@ namespace JalvaTia.Shotoku35
 					// and 2_23 unchanged.
 					if (D[String.Format("KKIHON_T_2_7_{0}", i)].S == "同居" || D[String.Format("KKIHON_T_2_7_{0}", i)].S == "")
 					{
-						D[String.Format("KKIHON_T_2_22_{0}", i)].A = FieldAttribute.Protect;
-						D[String.Format("KKIHON_T_2_23_{0}", i)].A = FieldAttribute.Protect;
+						D[String.Format("KKIHON_T_2_22_{0}", i)].A = FieldAttribute.淡色化;
+						D[String.Format("KKIHON_T_2_23_{0}", i)].A = FieldAttribute.淡色化;
 					}
 					else if (D[String.Format("KKIHON_T_2_7_{0}", i)].S == "国外(年調あり)" || D[String.Format("KKIHON_T_2_7_{0}", i)].S == "国外(年調なし)")
 					{
-						D[String.Format("KKIHON_T_2_22_{0}", i)].A = FieldAttribute.Normal;
-						CalcCommon.SetAtrEx(D[String.Format("KKIHON_T_2_23_{0}", i)], FieldAttribute.ReadOnly);
+						D[String.Format("KKIHON_T_2_22_{0}", i)].A = FieldAttribute.入力;
+						CalcCommon.SetAtrEx(D[String.Format("KKIHON_T_2_23_{0}", i)], FieldAttribute.計算);
 					}
 				}
 
@@ -605,7 +605,7 @@ namespace JalvaTia.Shotoku35
 				}
 				else
 				{
-					D["KKIHON_T_2_8_" + Convert.ToString(i)].A = FieldAttribute.Protect;
+					D["KKIHON_T_2_8_" + Convert.ToString(i)].A = FieldAttribute.淡色化;
 					D["KKIHON_T_2_8_" + Convert.ToString(i)].S = "";
 				}
 			}

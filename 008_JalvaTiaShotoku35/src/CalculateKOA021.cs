@@ -39,7 +39,7 @@ namespace JalvaTia.Shotoku35
 
 
                 // 申告書の状態
-                FieldAttribute atr = FieldAttribute.Editable;
+                FieldAttribute atr = FieldAttribute.入力;
                 bool isKOA221_KESSAN_Selected = MenuUtility.IsFormSelected(D, "KOA221", "KESSAN");
                 bool isKOA131_SYUSHI_Selected = MenuUtility.IsFormSelected(D, "KOA131", "SYUSHI");
                 bool isKOA151_KESSAN_Selected = MenuUtility.IsFormSelected(D, "KOA151", "KESSAN");
@@ -52,33 +52,33 @@ namespace JalvaTia.Shotoku35
                 // Fields whose values come from a selected statement are locked. The values are
                 // still overwritten below regardless of this attribute.
                 atr = ((MenuUtility.IsFormSelected(D, "KOA111", "SYUSHI") ||
-                        MenuUtility.IsFormSelected(D, "KOA211", "KESSAN"))) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                        MenuUtility.IsFormSelected(D, "KOA211", "KESSAN"))) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_1"], atr);
                 CalcCommon.SetAtrEx(D["KOA021_T_2_2_1"], atr);
 
                 atr = ((MenuUtility.IsFormSelected(D, "KOA121", "SYUSHI") ||
-                        MenuUtility.IsFormSelected(D, "KOA241", "KESSAN"))) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                        MenuUtility.IsFormSelected(D, "KOA241", "KESSAN"))) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_2"], atr);
                 CalcCommon.SetAtrEx(D["KOA021_T_2_2_2"], atr);
 
-                atr = (isKOA131_SYUSHI_Selected || isKOA221_KESSAN_Selected) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                atr = (isKOA131_SYUSHI_Selected || isKOA221_KESSAN_Selected) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_3"], atr);
                 CalcCommon.SetAtrEx(D["KOA021_T_2_2_3"], atr);
 
-                atr = (isKOA151_KESSAN_Selected || isKOA151_SYUSHI_Selected || isKOB060_KEISAN_Selected) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                atr = (isKOA151_KESSAN_Selected || isKOA151_SYUSHI_Selected || isKOB060_KEISAN_Selected) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_12"], atr);
 
-                atr = (isKOA151_KESSAN_Selected || isKOA151_SYUSHI_Selected) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                atr = (isKOA151_KESSAN_Selected || isKOA151_SYUSHI_Selected) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_2_12"], atr);
 
-                atr = (isKOB060_KEISAN_Selected) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                atr = (isKOB060_KEISAN_Selected) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 for (int r = 4; r <= 8; r++)
                 {
                     CalcCommon.SetAtrEx(D[String.Format("KOA021_T_2_1_{0}", r)], atr);
                 }
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_11"], atr);
 
-                atr = (isKOC020_KEISAN_Selected) ? FieldAttribute.Protect : FieldAttribute.Editable;
+                atr = (isKOC020_KEISAN_Selected) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_9"], atr);
                 CalcCommon.SetAtrEx(D["KOA021_T_2_1_10"], atr);
                 CalcCommon.SetAtrEx(D["KOA021_T_2_2_9"], atr);
@@ -86,13 +86,13 @@ namespace JalvaTia.Shotoku35
 
                 //変動所得の平均課税への適用を受ける2
                 atr = (D["KKIHON_T_1_3_1"].S == "当年準確" || D["KKIHON_T_1_3_1"].S == "翌年準確" || D["KKIHON_T_1_3_1"].S == "準確変換") ?
-                                    FieldAttribute.Protect : FieldAttribute.Clear;
+                                    FieldAttribute.淡色化 : FieldAttribute.未指定;
                 CalcCommon.SetAtrEx(D["KOA021_T_2_3_7"], atr);
 
                 //所得税の税額から差し引かれる金額
 
                 atr = ((isKOA131_SYUSHI_Selected || isKOA221_KESSAN_Selected) && D["KOA223_T_1_7_1"].I == 1) ?
-                                            FieldAttribute.Protect : FieldAttribute.Editable;
+                                            FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA021_T_5_0_5"], atr);
 
                 // 申告書Ｂ1

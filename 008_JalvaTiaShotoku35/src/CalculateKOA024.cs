@@ -41,12 +41,12 @@ namespace JalvaTia.Shotoku35
 
                 // The medical deduction title can only be edited when KOA024_T_2_4_0 is 1.
                 // Otherwise it stays locked to the value chosen further down.
-                atr = ((D["KOA024_T_2_4_0"].I == 1) ? (FieldAttribute.入力条件なし) : (FieldAttribute.入力不可));
+                atr = ((D["KOA024_T_2_4_0"].I == 1) ? (FieldAttribute.入力) : (FieldAttribute.淡色化));
                 CalcCommon.SetAtrEx(D["KOA024_T_2_3_0"], atr); // 医療費控除タイトル
 
                 // When KKIHON_T_1_21_1 is "確定" or "修正", these summary fields are locked. In every
                 // other case they can be edited under conditions.
-                atr = ((D["KKIHON_T_1_21_1"].S == "確定") || (D["KKIHON_T_1_21_1"].S == "修正") ? (FieldAttribute.入力不可) : (FieldAttribute.入力条件あり));
+                atr = ((D["KKIHON_T_1_21_1"].S == "確定") || (D["KKIHON_T_1_21_1"].S == "修正") ? (FieldAttribute.淡色化) : (FieldAttribute.入力));
                 CalcCommon.SetAtrEx(D["KOA024_T_10_1_9"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_10_1_10"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_10_1_1"], atr);
@@ -55,7 +55,7 @@ namespace JalvaTia.Shotoku35
 
                 // When KOA012_T_1_1_14 is 1, the individual deduction lines are locked. The same
                 // flag makes the totals section below write 0 into those lines.
-                atr = ((D["KOA012_T_1_1_14"].I == 1) ? (FieldAttribute.入力不可) : (FieldAttribute.入力条件あり));
+                atr = ((D["KOA012_T_1_1_14"].I == 1) ? (FieldAttribute.淡色化) : (FieldAttribute.入力));
                 CalcCommon.SetAtrEx(D["KOA024_T_10_1_3"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_10_1_4"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_10_1_5"], atr);
@@ -70,31 +70,31 @@ namespace JalvaTia.Shotoku35
                 // KKIHON_T_1_21_1 test.
                 if (D["KOA012_T_1_1_14"].I == 1)
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_10_1_9"], FieldAttribute.入力不可);
-                    CalcCommon.SetAtrEx(D["KOA024_T_10_1_10"], FieldAttribute.入力不可);
+                    CalcCommon.SetAtrEx(D["KOA024_T_10_1_9"], FieldAttribute.淡色化);
+                    CalcCommon.SetAtrEx(D["KOA024_T_10_1_10"], FieldAttribute.淡色化);
                 }
 
                 // KOA012_T_1_1_13 can only be edited directly when the flag is 1. Otherwise it is
                 // computed at the end of this method.
-                CalcCommon.SetAtrEx(D["KOA012_T_1_1_13"], ((D["KOA012_T_1_1_14"].I == 1) ? (FieldAttribute.入力条件なし) : (FieldAttribute.入力不可)));
+                CalcCommon.SetAtrEx(D["KOA012_T_1_1_13"], ((D["KOA012_T_1_1_14"].I == 1) ? (FieldAttribute.入力) : (FieldAttribute.淡色化)));
 
                 // The casualty inputs become conditional once any of the KOS021, KOS031 or KOS041
                 // forms is selected for calculation, because their values are then summed from
                 // those forms.
                 atr = (MenuUtility.IsFormSelected(D, "KOS021", "KEISAN")
                     || MenuUtility.IsFormSelected(D, "KOS031", "KEISAN")
-                    || MenuUtility.IsFormSelected(D, "KOS041", "KEISAN")) ? (FieldAttribute.入力条件あり) : (FieldAttribute.入力条件なし);
+                    || MenuUtility.IsFormSelected(D, "KOS041", "KEISAN")) ? (FieldAttribute.入力) : (FieldAttribute.入力);
                 CalcCommon.SetAtrEx(D["KOA024_T_1_1_2"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_1_2_2"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_1_4_2"], atr);
 
                 // When KOB560 or KOB570 is selected, the medical or self-medication amounts come
                 // from that form and are locked here.
-                atr = (MenuUtility.IsFormSelected(D, "KOB560", "KEISAN")) ? (FieldAttribute.入力不可) : (FieldAttribute.入力条件なし);
+                atr = (MenuUtility.IsFormSelected(D, "KOB560", "KEISAN")) ? (FieldAttribute.淡色化) : (FieldAttribute.入力);
                 CalcCommon.SetAtrEx(D["KOA024_T_2_1_1"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_2_2_1"], atr);
 
-                atr = (MenuUtility.IsFormSelected(D, "KOB570", "KEISAN")) ? (FieldAttribute.入力不可) : (FieldAttribute.入力条件なし);
+                atr = (MenuUtility.IsFormSelected(D, "KOB570", "KEISAN")) ? (FieldAttribute.淡色化) : (FieldAttribute.入力);
                 CalcCommon.SetAtrEx(D["KOA024_T_2_11_1"], atr);
                 CalcCommon.SetAtrEx(D["KOA024_T_2_12_1"], atr);
                 #endregion
@@ -104,34 +104,34 @@ namespace JalvaTia.Shotoku35
                 // dependent value is left behind.
                 if (D["KKIHON_T_1_15_1"].I == 0)
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_6"], FieldAttribute.入力不要);
+                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_6"], FieldAttribute.淡色化);
                     D["KOA024_T_8_1_6"].I = 0;
                 }
                 else
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_6"], FieldAttribute.入力条件なし);
+                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_6"], FieldAttribute.入力);
                 }
 
                 if (D["KOA024_T_8_1_6"].I == 0)
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_4"], FieldAttribute.入力不要);
+                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_4"], FieldAttribute.淡色化);
                     D["KOA024_T_8_1_4"].S = "";
                 }
                 else
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_4"], FieldAttribute.入力条件なし);
+                    CalcCommon.SetAtrEx(D["KOA024_T_8_1_4"], FieldAttribute.入力);
                 }
 
                 // When the student flag 9_1_1 is off, its detail field is cleared so it cannot
                 // feed a later calculation.
                 if (D["KOA024_T_9_1_1"].I == 0)
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_9_1_3"], FieldAttribute.入力不要);
+                    CalcCommon.SetAtrEx(D["KOA024_T_9_1_3"], FieldAttribute.淡色化);
                     D["KOA024_T_9_1_3"].I = 0;
                 }
                 else
                 {
-                    CalcCommon.SetAtrEx(D["KOA024_T_9_1_3"], FieldAttribute.入力条件なし);
+                    CalcCommon.SetAtrEx(D["KOA024_T_9_1_3"], FieldAttribute.入力);
                 }
                 #endregion
 

@@ -85,7 +85,7 @@ namespace JalvaTia.Shotoku35
 
                 // The income breakdown is read-only unless KOA025_T_1_0_1 is 2 or more, which is
                 // forced to "2" above when KOB060 is not selected.
-                A = (D["KOA025_T_1_0_1"].I < 2 ? FieldAttribute.ReadOnly : FieldAttribute.Number2);
+                A = (D["KOA025_T_1_0_1"].I < 2 ? FieldAttribute.計算 : FieldAttribute.入力);
                 for (i = 1; i <= Table_KOA025.KOA025_2HYO_ROWCOUNT; i++)
                 {
 
@@ -96,7 +96,7 @@ namespace JalvaTia.Shotoku35
                     CalcCommon.SetAtrEx(D["KOA025_T_1_5_" + Convert.ToString(i)], A);
                 }
 
-                A = (D["KOA025_T_3_0_1"].I == 0 ? FieldAttribute.Normal : FieldAttribute.Number2);
+                A = (D["KOA025_T_3_0_1"].I == 0 ? FieldAttribute.入力 : FieldAttribute.入力);
                 for (i = 1; i <= Table_KOA025.KOA025_JIGYOSENJU_ROWCOUNT; i++)
                 {
 
@@ -113,78 +113,78 @@ namespace JalvaTia.Shotoku35
                 switch (emumAoShiroKbn)
                 {
                     case Table_KKIHON.AoSiro.青色:
-                        A = FieldAttribute.Number2;
+                        A = FieldAttribute.入力;
                         break;
                     default:
-                        A = FieldAttribute.Normal;
+                        A = FieldAttribute.入力;
                         break;
                 }
                 D["KOA025_T_4_1_3"].A = A;
                 D["KOA025_T_4_2_3"].A = A;
 
-                CalcCommon.SetAtrEx(D["KOA025_T_4_2_7"], (isSelected_KOC081 || isSelected_KOC111 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
-                CalcCommon.SetAtrEx(D["KOA025_T_4_2_6"], (isSelected_KOA070 || isSelected_KOA090 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
-                CalcCommon.SetAtrEx(D["KOA025_T_4_2_9"], (isSelected_KOA131 || isSelected_KOA221 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
+                CalcCommon.SetAtrEx(D["KOA025_T_4_2_7"], (isSelected_KOC081 || isSelected_KOC111 ? FieldAttribute.計算 : FieldAttribute.入力));
+                CalcCommon.SetAtrEx(D["KOA025_T_4_2_6"], (isSelected_KOA070 || isSelected_KOA090 ? FieldAttribute.計算 : FieldAttribute.入力));
+                CalcCommon.SetAtrEx(D["KOA025_T_4_2_9"], (isSelected_KOA131 || isSelected_KOA221 ? FieldAttribute.計算 : FieldAttribute.入力));
                 switch (emumAoShiroKbn)
                 {
                     case Table_KKIHON.AoSiro.白色:
-                        A = FieldAttribute.Normal;
+                        A = FieldAttribute.入力;
                         break;
                     default:
-                        A = (isSelected_KOA131 || isSelected_KOA221 ? FieldAttribute.ReadOnly : FieldAttribute.Number2);
+                        A = (isSelected_KOA131 || isSelected_KOA221 ? FieldAttribute.計算 : FieldAttribute.入力);
                         break;
                 }
                 CalcCommon.SetAtrEx(D["KOA025_T_4_2_10"], A);
 
-                A = (D["KOA025_T_5_0_1"].I == 0 ? FieldAttribute.Number2 : FieldAttribute.Normal);
+                A = (D["KOA025_T_5_0_1"].I == 0 ? FieldAttribute.入力 : FieldAttribute.入力);
                 D["KOA025_T_5_1_1"].A = A;
                 D["KOA025_T_5_1_2"].A = A;
                 D["KOA025_T_5_2_1"].A = A;
                 D["KOA025_T_5_2_2"].A = A;
                 D["KOA025_T_5_3_1"].A = A;
                 D["KOA025_T_5_4_1"].A = A;
-                A = (D["KOA025_T_5_0_1"].I == 0 ? FieldAttribute.Normal : FieldAttribute.Number2);
+                A = (D["KOA025_T_5_0_1"].I == 0 ? FieldAttribute.入力 : FieldAttribute.入力);
                 D["KOA025_T_5_5_1"].A = A;
                 D["KOA025_T_5_6_1"].A = A;
                 D["KOA025_T_5_6_2"].A = A;
-                D["KOA025_T_5_3_2"].A = (D["KOA025_T_5_0_1"].I == 0 && D["KOA025_T_5_3_1"].S == "その他" ? FieldAttribute.Number2 : FieldAttribute.Normal);
+                D["KOA025_T_5_3_2"].A = (D["KOA025_T_5_0_1"].I == 0 && D["KOA025_T_5_3_1"].S == "その他" ? FieldAttribute.入力 : FieldAttribute.入力);
 
                 switch (emumAoShiroKbn)
                 {
                     case Table_KKIHON.AoSiro.白色:
-                        A = FieldAttribute.Normal;
+                        A = FieldAttribute.入力;
                         break;
                     default:
-                        A = (isSelected_KOA211 || isSelected_KOA221 || isSelected_KOA241 ? FieldAttribute.ReadOnly : FieldAttribute.Number2);
+                        A = (isSelected_KOA211 || isSelected_KOA221 || isSelected_KOA241 ? FieldAttribute.計算 : FieldAttribute.入力);
                         break;
                 }
                 CalcCommon.SetAtrEx(D["KOA025_T_6_2_3"], A);
 
-                CalcCommon.SetAtrEx(D["KOA025_T_6_2_5"], (isSelected_KOB060 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
+                CalcCommon.SetAtrEx(D["KOA025_T_6_2_5"], (isSelected_KOB060 ? FieldAttribute.計算 : FieldAttribute.入力));
 
-                CalcCommon.SetAtrEx(D["KODE91_T_16_1_1"], (isSelected_KOB979 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
-                CalcCommon.SetAtrEx(D["KODE91_T_16_2_1"], (isSelected_KOB979 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
-                CalcCommon.SetAtrEx(D["KOA025_T_6_1_4"], (isSelected_KOB979 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
+                CalcCommon.SetAtrEx(D["KODE91_T_16_1_1"], (isSelected_KOB979 ? FieldAttribute.計算 : FieldAttribute.入力));
+                CalcCommon.SetAtrEx(D["KODE91_T_16_2_1"], (isSelected_KOB979 ? FieldAttribute.計算 : FieldAttribute.入力));
+                CalcCommon.SetAtrEx(D["KOA025_T_6_1_4"], (isSelected_KOB979 ? FieldAttribute.計算 : FieldAttribute.入力));
 
-                CalcCommon.SetAtrEx(D["KOA025_T_6_1_5"], (isSelected_KOB131 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
+                CalcCommon.SetAtrEx(D["KOA025_T_6_1_5"], (isSelected_KOB131 ? FieldAttribute.計算 : FieldAttribute.入力));
 
-                CalcCommon.SetAtrEx(D["KOA025_T_6_1_6"], (isSelected_KOB200 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
+                CalcCommon.SetAtrEx(D["KOA025_T_6_1_6"], (isSelected_KOB200 ? FieldAttribute.計算 : FieldAttribute.入力));
 
-                CalcCommon.SetAtrEx(D["KOA025_T_6_0_11"], (isSelected_KOB240 || isSelected_KOB975 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
-                CalcCommon.SetAtrEx(D["KOA025_T_6_1_11"], (isSelected_KOB240 || isSelected_KOB975 ? FieldAttribute.ReadOnly : FieldAttribute.Number2));
+                CalcCommon.SetAtrEx(D["KOA025_T_6_0_11"], (isSelected_KOB240 || isSelected_KOB975 ? FieldAttribute.計算 : FieldAttribute.入力));
+                CalcCommon.SetAtrEx(D["KOA025_T_6_1_11"], (isSelected_KOB240 || isSelected_KOB975 ? FieldAttribute.計算 : FieldAttribute.入力));
 
                 // Editable only on "確定" or "修正" returns.
-                A = (D["KKIHON_T_1_21_1"].S == "確定" || D["KKIHON_T_1_21_1"].S == "修正" ? FieldAttribute.Normal : FieldAttribute.ReadOnly);
+                A = (D["KKIHON_T_1_21_1"].S == "確定" || D["KKIHON_T_1_21_1"].S == "修正" ? FieldAttribute.入力 : FieldAttribute.計算);
                 CalcCommon.SetAtrEx(D["KOA025_T_6_1_2"], A);
                 if (D["KKIHON_T_1_21_1"].S == "修正" || D["KKIHON_T_1_21_1"].S == "準確修正")
                 {
-                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_3"], FieldAttribute.Number2);
-                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_4"], FieldAttribute.ReadOnly);
+                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_3"], FieldAttribute.入力);
+                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_4"], FieldAttribute.計算);
                 }
                 else
                 {
-                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_3"], FieldAttribute.Normal);
-                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_4"], FieldAttribute.Normal);
+                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_3"], FieldAttribute.入力);
+                    CalcCommon.SetAtrEx(D["KOA025_T_6_3_4"], FieldAttribute.入力);
                 }
 
                 // On "確定" returns KOA025_T_5_7_1 is forced to 0 and made write-only while an
@@ -194,17 +194,17 @@ namespace JalvaTia.Shotoku35
                 {
                     if (D["KOA025_T_6_1_16"].C != 0)
                     {
-                        D["KOA025_T_5_7_1"].A = FieldAttribute.WriteOnly;
+                        D["KOA025_T_5_7_1"].A = FieldAttribute.入力;
                         D["KOA025_T_5_7_1"].I = 0;
                     }
                     else
                     {
-                        D["KOA025_T_5_7_1"].A = FieldAttribute.Number2;
+                        D["KOA025_T_5_7_1"].A = FieldAttribute.入力;
                     }
                 }
                 else
                 {
-                    D["KOA025_T_5_7_1"].A = FieldAttribute.Number2;
+                    D["KOA025_T_5_7_1"].A = FieldAttribute.入力;
                 }
 
                 D["KOA025_T_2_0_1"].S = D["KOA025_T_2_1_1"].S + D["KOA025_T_2_1_2"].S;
@@ -844,11 +844,11 @@ namespace JalvaTia.Shotoku35
                 if (shinkokuKubunCD == ShinkokuKubunCD.税務署閲覧用 ||
                     shinkokuKubunCD == ShinkokuKubunCD.税務署保存用)
                 {
-                    D["KOA025_T_6_3_3"].A = FieldAttribute.Number2;
+                    D["KOA025_T_6_3_3"].A = FieldAttribute.入力;
                 }
                 else
                 {
-                    D["KOA025_T_6_3_3"].A = FieldAttribute.Normal;
+                    D["KOA025_T_6_3_3"].A = FieldAttribute.入力;
                     D["KOA025_T_6_3_3"].C = 0;
                 }
 

@@ -27,12 +27,12 @@ namespace JalvaTia.Shotoku35
 
                 // The prepaid-tax confirmation field is editable by calculation only after that
                 // screen has been opened; otherwise it is protected.
-                FieldAttribute atr = koB060Visited ? FieldAttribute.CALC : FieldAttribute.PROTECT;
+                FieldAttribute atr = koB060Visited ? FieldAttribute.計算 : FieldAttribute.淡色化;
                 CalcCommon.SetAtrEx(D["KOA027_T_1_0_20"], atr);
 
                 // The four classification fields follow the prepaid-tax information screen in the
                 // same way, and are filled further down under the same condition.
-                atr = koC050Visited ? FieldAttribute.CALC : FieldAttribute.PROTECT;
+                atr = koC050Visited ? FieldAttribute.計算 : FieldAttribute.淡色化;
                 CalcCommon.SetAtrEx(D["KOA027_T_1_0_4"], atr);
                 CalcCommon.SetAtrEx(D["KOA027_T_1_0_9"], atr);
                 CalcCommon.SetAtrEx(D["KOA027_T_1_6_4"], atr);

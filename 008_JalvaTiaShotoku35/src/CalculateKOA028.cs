@@ -36,16 +36,16 @@ namespace JalvaTia.Shotoku35
                 Table_KKIHON.SinkokuKind sinkokuKind = Table_KKIHON.GetSinkokuKind(D);
 
                 //タイトル一覧の属性変更
-                FieldAttribute attr = FieldAttribute.nyuryoku;
+                FieldAttribute attr = FieldAttribute.入力;
                 // On white returns these fields are fixed (kotei); on blue returns they are
                 // calculated (keisan). The next group uses the reverse mapping.
-                attr = aoSiroKubun == Table_KKIHON.AoSiro.白色 ? FieldAttribute.kotei : FieldAttribute.keisan;
+                attr = aoSiroKubun == Table_KKIHON.AoSiro.白色 ? FieldAttribute.淡色化 : FieldAttribute.計算;
                 CalcCommon.SetAtrEx(D["KOA028_T_1_6_3"], attr);
                 CalcCommon.SetAtrEx(D["KOA128_T_1_1_3"], attr);
                 CalcCommon.SetAtrEx(D["KOA128_T_1_1_1"], attr);
                 CalcCommon.SetAtrEx(D["KOA128_T_1_1_4"], attr);
 
-                attr = aoSiroKubun == Table_KKIHON.AoSiro.白色 ? FieldAttribute.keisan : FieldAttribute.kotei;
+                attr = aoSiroKubun == Table_KKIHON.AoSiro.白色 ? FieldAttribute.計算 : FieldAttribute.淡色化;
                 CalcCommon.SetAtrEx(D["KOA028_T_1_6_12"], attr);
                 CalcCommon.SetAtrEx(D["KOA028_T_1_6_13"], attr);
                 CalcCommon.SetAtrEx(D["KOA128_T_1_5_3"], attr);
@@ -59,14 +59,14 @@ namespace JalvaTia.Shotoku35
                 // selected for calculation. Otherwise they are open for input.
                 attr = ((MenuUtility.IsFormSelected(D, "KOS021", "KEISAN")) ||
                     (MenuUtility.IsFormSelected(D, "KOS031", "KEISAN")) ||
-                    (MenuUtility.IsFormSelected(D, "KOS041", "KEISAN"))) ? FieldAttribute.kotei : FieldAttribute.nyuryoku;
+                    (MenuUtility.IsFormSelected(D, "KOS041", "KEISAN"))) ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 CalcCommon.SetAtrEx(D["KOA028_T_3_1_2"], attr);      //所得Ｈ27　民８の１　所得金額　差引所得金額　事業専従者給与（控除）
 
                 CalcCommon.SetAtrEx(D["KOA128_T_2_1_1"], attr);      //所得Ｈ27　民８の１　その他の所得の内訳　(2)公的年金等　№２　事業専従者給与（控除）
 
                 // These yearly fields are calculated only when KKIHON_T_1_21_1 is exactly "確定" or
                 // "修正". Any other text, including empty, makes them fixed.
-                attr = (D["KKIHON_T_1_21_1"].S == "確定" || D["KKIHON_T_1_21_1"].S == "修正") ? FieldAttribute.keisan : FieldAttribute.kotei;
+                attr = (D["KKIHON_T_1_21_1"].S == "確定" || D["KKIHON_T_1_21_1"].S == "修正") ? FieldAttribute.計算 : FieldAttribute.淡色化;
                 CalcCommon.SetAtrEx(D["KOA028_T_5_2_1"], attr);      //所得Ｈ27　民８の１　貸倒引当金等の必要経費算入金額等　雑所得・一時所得等　平成14年
                 CalcCommon.SetAtrEx(D["KOA028_T_5_2_2"], attr);      //所得Ｈ27　民８の１　貸倒引当金等の必要経費算入金額等　雑所得・一時所得等　平成15年
                 CalcCommon.SetAtrEx(D["KOA028_T_5_2_3"], attr);      //所得Ｈ27　民８の１　貸倒引当金等の必要経費算入金額等　雑所得・一時所得等　平成16年

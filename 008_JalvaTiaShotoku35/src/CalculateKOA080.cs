@@ -29,7 +29,7 @@ namespace JalvaTia.Shotoku35
 		{
 			try
 			{
-				FieldAttribute Att = FieldAttribute.ACTIVE;
+				FieldAttribute Att = FieldAttribute.入力;
 				Table_KKIHON.SinkokuKind kind = Table_KKIHON.GetSinkokuKind(D);
 				bool IsOret_Bunret = false;
 				if (kind == Table_KKIHON.SinkokuKind.一般
@@ -42,13 +42,13 @@ namespace JalvaTia.Shotoku35
 				// 0 permits the entry fields, 1 makes them active, and any other value disables
 				// them; when disabled the attributes below are left as they were.
 				Att = D["KOA080_T_1_0_1"].I == 0 ?
-					FieldAttribute.PERMIT :
+					FieldAttribute.入力 :
 					D["KOA080_T_1_0_1"].I == 1 ?
-					FieldAttribute.ACTIVE :
-					FieldAttribute.DISABLE;
+					FieldAttribute.入力 :
+					FieldAttribute.淡色化;
 
 				// 対象件数入力状態チェック
-				if (Att != FieldAttribute.DISABLE)
+				if (Att != FieldAttribute.淡色化)
 				{
 					// 補充充用金額計算設定
 					D["KOA080_T_1_1_1"].A = Att;

@@ -1,8 +1,6 @@
 using System;
 using JalvaTia.Lambda;
-using JalvaTia.Misc;
 using JalvaTia.VelsaLia;
-using JalvaTia.Shares;
 namespace JalvaTia.Shotoku35
 {
     /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using JalvaTia.Lambda;
-using JalvaTia.Misc;
 using JalvaTia.VelsaLia;
-using JalvaTia.Shares;
 namespace JalvaTia.Shotoku35
 {
     /// <summary>

@@ -210,7 +210,7 @@ namespace JalvaTia.Shotoku35
             }
             catch (Exception er_)
             {
-                throw new Fendevio.VelsaLia.LambdaException("KOB010 Calc Error", er_);
+                throw new JalvaTia.VelsaLia.LambdaException("KOB010 Calc Error", er_);
             }
         }
     }

@@ -39,7 +39,7 @@ namespace JalvaTia.Shotoku35
                     FieldAttribute IsSubTotal;
                     // Subtotal rows get the SubTotal attribute on C7 to C9, and all other rows
                     // stay editable.
-                    IsSubTotal = row["C1"].ToString() == "小計" ? FieldAttribute.SubTotal : FieldAttribute.Editable;
+                    IsSubTotal = row["C1"].ToString() == "小計" ? FieldAttribute.計算 : FieldAttribute.入力;
                     row["A_C7"] = IsSubTotal;
                     row["A_C8"] = IsSubTotal;
                     row["A_C9"] = IsSubTotal;
@@ -86,7 +86,7 @@ namespace JalvaTia.Shotoku35
             }
             catch (Exception er_)
             {
-                throw new Fendevio.VelsaLia.LambdaException("KOB060 Calc Error", er_);
+                throw new JalvaTia.VelsaLia.LambdaException("KOB060 Calc Error", er_);
             }
         }
 

@@ -29,11 +29,11 @@ namespace JalvaTia.Shotoku35 {
                 // 7_4_6 and 7_4_7 to 0 and makes them editable. Those flags are read later by the
                 // cap and row logic, so this reset must run before them.
                 if (Utility.WarekiToDateTime("平成", "26", "4", "1") <= kyojuStartDate) {
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.LabelClear);       //居住開始年
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.LabelClear);       //居住開始月  
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.未指定);       //居住開始年
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.未指定);       //居住開始月  
                 } else {
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.Edit);
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.Edit);
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.入力);
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.入力);
                     D["KOB131_T_7_4_6"].I = 0;
                     D["KOB131_T_7_4_7"].I = 0;
                 }

@@ -131,16 +131,16 @@ namespace JalvaTia.Shotoku35
 
                 if (Utility.DataFieldInputCheck(D, "KOB132_T_2_1_3"))
                 {
-                    // The attribute of the percentage field picks the method: F302 applies the
-                    // rounded percentage, F303 applies the exact ratio; for any other attribute
+                    // The attribute of the percentage field picks the method: 上書入力 (a percentage typed over) applies the
+                    // rounded percentage, 計算 applies the exact ratio; for any other attribute
                     // T_2_1_3 keeps its previous value.
-                    if (D["KOB132_T_2_1_2"].A == FieldAttribute.F302)
+                    if (D["KOB132_T_2_1_2"].A == FieldAttribute.上書入力)
                     {
                         D["KOB132_T_2_1_3"].C = Utility.RoundDown(D["KOB132_T_1_4_15"].C * D["KOB132_T_2_1_2"].C / 100, 0);
                     }
-                    else if (D["KOB132_T_2_1_2"].A == FieldAttribute.F303)
+                    else if (D["KOB132_T_2_1_2"].A == FieldAttribute.計算)
                     {
-                        // Under F303, e.g. 900 * 250 / 1000 = 225, which avoids the loss from the
+                        // Under 計算, e.g. 900 * 250 / 1000 = 225, which avoids the loss from the
                         // rounded percentage.
                         D["KOB132_T_2_1_3"].C = D["KOB132_T_1_4_14"].C == 0 ? 0 :
                             Utility.RoundDown(D["KOB132_T_1_4_15"].C * D["KOB132_T_2_1_1"].C / D["KOB132_T_1_4_14"].C, 0);
@@ -160,11 +160,11 @@ namespace JalvaTia.Shotoku35
                 }
                 if (Utility.DataFieldInputCheck(D, "KOB132_T_2_2_3"))
                 {
-                    if (D["KOB132_T_2_2_2"].A == FieldAttribute.F302)
+                    if (D["KOB132_T_2_2_2"].A == FieldAttribute.上書入力)
                     {
                         D["KOB132_T_2_2_3"].C = Utility.RoundDown(D["KOB132_T_1_4_15"].C * D["KOB132_T_2_2_2"].C / 100, 0);
                     }
-                    else if (D["KOB132_T_2_2_2"].A == FieldAttribute.F303)
+                    else if (D["KOB132_T_2_2_2"].A == FieldAttribute.計算)
                     {
                         D["KOB132_T_2_2_3"].C = D["KOB132_T_1_4_14"].C == 0 ? 0 :
                             Utility.RoundDown(D["KOB132_T_1_4_15"].C * D["KOB132_T_2_2_1"].C / D["KOB132_T_1_4_14"].C, 0);
@@ -183,11 +183,11 @@ namespace JalvaTia.Shotoku35
 
                 if (Utility.DataFieldInputCheck(D, "KOB132_T_2_3_3"))
                 {
-                    if (D["KOB132_T_2_3_2"].A == FieldAttribute.F302)
+                    if (D["KOB132_T_2_3_2"].A == FieldAttribute.上書入力)
                     {
                         D["KOB132_T_2_3_3"].C = Utility.RoundDown(D["KOB132_T_1_4_15"].C * D["KOB132_T_2_3_2"].C / 100, 0);
                     }
-                    else if (D["KOB132_T_2_3_2"].A == FieldAttribute.F303)
+                    else if (D["KOB132_T_2_3_2"].A == FieldAttribute.計算)
                     {
                         D["KOB132_T_2_3_3"].C = D["KOB132_T_1_4_14"].C == 0 ? 0 :
                             Utility.RoundDown(D["KOB132_T_1_4_15"].C * D["KOB132_T_2_3_1"].C / D["KOB132_T_1_4_14"].C, 0);

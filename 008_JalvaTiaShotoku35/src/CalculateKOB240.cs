@@ -238,10 +238,10 @@ namespace JalvaTia.Shotoku35
 
                 // The 6_1_9 field can be edited only when form KOB975 is selected. Its value is
                 // still overwritten from KOB975 on every run.
-                CalcCommon.SetAtrEx(D["KOB240_T_6_1_9"], tokubetsushotokugaku ? FieldAttribute.UNLOCKED : FieldAttribute.PROTECTED);
+                CalcCommon.SetAtrEx(D["KOB240_T_6_1_9"], tokubetsushotokugaku ? FieldAttribute.入力 : FieldAttribute.淡色化);
                 D["KOB240_T_6_1_9"].C = D["KOB975_T_3_1_7"].C;
 
-                CalcCommon.SetAtrEx(D["KOB240_T_6_1_10"], tokubetsushotokugaku ? FieldAttribute.UNLOCKED : FieldAttribute.PROTECTED);
+                CalcCommon.SetAtrEx(D["KOB240_T_6_1_10"], tokubetsushotokugaku ? FieldAttribute.入力 : FieldAttribute.淡色化);
                 D["KOB240_T_6_1_10"].C = D["KOB975_T_3_1_9"].C;
 
                 // A zero cap in 6_1_9 means no limit, so the whole 6_1_1 amount is used.
@@ -256,7 +256,7 @@ namespace JalvaTia.Shotoku35
 
                 D["KOB240_T_6_1_13"].C = Utility.NegativeToZero(D["KOB240_T_6_1_4"].C + D["KOB240_T_6_1_5"].C + D["KOB240_T_6_1_6"].C + D["KOB240_T_6_1_7"].C);
 
-                CalcCommon.SetAtrEx(D["KOB240_T_6_1_14"], tokubetsushotokugaku ? FieldAttribute.UNLOCKED : FieldAttribute.PROTECTED);
+                CalcCommon.SetAtrEx(D["KOB240_T_6_1_14"], tokubetsushotokugaku ? FieldAttribute.入力 : FieldAttribute.淡色化);
                 D["KOB240_T_6_1_14"].C = D["KOB975_T_3_1_10"].C;
                 D["KOB240_T_6_1_8"].C = Utility.NegativeToZero(D["KOB240_T_6_1_13"].C + D["KOB240_T_6_1_14"].C);
 

@@ -3,8 +3,6 @@ using System.Data;
 using System.Linq;
 using JalvaTia.Lambda;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.SharedTable;
-using Hand.Windows.Forms;
 
 namespace JalvaTia.Shotoku35
 {

@@ -34,8 +34,8 @@ namespace JalvaTia.Shotoku35
                 {
                     // Fields 13 and 15 are editable (Mix) only when the matching type in 12 or 14
                     // is "その他"; otherwise they are display-only.
-                    D["KOC113_T_1_13_" + Convert.ToString(i)].A = D["KOC113_T_1_12_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.Mix : FieldAttribute.Disp;
-                    D["KOC113_T_1_15_" + Convert.ToString(i)].A = D["KOC113_T_1_14_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.Mix : FieldAttribute.Disp;
+                    D["KOC113_T_1_13_" + Convert.ToString(i)].A = D["KOC113_T_1_12_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.入力 : FieldAttribute.淡色化;
+                    D["KOC113_T_1_15_" + Convert.ToString(i)].A = D["KOC113_T_1_14_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.入力 : FieldAttribute.淡色化;
                     D["KOC113_T_1_13_" + Convert.ToString(i)].S = "";
                     D["KOC113_T_1_15_" + Convert.ToString(i)].S = "";
                     if (Utility.DataFieldInputCheck(D, "KOC113_T_1_4_" + Convert.ToString(i)))

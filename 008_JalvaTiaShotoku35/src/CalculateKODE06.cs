@@ -317,7 +317,7 @@ namespace JalvaTia.Shotoku35 {
                 }
                 else
                 {
-                    D["KODE06_T_11_0_0"].I = (aosiro == Table_KKIHON.AoSiro.Ao ? 1 : 2);
+                    D["KODE06_T_11_0_0"].I = (aosiro == Table_KKIHON.AoSiro.青色 ? 1 : 2);
                 }
                 
                 //T_3
@@ -373,7 +373,7 @@ namespace JalvaTia.Shotoku35 {
                         D["KODE06_T_11_1_" + (13 + i)].S = (D["KOA025_T_3_12_" + (1 + i)].I == 1 ? D["KODE06_T_3_1_" + (1 + i)].S : "");
                         D["KODE06_T_11_2_" + (13 + i)].S = (D["KOA025_T_3_12_" + (1 + i)].I == 1 ? D["KOA025_T_3_13_" + (1 + i)].S : "");
                     }
-                } else if (aosiro == Table_KKIHON.AoSiro.Ao) {
+                } else if (aosiro == Table_KKIHON.AoSiro.青色) {
                     for (int i = 0; i <= 9; ++i) {
                         D["KODE06_T_11_1_" + (13 + i)].S = (D["KODE06_T_1_101_" + (1 + i)].I == 1 ? D["KODE06_T_1_1_" + (1 + i)].S : "");
                         D["KODE06_T_11_2_" + (13 + i)].S = (D["KODE06_T_1_101_" + (1 + i)].I == 1 ? D["KODE06_T_1_100_" + (1 + i)].S : "");
@@ -413,7 +413,7 @@ namespace JalvaTia.Shotoku35 {
                     for (int i = 0; i <= 9; ++i) {
                         D["KODE06_T_12_1_" + (13 + i)].S = (D["KOA025_T_3_12_" + (1 + i)].I == 2 ? D["KOA025_T_3_13_" + (1 + i)].S : "");
                     }
-                } else if (aosiro == Table_KKIHON.AoSiro.Ao) {
+                } else if (aosiro == Table_KKIHON.AoSiro.青色) {
                     for (int i = 0; i <= 9; ++i) {
                         D["KODE06_T_12_1_" + (13 + i)].S = (D["KODE06_T_1_101_" + (1 + i)].I == 2 ? D["KODE06_T_1_100_" + (1 + i)].S : "");
                     }
@@ -443,7 +443,7 @@ namespace JalvaTia.Shotoku35 {
                     for (int i = 0; i <= 9; ++i) {
                         D["KODE06_T_13_1_" + (13 + i)].S = (D["KOA025_T_3_12_" + (1 + i)].I == 9 ? D["KODE06_T_3_1_" + (1 + i)].S : "");
                     }
-                } else if (aosiro == Table_KKIHON.AoSiro.Ao) {
+                } else if (aosiro == Table_KKIHON.AoSiro.青色) {
                     for (int i = 0; i <= 9; ++i) {
                         // The status code is 0, 1, 2 or 9 and the column 5 flag is 0 or 1, so the
                         // product equals 9 only for a code 9 row whose flag is 1. For example, 9 ×

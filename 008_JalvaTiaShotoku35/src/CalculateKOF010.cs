@@ -79,14 +79,14 @@ namespace JalvaTia.Shotoku35
 
                 #region 様式×入力欄の表示属性の制御（連動表示）
                 CalcCommon.SetAtrEx(D[C.KOF010_T_4_2_11],
-                    mngFormSelected ? FieldAttribute.M : FieldAttribute.N);
+                    mngFormSelected ? FieldAttribute.計算 : FieldAttribute.入力);
                 CalcCommon.SetAtrEx(D[C.KOF010_T_4_3_11],
-                    mngFormSelected ? FieldAttribute.M : FieldAttribute.N);
+                    mngFormSelected ? FieldAttribute.計算 : FieldAttribute.入力);
 
                 CalcCommon.SetAtrEx(D[C.KOF010_T_4_2_14],
-                    mngTokureiFormSelected ? FieldAttribute.M : FieldAttribute.N);
+                    mngTokureiFormSelected ? FieldAttribute.計算 : FieldAttribute.入力);
                 CalcCommon.SetAtrEx(D[C.KOF010_T_4_3_14],
-                    mngTokureiFormSelected ? FieldAttribute.M : FieldAttribute.N);
+                    mngTokureiFormSelected ? FieldAttribute.計算 : FieldAttribute.入力);
                 #endregion
 
             #region 1 算出税額の計算

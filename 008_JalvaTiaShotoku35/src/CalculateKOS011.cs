@@ -19,7 +19,7 @@ namespace JalvaTia.Shotoku35
         {
             try
             {
-                FieldAttribute setAtr = FieldAttribute.UnEnable;
+                FieldAttribute setAtr = FieldAttribute.淡色化;
 
 
                 #region 入力欄入力チェック
@@ -28,9 +28,9 @@ namespace JalvaTia.Shotoku35
                 {
                     // The detail field is enabled only for "その他". Any other choice skips it and
                     // the blanking below clears it.
-                    setAtr = (D["KOS011_T_1_" + Convert.ToString(i) + "_1"].S == "その他") ? FieldAttribute.UnEnable : FieldAttribute.Skip;
+                    setAtr = (D["KOS011_T_1_" + Convert.ToString(i) + "_1"].S == "その他") ? FieldAttribute.淡色化 : FieldAttribute.淡色化;
                     CalcCommon.SetAtrEx(D["KOS011_T_1_" + Convert.ToString(i) + "_2"], setAtr);
-                    setAtr = (D["KOS011_T_1_" + Convert.ToString(i) + "_3"].S == "その他－平屋" || D["KOS011_T_1_" + Convert.ToString(i) + "_3"].S == "その他－二階建以上") ? FieldAttribute.UnEnable : FieldAttribute.Skip;
+                    setAtr = (D["KOS011_T_1_" + Convert.ToString(i) + "_3"].S == "その他－平屋" || D["KOS011_T_1_" + Convert.ToString(i) + "_3"].S == "その他－二階建以上") ? FieldAttribute.淡色化 : FieldAttribute.淡色化;
                     CalcCommon.SetAtrEx(D["KOS011_T_1_" + Convert.ToString(i) + "_31"], setAtr);
                 }
                 #endregion

@@ -30,7 +30,7 @@ namespace JalvaTia.Shotoku35
 
 				#region 申請の伺出(５)指ワ
 
-				FieldAttribute x = D["KOZ090_T_5_0_1"].I == 0? FieldAttribute.Protect: FieldAttribute.Input;
+				FieldAttribute x = D["KOZ090_T_5_0_1"].I == 0? FieldAttribute.淡色化: FieldAttribute.入力;
 				D["KOZ090_T_5_1_1"].A = x;
 				D["KOZ090_T_5_1_2"].A = x;
 				D["KOZ090_T_5_2_1"].A = x;
@@ -38,7 +38,7 @@ namespace JalvaTia.Shotoku35
 				D["KOZ090_T_5_3_1"].A = x;
 				D["KOZ090_T_5_4_1"].A = x;
 
-				x = D["KOZ090_T_5_0_1"].I == 0 ? FieldAttribute.Input : FieldAttribute.Protect;
+				x = D["KOZ090_T_5_0_1"].I == 0 ? FieldAttribute.入力 : FieldAttribute.淡色化;
 				D["KOZ090_T_5_6_1"].A = x;
 				D["KOZ090_T_5_6_2"].A = x;
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using JalvaTia.Lambda;
 using JalvaTia.Athena.DenshiMaster2;
+using JalvaTia.DBManager;
 using JalvaTia.VelsaLia;
 
 

@@ -1,7 +1,6 @@
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Shotoku35.DataInterface;
 
 namespace JalvaTia.Shotoku35
 {

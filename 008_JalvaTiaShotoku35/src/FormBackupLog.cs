@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using Hand.Com;
 
 using JalvaTia.Lambda;
 

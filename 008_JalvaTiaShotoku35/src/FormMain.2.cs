@@ -12,71 +12,13 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinDataSource;
 using JalvaTia.Lambda2;
-using JalvaTia.SyzCommon;
-using JalvaTia.Data;
-using Hand.SyzSeisan.Syzsseisanguam;
-using JalvaTia.Shotoku35.Common;
 using JalvaTia.Shotoku35;
-using Hand.Syzsseisan;
 using JalvaTia.Lambda;
 
 namespace JalvaTia.Shotoku35
 {
     public partial class FormMain : JalvaTia.Lambda.FormMainBase
     {
-        /// <summary>
-        /// 青色決算かどうか
-        /// </summary>
-        public Boolean IsAoiro
-        {
-            // Reads the tree, not the return data, so the answer follows whatever MenuKessanFix
-            // last made visible. The "KESSAN" parent and its "KOA210_KESSAN" child must exist, or
-            // the indexer throws.
-            get
-            {
-                // 青色決算書が表示されてるかどうか
-                return TreeTyohyo.Nodes["KESSAN"].Nodes["KOA210_KESSAN"].Visible;
-            }
-        }
-
-        public string KessanKey
-        {
-            get
-            {
-                String strKey = "";
-                // Returns the tree parent key that matches IsAoiro; KessanID below returns the
-                // form ID under that parent.
-                if (IsAoiro)
-                {
-                    strKey = "青色決算書";
-                }
-                else
-                {
-                    strKey = "収支内訳書";
-                }
-
-                return strKey;
-            }
-        }
-
-        public string KessanID
-        {
-            get
-            {
-                String strntKey = "";
-                if (IsAoiro)
-                {
-                    strntKey = "KOA210_KESSAN";
-                }
-                else
-                {
-                    strntKey = "KOA110_SYUSHI";
-                }
-
-                return strntKey;
-            }
-        }
-
         protected override void ToolBarVersionUp()
         {
             base.ToolBarVersionUp();

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Lib = JalvaTia.Lib35;
-using g = JalvaTia.Globals;
-using a = JalvaTia.Atena.AtenaCommonMethod;
 using JalvaTia.Lambda;
 
 namespace JalvaTia.Shotoku35

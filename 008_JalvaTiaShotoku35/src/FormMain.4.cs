@@ -7,13 +7,9 @@ using Shared = Infragistics.Shared;
 using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shotoku35.Hijyogen;
 using JalvaTia.VelsaLia;
 using JalvaTia.VelsaLia.Utility;
 using JalvaTia.Athena.DenshiMaster2;
-using JalvaTia.Dharma.GenkaData;
-using JalvaTia.Lambda.MyNumberCollation;
-using JalvaTia.Shotoku35.MyNumber;
 
 namespace JalvaTia.Shotoku35
 {

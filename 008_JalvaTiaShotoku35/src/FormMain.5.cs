@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.MyNumberInput;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.SchemaCheck;
 namespace JalvaTia.Shotoku35 
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using System.Collections.Generic;
-using Hand.Com.Pds.Utility;
 using JalvaTia.Shotoku35.Properties;
 using System.Data;
 using JalvaTia.Lambda.Controls;

@@ -6,10 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using JalvaTia.Cipher;
-using Global;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.Lambda;
-using JalvaTia.Shared;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 

@@ -7,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Controls.Edit;
 using JalvaTia.MahoujinCipher;
 using JalvaTia.VelsaLia;
 using JalvaTia.MyNumberAPI;

@@ -12,13 +12,8 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 
-using JalvaTia;
-using JalvaTia.Controls;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.DataBind;
-using JalvaTia.IO;
-using JalvaTia.Printing;
 using JalvaTia.SchemaCheck;
 
 namespace JalvaTia.Shotoku35

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinToolTip;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda2;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.SchemaCheck;
 using JalvaTia.Athena.DenshiMaster2;
 using JalvaTia.Lambda.DataIntegration;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
-using JalvaTia.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.MyNumberInput;
 using JalvaTia.VelsaLia;

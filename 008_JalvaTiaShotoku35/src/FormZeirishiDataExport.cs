@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using Hand.Com.Datas.DenshiMaster;
 
 namespace JalvaTia.Shotoku35
 {

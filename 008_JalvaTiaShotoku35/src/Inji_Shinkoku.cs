@@ -1,7 +1,6 @@
 namespace JalvaTia.Shotoku35
 {
     using JalvaTia.Lambda;
-    using JalvaTia.Shared;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Microsoft.VisualBasic.CompilerServices;

@@ -18,7 +18,7 @@ namespace JalvaTia.Shotoku35
 				// ---------------------------------------------
 				// 入力項目 背景色制御
 				// ---------------------------------------------
-				_Atr = FieldAttribute.ReadWrite;
+				_Atr = FieldAttribute.入力;
 
 				Table_KKIHON.SinkokuKind _SKind = Table_KKIHON.GetSinkokuKind(D);
 
@@ -43,7 +43,7 @@ namespace JalvaTia.Shotoku35
 				bool _RenKOB97 = MenuUtility.IsFormSelected(D, "KOB975", "KEISAN");
 
 				// Column 3 is skipped because the 1_x_3 fields are derived totals, not inputs.
-				_Atr = _RenKOC05 ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite;
+				_Atr = _RenKOC05 ? FieldAttribute.淡色化 : FieldAttribute.入力;
 				for (int i = 1; i <= 6; ++i)
 				{
 					if (i != 3)
@@ -54,25 +54,25 @@ namespace JalvaTia.Shotoku35
 					}
 				}
 
-				_Atr = (_RenKOC0801 || _RenKOC0802) ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite;
+				_Atr = (_RenKOC0801 || _RenKOC0802) ? FieldAttribute.淡色化 : FieldAttribute.入力;
 
 				CalcCommon.SetAtrEx(D["KOA026_T_2_1_1"], _Atr);
 				CalcCommon.SetAtrEx(D["KOA026_T_2_2_1"], _Atr);
 				CalcCommon.SetAtrEx(D["KOA026_T_2_1_2"], _Atr);
 				CalcCommon.SetAtrEx(D["KOA026_T_2_2_2"], _Atr);
 				CalcCommon.SetAtrEx(D["KOA026_T_11_1_1"], _Atr);
-				CalcCommon.SetAtrEx(D["KOA026_T_2_1_4"], (_RenKOA09 || _RenKOA07 || _RenKOB97) ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite);
+				CalcCommon.SetAtrEx(D["KOA026_T_2_1_4"], (_RenKOA09 || _RenKOA07 || _RenKOB97) ? FieldAttribute.淡色化 : FieldAttribute.入力);
 				if (_RenKOA09 || _RenKOA07)
-					CalcCommon.SetAtrEx(D["KOA026_T_2_2_4"], FieldAttribute.ProtectRed);
+					CalcCommon.SetAtrEx(D["KOA026_T_2_2_4"], FieldAttribute.淡色化);
 				else
-					CalcCommon.SetAtrEx(D["KOA026_T_2_2_4"], FieldAttribute.ReadWrite);
-				CalcCommon.SetAtrEx(D["KOA026_T_3_1_2"], _RenKOB06 ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite);
+					CalcCommon.SetAtrEx(D["KOA026_T_2_2_4"], FieldAttribute.入力);
+				CalcCommon.SetAtrEx(D["KOA026_T_3_1_2"], _RenKOB06 ? FieldAttribute.淡色化 : FieldAttribute.入力);
 				// The detail rows unlock when 4_0_1 is nonzero or KOC050 is not linked.
-				_Atr = D["KOA026_T_4_0_1"].I != 0 || !_RenKOC05 ? FieldAttribute.ReadWrite : FieldAttribute.ProtectRed;
+				_Atr = D["KOA026_T_4_0_1"].I != 0 || !_RenKOC05 ? FieldAttribute.入力 : FieldAttribute.淡色化;
 				for (int i = 1; i <= 5; ++i)
 					CalcCommon.SetAtrEx(D[string.Format("KOA026_T_4_2_{0}", i)], _Atr);
 
-				_Atr = D["KOA026_T_4_0_1"].I != 0 ? FieldAttribute.ReadWrite : FieldAttribute.ProtectRed;
+				_Atr = D["KOA026_T_4_0_1"].I != 0 ? FieldAttribute.入力 : FieldAttribute.淡色化;
 				for (int i = 1; i < 1 + Table_KOA026.KOA026_JOTO_ROWCOUNT; ++i)
 				{
 					CalcCommon.SetAtrEx(D["KOA026_T_4_1_" + System.Convert.ToString(i)], _Atr);
@@ -82,14 +82,14 @@ namespace JalvaTia.Shotoku35
 					CalcCommon.SetAtrEx(D["KOA026_T_4_6_" + System.Convert.ToString(i)], _Atr);
 				}
 
-				CalcCommon.SetAtrEx(D["KOA026_T_2_5_3"], _RenKOA05 ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite);
-				CalcCommon.SetAtrEx(D["KOA026_T_9_1_4"], _RenKOA05 ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite);
+				CalcCommon.SetAtrEx(D["KOA026_T_2_5_3"], _RenKOA05 ? FieldAttribute.淡色化 : FieldAttribute.入力);
+				CalcCommon.SetAtrEx(D["KOA026_T_9_1_4"], _RenKOA05 ? FieldAttribute.淡色化 : FieldAttribute.入力);
 
-				CalcCommon.SetAtrEx(D["KOA026_T_2_1_3"], _RenKOB55 ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite);
-				CalcCommon.SetAtrEx(D["KOA026_T_2_2_3"], _RenKOB55 ? FieldAttribute.ProtectRed : FieldAttribute.ReadWrite);
+				CalcCommon.SetAtrEx(D["KOA026_T_2_1_3"], _RenKOB55 ? FieldAttribute.淡色化 : FieldAttribute.入力);
+				CalcCommon.SetAtrEx(D["KOA026_T_2_2_3"], _RenKOB55 ? FieldAttribute.淡色化 : FieldAttribute.入力);
 
 				// Only the "確定" and "修正" kinds get plain Protect. All others get ProtectRed.
-				_Atr = ((D["KKIHON_T_1_21_1"].S == "確定") || (D["KKIHON_T_1_21_1"].S == "修正")) ? FieldAttribute.Protect : FieldAttribute.ProtectRed;
+				_Atr = ((D["KKIHON_T_1_21_1"].S == "確定") || (D["KKIHON_T_1_21_1"].S == "修正")) ? FieldAttribute.淡色化 : FieldAttribute.淡色化;
 				CalcCommon.SetAtrEx(D["KOA026_T_8_1_14"], _Atr);
 				CalcCommon.SetAtrEx(D["KOA026_T_8_1_20"], _Atr);
 				CalcCommon.SetAtrEx(D["KOA026_T_8_1_15"], _Atr);
@@ -431,25 +431,25 @@ namespace JalvaTia.Shotoku35
 				// and 3_2_6 are locked and zeroed. Values from a previous run must not survive.
 				if (D["KOA026_T_3_900_1"].I == 4)
 				{
-					D["KOA026_T_3_2_5"].A = FieldAttribute.Protect;
+					D["KOA026_T_3_2_5"].A = FieldAttribute.淡色化;
 					D["KOA026_T_3_2_5"].C = 0;
-					D["KOA026_T_3_2_6"].A = FieldAttribute.Protect;
+					D["KOA026_T_3_2_6"].A = FieldAttribute.淡色化;
 					D["KOA026_T_3_2_6"].C = 0;
 				}
 				else
 				{
-					D["KOA026_T_3_2_5"].A = FieldAttribute.ReadWrite;
-					D["KOA026_T_3_2_6"].A = FieldAttribute.ReadWrite;
+					D["KOA026_T_3_2_5"].A = FieldAttribute.入力;
+					D["KOA026_T_3_2_6"].A = FieldAttribute.入力;
 				}
 				// 3_2_7 is enterable only for code 1. It is zeroed otherwise so the code-1
 				// formulas can never read a leftover value.
 				if (D["KOA026_T_3_900_1"].I == 1)
 				{
-					D["KOA026_T_3_2_7"].A = FieldAttribute.ReadWrite;
+					D["KOA026_T_3_2_7"].A = FieldAttribute.入力;
 				}
 				else
 				{
-					D["KOA026_T_3_2_7"].A = FieldAttribute.Protect;
+					D["KOA026_T_3_2_7"].A = FieldAttribute.淡色化;
 					D["KOA026_T_3_2_7"].C = 0;
 				}
 

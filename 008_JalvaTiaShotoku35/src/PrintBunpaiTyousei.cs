@@ -210,7 +210,7 @@ namespace JalvaTia.Shotoku35
 				base.DataRows[0] = dm_.T.Tables[kobID].Select("", "VIEWIDX");
 
 				// MaxPageNo
-				int recCount = PrintUtility.RecordCount(dm_.T.Tables[kobID], "");
+				int recCount = FendevioShared.RecordCount(dm_.T.Tables[kobID], "");
 				// Ceiling of (records past row 3) / 25, e.g. 29 records give (29 - 3 + 24) / 25 =
 				// 2 pages.
 				base.MaxPageNo = (recCount - row1 + (rowJiyo - 1)) / rowJiyo;
@@ -247,7 +247,7 @@ namespace JalvaTia.Shotoku35
 				case "KOB9752_C12":
 					string col = outrec_.FieldName.要素１;
 					string tblID = outrec_.FieldName.タグ名;
-					int recCount = PrintUtility.RecordCount(dm_.T.Tables[tblID], "");
+					int recCount = FendevioShared.RecordCount(dm_.T.Tables[tblID], "");
 
 					// Page totals cover VIEWIDX start+1 to start+25, so page 1 sums rows 4 to 28.
 					int start = row1 + (CurPageNo - 1) * rowJiyo;

@@ -280,7 +280,7 @@ namespace JalvaTia.Shotoku35
 				base.DataRows[0] = dm_.T.Tables[kobID].Select("", "VIEWIDX");
 
 				// MaxPageNo
-				int recCount = PrintUtility.RecordCount(dm_.T.Tables[kobID], "");
+				int recCount = FendevioShared.RecordCount(dm_.T.Tables[kobID], "");
 				// Ceiling of (rows past row1) / 25, e.g. 30 records give (30 - 2 + 24) / 25 = 2
 				// pages; 27 records give 1.
 				base.MaxPageNo = (recCount - row1 + (rowJiyo - 1) ) / rowJiyo;

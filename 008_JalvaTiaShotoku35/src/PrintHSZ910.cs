@@ -2,7 +2,7 @@ using System;
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using Microsoft.VisualBasic;
 using JalvaTia.DalreVik;
 using System.Data;

@@ -10,7 +10,6 @@ using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda.MyNumberAPI;
 using JalvaTia.DalreVik;
-using PrintShinkoku;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Shotoku35
@@ -491,7 +490,7 @@ namespace JalvaTia.Shotoku35
             }
             // One flag per record, all true initially, so every record prints until the user
             // narrows the range. If the table is empty, the array is empty.
-            bool[] sItems = new bool[PrintUtility.RecordCount(DataManager.T.Tables[tableID], page)];
+            bool[] sItems = new bool[FendevioShared.RecordCount(DataManager.T.Tables[tableID], page)];
             for (int i = 0; i < sItems.Length; i++) { sItems[i] = true; }
             // Add throws if the same ID is checked twice, so this relies on IsRange being asked
             // once per ID.

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 
 namespace JalvaTia.Shotoku35
@@ -15,7 +16,7 @@ namespace JalvaTia.Shotoku35
             : base(id_, dm_)
         {
             DrawKOB560 kob560 = new DrawKOB560(id_, "ShotokuPrn35.dll", dm_);
-            kob560.IsJiyou = (PrintUtility.RecordCount(dm_.T.Tables[id_ + "1"], string.Empty) > 16);
+            kob560.IsJiyou = (FendevioShared.RecordCount(dm_.T.Tables[id_ + "1"], string.Empty) > 16);
             this.DrawClasses.Add(kob560);
             if (kob560.IsJiyou)
             {
@@ -112,7 +113,7 @@ namespace JalvaTia.Shotoku35
                 string _Table = "KOB5601";
                 this.DataRows = new DataRow[1][];
                 this.DataRows[0] = dm_.T.Tables[_Table].Select(string.Empty, "VIEWIDX");
-                int rows = PrintUtility.RecordCount(dm_.T.Tables[_Table], string.Empty);
+                int rows = FendevioShared.RecordCount(dm_.T.Tables[_Table], string.Empty);
                 // Ceiling of the rows left after the first page, divided by 25: 41 rows give (41 -
                 // 15 + 24) / 25 = 2 pages.
                 this.MaxPageNo = (rows - _row1 + (_rowJiyo - 1)) / _rowJiyo;

@@ -1,8 +1,7 @@
 using System;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda;
-using JalvaTia.FendevioCipher;
-using JalvaTia.Shotoku;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.Common;
 
 namespace JalvaTia.Shotoku35

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using Microsoft.VisualBasic;
 
 namespace JalvaTia.Shotoku35
@@ -50,7 +51,7 @@ namespace JalvaTia.Shotoku35
 
 
                 int maxRecordCount = 5;
-                int recordCount = PrintUtility.RecordCount(dm_.T.Tables["KOC2401"], "");
+                int recordCount = FendevioShared.RecordCount(dm_.T.Tables["KOC2401"], "");
 
                 if (recordCount > 0)
                 {

@@ -5,8 +5,8 @@ using System.Data;
 
 using JalvaTia;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Mist;
 using Itec = Infragistics.Win;
 
 namespace JalvaTia.Shotoku35{
@@ -280,7 +280,7 @@ namespace JalvaTia.Shotoku35{
 					}
 				}
 				//ＫＯＣ１１４Ｉの枚数
-				var j2 = (PrintUtility.RecordCount(dm_.T.Tables["KOC1141"],string.Empty) + (j - 1)) / j;
+				var j2 = (FendevioShared.RecordCount(dm_.T.Tables["KOC1141"],string.Empty) + (j - 1)) / j;
 
 				// Page count is the larger of the pages needed for the KOC113 rows and for the
 				// KOC1141 records. Example: row1 = 5, last filled KOC113 row 7 gives (7+4)/5 = 2

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 using JalvaTia.Common;
-using JalvaTia.Shotoku;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Shotoku35;
 
@@ -21,7 +21,7 @@ namespace JalvaTia.Shotoku35
                     ko.RowJiyou = 2;
                     // The main form has room for RowJiyou detail rows. Only when the table holds
                     // more rows than that are the extra rows totalled onto a continuation sheet.
-                    ko.IsJiyou = (PrintUtility.RecordCount(dm_.T.Tables["KOA0901"], string.Empty) > ko.RowJiyou);
+                    ko.IsJiyou = (FendevioShared.RecordCount(dm_.T.Tables["KOA0901"], string.Empty) > ko.RowJiyou);
                     this.drawClasses.Add(ko);
                     if (ko.IsJiyou)
                     {
@@ -49,7 +49,7 @@ namespace JalvaTia.Shotoku35
                     // The listed-shares form has five detail rows, which is more than the two on
                     // the specified-shares form, so it overflows later.
                     ko.RowJiyou = 5;
-                    ko.IsJiyou = (PrintUtility.RecordCount(dm_.T.Tables["KOA0901"], string.Empty) > ko.RowJiyou);
+                    ko.IsJiyou = (FendevioShared.RecordCount(dm_.T.Tables["KOA0901"], string.Empty) > ko.RowJiyou);
                     this.drawClasses.Add(ko);
                     if (ko.IsJiyou)
                     {
@@ -357,7 +357,7 @@ namespace JalvaTia.Shotoku35
                 onJudgeJyoken += new judgeJyoken(JyokenPrint);
                 this.DataRows = new DataRow[1][];
                 this.DataRows[0] = dm_.T.Tables["KOA0901"].Select(string.Empty, "VIEWIDX");
-                _RowCount = PrintUtility.RecordCount(dm_.T.Tables["KOA0901"], string.Empty);
+                _RowCount = FendevioShared.RecordCount(dm_.T.Tables["KOA0901"], string.Empty);
             }
             public override void OnDataManager(ref OutRecClass outrec_, int recno_)
             {
@@ -403,7 +403,7 @@ namespace JalvaTia.Shotoku35
                             " OR C4 <> 0" +
                             " OR C5 <> 0";
             this.DataRows[0]=dm_.T.Tables["KOA0901"].Select(jyoken, "VIEWIDX");
-            int count=PrintUtility.RecordCount(dm_.T.Tables["KOA0901"], jyoken);
+            int count=FendevioShared.RecordCount(dm_.T.Tables["KOA0901"], jyoken);
             // When count is 0, MaxPageNo keeps its base value. With 41 rows, (41 + 39) / 40 gives
             // 2 pages.
             if (count > 0) this.MaxPageNo = (count + (_rowJiyo - 1)) / _rowJiyo;

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 
 namespace JalvaTia.Shotoku35
@@ -426,7 +427,7 @@ namespace JalvaTia.Shotoku35
                         tableName = id_ + "1";
                         // More than 15 detail rows send the property table to the overflow
                         // attachment; the owner reads this flag right after construction.
-                        IsBesshi = ( PrintUtility.RecordCount(dm_.T.Tables[tableName],"") > 15 );
+                        IsBesshi = ( FendevioShared.RecordCount(dm_.T.Tables[tableName],"") > 15 );
                         base.DataRows = new DataRow[1][];
                         base.DataRows[0] = dm_.T.Tables[tableName].Select("", "VIEWIDX");
                         break;
@@ -674,7 +675,7 @@ namespace JalvaTia.Shotoku35
                 base.DataRows[0] = dm_.T.Tables[tag + "1"].Select("", "VIEWIDX");
 
                 //別紙帳票要素
-                this.RecordCount = PrintUtility.RecordCount(dm_.T.Tables[tag + "1"],"");
+                this.RecordCount = FendevioShared.RecordCount(dm_.T.Tables[tag + "1"],"");
 
                 // A separate line is added when either the count at _T_1_2_2 or the total at
                 // _T_1_6_1 is non-zero, and it takes one row after the detail records.
@@ -1024,7 +1025,7 @@ namespace JalvaTia.Shotoku35
                 base.DataRows = new DataRow[1][];
                 base.DataRows[0] = dm_.T.Tables[tableName].Select("", "VIEWIDX");
 
-                int rowCount = PrintUtility.RecordCount(dm_.T.Tables[tableName], "");
+                int rowCount = FendevioShared.RecordCount(dm_.T.Tables[tableName], "");
                 // Attachment pages hold 20 rows each, rounded up. Example: 41 rows gives
                 // (41+19)/20 = 3 pages; 16 rows gives 1.
                 base.MaxPageNo = (rowCount + (this._row - 1)) / this._row;
@@ -1096,8 +1097,8 @@ namespace JalvaTia.Shotoku35
                 base.DataRows = new DataRow[2][];
                 base.DataRows[0] = dm_.T.Tables[this.tableName1].Select("", "VIEWIDX");
                 base.DataRows[1] = dm_.T.Tables[this.tableName2].Select("", "VIEWIDX");
-                this.rowsCount1 = PrintUtility.RecordCount(dm_.T.Tables[this.tableName1], "");
-                this.rowsCount2 = PrintUtility.RecordCount(dm_.T.Tables[this.tableName2], "");
+                this.rowsCount1 = FendevioShared.RecordCount(dm_.T.Tables[this.tableName1], "");
+                this.rowsCount2 = FendevioShared.RecordCount(dm_.T.Tables[this.tableName2], "");
                 // Per-page capacity of the first table is row1 (3); once it overflows, page 1
                 // loses a row to a carry-forward total, so the count becomes (n + row1) / row1.
                 // Example: 3 rows gives (3+2)/3 = 1 page; 4 rows gives (4+3)/3 = 2 pages; 0 rows

@@ -1,5 +1,6 @@
 using System;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 using System.Windows.Forms;
 
@@ -49,7 +50,7 @@ namespace JalvaTia.Shotoku35
                 var dt = base.DataManager.T.Tables["KOB9301"];
                 base.DataRows[0] = dt.Select("", "VIEWIDX");
 
-                var num = PrintUtility.RecordCount(dt,string.Empty);
+                var num = FendevioShared.RecordCount(dt,string.Empty);
                 // With row1 = 2, four or more records count as overflow.
                 isJiyo = num > row1 + 1;
             }
@@ -125,7 +126,7 @@ namespace JalvaTia.Shotoku35
                 var dt = base.DataManager.T.Tables["KOB9301"];
                 base.DataRows[0] = dt.Select("", "VIEWIDX");
 
-                var num = PrintUtility.RecordCount(dt, string.Empty);
+                var num = FendevioShared.RecordCount(dt, string.Empty);
                 // Rounds up the rows after row1 into pages of 25. For example, 28 rows gives (26 +
                 // 24) / 25 = 2.
                 base.MaxPageNo = ((num - row1 + (rowJiyo - 1)) / this.rowJiyo);

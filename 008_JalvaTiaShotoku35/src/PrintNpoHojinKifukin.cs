@@ -1,5 +1,6 @@
 using System;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 using System.Windows.Forms;
 
@@ -52,7 +53,7 @@ namespace JalvaTia.Shotoku35
                 var dt= base.DataManager.T.Tables["KOB9201"];
                 base.DataRows[0] = dt.Select("", "VIEWIDX");
 
-                var num = PrintUtility.RecordCount(dt, string.Empty);
+                var num = FendevioShared.RecordCount(dt, string.Empty);
                 // Overflow starts at four records, which is more than row1 + 1 with row1 = 2.
                 this.isJiyo = num > row1 + 1;
             }
@@ -131,7 +132,7 @@ namespace JalvaTia.Shotoku35
                 var dt=base.DataManager.T.Tables["KOB9201"];
                 base.DataRows[0] = dt.Select("", "VIEWIDX");
 
-                var num = PrintUtility.RecordCount(dt, string.Empty);
+                var num = FendevioShared.RecordCount(dt, string.Empty);
                 // Pages are the ceiling of (rows - row1) / rowJiyo. For example, 53 rows gives (51
                 // + 24) / 25 = 3.
                 base.MaxPageNo = ((num - row1 + (rowJiyo - 1)) / this.rowJiyo);

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Lambda.Data;
 using JalvaTia.VelsaLia;
 namespace JalvaTia.Shotoku35
 {

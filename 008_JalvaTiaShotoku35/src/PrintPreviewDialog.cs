@@ -8,10 +8,6 @@ using Infragistics.Win.Printing;
 using JalvaTia.Shotoku35;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Lambda.Data;
-using JalvaTia.Lambda.Main;
-using JalvaTia.Shotoku35.Print;
-using JalvaTia.MynumberAPI;
 
 namespace JalvaTia.Shotoku35 {
 	public class PrintPreviewDialog : HandPreviewDialog {

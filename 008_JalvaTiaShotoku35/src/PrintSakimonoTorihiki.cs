@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 
 
 namespace JalvaTia.Shotoku35
@@ -57,7 +58,7 @@ namespace JalvaTia.Shotoku35
                 DataRows = new DataRow[1][];
                 // Rows are sorted by VIEWIDX, so recno_ in Zero indexes them in display order.
                 DataRows[0] = dm_.T.Tables[ID].Select(string.Empty, "VIEWIDX");
-                _RowsCount = JalvaTia.Lambda.Print.PrintUtility.RecordCount(dm_.T.Tables[ID], string.Empty);
+                _RowsCount = JalvaTia.Lambda.Print.FendevioShared.RecordCount(dm_.T.Tables[ID], string.Empty);
                 // With no rows MaxPageNo is left at the base class value.
                 if (_RowsCount > 0)
                 {

@@ -1,5 +1,6 @@
 using System;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 using System.Windows.Forms;
 
@@ -53,7 +54,7 @@ namespace JalvaTia.Shotoku35
                 var dt = base.DataManager.T.Tables["KOB2001"];
                 base.DataRows[0] = dt.Select("", "VIEWIDX");
 
-                var num = PrintUtility.RecordCount(dt, string.Empty);
+                var num = FendevioShared.RecordCount(dt, string.Empty);
                 // Overflow means more than row1 + 1 records. With row1 = 2, four or more rows set
                 // isJiyo, and three rows still fit.
                 this.isJiyo = num > row1 + 1;
@@ -133,7 +134,7 @@ namespace JalvaTia.Shotoku35
                 var dt = base.DataManager.T.Tables["KOB2001"];
                 base.DataRows[0] = dt.Select("", "VIEWIDX");
 
-                var num = PrintUtility.RecordCount(dt, string.Empty);
+                var num = FendevioShared.RecordCount(dt, string.Empty);
                 // This is ceiling division over rows beyond row1. With 30 rows, (28 + 24) / 25 = 2
                 // pages, and with 27 rows you get 1 page.
                 base.MaxPageNo = ((num - row1 + (rowJiyo - 1)) / this.rowJiyo);

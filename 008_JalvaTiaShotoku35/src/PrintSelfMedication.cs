@@ -1,5 +1,6 @@
 using System;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 
 namespace JalvaTia.Shotoku35
@@ -16,7 +17,7 @@ namespace JalvaTia.Shotoku35
 
             // More than 18 records means the main sheet cannot hold all rows, so row 17 becomes
             // the continuation total and the rest move to KOB575.
-            kob570.IsJiyou = PrintUtility.RecordCount(dm_.T.Tables[id_ + "1"], string.Empty) > 18;
+            kob570.IsJiyou = FendevioShared.RecordCount(dm_.T.Tables[id_ + "1"], string.Empty) > 18;
 
             DrawClasses.Add(kob570);
             if (kob570.IsJiyou)
@@ -132,7 +133,7 @@ namespace JalvaTia.Shotoku35
                 // name it.
                 DataRows = new[] { dm_.T.Tables[tagName].Select(string.Empty, "VIEWIDX") };
 
-                var cnt = PrintUtility.RecordCount(dm_.T.Tables[tagName], string.Empty);
+                var cnt = FendevioShared.RecordCount(dm_.T.Tables[tagName], string.Empty);
                 // Ceiling division of the overflow rows by 25; for example 50 records give (50 -
                 // 17 + 24) / 25 = 2 pages.
                 MaxPageNo = (cnt - _row1 + (_rowJiyo - 1)) / _rowJiyo;

@@ -1,13 +1,7 @@
 using System;
 using JalvaTia.Lambda;
-using JalvaTia.Params;
-using JalvaTia.IO;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Msgnvttn;
-using JalvaTia.DataAccess;
-using JalvaTia.Batis.DataAccess;
 using JalvaTia.Common;
-using JalvaTia.Common.Cipher;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using JalvaTia.Lambda;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
 
 namespace JalvaTia.Shotoku35
@@ -29,7 +30,7 @@ namespace JalvaTia.Shotoku35
                 string _Table = id_.Substring(0, 6) + "1";
                 this.DataRows = new DataRow[1][];
                 this.DataRows[0] = dm_.T.Tables[_Table].Select(string.Empty, "VIEWIDX");
-                this._RowsCount = PrintUtility.RecordCount(dm_.T.Tables[_Table], string.Empty);
+                this._RowsCount = FendevioShared.RecordCount(dm_.T.Tables[_Table], string.Empty);
                 // 20 rows per page, counting one extra slot for the totals row: 20 records give
                 // (20 + 20) / 20 = 2 pages, so the total goes onto a page of its own.
                 this.MaxPageNo = (_RowsCount + _row) / _row;

@@ -2,9 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Common;
+using JalvaTia.DalreVik;
 using JalvaTia.Lambda.Print;
-using JalvaTia.Lib.SchemaCheck;
 using System.Windows.Forms;
 
 namespace JalvaTia.Shotoku35
@@ -158,7 +157,7 @@ namespace JalvaTia.Shotoku35
                     // More than 10 felling-area rows do not fit on the main sheet. Those rows then
                     // go to the DrawFUDOU overflow sheet, and the main sheet shows a reference
                     // note.
-                    IsBesshi = (PrintUtility.RecordCount(dm_.T.Tables[tablename_], string.Empty) > 10);
+                    IsBesshi = (FendevioShared.RecordCount(dm_.T.Tables[tablename_], string.Empty) > 10);
                     DataRows = new DataRow[1][];
                     DataRows[0] = dm_.T.Tables[tablename_].Select(string.Empty, "VIEWIDX");
                 }
@@ -557,7 +556,7 @@ namespace JalvaTia.Shotoku35
                         break;
                 }
 
-                RecordCount = PrintUtility.RecordCount(dm_.T.Tables[tablename_], string.Empty);
+                RecordCount = FendevioShared.RecordCount(dm_.T.Tables[tablename_], string.Empty);
 
                 // Rows that fit on the main sheet: 6 for KOA112 and KOA152, 5 for KOA122, 7 for
                 // KOA132. The "_1" overflow keys never overflow themselves and paginate instead.
@@ -837,7 +836,7 @@ namespace JalvaTia.Shotoku35
                 string tablename_ = "KOA2221";
                 DataRows = new DataRow[1][];
                 DataRows[0] = dm_.T.Tables[tablename_].Select(string.Empty, "VIEWIDX");
-                int recordcount_ = PrintUtility.RecordCount(dm_.T.Tables[tablename_], string.Empty);
+                int recordcount_ = FendevioShared.RecordCount(dm_.T.Tables[tablename_], string.Empty);
                 // 20 rows a page, ceiling division: 0 rows → 0 pages, 21 → 2.
                 MaxPageNo = (recordcount_ + (_row - 1)) / _row;
 
@@ -903,8 +902,8 @@ namespace JalvaTia.Shotoku35
                 DataRows[0] = dm_.T.Tables[tableName1].Select(string.Empty, "VIEWIDX");
                 DataRows[1] = dm_.T.Tables[tableName2].Select(string.Empty, "VIEWIDX");
 
-                rowsCount1 = PrintUtility.RecordCount(dm_.T.Tables[tableName1], string.Empty);
-                rowsCount2 = PrintUtility.RecordCount(dm_.T.Tables[tableName2], string.Empty);
+                rowsCount1 = FendevioShared.RecordCount(dm_.T.Tables[tableName1], string.Empty);
+                rowsCount2 = FendevioShared.RecordCount(dm_.T.Tables[tableName2], string.Empty);
 
                 // Pages needed for table KOA2701 at 3 rows a page. Up to 3 rows uses ceiling
                 // division, so 0→0, 1..3→1. Above 3, (n+3)/3 adds a page's worth, because page 1's

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda;
-using DB = JalvaTia.Lambda.DB;
-using JalvaTia.Renewal.DataAccess;
-using JalvaTia.Renewal.Common.CommonDTO;
 namespace JalvaTia.Shotoku35
 {
     /// <summary>

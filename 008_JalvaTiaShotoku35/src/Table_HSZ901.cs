@@ -65,20 +65,20 @@ namespace JalvaTia.Shotoku35 {
           // C13 goes to automatic calculation only for the securities and contract categories in
           // flag1. Leaving those for another category returns it to manual entry.
           switch ((FieldAttribute) dataRow["A_C13"]) {
-            case FieldAttribute.Input:
+            case FieldAttribute.入力:
               if (flag1) {
-                dataRow["A_C13"] = (object) FieldAttribute.AutoCalc;
+                dataRow["A_C13"] = (object) FieldAttribute.計算;
                 break;
               }
               break;
-            case FieldAttribute.AutoCalc:
+            case FieldAttribute.計算:
               if (!flag1) {
                 // When category is cleared while C8 still holds an amount, switching C13 is put
                 // off (flag4) until the C8 prompt below is answered. Then one refusal undoes
                 // nothing.
                 if ((Decimal) dataRow["C13"] == Decimal.Zero) {
                   if (!flag2 || !((Decimal) dataRow["C8"] != Decimal.Zero)) {
-                    dataRow["A_C13"] = (object) FieldAttribute.Input;
+                    dataRow["A_C13"] = (object) FieldAttribute.入力;
                     break;
                   }
                   flag4 = true;
@@ -90,7 +90,7 @@ namespace JalvaTia.Shotoku35 {
                     case "SHOTOKU017Yes":
                       if (!flag2 || !((Decimal) dataRow["C8"] != Decimal.Zero)) {
                         dataRow["C13"] = (object) 0;
-                        dataRow["A_C13"] = (object) FieldAttribute.Input;
+                        dataRow["A_C13"] = (object) FieldAttribute.入力;
                         break;
                       }
                       flag3 = true;
@@ -109,15 +109,15 @@ namespace JalvaTia.Shotoku35 {
             // C8 stays automatic for every non-empty category. Only clearing the category returns
             // it to manual entry, asking first if it holds an amount.
             switch ((FieldAttribute) dataRow["A_C8"]) {
-              case FieldAttribute.Input:
+              case FieldAttribute.入力:
                 if (flag2)
                   break;
-                dataRow["A_C8"] = (object) FieldAttribute.AutoCalc;
+                dataRow["A_C8"] = (object) FieldAttribute.計算;
                 break;
-              case FieldAttribute.AutoCalc:
+              case FieldAttribute.計算:
                 if (flag2) {
                   if ((Decimal) dataRow["C8"] == Decimal.Zero) {
-                    dataRow["A_C8"] = (object) FieldAttribute.Input;
+                    dataRow["A_C8"] = (object) FieldAttribute.入力;
                     break;
                   } else {
                     switch (base.MessageMan.MessageShow("SHOTOKU018")) {
@@ -125,13 +125,13 @@ namespace JalvaTia.Shotoku35 {
                         // Applies the C13 changes deferred above, so that C13 and C8 change
                         // together or not at all.
                         if (flag4)
-                          dataRow["A_C13"] = (object) FieldAttribute.Input;
+                          dataRow["A_C13"] = (object) FieldAttribute.入力;
                         if (flag3) {
                           dataRow["C13"] = (object) 0;
-                          dataRow["A_C13"] = (object) FieldAttribute.Input;
+                          dataRow["A_C13"] = (object) FieldAttribute.入力;
                         }
                         dataRow["C8"] = (object) 0;
-                        dataRow["A_C8"] = (object) FieldAttribute.Input;
+                        dataRow["A_C8"] = (object) FieldAttribute.入力;
                         break;
                       case "SHOTOKU005No":
                       default:

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Common;
-using JalvaTia.ShotokuCommon;
 using JalvaTia.Shotoku35;
-using JalvaTia.Shotoku35.Common;
 using JalvaTia.Lambda.Controls;
 
 

@@ -82,13 +82,13 @@ namespace JalvaTia.Shotoku35 {
 
 					// 非課税財産欄の入力ロック制御
 					switch((FieldAttribute)dr["A_C12"]) {
-						case FieldAttribute.InputLock:
+						case FieldAttribute.淡色化:
 							if (noZeroFlag) {
 								// 入力ロック解除
-								dr["A_C12"] = FieldAttribute.Unlock;
+								dr["A_C12"] = FieldAttribute.入力;
 							}
 							break;
-						case FieldAttribute.Unlock:
+						case FieldAttribute.入力:
 							if(noZeroFlag == false) {
 								// ０以外が入力されている場合
 								if((decimal)dr["C12"] != 0) {
@@ -103,7 +103,7 @@ namespace JalvaTia.Shotoku35 {
 											} else {
 												dr["C12"] = 0;
 												// 入力ロック
-												dr["A_C12"] = FieldAttribute.InputLock;
+												dr["A_C12"] = FieldAttribute.淡色化;
 											}
 											break;
 										case "SHOTOKU005No":
@@ -120,7 +120,7 @@ namespace JalvaTia.Shotoku35 {
 										noZeroNoFlag2 = true;
 									} else {
 										// 入力ロック
-										dr["A_C12"] = FieldAttribute.InputLock;
+										dr["A_C12"] = FieldAttribute.淡色化;
 									}
 								}
 								
@@ -131,18 +131,18 @@ namespace JalvaTia.Shotoku35 {
 					// コード欄の入力ロック制御
 					if(!e.Handled) {
 						switch((FieldAttribute)dr["A_C8"]) {
-							case FieldAttribute.InputLock:
+							case FieldAttribute.淡色化:
 								if (!noFlag) {
 									// 入力ロック解除
-									dr["A_C8"] = FieldAttribute.Unlock;
+									dr["A_C8"] = FieldAttribute.入力;
 								}
 								break;
-							case FieldAttribute.Unlock:
+							case FieldAttribute.入力:
 								if (noFlag) {
 									// ０の場合
 									if ((decimal)dr["C8"] == 0) {
 										// 入力ロック
-										dr["A_C8"] = FieldAttribute.InputLock;
+										dr["A_C8"] = FieldAttribute.淡色化;
 									// ０以外の場合
 									} else {
 										switch(base.MessageMan.MessageShow("SHOTOKU018")) {
@@ -151,19 +151,19 @@ namespace JalvaTia.Shotoku35 {
 												// switch held back until the code column is cleared.
 												if (noZeroNoFlag2) {
 													// 非課税財産欄を入力ロック
-													dr["A_C12"] = FieldAttribute.InputLock;
+													dr["A_C12"] = FieldAttribute.淡色化;
 												}
 
 												if (noZeroNoFlag) {
 													// 非課税財産欄を0にして入力ロック
 													dr["C12"] = 0;
-													dr["A_C12"] = FieldAttribute.InputLock;
+													dr["A_C12"] = FieldAttribute.淡色化;
 												}
 
 												// 0にする
 												dr["C8"] = 0;
 												// 入力ロック
-												dr["A_C8"] = FieldAttribute.InputLock;
+												dr["A_C8"] = FieldAttribute.淡色化;
 												break;
 											case "SHOTOKU005No":
 											default:

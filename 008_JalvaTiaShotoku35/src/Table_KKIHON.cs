@@ -1,10 +1,8 @@
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Data;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Hand.Com.Expression;
 using JalvaTia.Common;
 
 namespace JalvaTia.Shotoku35
@@ -800,10 +798,10 @@ namespace JalvaTia.Shotoku35
                                 string seq = e_.FNo.Split('_')[4];
 
                                 //国外妻課税所得
-                                this.D["KKIHON_T_2_22_" + seq].A = FieldAttribute.Enableds;
+                                this.D["KKIHON_T_2_22_" + seq].A = FieldAttribute.入力;
 
                                 //国外妻課 配偶者等所得
-                                this.D["KKIHON_T_2_23_" + seq].A = FieldAttribute.Disableds;
+                                this.D["KKIHON_T_2_23_" + seq].A = FieldAttribute.淡色化;
                                 
                             }
                         }
@@ -820,10 +818,10 @@ namespace JalvaTia.Shotoku35
                                 string seq = e_.FNo.Split('_')[4];
 
                                 //国外妻課税所得
-                                this.D["KKIHON_T_2_22_" + seq].A = FieldAttribute.Configurable;
+                                this.D["KKIHON_T_2_22_" + seq].A = FieldAttribute.入力;
 
                                 //国外妻課 配偶者等所得
-                                this.D["KKIHON_T_2_23_" + seq].A = FieldAttribute.Configurable;
+                                this.D["KKIHON_T_2_23_" + seq].A = FieldAttribute.入力;
 
                             }
                         }

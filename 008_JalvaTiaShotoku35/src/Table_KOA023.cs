@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Common;
-using JalvaTia.DenshiMaster2;
-using MyNumberAPI;
 
 namespace JalvaTia.Shotoku35
 {

@@ -456,11 +456,11 @@ namespace JalvaTia.Shotoku35
                     // KOA025_T_1_0_1の金融機関と郵便局ラジオボタンの制御
                     if (D["KOA025_T_1_0_1"].I == 0)
                     {
-                        D["KOA025_T_1_0_2"].A = FieldAttribute.Input;
+                        D["KOA025_T_1_0_2"].A = FieldAttribute.入力;
                     }
                     else
                     {
-                        D["KOA025_T_1_0_2"].A = FieldAttribute.Protect;
+                        D["KOA025_T_1_0_2"].A = FieldAttribute.淡色化;
 
                         if (D["KOA025_T_1_0_2"].I == 1)
                         {
@@ -651,11 +651,11 @@ namespace JalvaTia.Shotoku35
                     // remain.
                     if (e.Value == "0")
                     {
-                        D["KOA025_T_1_0_2"].A = FieldAttribute.Input;
+                        D["KOA025_T_1_0_2"].A = FieldAttribute.入力;
                     }
                     else
                     {
-                        D["KOA025_T_1_0_2"].A = FieldAttribute.Protect;
+                        D["KOA025_T_1_0_2"].A = FieldAttribute.淡色化;
 
                         if (D["KOA025_T_1_0_2"].I == 1)
                         {

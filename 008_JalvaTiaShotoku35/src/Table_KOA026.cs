@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shotoku35.Table;
 
 namespace JalvaTia.Shotoku35
 {

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Controls.RichText;
-using JalvaTia.Deneme;
-using JalvaTia.Denta;
 
 namespace JalvaTia.Shotoku35
 {

@@ -5,13 +5,7 @@ using System.Data;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.DB;
-using JalvaTia.Lambda.ReceiptData;
-using JalvaTia.Lambda.Types;
-using JalvaTia.Lambda.Wengine;
 
-using Shotoku.ShotokuCommon;
-using JalvaTia.Shotoku35.Common;
 
 namespace JalvaTia.Shotoku35 {
 	/// <summary>

@@ -89,14 +89,14 @@ namespace JalvaTia.Shotoku35
             try
             {
                 //　当年の退職金
-                D["KOA111_T_6_3_20"].A = (value_ == "0") ? FieldAttribute.PROTECT : FieldAttribute.INPUTABLE;
+                D["KOA111_T_6_3_20"].A = (value_ == "0") ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 D["KOA111_T_6_3_21"].SS = (value_ == "0") ? string.Empty : "クリックし入力画面を表示";
 
                 // １８歳未満扶養親族の数
-                D["KOA211_T_2_5_14"].A = (value_ == "0") ? FieldAttribute.PROTECT : FieldAttribute.INPUTABLE;
+                D["KOA211_T_2_5_14"].A = (value_ == "0") ? FieldAttribute.淡色化 : FieldAttribute.入力;
 
                 // 障害者等の数：「特別」の可変長属性を変更する
-                D["KOA211_T_2_6_2"].A = (value_ == "0") ? FieldAttribute.NON : FieldAttribute.PROTECT;
+                D["KOA211_T_2_6_2"].A = (value_ == "0") ? FieldAttribute.未指定 : FieldAttribute.淡色化;
 
                 // ０入力場合：文字削除
                 D["KOA211_T_2_6_11"].SS = (value_ == "0") ? string.Empty : "クリックし入力";

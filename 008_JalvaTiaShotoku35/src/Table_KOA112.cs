@@ -197,7 +197,7 @@ public class Table_KOA112 : FormMDIBase
 			case "KOA112_T_6_1_1":
 				if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab) || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return))
 				{
-					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C1", toEnd: true);
+					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C1", isFirstRow_: true);
 					e_.Handled = true;
 				}
 				break;
@@ -205,7 +205,7 @@ public class Table_KOA112 : FormMDIBase
 			case "KOA112_T_2_3_7":
 				if (e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Down)
 				{
-					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C1", toEnd: true);
+					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C1", isFirstRow_: true);
 					e_.Handled = true;
 				}
 				break;
@@ -236,7 +236,7 @@ public class Table_KOA112 : FormMDIBase
 			case "KOA112_T_5_1_1":
 				if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab) || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return) || e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Up)
 				{
-					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C24", toEnd: false);
+					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C24", isFirstRow_: false);
 					e_.Handled = true;
 				}
 				break;
@@ -250,14 +250,14 @@ public class Table_KOA112 : FormMDIBase
 			case "KOA112_T_5_4_1":
 				if (e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Up)
 				{
-					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C24", toEnd: false);
+					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C24", isFirstRow_: false);
 					e_.Handled = true;
 				}
 				break;
 			case "KOA112_T_3_1_1":
 				if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab) || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return))
 				{
-					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C24", toEnd: false);
+					mdi_.MoveFieldNo(rowList_, "KOA213_D_1_C24", isFirstRow_: false);
 					e_.Handled = true;
 				}
 				break;

@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using JalvaTia.Com;
-using JalvaTia.UserInfo;
 
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Commands;
 using JalvaTia.Lambda.Controls;
 using Infragistics.Win.UltraWinGrid;
 

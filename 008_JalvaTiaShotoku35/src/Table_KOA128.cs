@@ -3,11 +3,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Events;
-using JalvaTia.Lambda.Xml;
-using JalvaTia.Lambda.Utilities;
-using JalvaTia.DenshiMaster;
-using JalvaTia.LambdaEx;
 
 namespace JalvaTia.Shotoku35
 {

@@ -59,12 +59,12 @@ namespace JalvaTia.Shotoku35
             try
             {
                 //配当所得の比較課税の方式の選択肢へのテキストボックス表示、帳票の表示。
-                D["KOA111_T_6_3_20"].A = (value_ == "0") ? FieldAttribute.Protect : FieldAttribute.Input;
+                D["KOA111_T_6_3_20"].A = (value_ == "0") ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 D["KOA111_T_6_3_21"].SS = (value_ == "0") ? string.Empty : "クリックし入力画面を表示";
 
-                D["KOA211_T_2_5_14"].A = (value_ == "0") ? FieldAttribute.Protect : FieldAttribute.Input;
+                D["KOA211_T_2_5_14"].A = (value_ == "0") ? FieldAttribute.淡色化 : FieldAttribute.入力;
                 // When on, T_2_6_2 is protected, not input; when off it is skipped.
-                D["KOA211_T_2_6_2"].A = (value_ == "0") ? FieldAttribute.Skip : FieldAttribute.Protect;
+                D["KOA211_T_2_6_2"].A = (value_ == "0") ? FieldAttribute.淡色化 : FieldAttribute.淡色化;
                 D["KOA211_T_2_6_11"].SS = (value_ == "0") ? string.Empty : "クリックし入力";
                 D["KOA211_T_2_6_12"].SS = (value_ == "0") ? string.Empty : "画面を表示";
 

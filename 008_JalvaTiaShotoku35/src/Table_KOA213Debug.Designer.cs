@@ -1,7 +1,6 @@
 using Hand.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Functions;
 using System.Data;
 
 namespace JalvaTia.Shotoku35 {

@@ -111,7 +111,7 @@ namespace JalvaTia.Shotoku35
 				else if (e.FNo == "KOA223_T_1_7_1") //計算書の有無
 				{
 					//修正-中古住宅の追加項目の表示
-					mdi_.D["KOA223_T_1_7_2"].A = (e.Value == "1") ? FieldAttribute.Protect : FieldAttribute.Hidden;
+					mdi_.D["KOA223_T_1_7_2"].A = (e.Value == "1") ? FieldAttribute.淡色化 : FieldAttribute.非表示;
 					//修正-中古34-1修正-国外中古建物の償却計画表を閉じる
 					if (e.Value == "0")
 					{

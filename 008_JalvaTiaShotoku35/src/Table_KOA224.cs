@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Colors;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Practicalities;
 using JalvaTia.Common;
-using JalvaTia.Common.LambdaFixed;
 using Microsoft.Win32;
 
 namespace JalvaTia.Shotoku35

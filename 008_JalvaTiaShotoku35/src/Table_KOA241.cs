@@ -4,7 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using JalvaTia.Shared;
 using JalvaTia.Lambda.Controls;
 
 

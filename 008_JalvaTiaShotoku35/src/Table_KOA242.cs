@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using JalvaTia.ShotokuDemo.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 

@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using JalvaTia.Lambda.Controls;
-using work = JalvaTia.Shotoku35.Sinsei.Work;
-using pc = JalvaTia.Shotoku35.PubConst;
 using cm = JalvaTia.Shotoku35.CalcCommon;
-using cd = JalvaTia.Shotoku35.CalcSinseiChk;
 
 namespace JalvaTia.Shotoku35
 {

@@ -12,8 +12,6 @@ using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku35;
 
-using JalvaTia.Cipher;
-using JalvaTia.Common2.Menseki;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using Infragistics.Win.UltraWinEditors;

@@ -7,15 +7,6 @@ using JalvaTia.Shotoku35.Properties;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Function;
-using JalvaTia.MahoujinPhoto;
-using JalvaTia.Gengo;
-using JalvaTia.Opt;
-using JalvaTia.KyuyoClass.Data;
-using JalvaTia.KyuyoClass.Form;
-using JalvaTia.MyNumber;
-using JalvaTia.MyString;
-using JalvaTia.MyType;
 
 namespace JalvaTia.Shotoku35
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using CorpInfo=JalvaTia.Shotoku35.Shotoku35Common.CorpInfo;
 
 namespace JalvaTia.Shotoku35
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Design = JalvaTia.Lambda.WindowsDesign;
-using Shotoku;
 
 namespace JalvaTia.Shotoku35
 {

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shotoku35.SchemaCheck;
-using JalvaTia.Shotoku35.SchemaCheck.CSVCheck;
-using JalvaTia.Lambda3Check.FormCheck;
-using JalvaTia.Lambda3Check.TableCheck;
-using JalvaTia.Shotoku35.DenshiMaster;
 
 using JalvaTia.Lambda.Controls;
 

@@ -1,19 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using Hand.Infragistics.Win.UltraWinEditors;
-using Hand.Infragistics.Win.UltraWinGrid;
-using Hand.Infragistics.Win.UltraWinTabControl;
-using Hand.Infragistics.Win.UltraWinTabControl.Design;
 using JalvaTia.Lambda;
-using JalvaTia.QuickReferences;
-using JalvaTia.Shotoku;
-using JalvaTia.Shotoku.ShotokuCommon35;
-using JalvaTia.ShotokuCommon35;
-using JalvaTia.CommonData35;
-using JalvaTia.GenkaDataClass;
-using JalvaTia.Taiyou;
-using JalvaTia.Common2;
-using Hand.Common2;
 
 
 namespace JalvaTia.Shotoku35

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Controls.InpDefGroups;
 namespace JalvaTia.Shotoku35
 {
 	/// <summary>

@@ -10,7 +10,7 @@ namespace JalvaTia.Shotoku35
     /// <summary>
     /// 軽自動車課税情報入力データテーブル画面
     /// </summary>
-    public partial class Table_KOC050 : JalvaTia.Lambda.Controls.FormMDIBaseShotoku
+    public partial class Table_KOC050 : FormMDIBaseShotoku
     {
         /// <summary>
         /// Set just before a backward page change and read by tabControl1_SelectedIndexChanged to

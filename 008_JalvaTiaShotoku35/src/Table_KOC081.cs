@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Controls.InpDefGroups;
 namespace JalvaTia.Shotoku35
 {
 	/// <summary>

@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using System.Collections;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Design;
 using System.Drawing;
 using JalvaTia;
-using JalvaTia.Shared;
-using JalvaTia.Shared.Model;
-using JalvaTia.SpChecking;
-using JalvaTia.SpChecking.ErrorDataEdit;
 using Infragistics.Win.UltraWinEditors;
 
 namespace JalvaTia.Shotoku35

@@ -10,17 +10,10 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
 using Hand;
-using Hand.Com;
-using Hand.Com.Win32;
 
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Fields;
-using JalvaTia.Lambda.Bumon;
-using JalvaTia.Lambda.MahoujinShared;
-using JalvaTia.Shotoku;
-using JalvaTia.Shotoku.RSetteiCtr;
 
 namespace JalvaTia.Shotoku35
 {

@@ -4,8 +4,6 @@ using System.Collections;
 using JalvaTia.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Cipher.Core;
-using JalvaTia.Shotoku.Generate.Common;
 
 namespace JalvaTia.Shotoku35
 {

@@ -8,12 +8,8 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Report;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Utility;
 
-using JalvaTia.Lambda.Tokki;
-using JalvaTia.Shotoku35.Tokki;
 
 
 

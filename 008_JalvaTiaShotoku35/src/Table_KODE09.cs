@@ -6,7 +6,6 @@ namespace JalvaTia.Shotoku35 {
     using System.Windows.Forms;
     using JalvaTia.Lambda;
     using JalvaTia.Lambda.Controls;
-    using JalvaTia.Shared;
 
     public class Table_KODE09 : FormMDIBase {
         private System.ComponentModel.IContainer components;

@@ -1,7 +1,6 @@
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shared;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;

@@ -4,16 +4,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections;
 using System.ComponentModel.Design;
-using JalvaTia.DataTypes;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.ControlUtility;
-using JalvaTia.Lambda.PrintControlUtility;
 using JalvaTia.VelsaLia;
 using JalvaTia.DalreVik;
-using JalvaTia.DenshiMaster2;
-using JalvaTia.GenkaData33;
 using Infragistics.Win.Misc;
 
 namespace JalvaTia.Shotoku35
@@ -236,7 +231,7 @@ namespace JalvaTia.Shotoku35
 						// Syncs the checkbox to the new state: checked means the cell holds an
 						// overridden amount (専用).
 						this.checkBox1.Checked 
-							= t.DataItem.A == FieldAttribute.専用;
+							= t.DataItem.A == FieldAttribute.上書入力;
 					}
 				}
 
@@ -259,7 +254,7 @@ namespace JalvaTia.Shotoku35
 			}
 			else
 			{
-				if(this.D[this.GetActiveFldNo()].A == FieldAttribute.専用)
+				if(this.D[this.GetActiveFldNo()].A == FieldAttribute.上書入力)
 				{
 					// 計算金額を入力金額に・・・
 					OnKeyDown(new KeyEventArgs(Keys.F9));
@@ -284,7 +279,7 @@ namespace JalvaTia.Shotoku35
 						this.checkBox1.Visible = true;
 					}
 					// Showing the checkbox on cell entry reverses the hiding done in button_Enter.
-					this.checkBox1.Checked = lb.DataItem.A == FieldAttribute.専用;
+					this.checkBox1.Checked = lb.DataItem.A == FieldAttribute.上書入力;
 				}
 			}
 		}
@@ -303,7 +298,7 @@ namespace JalvaTia.Shotoku35
 
 			// 自動計算のチェックを表示する
 			this.checkBox1.Checked = 
-				this.D[fno_].A == FieldAttribute.専用;
+				this.D[fno_].A == FieldAttribute.上書入力;
 		}
 
 		/// <summary>

@@ -6,8 +6,6 @@ namespace JalvaTia.Shotoku35
     using System.Windows.Forms;
     using JalvaTia.Lambda;
     using JalvaTia.Lambda.Controls;
-    using JalvaTia.Lambda.Controls.Editors;
-    using JalvaTia.Shotoku35.Common;
 
     public class Table_KOS011 : FormMDIBase
     {

@@ -10,10 +10,7 @@ namespace JalvaTia.Shotoku35
   using JalvaTia;
 
   using JalvaTia.Lambda;
-  using JalvaTia.Lambda.DB;
   using JalvaTia.Lambda.Controls;
-  using JalvaTia.Lambda.Printing;
-  using Hand.Crypt.Mahoujin;
 
   #endregion
   #region Class

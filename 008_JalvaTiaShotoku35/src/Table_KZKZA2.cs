@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using JalvaTia.ExceptionEx;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.DataAccess;
 
 namespace JalvaTia.Shotoku35
 {

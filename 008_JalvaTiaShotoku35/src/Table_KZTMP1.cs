@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Windows.Forms;
 
 namespace JalvaTia.Shotoku35
 {

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Drawing;
-using JalvaTia.Lambda.MiscDB;
-using JalvaTia.Lambda.ShareForm;
 
 namespace JalvaTia.Shotoku35
 {

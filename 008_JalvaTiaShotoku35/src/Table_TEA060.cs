@@ -733,7 +733,7 @@ namespace JalvaTia.Shotoku35
         {
             //提出する申告書の種類（通常、予定納税、期限内分離、期限後分離、損失、損失震災）により転記項目を制御する
             Table_KKIHON.SinkokuKind nsd = Table_KKIHON.GetSinkokuKind(this.D);
-            Table_KKIHON.ShinkokuKubun ssk = Table_KKIHON.GetShinkokuKubun(this.D);
+            ShinkokuKubunCD ssk = Table_KKIHON.GetShinkokuKubun(this.D);
 
             bool pD1 = MenuUtility.IsFormSelected(this.D, "KOA210", "KESSAN");
             bool pD2 = MenuUtility.IsFormSelected(this.D, "KOA220", "KESSAN");
@@ -899,30 +899,30 @@ namespace JalvaTia.Shotoku35
                 // these three rows.
                 if (this.D["KZKIHO_T_1_1_11"].I == 0)
                 {
-                    if (MahoujinShared.IsSelect(D, "KZDAIZ")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZTMZ1")) TenkiDB(dt1, "33条の2第1項の添付書面", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZTMZ2")) TenkiDB(dt1, "33条の2第2項の添付書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZDAIZ")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZTMZ1")) TenkiDB(dt1, "33条の2第1項の添付書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZTMZ2")) TenkiDB(dt1, "33条の2第2項の添付書面", "", TeishutuKubun.電子);
                 }
                 else if (this.D["KZKIHO_T_1_1_11"].I == 1)
                 {
-                    if (MahoujinShared.IsSelect(D, "KZDAZA")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZKZA1")) TenkiDB(dt1, "計算事項等記載書面", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZKZA2")) TenkiDB(dt1, "審査事項等記載書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZDAZA")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZKZA1")) TenkiDB(dt1, "計算事項等記載書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZKZA2")) TenkiDB(dt1, "審査事項等記載書面", "", TeishutuKubun.電子);
                 }
             }
             else
             {
                 if (this.D["KZKIHO_T_1_1_11"].I == 0)
                 {
-                    if (MahoujinShared.IsSelect(D, "KZDAIN")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZTMP1")) TenkiDB(dt1, "33条の2第1項の添付書面", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZTMP2")) TenkiDB(dt1, "33条の2第2項の添付書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZDAIN")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZTMP1")) TenkiDB(dt1, "33条の2第1項の添付書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZTMP2")) TenkiDB(dt1, "33条の2第2項の添付書面", "", TeishutuKubun.電子);
                 }
                 else if (this.D["KZKIHO_T_1_1_11"].I == 1)
                 {
-                    if (MahoujinShared.IsSelect(D, "KZDAIA")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZKSA1")) TenkiDB(dt1, "計算事項等記載書面", "", TeishutuKubun.電子);
-                    if (MahoujinShared.IsSelect(D, "KZKSA2")) TenkiDB(dt1, "審査事項等記載書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZDAIA")) TenkiDB(dt1, "税務代理権限証書", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZKSA1")) TenkiDB(dt1, "計算事項等記載書面", "", TeishutuKubun.電子);
+                    if (FendevioShared.IsSelect(D, "KZKSA2")) TenkiDB(dt1, "審査事項等記載書面", "", TeishutuKubun.電子);
                 }
             }
 

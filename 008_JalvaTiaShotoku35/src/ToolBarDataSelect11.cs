@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using JalvaTia.DenshiMaster2;
 
 namespace JalvaTia.Shotoku35
 {

@@ -229,7 +229,7 @@ namespace JalvaTia.Shotoku35
             }
         }
 
-        private bool AddCheck(FendevioData fendevioData_)
+        private bool AddCheck(MahoujinData fendevioData_)
         {
             bool retVal = true;
             if (isNameFilter)

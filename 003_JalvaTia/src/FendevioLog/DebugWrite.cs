@@ -3,7 +3,6 @@ using System.Text;
 using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
-using VelsaLia;
 
 namespace JalvaTia.FendevioLog
 {

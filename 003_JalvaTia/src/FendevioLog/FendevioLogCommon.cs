@@ -7,7 +7,8 @@ using System.Globalization;
 using mhcp;
 using Infragistics.Win.UltraWinGrid;
 using System.Xml;
-using FendevioCipher;
+using JalvaTia.MahoujinCipher;
+using JalvaTia.Lambda;
 
 namespace JalvaTia.FendevioLog
 {

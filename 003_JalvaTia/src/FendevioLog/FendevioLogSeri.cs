@@ -3,7 +3,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using FendevioCipher;
+using JalvaTia.MahoujinCipher;
 
 namespace JalvaTia.FendevioLog
 {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Xml;
 using JalvaTia.VelsaLia;
 using System.Collections.Generic;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using System.Threading;
 using System.Reflection;
 
@@ -23,7 +23,7 @@ namespace JalvaTia.FendevioLog
         string camelStartDateTime = string.Empty;
         byte[] camelfendevioMyNumberKey;
         const string FENDEVIO_MYNUMBERFILEPATTERN = @"Fendevio_MLog*.log";
-        const FendevioCipherType logCipherType = FendevioCipherType.DES;
+        const MahoujinCipherType logCipherType = MahoujinCipherType.DES;
         bool camelLogWrite = true;
         public bool IsLogWrite { get { return camelLogWrite; } set { camelLogWrite = value; } }
         bool camelDebug = false;
@@ -443,7 +443,7 @@ namespace JalvaTia.FendevioLog
             }
             catch (Exception ex)
             {
-                new LambdaException(ex.Message);
+                throw new LambdaException(ex.Message);
             }
         }
 

@@ -4,6 +4,7 @@ using System.Text;
 using System.IO;
 using System.Xml;
 using JalvaTia.MahoujinCipher;
+using JalvaTia.FendevioLog;
 
 namespace JalvaTia.MahoujinLog
 {
@@ -115,7 +116,7 @@ namespace JalvaTia.MahoujinLog
             {
                 // Unlike the full backup, the found entries are not marked here, so only those
                 // already flagged in the search result are copied.
-                InList = MahoujinLogCommon.LogFolderSearch(camelMyNumberFolderPath, false, PCName_, PCUser_);
+                InList = FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, false, PCUser_, PCName_);
                 if (InList != null)
                 {
                     camelMakeFolderPath = ExecBackUp(BackUpFolder_, InList);
@@ -214,7 +215,7 @@ namespace JalvaTia.MahoujinLog
                         llr.camelLogUserListFileClass = lrloc;
                         foreach (LogZeihoListClass loc in llr.camelLogUserListFileClass)
                         {
-                            DirInfo = new DirectoryInfo(MahoujinLogBackUpFolder.FullName + MahoujinLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
+                            DirInfo = new DirectoryInfo(MahoujinLogBackUpFolder.FullName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
                             if (!DirInfo.Exists)
                             {
                                 DirInfo.Create();
@@ -351,11 +352,11 @@ namespace JalvaTia.MahoujinLog
                                 }
                             foreach (LogZeihoListClass loc in llc.camelLogUserListFileClass)
                             {
-                                BackUpFolder = new DirectoryInfo(BackUpFolderPath_ + "\\" + llc.camelUserName + "\\" + llc.camelPCName + MahoujinLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
+                                BackUpFolder = new DirectoryInfo(BackUpFolderPath_ + "\\" + llc.camelUserName + "\\" + llc.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
                                 if (BackUpFolder.Exists)
                                 {
                                     //バックアップからの転送先のフォルダを用意 
-                                    ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName + MahoujinLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
+                                    ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
                                     if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
                                     {
                                         continue;

@@ -9,11 +9,6 @@ using System.ComponentModel.Design;
 using Hand;
 using JalvaTia;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Common;
-using JalvaTia.Lambda.Data;
-using JalvaTia.Lambda.DataMap;
-using JalvaTia.Lambda.Collections2;
-using JalvaTia.Lambda.Sqls;
 using JalvaTia.Lambda.Controls;
 
 namespace JalvaTia.Lambda.Controls {

@@ -731,7 +731,7 @@ namespace JalvaTia.Lambda.Controls
 				{
 					// レコードNoを起点に座標を移動
 					Cell tmpCell = cell.CloneCopy();
-					if (Row.MeisaiType.縦明細 == _gridType)
+					if (MeisaiType.縦明細 == _gridType)
 					{
 						tmpCell.Location = new Point(cell.Location.X, cell.Location.Y + (int)(rowNum_ * _unitHeight));
 					}
@@ -2572,7 +2572,7 @@ namespace JalvaTia.Lambda.Controls
 				
 					if( cell == null)
 					{
-						if(_gridType == Row.MeisaiType.縦明細)
+						if(_gridType == MeisaiType.縦明細)
 						{
 							foreach( Cell setCell in Cells )
 							{

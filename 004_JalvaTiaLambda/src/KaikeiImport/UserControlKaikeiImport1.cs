@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.KaikeiImport_;
 using JalvaTia.VelsaLia;
 using System.IO;
 

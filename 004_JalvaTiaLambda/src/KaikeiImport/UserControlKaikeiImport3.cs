@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.KaikeiImport_;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda.KaikeiImport {

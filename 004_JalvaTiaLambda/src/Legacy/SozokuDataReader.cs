@@ -1,11 +1,8 @@
-using JalvaTia.VelsaLia.NumericConverter;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher.Shared;
-using JalvaTia.FendevioCipher.CommonCrypto;
 
 namespace JalvaTia.Lambda.Legacy
 {

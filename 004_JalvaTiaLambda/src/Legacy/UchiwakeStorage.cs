@@ -6,9 +6,7 @@ using System.IO;
 using System.Text;
 using Microsoft.VisualBasic.FileIO;
 using JalvaTia.VelsaLia;
-using MyNumberAPI;
 using System.Data;
-using JalvaTia.VelsaLia.MiscIF;
 
 
 namespace JalvaTia.Lambda.Legacy
@@ -20,7 +18,7 @@ namespace JalvaTia.Lambda.Legacy
     /// </summary>
     public class UchiwakeStorage : IStorage
     {   
-        public void Load(LambdaBusinessLogic.DataManager dataManager_, string path_)
+        public void Load(DataManager dataManager_, string path_)
         {
             BinaryReader br;
             try
@@ -37,7 +35,7 @@ namespace JalvaTia.Lambda.Legacy
             try
             {
                 Encoding enc = Encoding.GetEncoding("Shift_JIS");
-                LambdaBusinessLogic.DataItem di;
+                DataItem di;
                                 // The first section holds numeric records: an Int32 count, then
                                 // for each record an Int32 field id, a Boolean override flag and
                                 // an Int64 amount.
@@ -461,32 +459,32 @@ namespace JalvaTia.Lambda.Legacy
         /// Save throws LambdaException, while the other unimplemented members throw a plain
         /// Exception.
         /// </summary>
-        public void Save(LambdaBusinessLogic.DataManager dataManager_, string tempFileName_)
+        public void Save(DataManager dataManager_, string tempFileName_)
         {
             throw new LambdaException("The method or operation is not implemented.");
         }
 
-        public void AutoSave(LambdaBusinessLogic.DataManager dataManager_)
+        public void AutoSave(DataManager dataManager_)
         {
             throw new Exception("The method or operation is not implemented.");
         }
 
-        public string RecoveryData(LambdaBusinessLogic.DataManager dataManager_)
+        public string RecoveryData(DataManager dataManager_)
         {
             throw new Exception("The method or operation is not implemented.");
         }
 
-        public void CloseProcess(LambdaBusinessLogic.DataManager dataManager_)
+        public void CloseProcess(DataManager dataManager_)
         {
             throw new Exception("The method or operation is not implemented.");
         }
 
-        public void MyNumberBeforeSave(LambdaBusinessLogic.DataManager dataManager_)
+        public void MyNumberBeforeSave(DataManager dataManager_)
         {
             throw new Exception("The method or operation is not implemented.");
         }
 
-        public string MyNumberBeforeData(LambdaBusinessLogic.DataManager dataManager_)
+        public string MyNumberBeforeData(DataManager dataManager_)
         {
             throw new Exception("The method or operation is not implemented.");
         }

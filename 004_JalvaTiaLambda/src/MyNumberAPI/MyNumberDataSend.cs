@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 
 namespace JalvaTia.Lambda.MyNumberAPI
 {

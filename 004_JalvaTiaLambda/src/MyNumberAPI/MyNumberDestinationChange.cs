@@ -1,6 +1,6 @@
 using System;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using System.IO;
 using System.Windows.Forms;
 

@@ -1,5 +1,5 @@
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using System.Windows.Forms;
 
 namespace JalvaTia.Lambda.MyNumberAPI

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Windows.Forms;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 
 namespace JalvaTia.Lambda.MyNumberAPI
 {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioCipher;
+using JalvaTia.MahoujinCipher;
 using JalvaTia.FendevioLog;
 
 

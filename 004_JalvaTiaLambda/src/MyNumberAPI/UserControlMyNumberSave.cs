@@ -7,8 +7,6 @@ using System.Diagnostics;
 using Infragistics.Win.Misc;
 
 using JalvaTia;
-using JalvaTia.Life2.OperationAPI;
-using JalvaTia.Life2.Forms;
 
 namespace JalvaTia.Lambda.MyNumberAPI
 {

@@ -8,11 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using JalvaTia;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.OperationAPI;
-using JalvaTia.Life2.Forms;
-using JalvaTia.Life2.OperationAPI;
 using JalvaTia.MahoujinCipher;
-using JalvaTia.Mynumber2;
 
 namespace JalvaTia.Lambda.MyNumberAPI
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 
 using JalvaTia;
-using JalvaTia.Life2.OperationAPI;
-using JalvaTia.Life2.Forms;
 
 namespace JalvaTia.Lambda.MyNumberAPI
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using JalvaTia.MahoujinCipher;
+using JalvaTia.FendevioLog;
 using JalvaTia.Lambda;
 using System.Data;
 using JalvaTia.VelsaLia;
@@ -13,7 +14,7 @@ using Infragistics.Win.UltraWinDataSource;
 
 namespace JalvaTia.Lambda.MyNumberInput
 {
-    public class FormMyNumberBase : JalvaTia.MahoujinCipher.FormBase
+    public class FormMyNumberBase : FormBase
     {
         #region デリゲート
 
@@ -250,7 +251,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                 // MC登録できないなら処理を抜ける
                 if (!FormMainBase.CheckMynumberWorkDirectory(cm.Setting.DataDirectory, WorkDirectoryType.OPEN_MCIF, MessageMan, true, true))
                 {
-                    WriteLogCall(MahoujinMyNumberLogType.MYNUM_REGIST, "失敗");
+                    WriteLogCall(FendevioMyNumberLogType.MYNUM_REGIST, "失敗");
                     return false;
                 }
                 // 来たのでUUIDを生成する
@@ -275,7 +276,7 @@ namespace JalvaTia.Lambda.MyNumberInput
             {
                 if (!FormMainBase.CheckMynumberWorkDirectory(cm.Setting.DataDirectory, WorkDirectoryType.OPEN_MCIF, MessageMan, false, true))
                 {
-                    WriteLogCall(MahoujinMyNumberLogType.MYNUM_REGIST, "失敗");
+                    WriteLogCall(FendevioMyNumberLogType.MYNUM_REGIST, "失敗");
                     return false;
                 }
 
@@ -420,12 +421,12 @@ namespace JalvaTia.Lambda.MyNumberInput
                     isOnceSaved = true;
                     if (isAllNewRecord)
                     {
-                        WriteLogCall(MahoujinMyNumberLogType.MYNUM_REGIST, "成功");
-                        WriteLogCall(MahoujinMyNumberLogType.DISTRIBUTE_MCIF, string.Empty);
+                        WriteLogCall(FendevioMyNumberLogType.MYNUM_REGIST, "成功");
+                        WriteLogCall(FendevioMyNumberLogType.DISTRIBUTE_MCIF, string.Empty);
                     }
                     else
                     {
-                        WriteLogCall(MahoujinMyNumberLogType.OVERWRITE_MCIF, string.Empty);
+                        WriteLogCall(FendevioMyNumberLogType.OVERWRITE_MCIF, string.Empty);
                     }
                 }
                 if (_result == false)
@@ -437,7 +438,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                     {
                         if (!File.Exists(this.D.CipherD.FilePath))
                         {
-                            WriteLogCall(MahoujinMyNumberLogType.MYNUM_REGIST, "失敗");
+                            WriteLogCall(FendevioMyNumberLogType.MYNUM_REGIST, "失敗");
                             D["X_DataID"].SS = "";
                         }
                     }
@@ -491,7 +492,7 @@ namespace JalvaTia.Lambda.MyNumberInput
         /// <summary>
         /// ログを出力する。
         /// </summary>
-        protected void WriteLogCall(MahoujinMyNumberLogType InLogType_, string Complete_)
+        protected void WriteLogCall(FendevioMyNumberLogType InLogType_, string Complete_)
         {
             string[] MyNumberDetail = Utility.MyNumberLogDetailCommon(this.D);
 
@@ -504,9 +505,9 @@ namespace JalvaTia.Lambda.MyNumberInput
             }
 
             // No log is written when there is no log control instance.
-            if (MahoujinLogControl.IsMahoujinLogControl != null)
+            if (FendevioLogControl.IsFendevioLogControl != null)
             {
-                MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog(InLogType_, this.D["X_DataID"].S, MyNumberDetail);
+                FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(InLogType_, this.D["X_DataID"].S, MyNumberDetail);
             }
         }
 
@@ -520,9 +521,9 @@ namespace JalvaTia.Lambda.MyNumberInput
         {
             string[] MyNumberDetail = Utility.MyNumberLogDetailCommon(this.D, TableName_);
 
-            if (MahoujinLogControl.IsMahoujinLogControl != null)
+            if (FendevioLogControl.IsFendevioLogControl != null)
             {
-                MahoujinLogControl.IsMahoujinLogControl.ExecWriteMyNumberInputLog(MyNumberTable_, uds_, TableName_, this.D["X_DataID"].S, MyNumberDetail);
+                FendevioLogControl.IsFendevioLogControl.ExecWriteMyNumberInputLog(MyNumberTable_, uds_, TableName_, this.D["X_DataID"].S, MyNumberDetail);
             }
         }
 

@@ -5,12 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using JalvaTia.DialogProgress;
 using Infragistics.Win;
 using System.Data;
 using System.Text.RegularExpressions;
-using JalvaTia.CheckDigit;
-using JalvaTia.Lambda.MyNumberInput.Lib;
 using JalvaTia.FendevioLog;
 using JalvaTia.VelsaLia;
 

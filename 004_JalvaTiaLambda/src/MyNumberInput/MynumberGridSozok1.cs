@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinDataSource;
 using JalvaTia.MyNumberAPI;
-using JalvaTia.ToteraCypher;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 namespace JalvaTia.Lambda.MyNumberInput

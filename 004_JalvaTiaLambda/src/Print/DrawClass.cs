@@ -18,7 +18,7 @@ namespace JalvaTia.Lambda.Print {
 	using Microsoft.VisualBasic;
 
 	using JalvaTia.VelsaLia;
-	using JalvaTia.FendevioCipher;
+	using JalvaTia.MahoujinCipher;
 
 	/// <summary>
 	/// LAMBDA帳票をプリンタで印刷するクラスです。

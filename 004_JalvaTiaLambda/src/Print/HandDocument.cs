@@ -9,6 +9,7 @@ using System.Security.Permissions;
 using System.Resources;
 using JalvaTia.VelsaLia;
 using JalvaTia.MahoujinLog;
+using JalvaTia.FendevioLog;
 
 namespace JalvaTia.Lambda.Print
 {
@@ -144,10 +145,10 @@ namespace JalvaTia.Lambda.Print
 
             // Called at construction so that the log control can prepare before any page is
             // printed.
-            if (MahoujinLogControl.IsMahoujinLogControl != null && MahoujinLogControl.IsMahoujinLogControl.IsLogWrite)
+            if (FendevioLogControl.IsFendevioLogControl != null && FendevioLogControl.IsFendevioLogControl.IsLogWrite)
             {
                 //上下限オブジェクトを取得するためここに記述
-                MahoujinLogControl.IsMahoujinLogControl.BeforeWriteLog(false);
+                FendevioLogControl.IsFendevioLogControl.BeforeWriteLog(false);
             }
         }
         #endregion
@@ -442,10 +443,10 @@ namespace JalvaTia.Lambda.Print
                     // 詳細を作成
                     string[] pieceData = Utility.MyNumberLogDetailCommon(Draw.DataManager, DrawMN.DocumentName);
                     // ログ書きこみ
-                    if (MahoujinLogControl.IsMahoujinLogControl != null)
+                    if (FendevioLogControl.IsFendevioLogControl != null)
                     {
                         // Preview and real printing are logged as different log types.
-                        MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog_Print((DrawMN.Action == PrintAction.PrintToPreview) ? MahoujinMyNumberLogType.Preview : MahoujinMyNumberLogType.PrintMyNumber, Draw.DataManager["X_DataID"].S, pieceData);
+                        FendevioLogControl.IsFendevioLogControl.ExecWriteMLog_Print((DrawMN.Action == PrintAction.PrintToPreview) ? FendevioMyNumberLogType.Preview : FendevioMyNumberLogType.PrintMyNumber, Draw.DataManager["X_DataID"].S, pieceData);
                     }
                     LogWrittenIDs.Add(DrawMN.ID);
 

@@ -5,8 +5,6 @@ namespace JalvaTia.Lambda.Print {
 	using System.Collections;
 
 	using JalvaTia;
-	using JalvaTia.CipherStreamWrapper;
-	using JalvaTia.LambdaLibrary;
 
 	/// <summary>
 	/// 帳票レイアウトクラスで使用される１レコード（１行）の情報を提供する。

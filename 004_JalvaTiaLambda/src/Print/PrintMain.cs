@@ -6,7 +6,6 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Drawing.Printing;
 using JalvaTia;
-using JalvaTia.Print;
 
 namespace JalvaTia.Lambda.Print
 {

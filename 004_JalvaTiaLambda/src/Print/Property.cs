@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 
 
-using JalvaTia.Lambda.Print.FieldClass;
 
 namespace JalvaTia.Lambda.Print
 {
@@ -77,7 +76,7 @@ namespace JalvaTia.Lambda.Print
 			 Description("フィールド名"),
 			 DefaultValue("FIELDNAME")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.FieldNameClass FieldName
+			public JalvaTia.Lambda.Print.FieldNameClass FieldName
 			{
 				get{ return this._FieldName; }
 				set{ this._FieldName = value; }
@@ -86,7 +85,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("1.全般"),		
 			 Description("印刷対象を選択")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.TargetClass 印刷対象 
+			public JalvaTia.Lambda.Print.TargetClass 印刷対象 
 			{
 				get	{ return _Target;  }	
 				set	{ this._Target = value; }	
@@ -95,7 +94,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("1.全般"),		
 			 Description("印刷条件の条件の設定")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.JyokenClass 印刷条件
+			public JalvaTia.Lambda.Print.JyokenClass 印刷条件
 			{
 				get	{ return this._Jyoken; }	
 				set	{ this._Jyoken = value; }
@@ -144,7 +143,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("3.描画領域"),		
 			 Description("描画領域の左上XY座標及び幅と高さ[0.1㎜単位]")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.RectFClass 描画領域
+			public JalvaTia.Lambda.Print.RectFClass 描画領域
 			{
 				get{ return this._Range; }
 				set{ this._Range = value; }
@@ -652,7 +651,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("2.直線"),
 			 Description("使用するペン")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PenClass ペン
+			public JalvaTia.Lambda.Print.PenClass ペン
 			{
 				get { return this._Pen; }
 				set { this._Pen = value; }
@@ -661,7 +660,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("2.直線"),
 			 Description("縦方向、横方向の長さを[0.1㎜単位]で入力")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.SizeFClass サイズ
+			public JalvaTia.Lambda.Print.SizeFClass サイズ
 			{
 				get { return this._Size; }
 				set { this._Size = value; }
@@ -754,7 +753,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("2.矩形"),
 			 Description("使用するペン")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PenClass ペン
+			public JalvaTia.Lambda.Print.PenClass ペン
 			{
 				get { return this._Pen; }
 				set { this._Pen = value; }
@@ -772,7 +771,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("2.矩形"),
 			 Description("縦方向、横方向の長さを[0.1㎜単位]で入力")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.SizeFClass サイズ
+			public JalvaTia.Lambda.Print.SizeFClass サイズ
 			{
 				get { return this._Size; }
 				set { this._Size = value; }
@@ -913,7 +912,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("2.円"),
 			 Description("使用するペン")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PenClass ペン
+			public JalvaTia.Lambda.Print.PenClass ペン
 			{
 				get { return this._Pen; }
 				set { this._Pen = value; }
@@ -1014,7 +1013,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("2.弧"),
 			 Description("使用するペン")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PenClass ペン
+			public JalvaTia.Lambda.Print.PenClass ペン
 			{
 				get { return this._Pen; }
 				set { this._Pen = value; }
@@ -1122,7 +1121,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("3.三角形"),
 			 Description("使用するペン")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PenClass ペン
+			public JalvaTia.Lambda.Print.PenClass ペン
 			{
 				get { return this._Pen; }
 				set { this._Pen = value; }
@@ -1140,7 +1139,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("3.三角形"),
 			 Description("三角形の頂点座標")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PointFClass 頂点１
+			public JalvaTia.Lambda.Print.PointFClass 頂点１
 			{
 				get { return this._Vertex1; }
 				set { this._Vertex1 = value; }
@@ -1149,7 +1148,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("3.三角形"),
 			 Description("三角形の頂点座標")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PointFClass 頂点２
+			public JalvaTia.Lambda.Print.PointFClass 頂点２
 			{
 				get { return this._Vertex2; }
 				// Only the fill flag is tracked here; each vertex's X and Y carry their own keyin
@@ -1160,7 +1159,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("3.三角形"),
 			 Description("三角形の頂点座標")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.PointFClass 頂点３
+			public JalvaTia.Lambda.Print.PointFClass 頂点３
 			{
 				get { return this._Vertex3; }
 				set { this._Vertex3 = value; }
@@ -1282,7 +1281,7 @@ namespace JalvaTia.Lambda.Print
 			[Category("LOOP開始"),
 			 Description("LOOP１回ごとの移動量")
 			]
-			public JalvaTia.Lambda.Print.FieldClass.SizeFClass 移動量
+			public JalvaTia.Lambda.Print.SizeFClass 移動量
 			{
 				get { return this._Move; }
 				set { this._Move = value; }

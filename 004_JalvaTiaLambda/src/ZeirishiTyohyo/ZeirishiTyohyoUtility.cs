@@ -1,7 +1,6 @@
 using System;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.VelsaLia;
-using MyNumberAPI;
 
 namespace JalvaTia.Lambda.ZeirishiTyohyo
 {

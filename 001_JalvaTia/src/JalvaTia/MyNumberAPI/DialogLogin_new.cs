@@ -1,3 +1,4 @@
+using Hand;
 using Infragistics.Win.Misc;
 using System;
 using System.ComponentModel;

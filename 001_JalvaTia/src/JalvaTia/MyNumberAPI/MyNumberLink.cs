@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using System.Data;
 using JalvaTia.VelsaLia;
+using Hand;
 
 namespace JalvaTia.MyNumberAPI
 {

@@ -8,7 +8,7 @@ using System.Resources;
 namespace JalvaTia.MyNumberAPI.Properties
 {
 	[DebuggerNonUserCode, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	internal class Resources
+	internal partial class Resources
 	{
 		private static ResourceManager resourceMan;
 

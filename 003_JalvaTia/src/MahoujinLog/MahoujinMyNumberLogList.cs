@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using JalvaTia.FendevioLog;
+
+namespace JalvaTia.MahoujinLog
+{
+    /// <summary>
+    /// マイナンバーログフォルダ（ユーザー名\PC名\税法\yyyyMM000.mlog）の一覧
+    /// </summary>
+    public class MahoujinMyNumberLogList
+    {
+        private string camelMyNumberFolderPath = string.Empty;
+        private bool camelUserControl;
+
+        public MahoujinMyNumberLogList(string MyNumberFolderPath_, bool UserControl_)
+        {
+            camelMyNumberFolderPath = MyNumberFolderPath_;
+            camelUserControl = UserControl_;
+        }
+
+        public string IsMyNumberFolderPath
+        {
+            get { return camelMyNumberFolderPath; }
+            set { camelMyNumberFolderPath = value; }
+        }
+
+        /// <summary>
+        /// 全ユーザー・全PCのログファイル一覧
+        /// </summary>
+        public List<LogListClass> ALLLogFolderSearch()
+        {
+            return FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, camelUserControl);
+        }
+
+        /// <summary>
+        /// 指定ユーザー・PCの税法毎のログファイル一覧（無ければ空）
+        /// </summary>
+        public List<LogZeihoListClass> ReadPCUSERNameLISTFILE(string UserName_, string PCName_)
+        {
+            List<LogZeihoListClass> list_ = new List<LogZeihoListClass>();
+            foreach (LogListClass llc in FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, camelUserControl, UserName_, PCName_))
+            {
+                list_.AddRange(llc.camelLogUserListFileClass);
+            }
+            return list_;
+        }
+    }
+}

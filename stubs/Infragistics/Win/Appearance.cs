@@ -1,0 +1,271 @@
+// Stand-in for the Infragistics Windows Forms controls (Infragistics.Win.Appearance), written from the project's own calls.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Shared;
+
+namespace Infragistics.Win
+{
+    /// <summary>
+    /// Font settings of an appearance, applied on the control's own font.
+    /// </summary>
+    [Serializable]
+    public class FontData
+    {
+        private DefaultableBoolean bold, italic, underline, strikeout;
+        private float sizeInPoints;
+        private string name;
+        internal Appearance Owner;
+
+        public DefaultableBoolean Bold { get => bold; set { bold = value; Changed(); } }
+        public DefaultableBoolean Italic { get => italic; set { italic = value; Changed(); } }
+        public DefaultableBoolean Underline { get => underline; set { underline = value; Changed(); } }
+        public DefaultableBoolean Strikeout { get => strikeout; set { strikeout = value; Changed(); } }
+        public float SizeInPoints { get => sizeInPoints; set { sizeInPoints = value; Changed(); } }
+        public string Name { get => name; set { name = value; Changed(); } }
+
+        public string BoldAsString { get => bold.ToString(); set => Bold = Parse(value); }
+        public string ItalicAsString { get => italic.ToString(); set => Italic = Parse(value); }
+        public string UnderlineAsString { get => underline.ToString(); set => Underline = Parse(value); }
+        public string StrikeoutAsString { get => strikeout.ToString(); set => Strikeout = Parse(value); }
+
+        private static DefaultableBoolean Parse(string s)
+        {
+            return Enum.TryParse(s, true, out DefaultableBoolean b) ? b : DefaultableBoolean.Default;
+        }
+
+        private void Changed() { Owner?.OnChanged(); }
+
+        /// <summary>True when nothing is set.</summary>
+        public bool IsDefault => bold == 0 && italic == 0 && underline == 0 && strikeout == 0 && sizeInPoints <= 0 && string.IsNullOrEmpty(name);
+
+        /// <summary>The font that results from these settings on the given base font.</summary>
+        public Font CreateFont(Font baseFont)
+        {
+            if (baseFont == null) baseFont = Control.DefaultFont;
+            if (IsDefault) return baseFont;
+            FontStyle style = baseFont.Style;
+            style = Apply(style, FontStyle.Bold, bold);
+            style = Apply(style, FontStyle.Italic, italic);
+            style = Apply(style, FontStyle.Underline, underline);
+            style = Apply(style, FontStyle.Strikeout, strikeout);
+            float size = sizeInPoints > 0 ? sizeInPoints : baseFont.SizeInPoints;
+            string family = string.IsNullOrEmpty(name) ? baseFont.FontFamily.Name : name;
+            try { return new Font(family, size, style, GraphicsUnit.Point); }
+            catch (ArgumentException) { return baseFont; }
+        }
+
+        private static FontStyle Apply(FontStyle s, FontStyle flag, DefaultableBoolean b)
+        {
+            if (b == DefaultableBoolean.True) return s | flag;
+            if (b == DefaultableBoolean.False) return s & ~flag;
+            return s;
+        }
+    }
+
+    /// <summary>Base of the appearance objects.</summary>
+    [Serializable]
+    public abstract class AppearanceBase : KeyedSubObjectBase
+    {
+        protected AppearanceBase() { }
+        protected AppearanceBase(string key) : base(key) { }
+    }
+
+    /// <summary>
+    /// Colors, font, alignment and image of an element. A control that holds one applies the values that
+    /// Windows Forms can show (BackColor, ForeColor, font, image, text alignment) and keeps the others.
+    /// </summary>
+    [Serializable]
+    public class Appearance : AppearanceBase
+    {
+        private Color backColor = Color.Empty, backColor2 = Color.Empty, foreColor = Color.Empty, borderColor = Color.Empty;
+        private Color backColorDisabled = Color.Empty, foreColorDisabled = Color.Empty;
+        private object image;
+        private Image imageBackground;
+        private HAlign textHAlign, imageHAlign;
+        private VAlign textVAlign, imageVAlign;
+        private GradientStyle backGradientStyle;
+        private FontData fontData;
+        private Cursor cursor;
+
+        public Appearance() { }
+        public Appearance(string key) : base(key) { }
+
+        /// <summary>Raised when a value changes, so that the control showing it updates.</summary>
+        [field: NonSerialized]
+        public event EventHandler Changed;
+
+        internal void OnChanged()
+        {
+            NotifyPropChange();
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        public Color BackColor { get => backColor; set { backColor = value; OnChanged(); } }
+        public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
+        public Color BackColorDisabled { get => backColorDisabled; set { backColorDisabled = value; OnChanged(); } }
+        public Color BackColorDisabled2 { get; set; }
+        public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }
+        public Color ForeColorDisabled { get => foreColorDisabled; set { foreColorDisabled = value; OnChanged(); } }
+        public Color BorderColor { get => borderColor; set { borderColor = value; OnChanged(); } }
+        public Color BorderColor2 { get; set; }
+        public Color BorderColor3DBase { get; set; }
+        public GradientStyle BackGradientStyle { get => backGradientStyle; set { backGradientStyle = value; OnChanged(); } }
+        public GradientAlignment BackGradientAlignment { get; set; }
+        public short AlphaLevel { get; set; }
+        public Alpha BackColorAlpha { get; set; }
+        public Alpha BorderAlpha { get; set; }
+        public Alpha ForegroundAlpha { get; set; }
+        public Alpha ImageAlpha { get; set; }
+        public Alpha ThemedElementAlpha { get; set; }
+        public TextTrimming TextTrimming { get; set; }
+        public Cursor Cursor { get => cursor; set { cursor = value; OnChanged(); } }
+
+        /// <summary>An Image, or the key or index of an image in the owner's image list.</summary>
+        public object Image { get => image; set { image = value; OnChanged(); } }
+        public Image ImageBackground { get => imageBackground; set { imageBackground = value; OnChanged(); } }
+        public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
+        public HAlign ImageHAlign { get => imageHAlign; set { imageHAlign = value; OnChanged(); } }
+        public VAlign ImageVAlign { get => imageVAlign; set { imageVAlign = value; OnChanged(); } }
+        public HAlign TextHAlign { get => textHAlign; set { textHAlign = value; OnChanged(); } }
+        public VAlign TextVAlign { get => textVAlign; set { textVAlign = value; OnChanged(); } }
+        public string TextHAlignAsString { get => textHAlign.ToString(); set => TextHAlign = Enum.TryParse(value, true, out HAlign h) ? h : HAlign.Default; }
+        public string TextVAlignAsString { get => textVAlign.ToString(); set => TextVAlign = Enum.TryParse(value, true, out VAlign v) ? v : VAlign.Default; }
+
+        public FontData FontData
+        {
+            get
+            {
+                if (fontData == null) fontData = new FontData { Owner = this };
+                return fontData;
+            }
+        }
+
+        /// <summary>True when the font settings change anything.</summary>
+        public bool HasFontData => fontData != null && !fontData.IsDefault;
+
+        /// <summary>The image itself: the Image, or the entry of the given list named by key or index.</summary>
+        public Image GetImage(ImageList list)
+        {
+            if (image is Image img) return img;
+            if (list == null) return null;
+            if (image is string key && list.Images.ContainsKey(key)) return list.Images[key];
+            if (image is int index && index >= 0 && index < list.Images.Count) return list.Images[index];
+            return null;
+        }
+
+        /// <summary>The content alignment of the text alignment values, or the fallback when both are left to default.</summary>
+        public ContentAlignment GetTextAlign(ContentAlignment fallback)
+        {
+            return ToContentAlignment(textHAlign, textVAlign, fallback);
+        }
+
+        public ContentAlignment GetImageAlign(ContentAlignment fallback)
+        {
+            return ToContentAlignment(imageHAlign, imageVAlign, fallback);
+        }
+
+        internal static ContentAlignment ToContentAlignment(HAlign h, VAlign v, ContentAlignment fallback)
+        {
+            if (h == HAlign.Default && v == VAlign.Default) return fallback;
+            int col = h == HAlign.Default ? ColumnOf(fallback) : (h == HAlign.Left ? 0 : h == HAlign.Center ? 1 : 2);
+            int row = v == VAlign.Default ? RowOf(fallback) : (v == VAlign.Top ? 0 : v == VAlign.Middle ? 1 : 2);
+            return (ContentAlignment)(1 << (row * 4 + col));
+        }
+
+        private static int ColumnOf(ContentAlignment a)
+        {
+            int bit = 0; int n = (int)a;
+            while (n > 1) { n >>= 1; bit++; }
+            return bit % 4;
+        }
+
+        private static int RowOf(ContentAlignment a)
+        {
+            int bit = 0; int n = (int)a;
+            while (n > 1) { n >>= 1; bit++; }
+            return bit / 4;
+        }
+
+        /// <summary>HorizontalAlignment of TextHAlign for text boxes and cells.</summary>
+        public HorizontalAlignment GetHorizontalAlignment(HorizontalAlignment fallback)
+        {
+            switch (textHAlign)
+            {
+                case HAlign.Left: return HorizontalAlignment.Left;
+                case HAlign.Center: return HorizontalAlignment.Center;
+                case HAlign.Right: return HorizontalAlignment.Right;
+                default: return fallback;
+            }
+        }
+
+        /// <summary>Copies the values that are set in this appearance onto the other one.</summary>
+        public void MergeData(Appearance target)
+        {
+            if (target == null) return;
+            if (!backColor.IsEmpty) target.BackColor = backColor;
+            if (!foreColor.IsEmpty) target.ForeColor = foreColor;
+            if (!borderColor.IsEmpty) target.BorderColor = borderColor;
+            if (image != null) target.Image = image;
+            if (textHAlign != HAlign.Default) target.TextHAlign = textHAlign;
+            if (textVAlign != VAlign.Default) target.TextVAlign = textVAlign;
+        }
+
+        /// <summary>
+        /// Applies the values that a Windows Forms control shows: colors, font and (through the caller) image
+        /// and alignment.
+        /// </summary>
+        public void ApplyTo(Control control, Font baseFont)
+        {
+            if (control == null) return;
+            if (!backColor.IsEmpty) control.BackColor = backColor;
+            if (!foreColor.IsEmpty) control.ForeColor = foreColor;
+            if (HasFontData) control.Font = fontData.CreateFont(baseFont ?? control.Font);
+            if (cursor != null) control.Cursor = cursor;
+        }
+
+        /// <summary>Applies the values to a DataGridView cell style.</summary>
+        public void ApplyTo(DataGridViewCellStyle style, Font baseFont)
+        {
+            if (style == null) return;
+            if (!backColor.IsEmpty) style.BackColor = backColor;
+            if (!foreColor.IsEmpty) style.ForeColor = foreColor;
+            if (HasFontData) style.Font = fontData.CreateFont(style.Font ?? baseFont);
+            if (textHAlign != HAlign.Default || textVAlign != VAlign.Default)
+            {
+                DataGridViewContentAlignment a = (DataGridViewContentAlignment)(int)ToContentAlignment(textHAlign, textVAlign, ContentAlignment.MiddleLeft);
+                style.Alignment = a;
+            }
+        }
+
+        /// <summary>Applies the values to a tool strip item.</summary>
+        public void ApplyTo(ToolStripItem item, ImageList images)
+        {
+            if (item == null) return;
+            if (!backColor.IsEmpty) item.BackColor = backColor;
+            if (!foreColor.IsEmpty) item.ForeColor = foreColor;
+            Image img = GetImage(images);
+            if (img != null) item.Image = img;
+            if (HasFontData) item.Font = fontData.CreateFont(item.Font);
+        }
+    }
+
+    /// <summary>A named list of appearances.</summary>
+    public class AppearancesCollection : KeyedSubObjectsCollectionBase<Appearance>
+    {
+        public Appearance Add(string key)
+        {
+            var a = new Appearance(key);
+            List.Add(a);
+            return a;
+        }
+
+        public int Add(Appearance appearance)
+        {
+            List.Add(appearance);
+            return List.Count - 1;
+        }
+
+        public void Clear() { List.Clear(); }
+    }
+}

@@ -1,0 +1,321 @@
+// Stand-in for the Infragistics Windows Forms controls (Infragistics.Win UI elements and filters), written from the project's own calls.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    /// <summary>
+    /// A part of a control (header, row, cell, scroll bar part, ...) with its bounds and the objects it shows.
+    /// The stand-in controls build these on demand from their Windows Forms layout (hit tests).
+    /// </summary>
+    public class UIElement
+    {
+        private readonly List<UIElement> childElements = new List<UIElement>();
+        private readonly Dictionary<Type, object> contexts = new Dictionary<Type, object>();
+
+        public UIElement() { }
+
+        public UIElement(UIElement parent, Rectangle rect)
+        {
+            Parent = parent;
+            Rect = rect;
+            parent?.childElements.Add(this);
+        }
+
+        public UIElement Parent { get; private set; }
+        public Rectangle Rect { get; set; }
+        public Rectangle RectInsideBorders => Rect;
+        public List<UIElement> ChildElements => childElements;
+        public Control Control { get; set; }
+
+        /// <summary>The element of the whole control.</summary>
+        public UIElement ControlElement
+        {
+            get
+            {
+                UIElement e = this;
+                while (e.Parent != null) e = e.Parent;
+                return e;
+            }
+        }
+
+        /// <summary>Adds an object that this element shows (row, column, cell, ...).</summary>
+        public void AddContext(object context)
+        {
+            if (context != null) contexts[context.GetType()] = context;
+        }
+
+        /// <summary>The object of the given type that this element or one of its parents shows, or null.</summary>
+        public object GetContext(Type type)
+        {
+            for (UIElement e = this; e != null; e = e.Parent)
+                foreach (var kv in e.contexts)
+                    if (type == null || type.IsAssignableFrom(kv.Key)) return kv.Value;
+            return null;
+        }
+
+        public object GetContext() => GetContext(null);
+
+        /// <summary>The innermost element at the point, in control coordinates.</summary>
+        public virtual UIElement ElementFromPoint(Point point)
+        {
+            if (!Rect.Contains(point) && Parent != null) return null;
+            foreach (UIElement child in childElements)
+            {
+                UIElement hit = child.ElementFromPoint(point);
+                if (hit != null) return hit;
+            }
+            return this;
+        }
+
+        /// <summary>The innermost element of the given type at the point, or null.</summary>
+        public UIElement ElementFromPoint(Point point, Type type)
+        {
+            for (UIElement e = ElementFromPoint(point); e != null; e = e.Parent)
+                if (type.IsInstanceOfType(e)) return e;
+            return null;
+        }
+
+        public UIElement GetAncestor(Type type)
+        {
+            for (UIElement e = Parent; e != null; e = e.Parent)
+                if (type.IsInstanceOfType(e)) return e;
+            return null;
+        }
+
+        public virtual void Invalidate() { Control?.Invalidate(Rect); }
+
+        public virtual void DirtyChildElements() { childElements.Clear(); }
+    }
+
+    /// <summary>The corner between a vertical and a horizontal scroll bar.</summary>
+    public class ScrollbarIntersectionUIElement : UIElement
+    {
+        public ScrollbarIntersectionUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+    }
+
+    /// <summary>What a draw filter gets to draw an element.</summary>
+    public struct UIElementDrawParams
+    {
+        private readonly Dictionary<Color, Pen> pens;
+
+        public UIElementDrawParams(UIElement element, Graphics graphics)
+        {
+            Element = element;
+            Graphics = graphics;
+            AppearanceData = new Appearance();
+            pens = new Dictionary<Color, Pen>();
+        }
+
+        public UIElement Element { get; }
+        public Graphics Graphics { get; }
+        public Appearance AppearanceData { get; }
+        public Rectangle ElementDrawingRect => Element != null ? Element.Rect : Rectangle.Empty;
+
+        /// <summary>A pen of the given color (cached for the drawing pass).</summary>
+        public Pen GetPen(DrawCache.PenType penType, Color color)
+        {
+            if (pens == null) return new Pen(color);
+            if (!pens.TryGetValue(color, out Pen pen)) pens[color] = pen = new Pen(color);
+            return pen;
+        }
+    }
+
+    /// <summary>Takes over the drawing of elements in the phases it asks for.</summary>
+    public interface IUIElementDrawFilter
+    {
+        DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams);
+        bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
+    }
+
+    /// <summary>Changes the child elements that a control creates.</summary>
+    public interface IUIElementCreationFilter
+    {
+        /// <summary>Called before a control creates the element's children; true skips the standard ones.</summary>
+        bool BeforeCreateChildElements(UIElement parent);
+    }
+
+    public class UIElementEventArgs : EventArgs
+    {
+        public UIElementEventArgs(UIElement element) { Element = element; }
+        public UIElement Element { get; }
+    }
+
+    public delegate void UIElementEventHandler(object sender, UIElementEventArgs e);
+
+    /// <summary>An item of a value list: a data value and the text shown for it.</summary>
+    public class ValueListItem : Infragistics.Shared.KeyedSubObjectBase
+    {
+        public ValueListItem() { }
+        public ValueListItem(object dataValue) : this(dataValue, dataValue?.ToString()) { }
+        public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
+        public object DataValue { get; set; }
+        public string DisplayText { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public override string ToString() => DisplayText ?? DataValue?.ToString() ?? "";
+    }
+
+    /// <summary>The items of a value list.</summary>
+    public class ValueListItemsCollection : Infragistics.Shared.KeyedSubObjectsCollectionBase<ValueListItem>
+    {
+        /// <summary>Raised when the items change, so that the control showing them refills.</summary>
+        public event EventHandler Changed;
+
+        private void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        public ValueListItem Add(object dataValue) { return Add(dataValue, dataValue?.ToString()); }
+
+        public ValueListItem Add(object dataValue, string displayText)
+        {
+            var item = new ValueListItem(dataValue, displayText);
+            List.Add(item);
+            OnChanged();
+            return item;
+        }
+
+        public ValueListItem Add(ValueListItem item)
+        {
+            List.Add(item);
+            OnChanged();
+            return item;
+        }
+
+        public void AddRange(ValueListItem[] items)
+        {
+            List.AddRange(items);
+            OnChanged();
+        }
+
+        public void Insert(int index, ValueListItem item) { List.Insert(index, item); OnChanged(); }
+
+        public void Remove(ValueListItem item) { List.Remove(item); OnChanged(); }
+
+        public void RemoveAt(int index) { List.RemoveAt(index); OnChanged(); }
+
+        public void Clear() { List.Clear(); OnChanged(); }
+
+        public ValueListItem[] All => List.ToArray();
+    }
+
+    /// <summary>A list of values to choose from (combo tools and combo cells).</summary>
+    public class ValueList : Infragistics.Shared.KeyedSubObjectBase
+    {
+        public ValueList() { }
+        public ValueList(int contextID) { }
+        public ValueList(string key) : base(key) { }
+
+        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
+        public int DropDownListWidth { get; set; }
+        public int MaxDropDownItems { get; set; }
+        public int SelectedIndex { get; set; } = -1;
+        public ValueListItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < ValueListItems.Count ? ValueListItems[SelectedIndex] : null;
+        public Appearance Appearance { get; set; } = new Appearance();
+        public DefaultableBoolean DisplayStyle { get; set; }
+        public ValueListSortStyle SortStyle { get; set; }
+
+        /// <summary>The item whose data value equals the value, or null.</summary>
+        public ValueListItem FindByDataValue(object value)
+        {
+            foreach (ValueListItem item in ValueListItems)
+                if (Equals(item.DataValue, value) || (item.DataValue != null && value != null && item.DataValue.ToString() == value.ToString()))
+                    return item;
+            return null;
+        }
+
+        /// <summary>The text shown for the data value.</summary>
+        public string GetText(object value)
+        {
+            ValueListItem item = FindByDataValue(value);
+            return item != null ? item.DisplayText : value?.ToString();
+        }
+    }
+
+    public enum ValueListSortStyle { None, Ascending, Descending }
+}
+
+namespace Infragistics.Win.UltraWinScrollBar
+{
+    public enum ScrollMode { Default, Deferred, Immediate }
+
+    /// <summary>An arrow button of a scroll bar.</summary>
+    public class ScrollArrowUIElement : UIElement
+    {
+        public ScrollArrowUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+    }
+
+    /// <summary>The thumb of a scroll bar.</summary>
+    public class ScrollThumbUIElement : UIElement
+    {
+        public ScrollThumbUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+    }
+
+    /// <summary>The track of a scroll bar between the arrows and the thumb.</summary>
+    public class ScrollTrackSubAreaUIElement : UIElement
+    {
+        public ScrollTrackSubAreaUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+    }
+}
+
+namespace Infragistics.Win.AppStyling
+{
+    /// <summary>
+    /// Application styling. The Windows Forms controls here draw in the system style, so a loaded style
+    /// library is read and kept, and changes nothing that is shown.
+    /// </summary>
+    public static class StyleManager
+    {
+        /// <summary>The bytes of the last loaded style library.</summary>
+        public static byte[] LoadedStyle { get; private set; }
+
+        public static void Load(System.IO.Stream stream)
+        {
+            if (stream == null) throw new ArgumentNullException(nameof(stream));
+            using (var ms = new System.IO.MemoryStream())
+            {
+                stream.CopyTo(ms);
+                LoadedStyle = ms.ToArray();
+            }
+        }
+
+        public static void Load(string fileName)
+        {
+            using (var fs = System.IO.File.OpenRead(fileName)) Load(fs);
+        }
+
+        public static void Reset() { LoadedStyle = null; }
+    }
+}
+
+namespace Infragistics.Win.Printing
+{
+    public class PreviewSettings
+    {
+        public int Columns { get; set; } = 1;
+        public int Rows { get; set; } = 1;
+        public Infragistics.Win.UltraWinScrollBar.ScrollMode ScrollMode { get; set; }
+        public double Zoom { get; set; } = 1.0;
+    }
+
+    /// <summary>A print preview control, on the Windows Forms PrintPreviewControl.</summary>
+    public class UltraPrintPreviewControl : PrintPreviewControl, System.ComponentModel.ISupportInitialize
+    {
+        public UltraPrintPreviewControl() { Settings = new PreviewSettings(); }
+
+        public PreviewSettings Settings { get; }
+
+        /// <summary>Renders the document's pages again.</summary>
+        public void InvalidatePreview()
+        {
+            Columns = Math.Max(1, Settings.Columns);
+            Rows = Math.Max(1, Settings.Rows);
+            InvalidatePreview0();
+        }
+
+        private void InvalidatePreview0() { base.InvalidatePreview(); }
+
+        public void BeginInit() { }
+        public void EndInit() { Columns = Math.Max(1, Settings.Columns); Rows = Math.Max(1, Settings.Rows); }
+    }
+}

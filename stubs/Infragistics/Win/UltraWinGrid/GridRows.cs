@@ -1,0 +1,509 @@
+// Stand-in for the Infragistics Windows Forms controls (Infragistics.Win.UltraWinGrid rows, cells, selection),
+// written from the project's own calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    /// <summary>A row of the grid, on a DataGridViewRow.</summary>
+    public class UltraGridRow
+    {
+        private CellsCollection cells;
+        private Appearance appearance;
+
+        internal UltraGridRow(UltraGridBase grid, DataGridViewRow row)
+        {
+            Grid = grid;
+            GridRow = row;
+        }
+
+        internal UltraGridBase Grid { get; }
+        internal DataGridViewRow GridRow { get; }
+        internal bool Initialized { get; set; }
+
+        public UltraGridBand Band => Grid.DisplayLayout.Bands.First;
+        public CellsCollection Cells => cells ?? (cells = new CellsCollection(this));
+        public int Index => GridRow.Index;
+        public int VisibleIndex
+        {
+            get
+            {
+                int n = 0;
+                foreach (DataGridViewRow r in Grid.GridRows)
+                {
+                    if (r == GridRow) return n;
+                    if (r.Visible) n++;
+                }
+                return -1;
+            }
+        }
+
+        /// <summary>The position of the row's object in the data source's list.</summary>
+        public int ListIndex
+        {
+            get
+            {
+                object o = GridRow.DataBoundItem;
+                if (o is DataRowView drv && drv.DataView != null)
+                {
+                    DataTable t = drv.Row.Table;
+                    return t.Rows.IndexOf(drv.Row);
+                }
+                return GridRow.Index;
+            }
+        }
+
+        /// <summary>The data source's object of this row (a DataRowView for a DataTable).</summary>
+        public object ListObject => GridRow.DataBoundItem;
+
+        public bool Selected { get => GridRow.Selected; set => GridRow.Selected = value; }
+        public bool Activated => Grid.CurrentRowInternal == GridRow;
+        public bool Hidden { get => !GridRow.Visible; set { if (!(value && GridRow.IsNewRow)) GridRow.Visible = !value; } }
+        public bool IsActiveRow => Activated;
+        public bool IsAddRow => GridRow.IsNewRow;
+        public bool IsDataRow => !GridRow.IsNewRow;
+        public bool IsGroupByRow => false;
+        public bool IsFilteredOut => false;
+        public bool HasChild() => false;
+        public UltraGridRow ParentRow => null;
+        public bool Expanded { get; set; }
+        public object Tag { get; set; }
+        public string Description { get; set; }
+        public int Height { get => GridRow.Height; set => GridRow.Height = value; }
+        public bool DataChanged => ListObject is DataRowView drv && drv.Row.RowState != DataRowState.Unchanged;
+        public Activation Activation
+        {
+            get => GridRow.ReadOnly ? Activation.NoEdit : Activation.AllowEdit;
+            set => GridRow.ReadOnly = value != Activation.AllowEdit;
+        }
+
+        /// <summary>The row's appearance, shown through the row's default cell style.</summary>
+        public Appearance Appearance
+        {
+            get
+            {
+                if (appearance == null)
+                {
+                    appearance = new Appearance();
+                    appearance.Changed += (s, e) => appearance.ApplyTo(GridRow.DefaultCellStyle, Grid.Font);
+                }
+                return appearance;
+            }
+            set
+            {
+                appearance = value;
+                if (value != null)
+                {
+                    value.ApplyTo(GridRow.DefaultCellStyle, Grid.Font);
+                    value.Changed += (s, e) => value.ApplyTo(GridRow.DefaultCellStyle, Grid.Font);
+                }
+            }
+        }
+
+        public Appearance CellAppearance { get => Appearance; set => Appearance = value; }
+
+        /// <summary>Makes this the active row (its first visible cell becomes the current cell).</summary>
+        public bool Activate()
+        {
+            return Grid.ActivateRow(GridRow);
+        }
+
+        public object GetCellValue(UltraGridColumn column) => Cells[column].Value;
+        public object GetCellValue(string key) => Cells[key].Value;
+        public string GetCellText(UltraGridColumn column) => Cells[column].Text;
+
+        public void Refresh() { Grid.InvalidateRow(GridRow.Index); }
+        public void Refresh(RefreshRow action) { Refresh(); }
+
+        /// <summary>Commits the row's edits to the data source.</summary>
+        public bool Update()
+        {
+            Grid.EndEdit();
+            if (ListObject is DataRowView drv) drv.EndEdit();
+            return true;
+        }
+
+        public void CancelUpdate()
+        {
+            Grid.CancelEdit();
+            if (ListObject is DataRowView drv) drv.CancelEdit();
+        }
+
+        /// <summary>Deletes the row (from the data source when bound).</summary>
+        public bool Delete() => Delete(false);
+
+        public bool Delete(bool displayPrompt)
+        {
+            if (GridRow.IsNewRow) return false;
+            Grid.DeleteGridRow(GridRow);
+            return true;
+        }
+
+        public override bool Equals(object obj) => obj is UltraGridRow r && r.GridRow == GridRow;
+        public override int GetHashCode() => GridRow.GetHashCode();
+        public static bool operator ==(UltraGridRow a, UltraGridRow b) => ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b));
+        public static bool operator !=(UltraGridRow a, UltraGridRow b) => !(a == b);
+    }
+
+    public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
+
+    /// <summary>The rows of the grid (band 0).</summary>
+    public class RowsCollection : IEnumerable<UltraGridRow>, IEnumerable
+    {
+        private readonly UltraGridBase grid;
+        internal RowsCollection(UltraGridBase grid) { this.grid = grid; }
+
+        public int Count
+        {
+            get
+            {
+                int n = grid.GridRows.Count;
+                if (n > 0 && grid.GridRows[n - 1].IsNewRow) n--;
+                return n;
+            }
+        }
+
+        public UltraGridRow this[int index]
+        {
+            get
+            {
+                if (index < 0 || index >= Count) throw new ArgumentOutOfRangeException(nameof(index));
+                return grid.RowOf(grid.GridRows[index]);
+            }
+        }
+
+        public UltraGridBand Band => grid.DisplayLayout.Bands.First;
+        public int VisibleRowCount { get { int n = 0; foreach (UltraGridRow r in this) if (!r.Hidden) n++; return n; } }
+        public int FilteredInRowCount => VisibleRowCount;
+
+        public int IndexOf(UltraGridRow row) => row == null ? -1 : row.Index;
+        public bool Contains(UltraGridRow row) => row != null && row.Grid == grid && row.Index >= 0;
+
+        /// <summary>The row that shows the given list object, or null.</summary>
+        public UltraGridRow GetRowWithListIndex(int listIndex)
+        {
+            foreach (UltraGridRow r in this) if (r.ListIndex == listIndex) return r;
+            return null;
+        }
+
+        public void Refresh(RefreshRow action)
+        {
+            if (action == RefreshRow.FireInitializeRow) foreach (UltraGridRow r in this) grid.RaiseInitializeRow(r, true);
+            grid.Invalidate();
+        }
+
+        public UltraGridRow[] GetAllNonGroupByRows() => All();
+
+        public UltraGridRow[] All()
+        {
+            var l = new List<UltraGridRow>();
+            foreach (UltraGridRow r in this) l.Add(r);
+            return l.ToArray();
+        }
+
+        public void ExpandAll(bool recursive) { }
+        public void CollapseAll(bool recursive) { }
+
+        public IEnumerator<UltraGridRow> GetEnumerator()
+        {
+            int n = Count;
+            for (int i = 0; i < n && i < grid.GridRows.Count; i++) yield return grid.RowOf(grid.GridRows[i]);
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>The editor of the cell that is being edited: the grid's editing TextBox.</summary>
+    public class EmbeddableEditorBase
+    {
+        private readonly UltraGridBase grid;
+        internal EmbeddableEditorBase(UltraGridBase grid) { this.grid = grid; }
+        private TextBoxBase Box => grid.EditingControl as TextBoxBase;
+        public bool IsInEditMode => grid.IsCurrentCellInEditMode;
+        public int TextLength => Box?.TextLength ?? (grid.EditingControl?.Text?.Length ?? 0);
+        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
+        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
+        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
+        public object Value => grid.EditingControl?.Text;
+        public string CurrentEditText => grid.EditingControl?.Text;
+        public bool ExitEditMode(bool forceExit, bool applyChanges) => applyChanges ? grid.EndEdit() : grid.CancelEdit();
+    }
+
+    /// <summary>A cell of the grid, on a DataGridViewCell.</summary>
+    public class UltraGridCell
+    {
+        private Appearance appearance;
+
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column, DataGridViewCell cell)
+        {
+            Row = row;
+            Column = column;
+            GridCell = cell;
+        }
+
+        internal DataGridViewCell GridCell { get; }
+        public UltraGridRow Row { get; }
+        public UltraGridColumn Column { get; }
+        public UltraGridBand Band => Row.Band;
+        private UltraGridBase Grid => Row.Grid;
+
+        /// <summary>The value of the cell: the data source's value, or DBNull when it holds none.</summary>
+        public object Value
+        {
+            get
+            {
+                if (IsInEditMode && Grid.EditingControl != null)
+                {
+                    object parsed = Grid.ParseEditText(GridCell, Grid.EditingControl.Text, out bool ok);
+                    if (ok) return parsed;
+                }
+                return GridCell.Value ?? DBNull.Value;
+            }
+            set
+            {
+                object v = value ?? DBNull.Value;
+                if (IsInEditMode) Grid.EndEdit();
+                GridCell.Value = v;
+            }
+        }
+
+        /// <summary>The text shown in the cell (the editor's text while editing).</summary>
+        public string Text
+        {
+            get
+            {
+                if (IsInEditMode && Grid.EditingControl != null) return Grid.EditingControl.Text;
+                object f = GridCell.FormattedValue;
+                return f?.ToString() ?? "";
+            }
+        }
+
+        public object OriginalValue => GridCell.Value;
+        public bool DataChanged => IsInEditMode;
+        public bool IsInEditMode => Grid.IsCurrentCellInEditMode && Grid.CurrentCell == GridCell;
+        public bool IsActiveCell => Grid.CurrentCell == GridCell;
+        public bool Selected { get => GridCell.Selected; set => GridCell.Selected = value; }
+        public bool Hidden => !GridCell.Visible;
+        public object Tag { get => tag; set => tag = value; }
+        private object tag;
+        public string ToolTipText { get => GridCell.ToolTipText; set => GridCell.ToolTipText = value; }
+        public object ValueList { get; set; }
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
+        public Appearance SelectedAppearance { get; set; } = new Appearance();
+        public ColumnStyle Style { get; set; }
+
+        public Activation Activation
+        {
+            get => GridCell.ReadOnly ? Activation.NoEdit : Activation.AllowEdit;
+            set => GridCell.ReadOnly = value != Activation.AllowEdit;
+        }
+
+        /// <summary>The cell's appearance, shown through the cell's style.</summary>
+        public Appearance Appearance
+        {
+            get
+            {
+                if (appearance == null)
+                {
+                    appearance = new Appearance();
+                    appearance.Changed += (s, e) => appearance.ApplyTo(GridCell.Style, Grid.Font);
+                }
+                return appearance;
+            }
+            set
+            {
+                appearance = value;
+                if (value != null)
+                {
+                    value.ApplyTo(GridCell.Style, Grid.Font);
+                    value.Changed += (s, e) => value.ApplyTo(GridCell.Style, Grid.Font);
+                }
+            }
+        }
+
+        public EmbeddableEditorBase EditorResolved => new EmbeddableEditorBase(Grid);
+        public EmbeddableEditorBase Editor => EditorResolved;
+
+        private TextBoxBase Box => IsInEditMode ? Grid.EditingControl as TextBoxBase : null;
+
+        public string SelText
+        {
+            get => Box?.SelectedText ?? "";
+            set { if (Box != null) Box.SelectedText = value; }
+        }
+
+        public int SelStart
+        {
+            get => Box?.SelectionStart ?? 0;
+            set { if (Box != null) Box.SelectionStart = value; }
+        }
+
+        public int SelLength
+        {
+            get => Box?.SelectionLength ?? 0;
+            set { if (Box != null) Box.SelectionLength = value; }
+        }
+
+        public void SelectAll() { Box?.SelectAll(); }
+
+        /// <summary>Makes this the active cell.</summary>
+        public bool Activate()
+        {
+            return Grid.ActivateCell(GridCell);
+        }
+
+        public void Refresh() { Grid.InvalidateCell(GridCell); }
+
+        public bool CancelUpdate() => Grid.CancelEdit();
+
+        public void SetValue(object value, bool storeInUndoStatck) { Value = value; }
+
+        public UIElement GetUIElement() => Grid.GetCellElement(GridCell);
+
+        public override bool Equals(object obj) => obj is UltraGridCell c && c.GridCell == GridCell;
+        public override int GetHashCode() => GridCell.GetHashCode();
+        public static bool operator ==(UltraGridCell a, UltraGridCell b) => ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b));
+        public static bool operator !=(UltraGridCell a, UltraGridCell b) => !(a == b);
+    }
+
+    /// <summary>The cells of a row, found by column Key, column or index.</summary>
+    public class CellsCollection : IEnumerable<UltraGridCell>, IEnumerable
+    {
+        private readonly UltraGridRow row;
+        internal CellsCollection(UltraGridRow row) { this.row = row; }
+
+        public int Count => row.Band.Columns.Count;
+
+        public UltraGridCell this[int index] => this[row.Band.Columns[index]];
+
+        public UltraGridCell this[string key]
+        {
+            get
+            {
+                ColumnsCollection cols = row.Band.Columns;
+                if (!cols.Exists(key)) throw new ArgumentException("Key not found: " + key, nameof(key));
+                return this[cols[key]];
+            }
+        }
+
+        public UltraGridCell this[UltraGridColumn column]
+        {
+            get
+            {
+                DataGridViewColumn gc = column.GridColumn;
+                if (gc == null || gc.DataGridView == null)
+                    throw new InvalidOperationException("The column " + column.Key + " is not shown in the grid.");
+                return new UltraGridCell(row, column, row.GridRow.Cells[gc.Index]);
+            }
+        }
+
+        public bool Exists(string key) => row.Band.Columns.Exists(key);
+
+        public IEnumerator<UltraGridCell> GetEnumerator()
+        {
+            foreach (UltraGridColumn c in row.Band.Columns)
+                if (c.GridColumn != null && c.GridColumn.DataGridView != null) yield return this[c];
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>The selected rows, in grid order.</summary>
+    public class SelectedRowsCollection : IEnumerable<UltraGridRow>, IEnumerable
+    {
+        private readonly UltraGridBase grid;
+        internal SelectedRowsCollection(UltraGridBase grid) { this.grid = grid; }
+
+        private List<UltraGridRow> Rows()
+        {
+            var l = new List<UltraGridRow>();
+            foreach (DataGridViewRow r in grid.GridRows)
+                if (r.Selected && !r.IsNewRow) l.Add(grid.RowOf(r));
+            return l;
+        }
+
+        public int Count => Rows().Count;
+        public UltraGridRow this[int index] => Rows()[index];
+        public void Add(UltraGridRow row) { row.Selected = true; }
+        public void AddRange(UltraGridRow[] rows) { foreach (UltraGridRow r in rows) r.Selected = true; }
+        public void Remove(UltraGridRow row) { row.Selected = false; }
+        public void Clear() { foreach (UltraGridRow r in Rows()) r.Selected = false; }
+        public bool Contains(UltraGridRow row) => row != null && row.Selected;
+        public IEnumerator<UltraGridRow> GetEnumerator() => Rows().GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>The selected cells.</summary>
+    public class SelectedCellsCollection : IEnumerable<UltraGridCell>, IEnumerable
+    {
+        private readonly UltraGridBase grid;
+        internal SelectedCellsCollection(UltraGridBase grid) { this.grid = grid; }
+
+        private List<UltraGridCell> Cells()
+        {
+            var l = new List<UltraGridCell>();
+            foreach (DataGridViewCell c in grid.SelectedCells)
+            {
+                UltraGridCell cell = grid.CellOf(c);
+                if (cell != null) l.Add(cell);
+            }
+            return l;
+        }
+
+        public int Count => Cells().Count;
+        public UltraGridCell this[int index] => Cells()[index];
+        public void Clear() { foreach (DataGridViewCell c in grid.SelectedCells) c.Selected = false; }
+        public IEnumerator<UltraGridCell> GetEnumerator() => Cells().GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>What is selected in a grid.</summary>
+    public class Selected
+    {
+        internal Selected(UltraGridBase grid)
+        {
+            Rows = new SelectedRowsCollection(grid);
+            Cells = new SelectedCellsCollection(grid);
+        }
+
+        public SelectedRowsCollection Rows { get; }
+        public SelectedCellsCollection Cells { get; }
+    }
+
+    /// <summary>The element of a grid.</summary>
+    public class UltraGridUIElement : UIElement
+    {
+        public UltraGridUIElement(Control grid, Rectangle rect) : base(null, rect) { Control = grid; }
+    }
+
+    /// <summary>The element of a column header.</summary>
+    public class HeaderUIElement : UIElement
+    {
+        public HeaderUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+        public ColumnHeader Header => GetContext(typeof(ColumnHeader)) as ColumnHeader;
+    }
+
+    /// <summary>The sort mark of a column header.</summary>
+    public class SortIndicatorUIElement : UIElement
+    {
+        public SortIndicatorUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+    }
+
+    /// <summary>The element of a row.</summary>
+    public class RowUIElement : UIElement
+    {
+        public RowUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+        public UltraGridRow Row => GetContext(typeof(UltraGridRow)) as UltraGridRow;
+    }
+
+    /// <summary>The element of a cell.</summary>
+    public class CellUIElement : UIElement
+    {
+        public CellUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+        public UltraGridCell Cell => GetContext(typeof(UltraGridCell)) as UltraGridCell;
+    }
+}

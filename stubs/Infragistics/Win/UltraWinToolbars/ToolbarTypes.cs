@@ -1,0 +1,188 @@
+// Stand-in for the Infragistics Windows Forms controls (Infragistics.Win.UltraWinToolbars enums, events, props),
+// written from the project's own calls.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum DockedPosition { Top, Bottom, Left, Right, Floating }
+    public enum ToolDisplayStyle { DefaultForToolType, ImageOnlyOnToolbars, ImageAndText, TextOnlyAlways, TextOnlyInMenus, ImageOnlyOnMenus, ImageAndTextOnSelect }
+    public enum StateButtonMenuDisplayStyle { DisplayCheckmark, DisplayToolImage, ToggleEntireContent }
+    public enum MdiWindowListCommandDisplayStyle { Show, Hide }
+    public enum ToolbarStyle { Default, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, Office2010, WindowsVista }
+    [Flags]
+    public enum RuntimeCustomizationOptions { None = 0, AllowCustomizeDialog = 1, AllowAltClickToolDragging = 2, AllowImageEditing = 4, AllowToolbarHiding = 8, All = 15 }
+    public enum MenuAnimationStyle { Default, None, Random, Unfold, Slide, Fade, SystemDefault }
+    public enum DropDownArrowStyle { Default, None, Standard, Segmented }
+
+    public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+    public delegate void ToolEventHandler(object sender, ToolEventArgs e);
+    public delegate void CancelableToolEventHandler(object sender, CancelableToolEventArgs e);
+    public delegate void BeforeToolDropdownEventHandler(object sender, BeforeToolDropdownEventArgs e);
+
+    public class ToolEventArgs : EventArgs
+    {
+        public ToolEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; }
+    }
+
+    public class ToolClickEventArgs : ToolEventArgs
+    {
+        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
+        public object ListToolItem { get; }
+    }
+
+    public class CancelableToolEventArgs : CancelEventArgs
+    {
+        public CancelableToolEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; }
+    }
+
+    public class BeforeToolDropdownEventArgs : CancelEventArgs
+    {
+        public BeforeToolDropdownEventArgs(ToolBase tool, ToolBase parentTool) { Tool = tool; ParentTool = parentTool; }
+        public ToolBase Tool { get; }
+        public ToolBase ParentTool { get; }
+    }
+
+    /// <summary>The small and large appearances of a tool.</summary>
+    public class AppearancesHolder
+    {
+        private readonly Action changed;
+        private Appearance appearance;
+        internal AppearancesHolder(Action changed) { this.changed = changed; }
+
+        public Appearance Appearance
+        {
+            get
+            {
+                if (appearance == null) Appearance = new Appearance();
+                return appearance;
+            }
+            set
+            {
+                if (appearance != null) appearance.Changed -= OnChanged;
+                appearance = value;
+                if (appearance != null) appearance.Changed += OnChanged;
+                changed?.Invoke();
+            }
+        }
+
+        internal bool HasAppearance => appearance != null;
+        private void OnChanged(object sender, EventArgs e) { changed?.Invoke(); }
+    }
+
+    /// <summary>
+    /// The properties that all instances of a tool (in menus and tool bars) share. Changing one updates every
+    /// menu item or button that shows the tool.
+    /// </summary>
+    public class SharedProps
+    {
+        private string caption, toolTipText, category, customizerCaption;
+        private bool enabled = true, visible = true;
+        private Shortcut shortcut;
+        private ToolDisplayStyle displayStyle;
+        private int width;
+        internal ToolBase Owner;
+
+        internal SharedProps(ToolBase owner)
+        {
+            Owner = owner;
+            AppearancesSmall = new AppearancesHolder(Changed);
+            AppearancesLarge = new AppearancesHolder(Changed);
+        }
+
+        private void Changed() { Owner?.OnSharedPropsChanged(); }
+
+        public string Caption { get => caption ?? ""; set { caption = value; Changed(); } }
+        public string ToolTipText { get => toolTipText; set { toolTipText = value; Changed(); } }
+        public string Category { get => category; set => category = value; }
+        public string CustomizerCaption { get => customizerCaption; set => customizerCaption = value; }
+        public string DescriptionOnMenu { get; set; }
+        public bool Enabled { get => enabled; set { enabled = value; Changed(); } }
+        public bool Visible { get => visible; set { visible = value; Changed(); } }
+        public Shortcut Shortcut { get => shortcut; set { shortcut = value; Changed(); } }
+        public ToolDisplayStyle DisplayStyle { get => displayStyle; set { displayStyle = value; Changed(); } }
+        public int Width { get => width; set { width = value; Changed(); } }
+        public int MinWidth { get; set; }
+        public int MaxWidth { get; set; }
+        public bool ShowInCustomizer { get; set; } = true;
+        public bool AllowMultipleInstances { get; set; }
+        public AppearancesHolder AppearancesSmall { get; }
+        public AppearancesHolder AppearancesLarge { get; }
+        public bool Spring { get; set; }
+        public object Tag { get; set; }
+        public Rectangle ToolTipRectangle { get; set; }
+
+        internal void CopyFrom(SharedProps o)
+        {
+            caption = o.caption; toolTipText = o.toolTipText; category = o.category; enabled = o.enabled; visible = o.visible;
+            shortcut = o.shortcut; displayStyle = o.displayStyle; width = o.width;
+            if (o.AppearancesSmall.HasAppearance) AppearancesSmall.Appearance = o.AppearancesSmall.Appearance;
+            if (o.AppearancesLarge.HasAppearance) AppearancesLarge.Appearance = o.AppearancesLarge.Appearance;
+        }
+    }
+
+    /// <summary>The properties of one instance of a tool (in one menu or tool bar).</summary>
+    public class InstanceProps
+    {
+        private bool isFirstInGroup;
+        private bool visible = true;
+        private readonly ToolBase owner;
+        internal InstanceProps(ToolBase owner) { this.owner = owner; }
+
+        public bool IsFirstInGroup { get => isFirstInGroup; set { isFirstInGroup = value; owner.OnInstancePropsChanged(); } }
+        public string Caption { get; set; }
+        public bool Visible { get => visible; set { visible = value; owner.OnInstancePropsChanged(); } }
+        public int Width { get; set; }
+        public ToolDisplayStyle DisplayStyle { get; set; }
+        public Appearance Appearance { get; set; }
+        public Appearance AppearancesSmall { get; set; }
+        public bool RecentlyUsed { get; set; } = true;
+    }
+
+    /// <summary>The settings of a tool bar (and the defaults of the manager's tool bars).</summary>
+    public class ToolbarSettings
+    {
+        public DefaultableBoolean AllowCustomize { get; set; }
+        public DefaultableBoolean AllowDockBottom { get; set; }
+        public DefaultableBoolean AllowDockLeft { get; set; }
+        public DefaultableBoolean AllowDockRight { get; set; }
+        public DefaultableBoolean AllowDockTop { get; set; }
+        public DefaultableBoolean AllowFloating { get; set; }
+        public DefaultableBoolean AllowHiding { get; set; }
+        public DefaultableBoolean ShowToolTips { get; set; }
+        public DefaultableBoolean UseLargeImages { get; set; }
+        public DefaultableBoolean FillEntireRow { get; set; }
+        public ToolDisplayStyle ToolDisplayStyle { get; set; }
+        public int ToolSpacing { get; set; } = -1;
+        public Appearance Appearance { get; set; }
+        public Appearance DockedAppearance { get; set; }
+        public Appearance ToolAppearance { get; set; }
+        public Appearance HotTrackAppearance { get; set; }
+        public Appearance PressedAppearance { get; set; }
+        public DefaultableBoolean ForceSerialization { get; set; }
+    }
+
+    /// <summary>The settings of menus.</summary>
+    public class MenuSettings : ToolbarSettings
+    {
+        public new bool ForceSerialization { get; set; }
+        public Appearance SideStripAppearance { get; set; }
+        public bool IsSideStripVisible { get; set; }
+    }
+
+    /// <summary>The settings of one popup menu.</summary>
+    public class PopupMenuSettings
+    {
+        public DefaultableBoolean ShowToolTips { get; set; }
+        public DefaultableBoolean ShowSideStrip { get; set; }
+        public Appearance Appearance { get; set; }
+        public Appearance ToolAppearance { get; set; }
+        public Appearance HotTrackAppearance { get; set; }
+        public Appearance SideStripAppearance { get; set; }
+        public DefaultableBoolean UseLargeImages { get; set; }
+    }
+}
