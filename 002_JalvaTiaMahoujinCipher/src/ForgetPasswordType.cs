@@ -22,7 +22,47 @@ namespace JalvaTia.MahoujinCipher {
 		/// <summary>
 		/// クラウド会員のサインインのもの
 		/// </summary>
-		signInCloud
+		signInCloud,
+
+		/// <summary>
+		/// 指定なし
+		/// </summary>
+		NONE,
+
+		/// <summary>
+		/// クラウドから復元する時
+		/// </summary>
+		RESTORE,
+
+		/// <summary>
+		/// 修復する時
+		/// </summary>
+		REPAIR,
+
+		/// <summary>
+		/// クラウドにデータが無い時
+		/// </summary>
+		EXCLOUD,
+
+		/// <summary>
+		/// クラウドの連携が解除された時
+		/// </summary>
+		RELEASED,
+
+		/// <summary>
+		/// ローカルのデータのもの
+		/// </summary>
+		Local,
+
+		/// <summary>
+		/// クラウドのデータを失った時
+		/// </summary>
+		lostCloud,
+
+		/// <summary>
+		/// マイナンバーの入力から
+		/// </summary>
+		MyNumber
 	}
 
 }

@@ -178,8 +178,15 @@ namespace JalvaTia.MahoujinCipher
             // 
             // titleLabel
             // 
-            this.titleLabel.BackColor = Color.MidnightBlue;
-            this.titleLabel.ForeColor = Color.White;
+            Infragistics.Win.Appearance titleAppearance = new Infragistics.Win.Appearance();
+            titleAppearance.BackColor = Color.RoyalBlue;
+            titleAppearance.BackColor2 = Color.MidnightBlue;
+            titleAppearance.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            titleAppearance.FontData.SizeInPoints = 14f;
+            titleAppearance.ForeColor = Color.White;
+            titleAppearance.TextHAlignAsString = "Center";
+            titleAppearance.TextVAlignAsString = "Middle";
+            this.titleLabel.Appearance = titleAppearance;
             this.titleLabel.Dock = DockStyle.Top;
             this.titleLabel.Name = "titleLabel";
             this.titleLabel.Size = new Size(490, 42);

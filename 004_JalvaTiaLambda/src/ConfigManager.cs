@@ -71,6 +71,17 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
+		/// 設定を既定値に戻します(保存先と製品種別はそのまま)。
+		/// </summary>
+		public void SettingReset()
+		{
+			string fileName = this.setting.FileName;
+			this.setting = new ConfigSerializeClass();
+			this.setting.FileName = fileName;
+			this.setting.ProductType = this.productType;
+		}
+
+		/// <summary>
 		/// 設定ファイルに保存します。
 		/// </summary>
 		public void Save()

@@ -418,7 +418,7 @@ namespace JalvaTia.Lambda
             WorkDirectory = GetDefaultWorkDirectory();
             // Only the three flags masked here count as failure. Any other bits FolderCheck may
             // set are ignored.
-            if ((FSManager.FolderCheck(workDirectory) & (FS_Error.CantSeekFolder | FS_Error.CantAccessFolder | FS_Error.CantCreateFolder)) != FS_Error.OK)
+            if ((FSManager.FolderCheck(workDirectory) & (FileSystemError.CantSeekFolder | FileSystemError.CantAccessFolder | FileSystemError.CantCreateFolder)) != FileSystemError.OK)
             {
                 WorkDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             }
@@ -562,11 +562,11 @@ namespace JalvaTia.Lambda
         public string OldMahoujinDataDirectoryReset()
         {
             oldMahoujinDataDirectory = GetDefaultOldDataDirectory();
-            if ((FSManager.FolderCheck(oldMahoujinDataDirectory) & (FS_Error.NullDirectory | FS_Error.CantSeekFolder | FS_Error.CantAccessFolder | FS_Error.CantCreateFolder)) != FS_Error.OK)
+            if ((FSManager.FolderCheck(oldMahoujinDataDirectory) & (FileSystemError.NullDirectory | FileSystemError.CantSeekFolder | FileSystemError.CantAccessFolder | FileSystemError.CantCreateFolder)) != FileSystemError.OK)
             {
                 oldMahoujinDataDirectory = WorkDirectory;
             }
-            if ((FSManager.FolderCheck(oldMahoujinDataDirectory) & (FS_Error.NullDirectory | FS_Error.CantSeekFolder | FS_Error.CantAccessFolder | FS_Error.CantCreateFolder)) != FS_Error.OK)
+            if ((FSManager.FolderCheck(oldMahoujinDataDirectory) & (FileSystemError.NullDirectory | FileSystemError.CantSeekFolder | FileSystemError.CantAccessFolder | FileSystemError.CantCreateFolder)) != FileSystemError.OK)
             {
                 // Last resort: rebuild the work folder itself, which also clears the recent-file
                 // list, and use it.

@@ -495,6 +495,15 @@ namespace JalvaTia.Lambda
                     numX = Utility.SizeStringToSize(strX);
                     numY = Utility.SizeStringToSize(strY);
                 }
+                else if (this.sortColumn.Key == "business_term")
+                {
+                    // Values such as 第12期 compare as the numbers 12. If either value is not
+                    // numeric, they compare as text instead.
+                    if (!Decimal.TryParse(strX.Replace("第", "").Replace("期", ""), out numX) || !Decimal.TryParse(strY.Replace("第", "").Replace("期", ""), out numY))
+                    {
+                        return String.Compare(strX, strY);
+                    }
+                }
                 else if (this.sortColumn.Key == "DataVersion")
                 {
                     numX = (decimal)Utility.VersionStringConvert(strX);
@@ -515,7 +524,7 @@ namespace JalvaTia.Lambda
                     strY = strY.Replace("【現在開いているデータです】", "");
                     return String.Compare(strX, strY);
                 }
-                else if (this.sortColumn.Key == "JigyoNendo" || this.sortColumn.Key == "SyohiKazeiKikan" || this.sortColumn.Key == "TeisyutuDay")
+                else if (this.sortColumn.Key == "JigyoNendo" || this.sortColumn.Key == "SyohiKazeiKikan" || this.sortColumn.Key == "TeisyutuDay" || this.sortColumn.Key == "date_jc")
                 {
                     try
                     {

@@ -1399,7 +1399,7 @@ namespace JalvaTia.Lambda {
 			// A new file name is made only for a document with no locked file or for a carry-over.
 			// An already opened file keeps its path.
 			if (DataFile == null || isKurikoshi_) {
-				if (IsSaveSameDirectory == CurrentDirecotryConfirmType._不明_ || IsSaveSameDirectory == CurrentDirecotryConfirmType.一回だけ確認する) {
+				if (IsSaveSameDirectory == CurrentDirecotryConfirmType.確認する || IsSaveSameDirectory == CurrentDirecotryConfirmType.一回だけ確認する) {
 					using (DialogSelectFolder ds = new DialogSelectFolder()) {
 						ds.MessageMan = MessageMan;
 						ds.WorkDirectory = ConfigManager.GetInstance().Setting.WorkDirectory;
@@ -1635,7 +1635,7 @@ namespace JalvaTia.Lambda {
 
 			List<string> excludeTableName = new List<string>();
 			switch (product_) {
-				case ProductType.法人税申告書別表１:
+				case ProductType.法人税申告書別表:
 					excludeTableName.Add("XBRLBS");
 					excludeTableName.Add("XBRLPL");
 					excludeTableName.Add("XBRLSE");

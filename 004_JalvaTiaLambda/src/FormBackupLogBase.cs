@@ -288,7 +288,7 @@ namespace JalvaTia.Lambda
 
 						// CSVファイルを保存する
 						// 保存メッセージ
-						fileName = Path.Combine(form.SelectDirectory, "バックアップ・リストアログ(" + LambdaMainProperty.ProductName + ")" + DateTime.Now.ToString("_yyyy_MM_dd_HH_mm_ss") + ".csv");
+						fileName = Path.Combine(form.SelectedPath, "バックアップ・リストアログ(" + LambdaMainProperty.ProductName + ")" + DateTime.Now.ToString("_yyyy_MM_dd_HH_mm_ss") + ".csv");
 
 						// The UTF8 encoding passed to StreamWriter writes a byte order mark, which
 						// lets spreadsheet programs detect the encoding of the Japanese text.

@@ -170,7 +170,7 @@ namespace JalvaTia.Lambda
                configManager = ConfigManager.GetInstance();
                configManager.Load();
                MessageManager.IsTooltipShow = configManager.Setting.IsTooltipShow;
-               FendevioCommonConfigManager.GetInstance().Load();
+               MahoujinCommonConfigManager.GetInstance().Load();
                //iniファイルの場所移動
                if (!configManager.Setting.IsIniMoveDone)
                {

@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.VelsaLia;
 using JalvaTia.MyNumberAPI;
 using JalvaTia.Lambda.Properties;
+using JalvaTia.Lambda.Athena;
 using JalvaTia.Lambda.DataIntegration;
 using static JalvaTia.Lambda.DataIntegration.DataIntegrationManager;
 
@@ -846,7 +847,7 @@ namespace JalvaTia.Lambda
 
                             try
                             {
-                                _dataManager.Operation = FendevioOperationType.データリカバリ;
+                                _dataManager.Operation = MahoujinOperationType.データリカバリ;
                                 if (!OpenProc(fileName, true))
                                     return;
                                 // The original path is restored from X_FileName. If that file is
@@ -873,7 +874,7 @@ namespace JalvaTia.Lambda
                                 // Data that was never saved asks for a location on its first save.
                                 // Otherwise the next save goes to the current path once without a
                                 // prompt.
-                                _dataManager.IsSaveSameDirectory = (String.IsNullOrEmpty(_dataManager["X_FileName"].S)) ? CurrentDirecotryConfirmType.最初保存 : CurrentDirecotryConfirmType.一回のみ確認せず現行保存;
+                                _dataManager.IsSaveSameDirectory = (String.IsNullOrEmpty(_dataManager["X_FileName"].S)) ? CurrentDirecotryConfirmType.確認する : CurrentDirecotryConfirmType.確認なし;
                             }
                             catch (Exception e)
                             {
@@ -883,7 +884,7 @@ namespace JalvaTia.Lambda
                             {
                                 // Operation is reset even if opening fails, so that later loads
                                 // are not treated as recovery.
-                                _dataManager.Operation = FendevioOperationType.なし;
+                                _dataManager.Operation = MahoujinOperationType.なし;
                             }
                         }
                         else
@@ -966,7 +967,7 @@ namespace JalvaTia.Lambda
                                         _dataManager.FilePath = string.Empty;
                                         _dataManager.Modified = false;
 
-                                        _dataManager.Operation = FendevioOperationType.データリカバリ;
+                                        _dataManager.Operation = MahoujinOperationType.データリカバリ;
                                         _dataManager.RecoveryOpen(_recoverFileName, false);
 
                                         _dialog.SetPosition(100);
@@ -1040,7 +1041,7 @@ namespace JalvaTia.Lambda
                     }
 
                     // 保存先は設定されているものを使用する。
-                    _dataManager.IsSaveSameDirectory = (String.IsNullOrEmpty(_dataManager["X_FileName"].S)) ? CurrentDirecotryConfirmType.最初保存 : CurrentDirecotryConfirmType.一回のみ確認せず現行保存;
+                    _dataManager.IsSaveSameDirectory = (String.IsNullOrEmpty(_dataManager["X_FileName"].S)) ? CurrentDirecotryConfirmType.確認する : CurrentDirecotryConfirmType.確認なし;
                 }
 
                 ChangeSaveState();

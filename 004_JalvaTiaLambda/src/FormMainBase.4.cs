@@ -207,7 +207,7 @@ namespace JalvaTia.Lambda
 
                             // Operation tells the data manager which action is running. The
                             // finally block always sets it back to なし.
-                            _dataManager.Operation = FendevioOperationType.開く;
+                            _dataManager.Operation = MahoujinOperationType.開く;
 
                             if (OpenProc(fileName, false) == false)
                             {
@@ -243,7 +243,7 @@ namespace JalvaTia.Lambda
                         }
                         finally
                         {
-                            _dataManager.Operation = FendevioOperationType.なし;
+                            _dataManager.Operation = MahoujinOperationType.なし;
                         }
                     }
                 }
@@ -300,7 +300,7 @@ namespace JalvaTia.Lambda
             {
                 #region 開く処理
 
-                _dataManager.Operation = FendevioOperationType.スタートページから開く;
+                _dataManager.Operation = MahoujinOperationType.スタートページから開く;
 
                 if (OpenProc(fileName_, false) == false)
                 {
@@ -324,7 +324,7 @@ namespace JalvaTia.Lambda
             }
             finally
             {
-                _dataManager.Operation = FendevioOperationType.なし;
+                _dataManager.Operation = MahoujinOperationType.なし;
             }
         }
 
@@ -475,7 +475,7 @@ namespace JalvaTia.Lambda
                                         // the operation stays なし.
                                         if (_dataManager.Product == ProductType.Futo && ProcessCaption_ == "修正申告データ作成")
                                         {
-                                            _dataManager.Operation = FendevioOperationType.修正申告データ作成;
+                                            _dataManager.Operation = MahoujinOperationType.修正申告データ作成;
                                         }
                                         _dataManager.ConvertPreOpen(_fileName);
                                     }
@@ -483,7 +483,7 @@ namespace JalvaTia.Lambda
                                     {
                                         // The operation and the cursor are reset even when
                                         // ConvertPreOpen throws.
-                                        _dataManager.Operation = FendevioOperationType.なし;
+                                        _dataManager.Operation = MahoujinOperationType.なし;
                                         this.Cursor = Cursors.Default;
                                     }
 

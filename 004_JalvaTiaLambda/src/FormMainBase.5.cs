@@ -109,7 +109,7 @@ namespace JalvaTia.Lambda
 					configManager.Setting.WorkDirectoryReset();
 				}
 				// 旧マフラー作業フォルダ
-				if (!this.CheckOldWorkDirectory(this.configManager.Setting.OldMahoujinDataDirectory, this.messageManagerLambda))
+				if (!CheckOldWorkDirectory(this.configManager.Setting.OldMahoujinDataDirectory, this.messageManagerLambda))
 				{
 					// 初期化
 					this.configManager.Setting.OldMahoujinDataDirectoryReset();

@@ -185,18 +185,18 @@ namespace JalvaTia.Lambda
                     }
                     // MNUMIN is set before login because CloudLogIn accepts an empty access
                     // authority for an MNUMIN upload; it becomes MNUMSE after a successful upload.
-                    _menuType = JalvaTia.Lambda.MyNumberAPI.menuType.MNUMIN;
+                    _menuType = JalvaTia.Lambda.menuType.MNUMIN;
                     // 会員サイトにログイン
-                    if (!MyNumberLink(JalvaTia.MyNumberAPI.modeType.login))
+                    if (!MyNumberLink(JalvaTia.Lambda.modeType.login))
                     {
                         return;
                     }
                     // データの登録
-                    if (MyNumberLink(JalvaTia.MyNumberAPI.modeType.upload))
+                    if (MyNumberLink(JalvaTia.Lambda.modeType.upload))
                     {
-                        _menuType = JalvaTia.Lambda.MyNumberAPI.menuType.MNUMSE;
+                        _menuType = JalvaTia.Lambda.menuType.MNUMSE;
                         // 戻りデータの保存
-                        if (MyNumberReturnDataSave(JalvaTia.MyNumberAPI.modeType.upload))
+                        if (MyNumberReturnDataSave(JalvaTia.Lambda.modeType.upload))
                         {
                             // 会員サイトへのデータの登録を終了しました
                             using (DialogMyNumberUploadEnd _dialog2 = new DialogMyNumberUploadEnd(_dataManager, menuType.MNUMIN, modeType.upload, "K01"))

@@ -1183,7 +1183,7 @@ namespace JalvaTia.Lambda {
                         saveFileName_ = saveFileName_.Replace("\\", "_");
                         saveFileName_ = Utility.ValidateFileName(saveFileName_);
                         saveFileName_ = "データ一覧(" + LambdaMainProperty.ProductName + ")_" + saveFileName_;
-                        saveFileName_ = Path.Combine(dialog.SelectDirectory, saveFileName_ + DateTime.Now.ToString("_yyyy_MM_dd_HH_mm_ss") + ".csv");
+                        saveFileName_ = Path.Combine(dialog.SelectedPath, saveFileName_ + DateTime.Now.ToString("_yyyy_MM_dd_HH_mm_ss") + ".csv");
                         // CSV バッファをファイルに書き出し
                         StreamWriter writer = new StreamWriter(saveFileName_, false, Encoding.UTF8);
                         try {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using JalvaTia.Lambda.Controls;
+using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda
 {
@@ -63,42 +64,42 @@ namespace JalvaTia.Lambda
 					switch (LambdaMainProperty.ProductType) 
 						{
 							//消費税申請
-							case Mahoujin.VelsaLia.ProductType.消費税申請 :
+							case JalvaTia.VelsaLia.ProductType.消費税申請 :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(81);
 								break;
 
 							//エネルギー
-							case Mahoujin.VelsaLia.ProductType.エネルギー :
+							case JalvaTia.VelsaLia.ProductType.エネルギー :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(61);
 								break;
 
 							//フロン
-							case Mahoujin.VelsaLia.ProductType.フロン :
+							case JalvaTia.VelsaLia.ProductType.フロン :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(62);
 								break;
 
 							//PCB
-							case Mahoujin.VelsaLia.ProductType.PCB :
+							case JalvaTia.VelsaLia.ProductType.PCB :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(77);
 								break;
 
 							//リサイクル
-							case Mahoujin.VelsaLia.ProductType.リサイクル :
+							case JalvaTia.VelsaLia.ProductType.リサイクル :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(83);
 								break;
 							//廃棄物処理
-							case Mahoujin.VelsaLia.ProductType.廃棄物処理 :
+							case JalvaTia.VelsaLia.ProductType.廃棄物処理 :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(63);
 								break;
 
 							//法人税
-							case Mahoujin.VelsaLia.ProductType.法人税 :
+							case JalvaTia.VelsaLia.ProductType.法人税 :
 								//ヘルプ表示
 								ShowHelp.ShowPDFHelp(41);
 								break;
@@ -124,42 +125,42 @@ namespace JalvaTia.Lambda
 				switch (LambdaMainProperty.ProductType) 
 				{
 					//消費税申請
-					case Mahoujin.VelsaLia.ProductType.消費税申請 :
+					case JalvaTia.VelsaLia.ProductType.消費税申請 :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(81);
 						break;
 
 					//エネルギー
-					case Mahoujin.VelsaLia.ProductType.エネルギー :
+					case JalvaTia.VelsaLia.ProductType.エネルギー :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(61);
 						break;
 
 					//フロン
-					case Mahoujin.VelsaLia.ProductType.フロン :
+					case JalvaTia.VelsaLia.ProductType.フロン :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(62);
 						break;
 
 					//PCB
-					case Mahoujin.VelsaLia.ProductType.PCB :
+					case JalvaTia.VelsaLia.ProductType.PCB :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(77);
 						break;
 					//リサイクル
-					case Mahoujin.VelsaLia.ProductType.リサイクル :
+					case JalvaTia.VelsaLia.ProductType.リサイクル :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(83);
 						break;
 
 					//廃棄物処理
-					case Mahoujin.VelsaLia.ProductType.廃棄物処理 :
+					case JalvaTia.VelsaLia.ProductType.廃棄物処理 :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(63);
 						break;
 
 					//法人税
-					case Mahoujin.VelsaLia.ProductType.法人税 :
+					case JalvaTia.VelsaLia.ProductType.法人税 :
 						//ヘルプ表示
 						ShowHelp.ShowPDFHelp(41);
 						break;

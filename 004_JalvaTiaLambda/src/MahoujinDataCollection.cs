@@ -314,7 +314,7 @@ namespace JalvaTia.Lambda
                 columnSettings.ColumnDataSource.Rows.Clear();
                 // 魔方陣データ配列のクリア
                 mahoujinDatas.Clear();
-                throw new Mahoujin.VelsaLia.LambdaException("", ex);
+                throw new JalvaTia.VelsaLia.LambdaException("", ex);
             }
         }
 

@@ -172,7 +172,7 @@ namespace JalvaTia.Lambda
 
                 // The operation flag stays set only for the duration of the open. The finally
                 // block always resets it to none, including on failure.
-                _dataManager.Operation = FendevioOperationType.最近開いたデータ一覧から開く;
+                _dataManager.Operation = MahoujinOperationType.最近開いたデータ一覧から開く;
 
 
                 if (_dataManager.Product == ProductType.Zeirishi)
@@ -209,7 +209,7 @@ namespace JalvaTia.Lambda
             }
             finally
             {
-                _dataManager.Operation = FendevioOperationType.なし;
+                _dataManager.Operation = MahoujinOperationType.なし;
             }
 
             // Menu states are refreshed after both success and a caught failure. The early returns
@@ -247,7 +247,7 @@ namespace JalvaTia.Lambda
 
             try
             {
-                if (moduleName_ == FendevioCommonConfigManager.MASTER_FILENAME)
+                if (moduleName_ == MahoujinCommonConfigManager.MASTER_FILENAME)
                 {
                     // The master file's version comes from its own library, not from file version
                     // info.
@@ -337,7 +337,7 @@ namespace JalvaTia.Lambda
                 configManager.Setting.WorkDirectoryReset();
 
                 //「名前を付けて保存」ダイアログで選択された過去のフォルダをリセットする
-                configManager.Setting.OldFendevioDataDirectoryReset();
+                configManager.Setting.OldMahoujinDataDirectoryReset();
 
                 //最近開いたデータ
                 configManager.Setting.OpenFileLogDataListControl = UCDataListRecentOpen;
@@ -766,7 +766,7 @@ namespace JalvaTia.Lambda
             }
 
             // 中小企業対応
-            if (this.LambdaMainProperty.ProductType != ProductType.ChushoKigyo)
+            if (LambdaMainProperty.ProductType != ProductType.ChushoKigyo)
             {
                 if (ultraToolbarsManager1.Tools.Exists("Mデータ処理"))
                 {
@@ -909,7 +909,7 @@ namespace JalvaTia.Lambda
             _dataManager[(object)"X_Nendo"].SS = _dataManager.Edition.ToString();
             _dataManager[(object)"X_Ban"].SS = _dataManager.Ban.ToString();
             _dataManager[(object)"X_Version"].SS = _dataManager.Version.ToString();
-            _dataManager[(object)"X_SHINKOKUKBNkubunCD"].SS = this.LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString();
+            _dataManager[(object)"X_SHINKOKUKBNkubunCD"].SS = LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString();
             _dataManager[(object)"X_JIGYONENDOFROMyy"].SS = "0";
             _dataManager[(object)"X_JIGYONENDOFROMmm"].SS = "0";
             _dataManager[(object)"X_JIGYONENDOFROMdd"].SS = "0";

@@ -21,12 +21,12 @@ namespace JalvaTia.Lambda
         /// </summary>
         protected List<UltraToolTipInfo> tooltipInfoList = new List<UltraToolTipInfo>();
 
-        protected UltraToolTipManager ultraToolTipManager1;
+        protected UltraToolTipManager ultraToolTipManagerBase;
 
         public SettingUserControlBase()
         {
-            this.ultraToolTipManager1 = new UltraToolTipManager();
-            this.ultraToolTipManager1.ContainingControl = this;
+            this.ultraToolTipManagerBase = new UltraToolTipManager();
+            this.ultraToolTipManagerBase.ContainingControl = this;
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace JalvaTia.Lambda
         /// </summary>
         protected void SetTooltip(Control control_, string text_, string title_)
         {
-            CommonUtility.SetTooltip(this.ultraToolTipManager1, control_, text_, title_);
-            this.tooltipInfoList.Add(this.ultraToolTipManager1.GetUltraToolTip(control_));
+            CommonUtility.SetTooltip(this.ultraToolTipManagerBase, control_, text_, title_);
+            this.tooltipInfoList.Add(this.ultraToolTipManagerBase.GetUltraToolTip(control_));
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace JalvaTia.Lambda
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.ultraToolTipManager1 != null)
+            if (disposing && this.ultraToolTipManagerBase != null)
             {
-                this.ultraToolTipManager1.Dispose();
+                this.ultraToolTipManagerBase.Dispose();
             }
             base.Dispose(disposing);
         }

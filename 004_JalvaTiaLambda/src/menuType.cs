@@ -10,6 +10,7 @@ namespace JalvaTia.Lambda
         MNUMSE,     //個人情報
         MPASSI,
         LOSS,           //失効
-        PRINT = 9       //印刷
+        PRINT = 9,      //印刷
+        Cloud           //クラウドへのアップロード
     }
 }

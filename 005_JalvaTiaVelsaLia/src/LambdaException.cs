@@ -150,7 +150,7 @@ namespace JalvaTia.VelsaLia
         /// </summary>
         /// <param name="_situation">状況</param>
         /// <returns>判定結果メッセージ</returns>
-        public string JudgmentException(ExceptionSituation _situation)
+        public string JudgmentException(ExceptionSituation _situation = ExceptionSituation.FileOpe)
         {
             // Returns an empty string for any situation other than FileOpe; for file operations it
             // always returns one of M17 to M21, and codes that are not listed, including

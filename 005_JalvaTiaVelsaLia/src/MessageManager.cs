@@ -163,7 +163,7 @@ namespace JalvaTia.VelsaLia
         /// <param name="ID_">メッセージID</param>
         /// <param name="Argument_">置き換え文字の配列string[]</param>
         /// <returns>ボタンに紐付いたResult</returns>
-        public string MessageShow(string ID_, string[] Argument_)
+        public string MessageShow(string ID_, params string[] Argument_)
         {
             return MessageShow(ID_, "", Argument_, null);
         }

@@ -68,25 +68,25 @@ namespace JalvaTia.DalreVik
             // never list any form.
             switch (dm_.Product)
             {
-                case ProductType.Hojin:
+                case ProductType.ptHojin:
                     return IsSelectHojin(dm_, ID_);       //法人
 
-                case ProductType.Uchiwake:
+                case ProductType.ptUchi:
                     return IsSelectUchiwake(dm_, ID_);    //勘定科目
 
-                case ProductType.Shotoku:
+                case ProductType.ptShotoku:
                     return IsSelectShotoku(dm_, ID_);     //所得税
 
-                case ProductType.Shohi:
+                case ProductType.ptShohi:
                     return IsSelectShohi(dm_, ID_);       //消費税
 
-                case ProductType.Hotei:
+                case ProductType.ptHotei:
                     return IsSelectHotei(dm_, ID_);       //法定調書
 
-                case ProductType.Genka:
+                case ProductType.ptGenka:
                     return IsSelectGenka(dm_, ID_);       //原価計算
 
-                case ProductType.Sozoku:
+                case ProductType.ptSozok:
                     return IsSelectSozoku(dm_, ID_);      //相続税
 
                 default:

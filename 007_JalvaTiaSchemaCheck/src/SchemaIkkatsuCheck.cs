@@ -405,7 +405,7 @@ namespace JalvaTia.SchemaCheck
                     {
                         // An empty entry keeps its slot as an empty static value, so later entries
                         // keep their positions.
-                        _data[i] = new CheckData("", FieldAttribute.静的);
+                        _data[i] = new CheckData("", FieldAttribute.未指定);
                     }
                     else
                     {
@@ -442,7 +442,7 @@ namespace JalvaTia.SchemaCheck
                                 _fAttr = (FieldAttribute)dataRows_[_tableName]["A_" + _fieldName];
                             }
                         }
-                        if (_fAttr == FieldAttribute.Nothing)
+                        if (_fAttr == FieldAttribute.未指定)
                         {
                             // Nothing means no attribute was stored; the default is found from the
                             // field id and the form.
@@ -465,7 +465,7 @@ namespace JalvaTia.SchemaCheck
                 {
                     if (_fiels[i] == "")
                     {
-                        _data[i] = new CheckData("", FieldAttribute.静的);
+                        _data[i] = new CheckData("", FieldAttribute.未指定);
                     }
                     else
                     {
@@ -492,7 +492,7 @@ namespace JalvaTia.SchemaCheck
                                 _fAttr = dataManager_[detail_.DesField].A;
                             }
                         }
-                        if (_fAttr == FieldAttribute.Nothing)
+                        if (_fAttr == FieldAttribute.未指定)
                         {
                             _fAttr = SchemaUtility.GetDefaultFieldAttr(dataManager_, form_, _fiels[i]);
                         }
@@ -524,11 +524,11 @@ namespace JalvaTia.SchemaCheck
                         _mess = GenkaCheckRequired == null ? SchemaUtility.CheckRequired(_data, detail_.IsNum) : GenkaCheckRequired(detail_, _data, detail_.IsNum);
                         break;
 
-                    case ProductType.法定:
+                    case ProductType.ptHotei:
                         _mess = HoteiCheckRequired == null ? SchemaUtility.CheckRequired(_data, detail_.IsNum) : HoteiCheckRequired(detail_, _data, detail_.IsNum);
                         break;
 
-                    case ProductType.単所得者:
+                    case ProductType.ptShotoku:
                         _mess = ShotokuCheckRequired == null ? SchemaUtility.CheckRequired(_data, detail_.IsNum) : ShotokuCheckRequired(detail_, _data, detail_.IsNum);
                         break;
 
@@ -1082,7 +1082,7 @@ namespace JalvaTia.SchemaCheck
                 {
                     if (_fiels[i] == "")
                     {
-                        _data[i] = new CheckData("", FieldAttribute.静的);
+                        _data[i] = new CheckData("", FieldAttribute.未指定);
                     }
                     else
                     {
@@ -1102,7 +1102,7 @@ namespace JalvaTia.SchemaCheck
                         // A missing attribute column falls back to the dynamic attribute instead
                         // of throwing as CheckSchema does; there is no GetDefaultFieldAttr step
                         // here.
-                        FieldAttribute _fAttr = TargetRow_.Table.Columns.Contains("A_" + _fieldNamm) ? (FieldAttribute)TargetRow_["A_" + _fieldNamm] : FieldAttribute.動的;
+                        FieldAttribute _fAttr = TargetRow_.Table.Columns.Contains("A_" + _fieldNamm) ? (FieldAttribute)TargetRow_["A_" + _fieldNamm] : FieldAttribute.未指定;
                         if ((detail_.Category == Categorys.日付) && i == 0)
                         {
                             int _i;
@@ -1114,7 +1114,7 @@ namespace JalvaTia.SchemaCheck
                             {
                                 // This reads the source field's own attribute again, not the
                                 // DesField column, so the result matches line 955.
-                                _fAttr = TargetRow_.Table.Columns.Contains("A_" + _fieldNamm) ? (FieldAttribute)TargetRow_["A_" + _fieldNamm] : FieldAttribute.動的;
+                                _fAttr = TargetRow_.Table.Columns.Contains("A_" + _fieldNamm) ? (FieldAttribute)TargetRow_["A_" + _fieldNamm] : FieldAttribute.未指定;
                             }
                         }
 
@@ -1132,7 +1132,7 @@ namespace JalvaTia.SchemaCheck
                 {
                     if (_fiels[i] == "")
                     {
-                        _data[i] = new CheckData("", FieldAttribute.静的);
+                        _data[i] = new CheckData("", FieldAttribute.未指定);
                     }
                     else
                     {

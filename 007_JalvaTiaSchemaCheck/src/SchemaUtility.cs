@@ -493,11 +493,11 @@ namespace JalvaTia.SchemaCheck
             bool isRequiredError = false;
             for (int i = 0; i < data_.Length; i++)
             {
-                if (data_[i].A == FieldAttribute.ReadOnly) continue;//読み取り専用属性は未入力チェックしない。
+                if (data_[i].A == FieldAttribute.計算) continue;//読み取り専用属性は未入力チェックしない。
 
-                if (data_[i].A == FieldAttribute.WameSansyo ||
-                    data_[i].A == FieldAttribute.WameInput ||
-                    data_[i].A == FieldAttribute.WameInputNG)
+                if (data_[i].A == FieldAttribute.上書入力 ||
+                    data_[i].A == FieldAttribute.入力 ||
+                    data_[i].A == FieldAttribute.上書計算)
                 {
                     if ((data_[i].Value == "") ||
                         (isNum_ && data_[i].Value == "0"))
@@ -524,13 +524,13 @@ namespace JalvaTia.SchemaCheck
             bool isBadDateError = false;
             for (int i = 0; i < data_.Length; i++)
             {
-                if (data_[i].A == FieldAttribute.ReadOnly) continue;//読み取り専用属性はチェックしない。
+                if (data_[i].A == FieldAttribute.計算) continue;//読み取り専用属性はチェックしない。
 
                 int tmpVal = (string.IsNullOrEmpty(data_[i].Value)) ? 0 : Convert.ToInt32(data_[i].Value);
                 // A non-zero value in a field that is neither read-only nor input marks the record
                 // as started.
-                if (data_[i].A == FieldAttribute.WameSansyo ||
-                    data_[i].A == FieldAttribute.WameInput)
+                if (data_[i].A == FieldAttribute.上書入力 ||
+                    data_[i].A == FieldAttribute.入力)
                 {
                     if (tmpVal == 0)
                     {
@@ -605,10 +605,10 @@ namespace JalvaTia.SchemaCheck
             bool isZipError = false;
             for (int i = 0; i < data_.Length; i++)
             {
-                if (data_[i].A == FieldAttribute.ReadOnly) continue;//読み取り専用属性はチェックしない。                
+                if (data_[i].A == FieldAttribute.計算) continue;//読み取り専用属性はチェックしない。                
 
-                if (data_[i].A == FieldAttribute.WameSansyo ||
-                    data_[i].A == FieldAttribute.WameInput)
+                if (data_[i].A == FieldAttribute.上書入力 ||
+                    data_[i].A == FieldAttribute.入力)
                 {
                     if (data_[i].Value == "")
                     {
@@ -650,13 +650,13 @@ namespace JalvaTia.SchemaCheck
             bool isTelNumError = false;
             for (int i = 0; i < data_.Length; i++)
             {
-                if (data_[i].A == FieldAttribute.ReadOnly) continue;//読み取り専用属性はチェックしない。                
+                if (data_[i].A == FieldAttribute.計算) continue;//読み取り専用属性はチェックしない。                
                 // Half-width and full-width spaces are removed before both the empty test and the
                 // digit test, so "03 1234" counts as digits only. A null Value would throw here.
                 string _cTel = data_[i].Value.Replace(" ", "");//半角スペースを取り除く
                 _cTel = _cTel.Replace("　", "");               //全角スペースを取り除く
-                if (data_[i].A == FieldAttribute.WameSansyo ||
-                    data_[i].A == FieldAttribute.WameInput)
+                if (data_[i].A == FieldAttribute.上書入力 ||
+                    data_[i].A == FieldAttribute.入力)
                 {
                     if (_cTel == "")
                     {
@@ -701,10 +701,10 @@ namespace JalvaTia.SchemaCheck
             bool isRecordInputed = false;
             for (int i = 0; i < data_.Length; i++)
             {
-                if (data_[i].A == FieldAttribute.ReadOnly) continue;//読み取り専用属性は未入力チェックしない。
+                if (data_[i].A == FieldAttribute.計算) continue;//読み取り専用属性は未入力チェックしない。
 
-                if (data_[i].A == FieldAttribute.WameSansyo ||
-                    data_[i].A == FieldAttribute.WameInput)
+                if (data_[i].A == FieldAttribute.上書入力 ||
+                    data_[i].A == FieldAttribute.入力)
                 {
                     if (data_[i].Value == "")
                     {
@@ -742,10 +742,10 @@ namespace JalvaTia.SchemaCheck
             bool isEmpFieldInputed = false;
             for (int i = 0; i < data_.Length; i++)
             {
-                if (data_[i].A == FieldAttribute.ReadOnly) continue;//読み取り専用属性は未入力チェックしない。
+                if (data_[i].A == FieldAttribute.計算) continue;//読み取り専用属性は未入力チェックしない。
 
-                if (data_[i].A == FieldAttribute.WameSansyo ||
-                    data_[i].A == FieldAttribute.WameInput)
+                if (data_[i].A == FieldAttribute.上書入力 ||
+                    data_[i].A == FieldAttribute.入力)
                 {
                     if (data_[i].Value != "")
                     {
@@ -782,8 +782,8 @@ namespace JalvaTia.SchemaCheck
         public static string CheckMojiSize(CheckData data_, int sizeN_, int sizeL_, STargets target_, bool isHide_)
         {
             int overSize = 0;
-            if (data_.A == FieldAttribute.WameSansyo ||
-                data_.A == FieldAttribute.WameInput ||
+            if (data_.A == FieldAttribute.上書入力 ||
+                data_.A == FieldAttribute.入力 ||
                 isHide_)
             {
                 overSize = Math.Max(overSize, GetOverMojiSize(data_.Value, sizeN_, sizeL_, target_));
@@ -806,12 +806,12 @@ namespace JalvaTia.SchemaCheck
             // OverSize_ is passed by ref and only ever grows, so a caller can pass it through
             // several calls and get the largest excess. Once it is above 0, every later call
             // returns the message even for fields within the limit.
-            if (data_.A == FieldAttribute.WameSansyo ||
-                data_.A == FieldAttribute.WameInput ||
-                data_.A == FieldAttribute.WameInputNG ||
-                data_.A == FieldAttribute.WameUnPosi ||
-                data_.A == FieldAttribute.WameKaigyoNoHenkan ||
-                data_.A == FieldAttribute.WameUnPosiShin ||
+            if (data_.A == FieldAttribute.上書入力 ||
+                data_.A == FieldAttribute.入力 ||
+                data_.A == FieldAttribute.上書計算 ||
+                data_.A == FieldAttribute.入力 ||
+                data_.A == FieldAttribute.入力 ||
+                data_.A == FieldAttribute.入力 ||
                 isHide_)
             {
                 // 箇所数が多いと、引数がめんどくさいので関数を呼び出している
@@ -884,8 +884,8 @@ namespace JalvaTia.SchemaCheck
             string badString = "";
             foreach (CheckData cd in data_)
             {
-                if (cd.A == FieldAttribute.WameSansyo ||
-                    cd.A == FieldAttribute.WameInput ||
+                if (cd.A == FieldAttribute.上書入力 ||
+                    cd.A == FieldAttribute.入力 ||
                     isHide_)
                 {
                     Match m = Regex.Match(cd.Value, delString);
@@ -953,12 +953,12 @@ namespace JalvaTia.SchemaCheck
             string badString = "";
             foreach (CheckData cd in data_)
             {
-                if (cd.A == FieldAttribute.WameSansyo ||
-                    cd.A == FieldAttribute.WameInput ||
-                    cd.A == FieldAttribute.WameInputNG ||
-                    cd.A == FieldAttribute.WameUnPosi ||
-                    cd.A == FieldAttribute.WameKaigyoNoHenkan ||
-                    cd.A == FieldAttribute.WameUnPosiShin)
+                if (cd.A == FieldAttribute.上書入力 ||
+                    cd.A == FieldAttribute.入力 ||
+                    cd.A == FieldAttribute.上書計算 ||
+                    cd.A == FieldAttribute.入力 ||
+                    cd.A == FieldAttribute.入力 ||
+                    cd.A == FieldAttribute.入力)
                 {
                     Match m = Regex.Match(cd.Value, delString);
                     string tmpValue = cd.Value;
@@ -1076,7 +1076,7 @@ namespace JalvaTia.SchemaCheck
             catch
             {
             }
-            return FieldAttribute.WameInputNG;
+            return FieldAttribute.上書計算;
         }
 
         /// <summary>

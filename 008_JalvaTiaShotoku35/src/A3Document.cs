@@ -56,7 +56,7 @@ namespace JalvaTia.Shotoku35 {
 			// DrawClassList must hold at least two entries here. Index 0 is the first half and
 			// index 1 the second.
 			for (int i = 0; i < 2; i++) {
-				((DrawClass)this.DrawClassList[i]).Config = new PrinterConfig(PrintMode.少額減価償却資産);
+				((DrawClass)this.DrawClassList[i]).Config = new PrinterConfig(PrintMode.白紙);
 
 				// Only the second half uses PrinterAdjust2 as its adjustment.
 				if (i > 0) {

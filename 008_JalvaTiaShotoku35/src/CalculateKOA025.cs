@@ -839,21 +839,21 @@ namespace JalvaTia.Shotoku35
                 // Computed only when KOA025_T_6_3_2 is positive, and it can be negative.
                 D["KOA025_T_6_3_1"].C = (D["KOA025_T_6_3_2"].C > 0 ? D["KOA025_T_6_1_16"].C - D["KOA025_T_6_3_2"].C : 0);
 
-                // Only the two tax-office copies keep KOA025_T_6_3_3 editable. Every other copy
-                // has it reset to 0.
-                if (shinkokuKubunCD == ShinkokuKubunCD.税務署閲覧用 ||
-                    shinkokuKubunCD == ShinkokuKubunCD.税務署保存用)
+                // Only amended returns (修正, 準確修正) keep KOA025_T_6_3_3 editable. Every other
+                // return has it reset to 0.
+                if (shinkokuKubunCD == ShinkokuKubunCD.修正 ||
+                    shinkokuKubunCD == ShinkokuKubunCD.準確修正)
                 {
                     D["KOA025_T_6_3_3"].A = FieldAttribute.入力;
                 }
                 else
                 {
-                    D["KOA025_T_6_3_3"].A = FieldAttribute.入力;
+                    D["KOA025_T_6_3_3"].A = FieldAttribute.淡色化;
                     D["KOA025_T_6_3_3"].C = 0;
                 }
 
-                D["KOA025_T_6_3_4"].C = (shinkokuKubunCD == ShinkokuKubunCD.税務署閲覧用 ||
-                                            shinkokuKubunCD == ShinkokuKubunCD.税務署保存用
+                D["KOA025_T_6_3_4"].C = (shinkokuKubunCD == ShinkokuKubunCD.修正 ||
+                                            shinkokuKubunCD == ShinkokuKubunCD.準確修正
                                                 ? Utility.RoundDown(D["KOA025_T_6_1_16"].C - D["KOA025_T_6_1_17"].C - D["KOA025_T_6_3_3"].C, 2)
                                                 : 0);
             }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using JalvaTia.Lambda;
+using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Shotoku35 {
 	/// <summary>

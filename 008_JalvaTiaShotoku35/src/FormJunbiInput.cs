@@ -76,7 +76,7 @@ namespace JalvaTia.Shotoku35
 				case "ヘルプ":	//ヘルプ
 					// Help page 91 is also opened by F1 in the KeyDown handler, so change both
 					// together.
-					Lambda.ShowHelp.ShowPDFHelp(91);
+					VelsaLia.ShowHelp.ShowPDFHelp(91);
 					return;
 			}
 		}
@@ -103,7 +103,7 @@ namespace JalvaTia.Shotoku35
 		private void FormJunbiInput_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (Keys.F1 == e.KeyCode)
-				Lambda.ShowHelp.ShowPDFHelp(91);
+				VelsaLia.ShowHelp.ShowPDFHelp(91);
 		}
 		#endregion
 

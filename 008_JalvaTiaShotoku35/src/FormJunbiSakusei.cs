@@ -108,7 +108,7 @@ namespace JalvaTia.Shotoku35
 				case "ヘルプ":	//ヘルプ
 					// Help page 89 is also used by F1 in the KeyDown handler, so keep the two the
 					// same.
-					Lambda.ShowHelp.ShowPDFHelp(89);
+					VelsaLia.ShowHelp.ShowPDFHelp(89);
 					return;
 			}
 		}
@@ -133,7 +133,7 @@ namespace JalvaTia.Shotoku35
 		private void FormJunbiSakusei_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (Keys.F1 == e.KeyCode)
-				Lambda.ShowHelp.ShowPDFHelp(89);
+				VelsaLia.ShowHelp.ShowPDFHelp(89);
 		}
 		#endregion
 

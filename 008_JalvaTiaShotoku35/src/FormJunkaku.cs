@@ -1,6 +1,7 @@
 namespace JalvaTia.Shotoku35
 {
     using JalvaTia.Lambda;
+    using JalvaTia.VelsaLia;
     using Infragistics.Shared;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Data;
 using JalvaTia.Lambda.KaikeiImport;
 using JalvaTia.VelsaLia;
 

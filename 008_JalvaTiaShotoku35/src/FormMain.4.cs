@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.Utility;
 using JalvaTia.Athena.DenshiMaster2;
 
 namespace JalvaTia.Shotoku35

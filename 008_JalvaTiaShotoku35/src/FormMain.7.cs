@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.VelsaLia;
 using JalvaTia.Lambda.KaikeiImport;
 using JalvaTia.SchemaCheck;
 

@@ -778,7 +778,7 @@ namespace JalvaTia.Shotoku35
 
 			// The blue-return supplement is added beside the KOA211 node. GetNodeByKey returning
 			// null, or a root-level node with no Parent, would throw on the Add.
-			if(aostype == Table_KKIHON.AoSiro.青色におきまして && MenuUtility.IsFormSelected(_dataManager, "KOA210", "KESSAN") && _dataManager[ "KOA211_T_2_6_1" ].I == 1)
+			if(aostype == Table_KKIHON.AoSiro.青色 && MenuUtility.IsFormSelected(_dataManager, "KOA210", "KESSAN") && _dataManager[ "KOA211_T_2_6_1" ].I == 1)
 			{
 				// Nodes.IndexOf only checks top-level nodes, while the new node goes under a
 				// parent, so this check does not see a node that was added earlier at that level.
@@ -866,7 +866,7 @@ namespace JalvaTia.Shotoku35
 				case "KOA025":  // 確定申告書B第二表（続紙）　
 					switch (sinkokuKind)
 					{
-						case Table_KKIHON.SinkokuKind.総合:
+						case Table_KKIHON.SinkokuKind.一般:
 						case Table_KKIHON.SinkokuKind.分離:
 						case Table_KKIHON.SinkokuKind.損失:
 						case Table_KKIHON.SinkokuKind.損失震災:
@@ -893,9 +893,9 @@ namespace JalvaTia.Shotoku35
 				case "KOA224":  // 減価償却の計算書
 					// Page IDs map to their menu form by replacing the last digit with 0: "KOA213"
 					// checks "KOA210".
-					return ((aostype == Table_KKIHON.AoSiro.青色におきまして) && MenuUtility.IsFormSelected(_dataManager, ID_.Substring(0, 5) + "0", kubun_));
+					return ((aostype == Table_KKIHON.AoSiro.青色) && MenuUtility.IsFormSelected(_dataManager, ID_.Substring(0, 5) + "0", kubun_));
 				case "KOA250":  // 所得税の確定申告書付表
-					return ((aostype == Table_KKIHON.AoSiro.青色におきまして) && MenuUtility.IsFormSelected(_dataManager, "KOA210", kubun_) && _dataManager[ "KOA211_T_2_6_1" ].I == 1);
+					return ((aostype == Table_KKIHON.AoSiro.青色) && MenuUtility.IsFormSelected(_dataManager, "KOA210", kubun_) && _dataManager[ "KOA211_T_2_6_1" ].I == 1);
 				case "KOA111":  // 所得税の確定申告書A
 				case "KOA112":  // 所得税の確定申告書Aの表２
 				case "KOA121":  // 収支内訳書

@@ -1,4 +1,5 @@
 using JalvaTia.Lambda;
+using JalvaTia.VelsaLia;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,6 +2,7 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.Lambda;
+using JalvaTia.VelsaLia;
 using System;
 using System.ComponentModel;
 using System.Data;

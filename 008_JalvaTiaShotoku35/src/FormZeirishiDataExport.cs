@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Shotoku35
 {

@@ -82,9 +82,9 @@ namespace JalvaTia.Shotoku35
         private CheckBox checkFurigana_Junkaku;
         /// <summary>
         /// Set by LoadSettings and read by SaveSettings to pick which control set is saved. Until
-        /// LoadSettings runs, it stays Kakutei.
+        /// LoadSettings runs, it stays 確定.
         /// </summary>
-        private ShinkokuKubunCD _shinkokuKubunCD = ShinkokuKubunCD.ShinkokuKubun_Kakutei;
+        private ShinkokuKubunCD _shinkokuKubunCD = ShinkokuKubunCD.確定;
 
         public Inji_Shinkoku()
         {
@@ -101,7 +101,7 @@ namespace JalvaTia.Shotoku35
             // The return type comes from the string in KKIHON_T_1_21_1 and decides which control
             // set is shown and later saved.
             _shinkokuKubunCD = LambdaMainProperty.ShinkokuKubun(DataManager_["KKIHON_T_1_21_1"].S);
-            if (_shinkokuKubunCD == ShinkokuKubunCD.ShinkokuKubun_Kakutei || _shinkokuKubunCD == ShinkokuKubunCD.ShinkokuKubun_Shushi)
+            if (_shinkokuKubunCD == ShinkokuKubunCD.確定 || _shinkokuKubunCD == ShinkokuKubunCD.修正)
             {
                 GroupBox1.Visible = true;
                 GroupBox2.Visible = true;
@@ -245,7 +245,7 @@ namespace JalvaTia.Shotoku35
             // The branch depends on _shinkokuKubunCD as cached by the last LoadSettings call, not
             // on the data passed in. Call LoadSettings on the same DataManager first. Otherwise
             // the default Kakutei value selects the first-table controls.
-            if (_shinkokuKubunCD == ShinkokuKubunCD.ShinkokuKubun_Kakutei || _shinkokuKubunCD == ShinkokuKubunCD.ShinkokuKubun_Shushi)
+            if (_shinkokuKubunCD == ShinkokuKubunCD.確定 || _shinkokuKubunCD == ShinkokuKubunCD.修正)
             {
                 num = checkJyusho.Checked ? 1 : 0;
                 if (DataManager_["KOF001_T_1_1_1"].I != num)

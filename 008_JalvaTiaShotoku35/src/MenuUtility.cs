@@ -31,6 +31,24 @@ namespace JalvaTia.Lambda
         }
 
         /// <summary>
+        /// メニュー区分の帳票が１つでも選択（表示）されているかを返します
+        /// </summary>
+        /// <param name="dm_">対象データ</param>
+        /// <param name="kubun_">メニュー区分</param>
+        /// <returns>選択されている帳票がある場合 true</returns>
+        public static bool IsFormSelected(DataManager dm_, string kubun_)
+        {
+            try
+            {
+                return dm_.T.Tables["MainMenu"].Select(string.Format("KUBUN = '{0}' AND VISIBLE = true", kubun_)).Length != 0;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// 帳票の並び順を基準帳票の直後に設定します（後ろの帳票は１つずつ繰り下げる）
         /// </summary>
         /// <param name="D">対象データ</param>

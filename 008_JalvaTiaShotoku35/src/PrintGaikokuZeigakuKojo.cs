@@ -188,7 +188,7 @@ namespace JalvaTia.Shotoku35
 			{
 				// データ毎の出力判定
 				if(recno_ == 2
-				&& outrec_.FieldName._データ種類 == DataKind.Number)
+				&& outrec_.FieldName._データ種類 == DataKind.データベース)
 				{
 					if(outrec_.FieldName.要素１ == "1")
 						outrec_.IsPrint = ! isJiyouA;

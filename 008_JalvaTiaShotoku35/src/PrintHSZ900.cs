@@ -319,7 +319,7 @@ namespace JalvaTia.Shotoku35
                 }
             }
 
-            private string GetMynumber(ref JalvaTia.Lambda.Print.OutRecClass outrec_, string id_, JalvaTia.FendevioCipher.CipherDataManager cipherD_)
+            private string GetMynumber(ref JalvaTia.Lambda.Print.OutRecClass outrec_, string id_, JalvaTia.MahoujinCipher.CipherDataManager cipherD_)
             {
                 // The cipher manager argument is ignored, and the number is read through the plain
                 // DataManager.
@@ -494,7 +494,7 @@ namespace JalvaTia.Shotoku35
             {
                 // The zero rule applies only to the C8 amount, on any row whose C11 is non-empty.
                 // Every built row, including subtotals, has C11 set.
-                return fieldname_._データ種類.Equals(DataKind.Str清書金額) && fieldname_.Column == "C8" && DataRows[0][recno_]["C11"].ToString() != string.Empty;
+                return fieldname_._データ種類.Equals(DataKind.データベース) && fieldname_.Column == "C8" && DataRows[0][recno_]["C11"].ToString() != string.Empty;
             }
 
             private DataRow[] GetPrintDataRows(DataManager dm_)
@@ -666,7 +666,7 @@ namespace JalvaTia.Shotoku35
                 return (str1_ + Environment.NewLine + str2_).TrimStart(Environment.NewLine.ToCharArray()).TrimEnd(Environment.NewLine.ToCharArray());
             }
 
-            private string GetMynumber(ref JalvaTia.Lambda.Print.OutRecClass outrec_, string id_, JalvaTia.FendevioCipher.CipherDataManager cipherD_)
+            private string GetMynumber(ref JalvaTia.Lambda.Print.OutRecClass outrec_, string id_, JalvaTia.MahoujinCipher.CipherDataManager cipherD_)
             {
                 return ShotokuUtility.GetMynumber(ref outrec_, id_, DataManager);
             }

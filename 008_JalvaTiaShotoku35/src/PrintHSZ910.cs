@@ -433,7 +433,7 @@ namespace JalvaTia.Shotoku35
             {
                 // A zero amount in C8 is printed for any row with a category, including subtotal
                 // rows. Rows with an empty C11 leave a zero amount blank.
-                return fieldname_._データ種類.Equals(DataKind.Data) &&
+                return fieldname_._データ種類.Equals(DataKind.データベース) &&
                        fieldname_.Column == "C8" &&
                        DataRows[0][recno_]["C11"].ToString() != string.Empty;
             }
@@ -735,7 +735,7 @@ namespace JalvaTia.Shotoku35
             /// <returns></returns>
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
-                return fieldname_._データ種類.Equals(DataKind.Data) &&
+                return fieldname_._データ種類.Equals(DataKind.データベース) &&
                        fieldname_.Column == "C8" &&
                        DataRows[0][recno_]["C11"].ToString() != string.Empty;
             }

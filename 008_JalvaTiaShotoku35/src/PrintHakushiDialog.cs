@@ -10,6 +10,7 @@ using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Lambda.MyNumberAPI;
 using JalvaTia.DalreVik;
+using PrintShinkoku;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Shotoku35
@@ -709,7 +710,7 @@ namespace JalvaTia.Shotoku35
                 //権限エラーがある場合
                 if (DataManager.ListAuthorityErr.Count > 0)
                 {
-                    using (DialogMyNumberErr dlg = new DialogMyNumberErr(DataManager, authorityType.user))
+                    using (DialogMyNumberErr dlg = new DialogMyNumberErr(DataManager, authorityType.print))
                     {
                         dlg.MessageMan = MessageMan;
                         if (dlg.ShowDialog() != DialogResult.Yes)
@@ -721,7 +722,7 @@ namespace JalvaTia.Shotoku35
                 //個人番号が存在しない場合
                 if (DataManager.ListNotExistMynumber.Count > 0)
                 {
-                    using (DialogMyNumberErr dlg = new DialogMyNumberErr(DataManager, authorityType.nonMynumber))
+                    using (DialogMyNumberErr dlg = new DialogMyNumberErr(DataManager, authorityType.mynumberPreview))
                     {
                         dlg.MessageMan = MessageMan;
                         if (dlg.ShowDialog() != DialogResult.Yes)

@@ -46,7 +46,7 @@ namespace JalvaTia.Shotoku35
 
             void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                if (outrec_.FieldName._データ種類 == DataKind.数値)
+                if (outrec_.FieldName._データ種類 == DataKind.データベース)
                 {
                     // On the continuation layout, row index 15 (the sixteenth line) becomes the
                     // "次葉計" row, which adds up all rows whose VIEWIDX is above 15.

@@ -117,7 +117,7 @@ namespace JalvaTia.Shotoku35
 			private void JokenPrint(ref global::JalvaTia.Lambda.Print.OutRecClass outrec_, global::JalvaTia.Lambda.DataManager dm_, int recno_)
 			{				
 				// Called for each layout field. Fields not listed here print their text unchanged.
-				switch (outrec_.FieldName)
+				switch (outrec_.FieldName.ToString())
 				{
 					case "X_SEIRIBANGO":
 						// Converts half-width characters in the reference number to full-width,

@@ -259,7 +259,7 @@ namespace JalvaTia.Shotoku35
                 // On an overflowing return, the last visible row of the main form (recno RowJiyou
                 // - 1) is replaced by a total of every row with VIEWIDX above RowJiyou - 1. This
                 // assumes VIEWIDX counts from zero, in the same order as the row index.
-                if ((outrec_.FieldName._データ種類 == DataKind.テキスト) && (IsJiyou) && (recno_ == (RowJiyou - 1)))
+                if ((outrec_.FieldName._データ種類 == DataKind.データベース) && (IsJiyou) && (recno_ == (RowJiyou - 1)))
                 {
                     switch (outrec_.FieldName.Column)
                     {

@@ -508,7 +508,7 @@ namespace JalvaTia.Shotoku35
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
                 //摘要欄の別紙は別の取得方法なので、この中でやる
-                if (outrec_.FieldName._データ種類.Equals(DataKind.要素明細))
+                if (outrec_.FieldName._データ種類.Equals(DataKind.データベース))
                 {
                     if (this.IsBesshi)
                     {
@@ -719,7 +719,7 @@ namespace JalvaTia.Shotoku35
             //ゼロマスク
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
-                if (fieldname_._データ種類.Equals(DataKind.要素明細))
+                if (fieldname_._データ種類.Equals(DataKind.データベース))
                 {
                     switch (fieldname_.Column)
                     {
@@ -765,7 +765,7 @@ namespace JalvaTia.Shotoku35
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
                 //摘要欄の別紙は別の取得方法なので、この中でやる
-                if (outrec_.FieldName._データ種類.Equals(DataKind.要素明細))
+                if (outrec_.FieldName._データ種類.Equals(DataKind.データベース))
                 {
                     if (this.isBesshi)
                     {
@@ -1041,7 +1041,7 @@ namespace JalvaTia.Shotoku35
                 // here.
                 switch (outrec_.FieldName._データ種類)
                 {
-                    case DataKind.要素明細:
+                    case DataKind.データベース:
                         break;
                     default:
                         switch (outrec_.FieldName.ToString())
@@ -1119,7 +1119,7 @@ namespace JalvaTia.Shotoku35
             {
                 switch (outrec_.FieldName._データ種類)
                 {
-                    case DataKind.要素明細:
+                    case DataKind.データベース:
                         switch (outrec_.FieldName.ToString())
                         {
                             case "KOA270_D_1_C1":

@@ -45,7 +45,7 @@ namespace JalvaTia.Shotoku35 {
         public PrintKobetsuDialog()
 		{
 			this.InitializeComponent();
-			this.PrintMode = PrintMode.Compact;
+			this.PrintMode = PrintMode.白紙;
             CommonUtility.SetTooltipEnable(this.ultraToolTipManagerBase, this.comboBoxPrinters, ConfigManager.GetInstance().Setting.IsTooltipShow);
 		}
 

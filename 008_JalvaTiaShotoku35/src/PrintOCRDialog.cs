@@ -46,7 +46,7 @@ namespace JalvaTia.Shotoku35
             case "A3印刷":
                 //印刷物タイトルと
                 this.Text = "決算書・収支内訳書印刷（A3印刷）";
-                PrintMode = PrintMode.A3;
+                PrintMode = PrintMode.OCR_A3;
                 //ここで、A3サイズに自動選択
                 
                 //A3PSDファイルの有無確認
@@ -68,11 +68,11 @@ namespace JalvaTia.Shotoku35
                 break;
             case "A4印刷":
                 this.Text = "決算書・収支内訳書印刷（A4印刷）";
-                PrintMode = PrintMode.A4;
+                PrintMode = PrintMode.OCR_A4H;
                 break;
             case "収支内訳書印刷":
                 this.Text = "決算書・収支内訳書印刷";
-                PrintMode = PrintMode.A4;
+                PrintMode = PrintMode.OCR_A4H;
                 break;
             case "申告書印刷":
             case "住宅借入金計算書印刷":
@@ -81,7 +81,7 @@ namespace JalvaTia.Shotoku35
             // The listed captions and any unknown caption all use A5 mode.
             default:
                 this.Text = Caption_;
-                PrintMode = PrintMode.A5;
+                PrintMode = PrintMode.OCR;
                 break;
             }
             ShowHelp.stkOcrDlgName = Caption_;
@@ -160,18 +160,18 @@ namespace JalvaTia.Shotoku35
                     this.radioButton2.Location = new Point((this.radioButton4.Location.X - this.radioButton1.Location.X) / 2 + this.radioButton1.Location.X, this.radioButton5.Location.Y);
                     this.radioButton3.Text = "第三表";
                     this.radioButton3.Location = new Point(this.radioButton4.Location.X, this.radioButton5.Location.Y);
-                    this.radioButton3.Enabled = (this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Tointitsu);
+                    this.radioButton3.Enabled = (this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.分離);
                     this.radioButton4.Text = "第四表（一）";
                     // This uses radioButton7's designer Y before radioButton7 is moved down a few
                     // lines later. The result is three rows: 第一表 to 第三表 on top, 第四表（一）/（二） in the
                     // middle, and the three 付表 at the bottom.
                     this.radioButton4.Location = new Point(this.radioButton1.Location.X, this.radioButton7.Location.Y);
                     this.radioButton5.Location = new Point(this.radioButton2.Location.X, this.radioButton7.Location.Y);
-                    this.radioButton4.Enabled = this.radioButton5.Enabled = (this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Zatsu || this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Nougyou);
+                    this.radioButton4.Enabled = this.radioButton5.Enabled = (this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.損失 || this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.損失震災);
                     this.radioButton7.Location = new Point(this.radioButton1.Location.X, this.radioButton8.Location.Y);
                     this.radioButton8.Location = new Point(this.radioButton2.Location.X, this.radioButton8.Location.Y);
                     this.radioButton9.Location = new Point(this.radioButton3.Location.X, this.radioButton8.Location.Y);
-                    this.radioButton7.Enabled = this.radioButton8.Enabled = this.radioButton9.Enabled = (this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Nougyou);
+                    this.radioButton7.Enabled = this.radioButton8.Enabled = this.radioButton9.Enabled = (this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.損失震災);
                     this.radioButton5.Visible = this.radioButton7.Visible = this.radioButton8.Visible = this.radioButton9.Visible = true;
                     this.comboBoxTitle.Visible = false;
                     this.radioButtonAll.Visible = this.radioButtonExcept.Visible = true;
@@ -297,14 +297,14 @@ namespace JalvaTia.Shotoku35
         /// </summary>
         protected override int OnPrintOut() {
             switch (OcrType) {
-                case "申告書印刷": return DocumentPrint(PrintMode.A5);
+                case "申告書印刷": return DocumentPrint(PrintMode.OCR);
                 case "A3印刷": return DocumentPrintA3();
-                case "A4印刷": return DocumentPrint(PrintMode.A4);
-                case "収支内訳書印刷": return DocumentPrint(PrintMode.A4);
-                case "住宅借入金計算書印刷": return DocumentPrint(PrintMode.A5);
-                case "国外財産調書合計表印刷": return DocumentPrint(PrintMode.A5);
-                case "財産債務調書合計表印刷": return DocumentPrint(PrintMode.A5);
-                default: return DocumentPrint(PrintMode.A4);
+                case "A4印刷": return DocumentPrint(PrintMode.OCR_A4H);
+                case "収支内訳書印刷": return DocumentPrint(PrintMode.OCR_A4H);
+                case "住宅借入金計算書印刷": return DocumentPrint(PrintMode.OCR);
+                case "国外財産調書合計表印刷": return DocumentPrint(PrintMode.OCR);
+                case "財産債務調書合計表印刷": return DocumentPrint(PrintMode.OCR);
+                default: return DocumentPrint(PrintMode.OCR_A4H);
             }
         }
 
@@ -368,7 +368,7 @@ namespace JalvaTia.Shotoku35
             // This branches on the printer's mode, not on OcrType. The A3 test always uses OCR
             // pages 0 and 1 whatever page is selected; other modes use page 0. The returned
             // document is not disposed here, so the caller owns it.
-            if (Printer.PrintMode == PrintMode.A3) {
+            if (Printer.PrintMode == PrintMode.OCR_A3) {
                 A3Document d = new A3Document();
                 try {
                     d.PrinterSettings.PrinterName = Printer.PrinterName;
@@ -420,7 +420,7 @@ namespace JalvaTia.Shotoku35
             foreach (DrawClass dc in pc.DrawClasses) {
                 if (dc.Target.OCR) {
                     if (pageCount == PageNo_) {
-                        if (this.Printer.PrintMode == PrintMode.A3) {
+                        if (this.Printer.PrintMode == PrintMode.OCR_A3) {
                             dc.DocumentName += pageCount == 0 ? "二頁" : "四頁";
                         }
                         return dc;
@@ -475,7 +475,7 @@ namespace JalvaTia.Shotoku35
 			// The result is an index among OCR pages for GetDrawClass, not a page label. For
 			// 申告書印刷, radioButton3 and radioButton4 both map to 2; Load enables them under
 			// different values of X_KKIHON_T_1_22_1. The 付表 buttons count only when that value is
-			// Nougyou; otherwise the index stays 0. Captions not listed always get 0.
+			// 損失震災; otherwise the index stays 0. Captions not listed always get 0.
 			int rtn = 0;
 
 			switch (this.OcrType) {
@@ -483,9 +483,9 @@ namespace JalvaTia.Shotoku35
 					if (this.radioButton2.Checked) rtn = 1;
 					else if(this.radioButton3.Checked || this.radioButton4.Checked) rtn = 2;
 					else if (this.radioButton5.Checked) rtn = 3;
-					else if (this.radioButton7.Checked && this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Nougyou) rtn = 4;
-					else if (this.radioButton8.Checked && this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Nougyou) rtn = 5;
-					else if (this.radioButton9.Checked && this.DataManager["X_KKIHON_T_1_22_1"].I == (int)CommonData.ShinkokuKisanKbn.Nougyou) rtn = 6;
+					else if (this.radioButton7.Checked && this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.損失震災) rtn = 4;
+					else if (this.radioButton8.Checked && this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.損失震災) rtn = 5;
+					else if (this.radioButton9.Checked && this.DataManager["X_KKIHON_T_1_22_1"].I == (int)Table_KKIHON.SinkokuKind.損失震災) rtn = 6;
 					break;
 				case "A4印刷":
 				case "収支内訳書印刷":
@@ -507,9 +507,9 @@ namespace JalvaTia.Shotoku35
                 case "住宅借入金計算書印刷":
                     // 全部印刷 is relabelled 一枚目 for this caption, so it picks the first target and
                     // the other choice picks the second.
-                    return this.radioButtonAll.Checked ? (int)EnumPrintTarget.eTarget1Forhind : (int)EnumPrintTarget.eTarget2Forhind;
+                    return this.radioButtonAll.Checked ? (int)Targets.提出 : (int)Targets.入力;
                 default:
-                    return (int)EnumPrintTarget.eTarget1Forhind;
+                    return (int)Targets.提出;
             }
         }
 

@@ -58,7 +58,7 @@ namespace JalvaTia.Shotoku35
                 DataRows = new DataRow[1][];
                 // Rows are sorted by VIEWIDX, so recno_ in Zero indexes them in display order.
                 DataRows[0] = dm_.T.Tables[ID].Select(string.Empty, "VIEWIDX");
-                _RowsCount = JalvaTia.Lambda.Print.FendevioShared.RecordCount(dm_.T.Tables[ID], string.Empty);
+                _RowsCount = JalvaTia.DalreVik.FendevioShared.RecordCount(dm_.T.Tables[ID], string.Empty);
                 // With no rows MaxPageNo is left at the base class value.
                 if (_RowsCount > 0)
                 {
@@ -76,7 +76,7 @@ namespace JalvaTia.Shotoku35
 
                 // Current (per-record) fields are read from the sorted detail rows by recno_, and
                 // other fields are read from the data manager by field name.
-                if (fieldname_._データ種類 == DataKind.ｶﾚﾝﾄ)
+                if (fieldname_._データ種類 == DataKind.データベース)
                 {
                     switch (fieldname_.Column)
                     {

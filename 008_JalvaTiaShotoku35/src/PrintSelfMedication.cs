@@ -55,7 +55,7 @@ namespace JalvaTia.Shotoku35
             {
                 var fn = outrec_.FieldName;
 
-                if (fn._データ種類 == DataKind.件数欄)
+                if (fn._データ種類 == DataKind.データベース)
                 {
                     // The record at index 17 is used as the carried-over total line only when a
                     // continuation sheet exists; otherwise it prints as a normal row.

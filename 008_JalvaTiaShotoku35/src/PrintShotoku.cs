@@ -150,7 +150,7 @@ namespace JalvaTia.Shotoku35
                 pc = this.Load(id_);
 
                 JalvaTia.Lambda.Print.HandDocument hd = new JalvaTia.Lambda.Print.HandDocument();
-                hd.PrintMode = JalvaTia.Lambda.Print.PrintMode.PRINT;
+                hd.PrintMode = JalvaTia.Lambda.Print.PrintMode.白紙;
 
                 switch (id_)
                 {
@@ -255,7 +255,7 @@ namespace JalvaTia.Shotoku35
             }
             catch (Exception e)
             {
-                this.MessageMan.MessageShow("M64", new LambdaException("", e).GetExceptionDetailString());
+                this.MessageMan.MessageShow("M64", new string[] { new LambdaException("", e).GetExceptionDetailString() });
             }
         }
 
@@ -276,7 +276,7 @@ namespace JalvaTia.Shotoku35
             }
             catch (Exception e)
             {
-                this.MessageMan.MessageShow("M64", new LambdaException("", e).GetExceptionDetailString());
+                this.MessageMan.MessageShow("M64", new string[] { new LambdaException("", e).GetExceptionDetailString() });
             }
         }
 
@@ -297,7 +297,7 @@ namespace JalvaTia.Shotoku35
             }
             catch (Exception e)
             {
-                this.MessageMan.MessageShow("M64", new LambdaException("", e).GetExceptionDetailString());
+                this.MessageMan.MessageShow("M64", new string[] { new LambdaException("", e).GetExceptionDetailString() });
             }
         }
         /// <summary>

@@ -127,7 +127,7 @@ namespace JalvaTia.Shotoku35
             /// </summary>
             bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
-                return (fieldname_._データ種類.Equals(DataKind.数値) && fieldname_.Column == "C9" && (decimal)this.DataRows[0][recno_]["C7"] != 0);
+                return (fieldname_._データ種類.Equals(DataKind.データベース) && fieldname_.Column == "C9" && (decimal)this.DataRows[0][recno_]["C7"] != 0);
             }
         }
     }

@@ -221,7 +221,7 @@ namespace JalvaTia.Shotoku35
             /// <param name="pintRecno">データの位置</param>
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                if (outrec_.FieldName._データ種類.Equals(DataKind.Image))
+                if (outrec_.FieldName._データ種類.Equals(DataKind.データベース))
                 {
                     //別表表示
                     if (!IsBesshi)
@@ -597,7 +597,7 @@ namespace JalvaTia.Shotoku35
             {
                 switch (fieldname_._データ種類)
                 {
-                    case DataKind.Image:
+                    case DataKind.データベース:
                         switch (fieldname_.Column)
                         {
                             case "C20":
@@ -608,7 +608,7 @@ namespace JalvaTia.Shotoku35
                         }
                         break;
 
-                    case DataKind.Text:
+                    case DataKind.基本情報:
                         switch (fieldname_.ToString())
                         {
                             case "KOA112_T_3_3_1":
@@ -648,7 +648,7 @@ namespace JalvaTia.Shotoku35
             /// <param name="pintRecno">データの位置</param>
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                if (outrec_.FieldName._データ種類.Equals(DataKind.Image))
+                if (outrec_.FieldName._データ種類.Equals(DataKind.データベース))
                 {
                     //別表表示
                     if (!IsBesshi)
@@ -845,7 +845,7 @@ namespace JalvaTia.Shotoku35
 
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                if (outrec_.FieldName._データ種類.Equals(DataKind.Image))
+                if (outrec_.FieldName._データ種類.Equals(DataKind.データベース))
                 {
                     return;
                 }
@@ -923,7 +923,7 @@ namespace JalvaTia.Shotoku35
 
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                if (outrec_.FieldName._データ種類.Equals(DataKind.Image))
+                if (outrec_.FieldName._データ種類.Equals(DataKind.データベース))
                 {
                     switch (outrec_.FieldName.ToString())
                     {

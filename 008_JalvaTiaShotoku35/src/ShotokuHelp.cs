@@ -185,4 +185,13 @@ namespace JalvaTia.Shotoku35
         public const int HP_TENKI_KOE070 = 44;
         public const int HP_IRYOUHI_EXCEL = 46;
     }
+    /// <summary>
+    /// メニューから開く画面（データの繰越・変換）のヘルプ
+    /// ページ番号の割当てが無いため、ヘルプの先頭（0）を開く
+    /// </summary>
+    enum MahoujinMenuHelp
+    {
+        DataKurikoshi,
+        DataDataHenkan = DataKurikoshi,
+    }
 }

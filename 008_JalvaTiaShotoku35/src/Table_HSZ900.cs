@@ -59,7 +59,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			//
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Gray;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.AddRange( new JalvaTia.Lambda.Controls.Cell[] {
             ((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))),
             ((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))),

@@ -278,7 +278,7 @@ namespace JalvaTia.Shotoku35 {
       this.laTextBox2.Size = new Size(100, 20);
       this.laTextBox2.TabIndex = 4;
       this.row1.BackColor = Color.LightGray;
-      this.row1.CalcColor = LaColorIndex.Same;
+      this.row1.CalcColor = LaColorIndex.LightGray;
       this.row1.Cells.Add((Cell) componentResourceManager.GetObject("row1.Cells"));
       this.row1.DataManager = (DataManager) null;
       this.row1.Editor = (object) null;
@@ -315,7 +315,7 @@ namespace JalvaTia.Shotoku35 {
       this.rowList1.FooterFixedCells.Add((FixedCell) componentResourceManager.GetObject("rowList1.FooterFixedCells"));
       this.rowList1.FooterHeight = 21;
       this.rowList1.FooterWidth = 788;
-      this.rowList1.GridType = MeisaiType.MeisaiMIDashGrid;
+      this.rowList1.GridType = MeisaiType.縦明細;
       this.rowList1.HeaderFixedCells.Add((FixedCell) componentResourceManager.GetObject("rowList1.HeaderFixedCells"));
       this.rowList1.HeaderFixedCells.Add((FixedCell) componentResourceManager.GetObject("rowList1.HeaderFixedCells1"));
       this.rowList1.HeaderFixedCells.Add((FixedCell) componentResourceManager.GetObject("rowList1.HeaderFixedCells2"));

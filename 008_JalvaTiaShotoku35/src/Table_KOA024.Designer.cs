@@ -1227,7 +1227,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells2"))));
             this.rowList1.FooterHeight = 21;
             this.rowList1.FooterWidth = 715;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Expansion;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -1307,7 +1307,7 @@ namespace JalvaTia.Shotoku35
             this.rowList2.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells1"))));
             this.rowList2.FooterHeight = 21;
             this.rowList2.FooterWidth = 554;
-            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Expansion;
+            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells"))));
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells1"))));
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells2"))));
@@ -1382,7 +1382,7 @@ namespace JalvaTia.Shotoku35
             this.rowList3.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.FooterFixedCells1"))));
             this.rowList3.FooterHeight = 21;
             this.rowList3.FooterWidth = 554;
-            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.Expansion;
+            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList3.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.HeaderFixedCells"))));
             this.rowList3.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.HeaderFixedCells1"))));
             this.rowList3.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.HeaderFixedCells2"))));
@@ -1457,7 +1457,7 @@ namespace JalvaTia.Shotoku35
             this.rowList4.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.FooterFixedCells1"))));
             this.rowList4.FooterHeight = 21;
             this.rowList4.FooterWidth = 554;
-            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.Expansion;
+            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList4.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.HeaderFixedCells"))));
             this.rowList4.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.HeaderFixedCells1"))));
             this.rowList4.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.HeaderFixedCells2"))));

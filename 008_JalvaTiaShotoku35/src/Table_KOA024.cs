@@ -410,7 +410,7 @@ namespace JalvaTia.Shotoku35
                         if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab)
                          || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Enter))
                         {
-                            this.MoveFieldNo("KOA024_T_10_1_7",CellMove.Up);
+                            this.MoveFieldNo("KOA024_T_10_1_7",CellMove.cmUp);
                             e_.Handled = true;
                         }
                         break;
@@ -938,7 +938,7 @@ namespace JalvaTia.Shotoku35
             {
                 JalvaTia.VelsaLia.LambdaException lambdaEx
                     = new JalvaTia.VelsaLia.LambdaException("プレビューエラー" + Environment.NewLine + "寄附金控除XMLファイル明細（確認用）のプレビューでエラーが発生しました", ex);
-                JalvaTia.VelsaLia.MessageManager.SimpleMessageShow("プレビューエラー", lambdaEx.Message, lambdaEx.GetExceptionDetailString(), "KOP006-Preview");
+                JalvaTia.VelsaLia.MessageManager.SimpleMessageShow("プレビューエラー", lambdaEx.Message, lambdaEx.GetExceptionDetailString(), "KOP006-Preview", JalvaTia.VelsaLia.MessageIconType.Error);
             }
             finally
             {

@@ -172,7 +172,7 @@ namespace JalvaTia.Shotoku35
                             }
                             else
                             {
-                                MoveFieldNo("KOA025_T_6_1_11", CellMove.Prev);
+                                MoveFieldNo("KOA025_T_6_1_11", CellMove.cmPrev);
                             }
                             e_.Handled = true;
                         }
@@ -188,7 +188,7 @@ namespace JalvaTia.Shotoku35
                             }
                             else
                             {
-                                MoveFieldNo("KOA025_T_1_4_4", CellMove.Prev);
+                                MoveFieldNo("KOA025_T_1_4_4", CellMove.cmPrev);
                             }
                             e_.Handled = true;
                         }
@@ -213,7 +213,7 @@ namespace JalvaTia.Shotoku35
                                 || (e_.KeyEventArgs.Shift == true && e_.KeyEventArgs.KeyCode == Keys.Return)
                                 || (e_.KeyEventArgs.KeyCode == Keys.Up))
                             {
-                                MoveFieldNo(c.MovePrev, CellMove.Prev);
+                                MoveFieldNo(c.MovePrev, CellMove.cmPrev);
                                 e_.Handled = true;
                             }
                         }
@@ -279,7 +279,7 @@ namespace JalvaTia.Shotoku35
                             {
                                 MoveFieldNo(GetCell(row1, "KOA025_T_6_2_2", 105, 36));
                             }else{
-                                MoveFieldNo("KOA025_T_3_9_10", CellMove.Prev);
+                                MoveFieldNo("KOA025_T_3_9_10", CellMove.cmPrev);
                             }
                             e_.Handled = true;
                         }
@@ -295,7 +295,7 @@ namespace JalvaTia.Shotoku35
                             }
                             else
                             {
-                                MoveFieldNo("KOA025_T_3_9_10", CellMove.Prev);
+                                MoveFieldNo("KOA025_T_3_9_10", CellMove.cmPrev);
                             }
                             e_.Handled = true;
                         }
@@ -309,7 +309,7 @@ namespace JalvaTia.Shotoku35
                             {
                                 MoveFieldNo(GetCell(row1, "KOA025_T_6_2_2", 25, 31));
                             }else{
-                                MoveFieldNo("KOA025_T_6_2_1", CellMove.Prev);
+                                MoveFieldNo("KOA025_T_6_2_1", CellMove.cmPrev);
                             }
                             e_.Handled = true;
                         }
@@ -329,7 +329,7 @@ namespace JalvaTia.Shotoku35
                                 || (e_.KeyEventArgs.Shift == true && e_.KeyEventArgs.KeyCode == Keys.Return)
                                 || (e_.KeyEventArgs.KeyCode == Keys.Up))
                             {
-                                MoveFieldNo(c.MovePrev, CellMove.Prev);
+                                MoveFieldNo(c.MovePrev, CellMove.cmPrev);
                                 e_.Handled = true;
                             }
                         }

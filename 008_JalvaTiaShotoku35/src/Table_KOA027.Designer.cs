@@ -64,7 +64,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			//
 			this.row1.BackColor = Color.LightGray;
-			this.row1.CalcColor = LaColorIndex.Calc;
+			this.row1.CalcColor = LaColorIndex.LightGray;
 			for (int i = 0; i < CellCount; i++)
 			{
 				this.row1.Cells.Add((Cell)resources.GetObject(ResourceKey("row1.Cells", i)));

@@ -72,7 +72,7 @@ namespace JalvaTia.Shotoku35
             this.laComboBox1 = new laComboBox();
             base.SuspendLayout();
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.ActiveBorder;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             this.row1.Cells.Add((Cell) manager.GetObject("row1.Cells"));
             this.row1.Cells.Add((Cell) manager.GetObject("row1.Cells1"));
             this.row1.Cells.Add((Cell) manager.GetObject("row1.Cells2"));

@@ -180,7 +180,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Auto;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -273,7 +273,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells2"))));
 			this.rowList1.FooterHeight = 41;
 			this.rowList1.FooterWidth = 731;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Auto;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -298,7 +298,7 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Auto;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells"))));
 			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells1"))));
 			this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells2"))));

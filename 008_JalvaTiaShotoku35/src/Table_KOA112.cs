@@ -266,7 +266,7 @@ public class Table_KOA112 : FormMDIBase
 				{
 					if (mdi_.GetIsFirstRow())
 					{
-						mdi_.MoveFieldNo("KOA112_T_6_1_1", CellMove.Top);
+						mdi_.MoveFieldNo("KOA112_T_6_1_1", CellMove.cmPrev);
 						e_.Handled = true;
 					}
 				}
@@ -416,7 +416,7 @@ public class Table_KOA112 : FormMDIBase
 		this.laRadioGroup8.SuspendLayout();
 		base.SuspendLayout();
 		this.row1.BackColor = System.Drawing.Color.LightGray;
-		this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Orange;
+		this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 		this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row1.Cells"));
 		this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row1.Cells1"));
 		this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row1.Cells2"));
@@ -579,7 +579,7 @@ public class Table_KOA112 : FormMDIBase
 		this.rowList1.FooterFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.FooterFixedCells17"));
 		this.rowList1.FooterHeight = 41;
 		this.rowList1.FooterWidth = 1008;
-		this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Normal;
+		this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 		this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.HeaderFixedCells"));
 		this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.HeaderFixedCells1"));
 		this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.HeaderFixedCells2"));
@@ -646,7 +646,7 @@ public class Table_KOA112 : FormMDIBase
 		this.rowList1.TabIndex = 3;
 		this.rowList1.Text = "rowList1";
 		this.row2.BackColor = System.Drawing.Color.LightGray;
-		this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Orange;
+		this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 		this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row2.Cells"));
 		this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row2.Cells1"));
 		this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row2.Cells2"));

@@ -117,8 +117,8 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.CalcRowCell;
-			((System.Collections.ArrayList)(this.row1.Cells)).AddRange(new object[] {
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
+			this.row1.Cells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.Cell>(new object[] {
             ((object)(resources.GetObject("row1.Cells"))),
             ((object)(resources.GetObject("row1.Cells1"))),
             ((object)(resources.GetObject("row1.Cells2"))),
@@ -146,10 +146,10 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("row1.Cells24"))),
             ((object)(resources.GetObject("row1.Cells25"))),
             ((object)(resources.GetObject("row1.Cells26"))),
-            ((object)(resources.GetObject("row1.Cells27")))});
+            ((object)(resources.GetObject("row1.Cells27")))}));
 			this.row1.DataManager = null;
 			this.row1.Editor = null;
-			((System.Collections.ArrayList)(this.row1.FixedCells)).AddRange(new object[] {
+			this.row1.FixedCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.FixedCell>(new object[] {
             ((object)(resources.GetObject("row1.FixedCells"))),
             ((object)(resources.GetObject("row1.FixedCells1"))),
             ((object)(resources.GetObject("row1.FixedCells2"))),
@@ -162,7 +162,7 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("row1.FixedCells9"))),
             ((object)(resources.GetObject("row1.FixedCells10"))),
             ((object)(resources.GetObject("row1.FixedCells11"))),
-            ((object)(resources.GetObject("row1.FixedCells12")))});
+            ((object)(resources.GetObject("row1.FixedCells12")))}));
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
 			this.row1.IsAtrCalc = false;
 			this.row1.IsMoveControl = true;
@@ -197,13 +197,13 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.DataRows = null;
 			this.rowList1.DesignRowCount = 7;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
-			((System.Collections.ArrayList)(this.rowList1.FooterCells)).AddRange(new object[] {
+			this.rowList1.FooterCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.Cell>(new object[] {
             ((object)(resources.GetObject("rowList1.FooterCells"))),
             ((object)(resources.GetObject("rowList1.FooterCells1"))),
             ((object)(resources.GetObject("rowList1.FooterCells2"))),
             ((object)(resources.GetObject("rowList1.FooterCells3"))),
-            ((object)(resources.GetObject("rowList1.FooterCells4")))});
-			((System.Collections.ArrayList)(this.rowList1.FooterFixedCells)).AddRange(new object[] {
+            ((object)(resources.GetObject("rowList1.FooterCells4")))}));
+			this.rowList1.FooterFixedCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.FixedCell>(new object[] {
             ((object)(resources.GetObject("rowList1.FooterFixedCells"))),
             ((object)(resources.GetObject("rowList1.FooterFixedCells1"))),
             ((object)(resources.GetObject("rowList1.FooterFixedCells2"))),
@@ -220,11 +220,11 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("rowList1.FooterFixedCells13"))),
             ((object)(resources.GetObject("rowList1.FooterFixedCells14"))),
             ((object)(resources.GetObject("rowList1.FooterFixedCells15"))),
-            ((object)(resources.GetObject("rowList1.FooterFixedCells16")))});
+            ((object)(resources.GetObject("rowList1.FooterFixedCells16")))}));
 			this.rowList1.FooterHeight = 41;
 			this.rowList1.FooterWidth = 1046;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Table;
-			((System.Collections.ArrayList)(this.rowList1.HeaderFixedCells)).AddRange(new object[] {
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
+			this.rowList1.HeaderFixedCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.FixedCell>(new object[] {
             ((object)(resources.GetObject("rowList1.HeaderFixedCells"))),
             ((object)(resources.GetObject("rowList1.HeaderFixedCells1"))),
             ((object)(resources.GetObject("rowList1.HeaderFixedCells2"))),
@@ -245,11 +245,11 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("rowList1.HeaderFixedCells17"))),
             ((object)(resources.GetObject("rowList1.HeaderFixedCells18"))),
             ((object)(resources.GetObject("rowList1.HeaderFixedCells19"))),
-            ((object)(resources.GetObject("rowList1.HeaderFixedCells20")))});
+            ((object)(resources.GetObject("rowList1.HeaderFixedCells20")))}));
 			this.rowList1.HeaderHeight = 41;
 			this.rowList1.HeaderWidth = 1046;
 			this.rowList1.Location = new System.Drawing.Point(1, 380);
-			((System.Collections.ArrayList)(this.rowList1.MeisaiCells)).AddRange(new object[] {
+			this.rowList1.MeisaiCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.Cell>(new object[] {
             ((object)(resources.GetObject("rowList1.MeisaiCells"))),
             ((object)(resources.GetObject("rowList1.MeisaiCells1"))),
             ((object)(resources.GetObject("rowList1.MeisaiCells2"))),
@@ -276,8 +276,8 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("rowList1.MeisaiCells23"))),
             ((object)(resources.GetObject("rowList1.MeisaiCells24"))),
             ((object)(resources.GetObject("rowList1.MeisaiCells25"))),
-            ((object)(resources.GetObject("rowList1.MeisaiCells26")))});
-			((System.Collections.ArrayList)(this.rowList1.MeisaiFixedCells)).AddRange(new object[] {
+            ((object)(resources.GetObject("rowList1.MeisaiCells26")))}));
+			this.rowList1.MeisaiFixedCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.FixedCell>(new object[] {
             ((object)(resources.GetObject("rowList1.MeisaiFixedCells"))),
             ((object)(resources.GetObject("rowList1.MeisaiFixedCells1"))),
             ((object)(resources.GetObject("rowList1.MeisaiFixedCells2"))),
@@ -285,7 +285,7 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("rowList1.MeisaiFixedCells4"))),
             ((object)(resources.GetObject("rowList1.MeisaiFixedCells5"))),
             ((object)(resources.GetObject("rowList1.MeisaiFixedCells6"))),
-            ((object)(resources.GetObject("rowList1.MeisaiFixedCells7")))});
+            ((object)(resources.GetObject("rowList1.MeisaiFixedCells7")))}));
 			this.rowList1.Name = "rowList1";
 			this.rowList1.RowCursorWidth = 15;
 			this.rowList1.ShowColumnCursor = false;
@@ -297,8 +297,8 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.CalcRowCell;
-			((System.Collections.ArrayList)(this.row2.Cells)).AddRange(new object[] {
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
+			this.row2.Cells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.Cell>(new object[] {
             ((object)(resources.GetObject("row2.Cells"))),
             ((object)(resources.GetObject("row2.Cells1"))),
             ((object)(resources.GetObject("row2.Cells2"))),
@@ -319,10 +319,10 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("row2.Cells17"))),
             ((object)(resources.GetObject("row2.Cells18"))),
             ((object)(resources.GetObject("row2.Cells19"))),
-            ((object)(resources.GetObject("row2.Cells20")))});
+            ((object)(resources.GetObject("row2.Cells20")))}));
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
-			((System.Collections.ArrayList)(this.row2.FixedCells)).AddRange(new object[] {
+			this.row2.FixedCells.AddRange(System.Linq.Enumerable.Cast<JalvaTia.Lambda.Controls.FixedCell>(new object[] {
             ((object)(resources.GetObject("row2.FixedCells"))),
             ((object)(resources.GetObject("row2.FixedCells1"))),
             ((object)(resources.GetObject("row2.FixedCells2"))),
@@ -347,7 +347,7 @@ namespace JalvaTia.Shotoku35
             ((object)(resources.GetObject("row2.FixedCells21"))),
             ((object)(resources.GetObject("row2.FixedCells22"))),
             ((object)(resources.GetObject("row2.FixedCells23"))),
-            ((object)(resources.GetObject("row2.FixedCells24")))});
+            ((object)(resources.GetObject("row2.FixedCells24")))}));
 			this.row2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
 			this.row2.IsAtrCalc = false;
 			this.row2.IsMoveControl = true;

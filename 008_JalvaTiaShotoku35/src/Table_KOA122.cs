@@ -138,7 +138,7 @@ namespace JalvaTia.Shotoku35
 							// footer is enterable, else to the last column of the grid.
 							if (rowList_.footer.IsMoveCell("KOA122_T_2_1_1") || rowList_.footer.IsMoveCell("KOA122_T_2_2_1") || rowList_.footer.IsMoveCell("KOA122_T_2_3_1") || rowList_.footer.IsMoveCell("KOA122_T_2_1_2") || rowList_.footer.IsMoveCell("KOA122_T_2_3_2"))
 							{
-								mdi_.MoveFieldNo("KOA122_T_2_3_2", CellMove.LEFT); // 2005/12/14 KOA122は,LYPのみ入力可なので,左カーソルにする
+								mdi_.MoveFieldNo("KOA122_T_2_3_2", CellMove.cmLeft); // 2005/12/14 KOA122は,LYPのみ入力可なので,左カーソルにする
 							}
 							else
 							{
@@ -162,7 +162,7 @@ namespace JalvaTia.Shotoku35
 						{
 							if (rowList_.footer.IsMoveCell("KOA122_T_2_1_1") || rowList_.footer.IsMoveCell("KOA122_T_2_2_1") || rowList_.footer.IsMoveCell("KOA122_T_2_3_1") || rowList_.footer.IsMoveCell("KOA122_T_2_1_2") || rowList_.footer.IsMoveCell("KOA122_T_2_3_2"))
 							{
-								mdi_.MoveFieldNo("KOA122_T_2_3_2", CellMove.LEFT); // 2005/12/14 KOA122は,LYPのみ入力可なので,左カーソルにする
+								mdi_.MoveFieldNo("KOA122_T_2_3_2", CellMove.cmLeft); // 2005/12/14 KOA122は,LYPのみ入力可なので,左カーソルにする
 							}
 							else
 							{
@@ -190,7 +190,7 @@ namespace JalvaTia.Shotoku35
 							// default move handles it.
 							if (mdi_.GetIsFirstRow())
 							{
-								mdi_.MoveFieldNo("KOA122_T_1_16_10", CellMove.LEFT); // 2005/12/14 KOA122は,LYPのみ入力可なので,左カーソルにする
+								mdi_.MoveFieldNo("KOA122_T_1_16_10", CellMove.cmLeft); // 2005/12/14 KOA122は,LYPのみ入力可なので,左カーソルにする
 								e_.Handled = true;
 							}
 						}
@@ -297,7 +297,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.yellowgreen;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -535,7 +535,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.yellowgreen;
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells"))));
             this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells1"))));
             this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells2"))));
@@ -701,7 +701,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells17"))));
             this.rowList1.FooterHeight = 41;
             this.rowList1.FooterWidth = 1008;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.FreeRow;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));

@@ -274,7 +274,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells16")));
             this.rowList1.FooterHeight = 41;
             this.rowList1.FooterWidth = 1044;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.GRID;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells")));
             this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1")));
             this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2")));

@@ -116,7 +116,7 @@ namespace JalvaTia.Shotoku35 {
                     // otherwise to the last detail cell.
                     if ((e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Enter)) || e_.KeyEventArgs.KeyCode == Keys.Up) {
                         if (rowList1.footer.IsMoveCell("KOA131_T_2_1_2") || rowList1.footer.IsMoveCell("KOA131_T_2_2_1") || rowList1.footer.IsMoveCell("KOA131_T_2_2_2") || rowList1.footer.IsMoveCell("KOA131_T_2_3_2")) {
-                            MoveFieldNo("KOA131_T_2_3_2", CellMove.CURRENT);   //№２支払者の所在地・商号又は名称／№２支払者の所在地
+                            MoveFieldNo("KOA131_T_2_3_2", CellMove.cmStay);   //№２支払者の所在地・商号又は名称／№２支払者の所在地
                         } else {
                             MoveFieldNo(rowList1, "KOA222_D_1_C18", false);
                         }
@@ -141,7 +141,7 @@ namespace JalvaTia.Shotoku35 {
                 case "KOA131_T_5_10_1":  //５－１０（分周期パンチ欄）特定扶養親族
                     if (e_.KeyEventArgs.KeyCode == Keys.Up) {
                         if (rowList1.footer.IsMoveCell("KOA131_T_2_1_2") || rowList1.footer.IsMoveCell("KOA131_T_2_2_1") || rowList1.footer.IsMoveCell("KOA131_T_2_2_2") || rowList1.footer.IsMoveCell("KOA131_T_2_3_2")) {
-                            MoveFieldNo("KOA131_T_2_3_2", CellMove.CURRENT);   //№２支払者の所在地・商号又は名称／№２支払者の所在地
+                            MoveFieldNo("KOA131_T_2_3_2", CellMove.cmStay);   //№２支払者の所在地・商号又は名称／№２支払者の所在地
                         } else {
                             MoveFieldNo(rowList1, "KOA222_D_1_C18", false);
                         }
@@ -158,13 +158,13 @@ namespace JalvaTia.Shotoku35 {
                     // Only on the first detail row does Shift+Tab leave the list for the header
                     // field above.
                     if (e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Enter) && GetIsFirstRow()) {
-                        MoveFieldNo("KOA131_T_6_2_21", CellMove.CURRENT);    //被災者の被災当時の住民登録  前年の市町村名
+                        MoveFieldNo("KOA131_T_6_2_21", CellMove.cmStay);    //被災者の被災当時の住民登録  前年の市町村名
                         e_.Handled = true;
                     }
                     break;
                 case "KOA131_T_2_0_1":  //住　　　　　所
                     if (e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Enter)) {
-                        MoveFieldNo("KOA131_T_1_3_3", CellMove.CURRENT);    //商工会電話番号
+                        MoveFieldNo("KOA131_T_1_3_3", CellMove.cmStay);    //商工会電話番号
                         e_.Handled = true;
                     }
                     break;
@@ -213,7 +213,7 @@ namespace JalvaTia.Shotoku35 {
                 if (strs.Length < 5) {
                     Rows rows = rowList1.meisai;
                     int rowNum = rows.CurrentRowNum;
-                    state.IsLength = rows.GridType == MeisaiType.BODY_LENGTH;
+                    state.IsLength = rows.GridType == MeisaiType.縦明細;
                     state.IsSide = !state.IsLength;
                     // Moving up is blocked on the first row and also on the final row.
                     state.IsTop = !GetIsFirstRow() && GetIsFinalRow() == false;
@@ -316,7 +316,7 @@ namespace JalvaTia.Shotoku35 {
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.BLACK_GREEN;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -359,7 +359,7 @@ namespace JalvaTia.Shotoku35 {
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.BLACK_GREEN;
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells"))));
             this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells1"))));
             this.row2.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells2"))));
@@ -497,7 +497,7 @@ namespace JalvaTia.Shotoku35 {
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells5"))));
             this.rowList1.FooterHeight = 41;
             this.rowList1.FooterWidth = 926;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.BODY_LENGTH;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -587,7 +587,7 @@ namespace JalvaTia.Shotoku35 {
             // row3
             // 
             this.row3.BackColor = System.Drawing.Color.LightGray;
-            this.row3.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.BLACK_GREEN;
+            this.row3.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row3.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row3.Cells"))));
             this.row3.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row3.Cells1"))));
             this.row3.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row3.Cells2"))));

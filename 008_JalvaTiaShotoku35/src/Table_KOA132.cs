@@ -360,7 +360,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells22"))));
             this.rowList1.FooterHeight = 81;
             this.rowList1.FooterWidth = 1008;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.NONE;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -489,7 +489,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.OBI1;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -686,7 +686,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.OBI1;
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row2.DataManager = null;
             this.row2.Editor = null;
             this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));

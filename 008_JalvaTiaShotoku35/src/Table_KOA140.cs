@@ -48,7 +48,7 @@ namespace JalvaTia.Shotoku35 {
             this.laRadioGroup1.SuspendLayout();
             base.SuspendLayout();
             this.row1.BackColor = Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.Orange;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             this.row1.Cells.Add((Cell) resources.GetObject("row1.Cells"));
             this.row1.Cells.Add((Cell) resources.GetObject("row1.Cells1"));
             this.row1.Cells.Add((Cell) resources.GetObject("row1.Cells2"));

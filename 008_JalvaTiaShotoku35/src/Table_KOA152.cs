@@ -243,7 +243,7 @@ namespace JalvaTia.Shotoku35
                             {
                                 // Shift+Tab or Shift+Enter from the first row's first cell goes
                                 // back to the header field that Tab leaves for C1.
-                                this.MoveFieldNo("KOA152_T_6_1_1", CellMove.InBeforeRow);
+                                this.MoveFieldNo("KOA152_T_6_1_1", CellMove.cmPrev);
                                 e_.Handled = true;
                             }
                         }

@@ -139,7 +139,7 @@ namespace JalvaTia.Shotoku35
             this.laCheckBox3 = new laCheckBox();
             base.SuspendLayout();
             this.row1.BackColor = Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.CELL;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             for (int i = 0; i < 165; i++)
             {
                 this.row1.Cells.Add((Cell)resources.GetObject((i == 0) ? "row1.Cells" : ("row1.Cells" + i)));

@@ -240,7 +240,7 @@ namespace JalvaTia.Shotoku35
 							|| e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return
 							|| e_.KeyEventArgs.KeyCode == Keys.Up)
 						{
-							mdi_.MoveFieldNo("KOA213_T_1_6_5", JalvaTia.Lambda.Controls.CellMove.Up);
+							mdi_.MoveFieldNo("KOA213_T_1_6_5", JalvaTia.Lambda.Controls.CellMove.cmUp);
 							e_.Handled = true;
 						}
 
@@ -254,7 +254,7 @@ namespace JalvaTia.Shotoku35
 					case "KOA213_T_4_4_1":
 						if(e_.KeyEventArgs.KeyCode == Keys.Up)
 						{
-							mdi_.MoveFieldNo("KOA213_T_1_6_5", JalvaTia.Lambda.Controls.CellMove.Up);
+							mdi_.MoveFieldNo("KOA213_T_1_6_5", JalvaTia.Lambda.Controls.CellMove.cmUp);
 							e_.Handled = true;
 						}
 

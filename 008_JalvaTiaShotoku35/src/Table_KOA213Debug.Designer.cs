@@ -1,4 +1,3 @@
-using Hand.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using System.Data;
@@ -144,7 +143,7 @@ namespace JalvaTia.Shotoku35 {
 			this.rowList1.FooterFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.FooterFixedCells44"))));
 			this.rowList1.FooterHeight = 121;
 			this.rowList1.FooterWidth = 1044;
-			this.rowList1.GridType = MeisaiType.Normal;
+			this.rowList1.GridType = MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
 			this.rowList1.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
 			this.rowList1.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -215,7 +214,7 @@ namespace JalvaTia.Shotoku35 {
 			// row1
 			//
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = LaColorIndex.Calc;
+			this.row1.CalcColor = LaColorIndex.LightGray;
 			this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells"))));
 			this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells1"))));
 			this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells2"))));
@@ -370,7 +369,7 @@ namespace JalvaTia.Shotoku35 {
 			// row2
 			//
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = LaColorIndex.Calc;
+			this.row2.CalcColor = LaColorIndex.LightGray;
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
 			this.row2.FixedCells.Add(((FixedCell)(resources.GetObject("row2.FixedCells"))));

@@ -136,7 +136,7 @@ namespace JalvaTia.Shotoku35
                 }
                 // When no earlier column qualifies on the liabilities side, focus steps back
                 // leftward into the preceding section.
-                MoveFieldNo("KOA214_T_1_3_25", JalvaTia.Lambda.Controls.CellMove.LEFT);
+                MoveFieldNo("KOA214_T_1_3_25", JalvaTia.Lambda.Controls.CellMove.cmLeft);
             }
         }
 
@@ -233,7 +233,7 @@ namespace JalvaTia.Shotoku35
             this.laTextBox1 = new JalvaTia.Lambda.Controls.laTextBox();
             base.SuspendLayout();
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Opacity40P;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((Cell) (resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((Cell) (resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((Cell) (resources.GetObject("row1.Cells2"))));

@@ -92,7 +92,7 @@ namespace JalvaTia.Shotoku35
 								this.rowList1.footer.IsMoveCell("KOA222_T_1_2_2") ||
 								this.rowList1.footer.IsMoveCell("KOA222_T_1_3_2"))
 							{
-								this.MoveFieldNo("KOA222_T_1_3_2",CellMove.UpCell);
+								this.MoveFieldNo("KOA222_T_1_3_2",CellMove.cmUp);
 							}
 							else
 							{
@@ -114,7 +114,7 @@ namespace JalvaTia.Shotoku35
 								this.rowList1.footer.IsMoveCell("KOA222_T_1_2_2") ||
 								this.rowList1.footer.IsMoveCell("KOA222_T_1_3_2"))
 							{
-								this.MoveFieldNo("KOA222_T_1_3_2",CellMove.UpCell);
+								this.MoveFieldNo("KOA222_T_1_3_2",CellMove.cmUp);
 							}
 							else
 							{
@@ -206,7 +206,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells5"))));
 			this.rowList1.FooterHeight = 41;
 			this.rowList1.FooterWidth = 909;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Gridlike;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -261,7 +261,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Gray;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -401,7 +401,7 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Gray;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
 			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));

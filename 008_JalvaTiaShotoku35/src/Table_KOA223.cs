@@ -170,7 +170,7 @@ namespace JalvaTia.Shotoku35
 							(e_.KeyEventArgs.Shift == true && e_.KeyEventArgs.KeyCode == Keys.Enter) ||
 							(e_.KeyEventArgs.KeyCode == Keys.Up))
 						{
-							mdi_.MoveFieldNo("KOA223_T_1_6_7", CellMove.Up);
+							mdi_.MoveFieldNo("KOA223_T_1_6_7", CellMove.cmUp);
 							e_.Handled = true;
 						}
 						break;
@@ -181,7 +181,7 @@ namespace JalvaTia.Shotoku35
 					case "KOA223_T_2_5_2": //工具、器具及び備品
 						if ((e_.KeyEventArgs.KeyCode == Keys.Up))
 						{
-							mdi_.MoveFieldNo("KOA223_T_1_6_7", CellMove.Up);
+							mdi_.MoveFieldNo("KOA223_T_1_6_7", CellMove.cmUp);
 							e_.Handled = true;
 						}
 						break;
@@ -404,7 +404,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells52"))));
 			this.rowList1.FooterHeight = 181;
 			this.rowList1.FooterWidth = 1008;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.DGrid;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -474,7 +474,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.ReadOnly;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -633,7 +633,7 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.ReadOnly;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
 			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));

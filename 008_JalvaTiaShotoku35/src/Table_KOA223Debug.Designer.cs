@@ -103,7 +103,7 @@ namespace JalvaTia.Shotoku35 {
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells44"))));
             this.rowList1.FooterHeight = 121;
             this.rowList1.FooterWidth = 1044;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.CELL;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -174,7 +174,7 @@ namespace JalvaTia.Shotoku35 {
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.CALC_ONLY;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
@@ -333,7 +333,7 @@ namespace JalvaTia.Shotoku35 {
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.CALC_ONLY;
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row2.DataManager = null;
             this.row2.Editor = null;
             this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));

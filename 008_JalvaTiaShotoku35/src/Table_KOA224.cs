@@ -142,8 +142,8 @@ namespace JalvaTia.Shotoku35
 				else
 				{
 					// Leaving the first right field backward lands on a field of the previous
-					// section, hence CellMove.Prev.
-					this.MoveFieldNo("KOA224_T_1_3_25", CellMove.Prev);
+					// section, hence CellMove.cmPrev.
+					this.MoveFieldNo("KOA224_T_1_3_25", CellMove.cmPrev);
 				}
 			}
 		}
@@ -244,7 +244,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.BackGround;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));

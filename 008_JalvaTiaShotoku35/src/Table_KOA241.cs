@@ -77,7 +77,7 @@ namespace JalvaTia.Shotoku35
             // row1
             row1.BackColor = Color.LightGray;
             row1.CalcColor 
-                = LaColorIndex.Yellow;
+                = LaColorIndex.LightGray;
             row1.Cells.Add((Cell) manager.GetObject("row1.Cells"));
             row1.Cells.Add((Cell) manager.GetObject("row1.Cells1"));
             row1.Cells.Add((Cell) manager.GetObject("row1.Cells2"));

@@ -156,7 +156,7 @@ namespace JalvaTia.Shotoku35
                             || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Enter)
                             || (e_.KeyEventArgs.KeyCode == Keys.Up))
                         {
-                            mdi_.MoveFieldNo("KOA243_T_1_6_5", CellMove.BEFORE);
+                            mdi_.MoveFieldNo("KOA243_T_1_6_5", CellMove.cmPrev);
                             e_.Handled = true;
                         }
                         break;
@@ -171,7 +171,7 @@ namespace JalvaTia.Shotoku35
                     case "KOA243_T_2_14_1": //生年月日
                         if (e_.KeyEventArgs.KeyCode == Keys.Up)
                         {
-                            mdi_.MoveFieldNo("KOA243_T_1_6_5", CellMove.BEFORE);
+                            mdi_.MoveFieldNo("KOA243_T_1_6_5", CellMove.cmPrev);
                             e_.Handled = true;
                         }
                         break;
@@ -365,7 +365,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.FooterFixedCells47"))));
             this.rowList1.FooterHeight = 141;
             this.rowList1.FooterWidth = 1008;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.HORIZONTAL;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.横明細;
             this.rowList1.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -435,7 +435,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.TEXTBOX_KEYINPUT_NONCHANGE;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells2"))));
@@ -664,7 +664,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.TEXTBOX_KEYINPUT_NONCHANGE;
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row2.DataManager = null;
             this.row2.Editor = null;
             this.row2.FixedCells.Add(((FixedCell)(resources.GetObject("row2.FixedCells"))));

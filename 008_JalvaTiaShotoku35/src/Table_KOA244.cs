@@ -145,7 +145,7 @@ namespace JalvaTia.Shotoku35
                 else
                 {
                     // Going back from the first capital cell, focus moves left to KOA244_T_4_3_25.
-                    this.MoveFieldNo("KOA244_T_4_3_25", CellMove.LEFT);
+                    this.MoveFieldNo("KOA244_T_4_3_25", CellMove.cmLeft);
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Z;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));

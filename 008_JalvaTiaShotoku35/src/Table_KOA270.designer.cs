@@ -154,7 +154,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.FooterFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.FooterFixedCells4"));
 			this.rowList1.FooterHeight = 21;
 			this.rowList1.FooterWidth = 1000;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Normal;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.HeaderFixedCells"));
 			this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.HeaderFixedCells1"));
 			this.rowList1.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList1.HeaderFixedCells2"));
@@ -193,7 +193,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Y;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.DataManager = null;
 			this.row1.Editor = null;
 			this.row1.FixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("row1.FixedCells"));
@@ -214,7 +214,7 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Y;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
 			this.row2.FixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("row2.FixedCells"));
@@ -248,7 +248,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList2.FooterFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList2.FooterFixedCells1"));
 			this.rowList2.FooterHeight = 21;
 			this.rowList2.FooterWidth = 545;
-			this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Normal;
+			this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList2.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList2.HeaderFixedCells"));
 			this.rowList2.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList2.HeaderFixedCells1"));
 			this.rowList2.HeaderFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)resources.GetObject("rowList2.HeaderFixedCells2"));
@@ -272,7 +272,7 @@ namespace JalvaTia.Shotoku35
 			// row3
 			// 
 			this.row3.BackColor = System.Drawing.Color.LightGray;
-			this.row3.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Y;
+			this.row3.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row3.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row3.Cells"));
 			this.row3.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row3.Cells1"));
 			this.row3.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row3.Cells2"));

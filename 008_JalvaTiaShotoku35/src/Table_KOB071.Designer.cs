@@ -35,7 +35,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = Lambda.Controls.LaColorIndex.DarkOrange;
+            this.row1.CalcColor = Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add(((Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
             this.row1.Cells.Add(((Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
             this.row1.Cells.Add(((Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));

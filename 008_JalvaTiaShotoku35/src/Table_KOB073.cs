@@ -172,7 +172,7 @@ namespace JalvaTia.Shotoku35
 
                 // アクティブになっているフィールド番号が、その行のフィールド番号のどれかと一致するか否か
 
-                ArrayList al = ShotokuUtility.GetRowFieldNo(formName, activeRecord);
+                ArrayList al = new ArrayList(ShotokuUtility.GetRowFieldNo(formName, activeRecord));
                 foreach (string str in al)
                 {
                     string[] stmp1 = str.Split(new char[] { '_' });
@@ -261,7 +261,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Calc;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.DataManager = null;
             this.row1.Editor = null;
             this.row1.FixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells")));
@@ -327,7 +327,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Calc;            this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells")));
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;            this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells")));
             this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells1")));
             this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells2")));
             this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells3")));
@@ -851,7 +851,7 @@ namespace JalvaTia.Shotoku35
             // row3
             // 
             this.row3.BackColor = System.Drawing.Color.LightGray;
-            this.row3.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Calc;
+            this.row3.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row3.DataManager = null;
             this.row3.Editor = null;
             this.row3.FixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row3.FixedCells")));
@@ -917,7 +917,7 @@ namespace JalvaTia.Shotoku35
             // row4
             // 
             this.row4.BackColor = System.Drawing.Color.LightGray;
-            this.row4.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Calc;
+            this.row4.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row4.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row4.Cells")));
             this.row4.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row4.Cells1")));
             this.row4.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row4.Cells2")));

@@ -416,7 +416,7 @@ namespace JalvaTia.Shotoku35
             // row7
             // 
             this.row7.BackColor = System.Drawing.Color.LightGray;
-            this.row7.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.ExpressionColor;
+            this.row7.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row7.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row7.Cells"))));
             this.row7.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row7.Cells1"))));
             this.row7.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row7.Cells2"))));
@@ -850,7 +850,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells2"))));
             this.rowList1.FooterHeight = 21;
             this.rowList1.FooterWidth = 790;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Grid;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -973,7 +973,7 @@ namespace JalvaTia.Shotoku35
             this.rowList2.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells1"))));
             this.rowList2.FooterHeight = 21;
             this.rowList2.FooterWidth = 774;
-            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Grid;
+            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells"))));
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells1"))));
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells2"))));
@@ -1049,7 +1049,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.ExpressionColor;
+            this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row1.DataManager = null;
             this.row1.Editor = null;
             this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells"))));
@@ -1071,7 +1071,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.ExpressionColor;
+            this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.row2.DataManager = null;
             this.row2.Editor = null;
             this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));

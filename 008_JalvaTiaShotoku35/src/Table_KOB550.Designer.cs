@@ -136,7 +136,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor=System.Drawing.Color.LightGray;
-			this.row1.CalcColor=JalvaTia.Lambda.Controls.LaColorIndex.Calculate;
+			this.row1.CalcColor=JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells")));
 			this.row1.DataManager=null;
 			this.row1.Editor=null;
@@ -194,7 +194,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.FooterFixedCells.Add((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells1")));
 			this.rowList1.FooterHeight=402;
 			this.rowList1.FooterWidth=97;
-			this.rowList1.GridType=JalvaTia.Lambda.Controls.MeisaiType.Meisai;
+			this.rowList1.GridType=JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderCells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells")));
 			this.rowList1.HeaderCells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells1")));
 			this.rowList1.HeaderCells.Add((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells2")));

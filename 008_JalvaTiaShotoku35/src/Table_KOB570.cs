@@ -121,7 +121,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.Gray;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             this.row1.Cells.Add((Cell)resources.GetObject("row1.Cells"));
             this.row1.Cells.Add((Cell)resources.GetObject("row1.Cells1"));
             this.row1.Cells.Add((Cell)resources.GetObject("row1.Cells2"));
@@ -270,7 +270,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.FooterFixedCells.Add((FixedCell)resources.GetObject("rowList1.FooterFixedCells1"));
             this.rowList1.FooterHeight = 21;
             this.rowList1.FooterWidth = 748;
-            this.rowList1.GridType = MeisaiType.Normal;
+            this.rowList1.GridType = MeisaiType.縦明細;
             this.rowList1.HeaderFixedCells.Add((FixedCell)resources.GetObject("rowList1.HeaderFixedCells"));
             this.rowList1.HeaderFixedCells.Add((FixedCell)resources.GetObject("rowList1.HeaderFixedCells1"));
             this.rowList1.HeaderFixedCells.Add((FixedCell)resources.GetObject("rowList1.HeaderFixedCells2"));
@@ -306,7 +306,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = Color.LightGray;
-            this.row2.CalcColor = LaColorIndex.Gray;
+            this.row2.CalcColor = LaColorIndex.LightGray;
             this.row2.DataManager = null;
             this.row2.Editor = null;
             this.row2.FixedCells.Add((FixedCell)resources.GetObject("row2.FixedCells"));

@@ -134,7 +134,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.シルバー;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.DataManager = null;
 			this.row1.Editor = null;
 			this.row1.FixedCells.AddRange(new JalvaTia.Lambda.Controls.FixedCell[] {
@@ -175,7 +175,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
 			this.rowList1.FooterHeight = 1;
 			this.rowList1.FooterWidth = 559;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Grid;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.AddRange(new JalvaTia.Lambda.Controls.FixedCell[] {
 			((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))),
 			((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))),
@@ -213,7 +213,7 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.シルバー;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row2.Cells.AddRange(new JalvaTia.Lambda.Controls.Cell[] {
 			((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells"))),
 			((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row2.Cells1"))),

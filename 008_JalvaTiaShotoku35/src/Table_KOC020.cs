@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Design = JalvaTia.Lambda.WindowsDesign;
 
 namespace JalvaTia.Shotoku35
 {
@@ -330,7 +329,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList1.FooterHeight = 0;
             this.rowList1.FooterWidth = 768;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.SelectList;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 768;
             this.rowList1.Location = new System.Drawing.Point(3, 3);
@@ -577,7 +576,7 @@ namespace JalvaTia.Shotoku35
             this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList3.FooterHeight = 0;
             this.rowList3.FooterWidth = 694;
-            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.SelectList;
+            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList3.HeaderHeight = 0;
             this.rowList3.HeaderWidth = 694;
             this.rowList3.Location = new System.Drawing.Point(3, 1003);
@@ -628,7 +627,7 @@ namespace JalvaTia.Shotoku35
             this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList4.FooterHeight = 0;
             this.rowList4.FooterWidth = 754;
-            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.SelectList;
+            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList4.HeaderHeight = 0;
             this.rowList4.HeaderWidth = 754;
             this.rowList4.Location = new System.Drawing.Point(3, 1104);
@@ -763,7 +762,7 @@ namespace JalvaTia.Shotoku35
             this.rowList5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList5.FooterHeight = 0;
             this.rowList5.FooterWidth = 695;
-            this.rowList5.GridType = JalvaTia.Lambda.Controls.MeisaiType.SelectList;
+            this.rowList5.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList5.HeaderHeight = 0;
             this.rowList5.HeaderWidth = 695;
             this.rowList5.Location = new System.Drawing.Point(3, 1524);
@@ -822,7 +821,7 @@ namespace JalvaTia.Shotoku35
             this.rowList6.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList6.FooterHeight = 0;
             this.rowList6.FooterWidth = 717;
-            this.rowList6.GridType = JalvaTia.Lambda.Controls.MeisaiType.SelectList;
+            this.rowList6.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList6.HeaderHeight = 0;
             this.rowList6.HeaderWidth = 717;
             this.rowList6.Location = new System.Drawing.Point(3, 1670);
@@ -879,7 +878,7 @@ namespace JalvaTia.Shotoku35
             this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList2.FooterHeight = 0;
             this.rowList2.FooterWidth = 694;
-            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.SelectList;
+            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList2.HeaderHeight = 0;
             this.rowList2.HeaderWidth = 694;
             this.rowList2.Location = new System.Drawing.Point(3, 863);

@@ -153,7 +153,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList1.FooterHeight = 0;
             this.rowList1.FooterWidth = 835;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Type4;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 835;
             this.rowList1.Location = new System.Drawing.Point(3, 3);

@@ -159,7 +159,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList1.FooterHeight = 1;
             this.rowList1.FooterWidth = 685;
-            this.rowList1.GridType = MeisaiType.Wpf;
+            this.rowList1.GridType = MeisaiType.縦明細;
             this.rowList1.HeaderHeight = 1;
             this.rowList1.HeaderWidth = 685;
             this.rowList1.Location = new System.Drawing.Point(3, 3);
@@ -559,7 +559,7 @@ namespace JalvaTia.Shotoku35
             this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList2.FooterHeight = 1;
             this.rowList2.FooterWidth = 762;
-            this.rowList2.GridType = MeisaiType.Wpf;
+            this.rowList2.GridType = MeisaiType.縦明細;
             this.rowList2.HeaderHeight = 1;
             this.rowList2.HeaderWidth = 762;
             this.rowList2.Location = new System.Drawing.Point(3, 3);
@@ -980,7 +980,7 @@ namespace JalvaTia.Shotoku35
             this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList3.FooterHeight = 1;
             this.rowList3.FooterWidth = 760;
-            this.rowList3.GridType = MeisaiType.Wpf;
+            this.rowList3.GridType = MeisaiType.縦明細;
             this.rowList3.HeaderHeight = 1;
             this.rowList3.HeaderWidth = 760;
             this.rowList3.Location = new System.Drawing.Point(3, 3);
@@ -1178,7 +1178,7 @@ namespace JalvaTia.Shotoku35
             this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList4.FooterHeight = 1;
             this.rowList4.FooterWidth = 750;
-            this.rowList4.GridType = MeisaiType.Wpf;
+            this.rowList4.GridType = MeisaiType.縦明細;
             this.rowList4.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList4.HeaderFixedCells"))));
             this.rowList4.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList4.HeaderFixedCells1"))));
             this.rowList4.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList4.HeaderFixedCells2"))));
@@ -1303,7 +1303,7 @@ namespace JalvaTia.Shotoku35
             this.rowList7.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList7.FooterHeight = 1;
             this.rowList7.FooterWidth = 555;
-            this.rowList7.GridType = MeisaiType.Wpf;
+            this.rowList7.GridType = MeisaiType.縦明細;
             this.rowList7.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList7.HeaderFixedCells"))));
             this.rowList7.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList7.HeaderFixedCells1"))));
             this.rowList7.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList7.HeaderFixedCells2"))));
@@ -1443,7 +1443,7 @@ namespace JalvaTia.Shotoku35
             this.rowList5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList5.FooterHeight = 1;
             this.rowList5.FooterWidth = 700;
-            this.rowList5.GridType = MeisaiType.Wpf;
+            this.rowList5.GridType = MeisaiType.縦明細;
             this.rowList5.HeaderHeight = 1;
             this.rowList5.HeaderWidth = 700;
             this.rowList5.Location = new System.Drawing.Point(3, 3);
@@ -1606,7 +1606,7 @@ namespace JalvaTia.Shotoku35
             this.rowList6.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList6.FooterHeight = 1;
             this.rowList6.FooterWidth = 555;
-            this.rowList6.GridType = MeisaiType.Wpf;
+            this.rowList6.GridType = MeisaiType.縦明細;
             this.rowList6.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList6.HeaderFixedCells"))));
             this.rowList6.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList6.HeaderFixedCells1"))));
             this.rowList6.HeaderFixedCells.Add(((FixedCell)(resources.GetObject("rowList6.HeaderFixedCells2"))));

@@ -132,7 +132,7 @@ namespace JalvaTia.Shotoku35
 			this.laComboBox1.Size = new System.Drawing.Size(121, 21);
 			this.laComboBox1.TabIndex = 3;
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = LaColorIndex.Default;
+			this.row1.CalcColor = LaColorIndex.LightGray;
 			this.row1.DataManager = null;
 			this.row1.Editor = null;
 			this.row1.FixedCells.Add((FixedCell)componentResourceManager.GetObject("row1.FixedCells"));
@@ -192,7 +192,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList2.FooterFixedCells.Add((FixedCell)componentResourceManager.GetObject("rowList2.FooterFixedCells9"));
 			this.rowList2.FooterHeight = 81;
 			this.rowList2.FooterWidth = 861;
-			this.rowList2.GridType = MeisaiType.PICKUP;
+			this.rowList2.GridType = MeisaiType.縦明細;
 			this.rowList2.HeaderCells.Add((Cell)componentResourceManager.GetObject("rowList2.HeaderCells"));
 			this.rowList2.HeaderFixedCells.Add((FixedCell)componentResourceManager.GetObject("rowList2.HeaderFixedCells"));
 			this.rowList2.HeaderFixedCells.Add((FixedCell)componentResourceManager.GetObject("rowList2.HeaderFixedCells1"));
@@ -279,7 +279,7 @@ namespace JalvaTia.Shotoku35
 			this.laTextBox2.Size = new System.Drawing.Size(100, 20);
 			this.laTextBox2.TabIndex = 8;
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = LaColorIndex.Default;
+			this.row2.CalcColor = LaColorIndex.LightGray;
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
 			this.row2.FixedCells.Add((FixedCell)componentResourceManager.GetObject("row2.FixedCells"));
@@ -321,7 +321,7 @@ namespace JalvaTia.Shotoku35
 			this.laTextBox5.Size = new System.Drawing.Size(100, 20);
 			this.laTextBox5.TabIndex = 13;
 			this.row3.BackColor = System.Drawing.Color.LightGray;
-			this.row3.CalcColor = LaColorIndex.Default;
+			this.row3.CalcColor = LaColorIndex.LightGray;
 			this.row3.Cells.Add((Cell)componentResourceManager.GetObject("row3.Cells"));
 			this.row3.Cells.Add((Cell)componentResourceManager.GetObject("row3.Cells1"));
 			this.row3.Cells.Add((Cell)componentResourceManager.GetObject("row3.Cells2"));
@@ -498,7 +498,7 @@ namespace JalvaTia.Shotoku35
 			this.row3.TabStop = false;
 			this.row3.Text = "row3";
 			this.row4.BackColor = System.Drawing.Color.LightGray;
-			this.row4.CalcColor = LaColorIndex.Default;
+			this.row4.CalcColor = LaColorIndex.LightGray;
 			this.row4.DataManager = null;
 			this.row4.Editor = null;
 			this.row4.FixedCells.Add((FixedCell)componentResourceManager.GetObject("row4.FixedCells"));
@@ -540,7 +540,7 @@ namespace JalvaTia.Shotoku35
 			this.panel1.Size = new System.Drawing.Size(644, 203);
 			this.panel1.TabIndex = 16;
 			this.row5.BackColor = System.Drawing.Color.LightGray;
-			this.row5.CalcColor = LaColorIndex.Default;
+			this.row5.CalcColor = LaColorIndex.LightGray;
 			this.row5.Cells.Add((Cell)componentResourceManager.GetObject("row5.Cells"));
 			this.row5.Cells.Add((Cell)componentResourceManager.GetObject("row5.Cells1"));
 			this.row5.Cells.Add((Cell)componentResourceManager.GetObject("row5.Cells2"));

@@ -204,7 +204,7 @@ namespace JalvaTia.Shotoku35
             this.rowList2.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells36"))));
             this.rowList2.FooterHeight = 281;
             this.rowList2.FooterWidth = 877;
-            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Normal;
+            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList2.HeaderCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.HeaderCells"))));
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells"))));
             this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells1"))));

@@ -47,7 +47,7 @@ namespace JalvaTia.Shotoku35
             this.laTextBox1 = new laTextBox();
             base.SuspendLayout();
             this.row1.BackColor = Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.Row2;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             this.row1.Cells.Add((Cell) resources.GetObject("row1.Cells"));
             this.row1.Cells.Add((Cell) resources.GetObject("row1.Cells1"));
             this.row1.Cells.Add((Cell) resources.GetObject("row1.Cells2"));

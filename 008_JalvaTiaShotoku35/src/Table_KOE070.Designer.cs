@@ -55,7 +55,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Light;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
 			this.row1.DataManager = null;
 			this.row1.Editor = null;
@@ -94,13 +94,13 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.ColumnCursorHeight = 0;
 			this.rowList1.CurrentRowNum = 0;
 			this.rowList1.DataRows = null;
-			this.rowList1.DesignRowCount = ((uint)(4u));
+			this.rowList1.DesignRowCount = 4;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells"))));
 			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells"))));
 			this.rowList1.FooterHeight = 21;
 			this.rowList1.FooterWidth = 532;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.GridStyle;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
 			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
@@ -144,13 +144,13 @@ namespace JalvaTia.Shotoku35
 			this.rowList2.ColumnCursorHeight = 0;
 			this.rowList2.CurrentRowNum = 0;
 			this.rowList2.DataRows = null;
-			this.rowList2.DesignRowCount = ((uint)(4u));
+			this.rowList2.DesignRowCount = 4;
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList2.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList2.FooterCells"))));
 			this.rowList2.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells"))));
 			this.rowList2.FooterHeight = 21;
 			this.rowList2.FooterWidth = 532;
-			this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.GridStyle;
+			this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells"))));
 			this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells1"))));
 			this.rowList2.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells2"))));
@@ -179,7 +179,7 @@ namespace JalvaTia.Shotoku35
 			// row2
 			// 
 			this.row2.BackColor = System.Drawing.Color.LightGray;
-			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Light;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row2.DataManager = null;
 			this.row2.Editor = null;
 			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));
@@ -222,7 +222,7 @@ namespace JalvaTia.Shotoku35
 			// row5
 			// 
 			this.row5.BackColor = System.Drawing.Color.LightGray;
-			this.row5.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Light;
+			this.row5.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row5.DataManager = null;
 			this.row5.Editor = null;
 			this.row5.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row5.FixedCells"))));
@@ -247,13 +247,13 @@ namespace JalvaTia.Shotoku35
 			this.rowList5.ColumnCursorHeight = 0;
 			this.rowList5.CurrentRowNum = 0;
 			this.rowList5.DataRows = null;
-			this.rowList5.DesignRowCount = ((uint)(4u));
+			this.rowList5.DesignRowCount = 4;
 			this.rowList5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList5.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList5.FooterCells"))));
 			this.rowList5.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.FooterFixedCells"))));
 			this.rowList5.FooterHeight = 21;
 			this.rowList5.FooterWidth = 532;
-			this.rowList5.GridType = JalvaTia.Lambda.Controls.MeisaiType.GridStyle;
+			this.rowList5.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList5.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.HeaderFixedCells"))));
 			this.rowList5.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.HeaderFixedCells1"))));
 			this.rowList5.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.HeaderFixedCells2"))));
@@ -304,7 +304,7 @@ namespace JalvaTia.Shotoku35
 			// row6
 			// 
 			this.row6.BackColor = System.Drawing.Color.LightGray;
-			this.row6.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Light;
+			this.row6.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row6.DataManager = null;
 			this.row6.Editor = null;
 			this.row6.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row6.FixedCells"))));
@@ -329,13 +329,13 @@ namespace JalvaTia.Shotoku35
 			this.rowList6.ColumnCursorHeight = 0;
 			this.rowList6.CurrentRowNum = 0;
 			this.rowList6.DataRows = null;
-			this.rowList6.DesignRowCount = ((uint)(4u));
+			this.rowList6.DesignRowCount = 4;
 			this.rowList6.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList6.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList6.FooterCells"))));
 			this.rowList6.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.FooterFixedCells"))));
 			this.rowList6.FooterHeight = 21;
 			this.rowList6.FooterWidth = 547;
-			this.rowList6.GridType = JalvaTia.Lambda.Controls.MeisaiType.GridStyle;
+			this.rowList6.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList6.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.HeaderFixedCells"))));
 			this.rowList6.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.HeaderFixedCells1"))));
 			this.rowList6.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.HeaderFixedCells2"))));

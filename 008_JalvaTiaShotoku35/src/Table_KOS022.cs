@@ -77,7 +77,7 @@ namespace JalvaTia.Shotoku35
 			// row1
 			// 
 			this.row1.BackColor = System.Drawing.Color.LightGray;
-			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.Bai;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
 			this.row1.Cells.Add((((object)(resources.GetObject("row1.Cells"))) as JalvaTia.Lambda.Controls.Cell));
 			this.row1.Cells.Add((((object)(resources.GetObject("row1.Cells1"))) as JalvaTia.Lambda.Controls.Cell));
 			this.row1.Cells.Add((((object)(resources.GetObject("row1.Cells2"))) as JalvaTia.Lambda.Controls.Cell));

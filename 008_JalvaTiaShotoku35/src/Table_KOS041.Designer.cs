@@ -26,7 +26,7 @@ namespace JalvaTia.Shotoku35 {
             // row1
             // 
             this.row1.BackColor = Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.Gray;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             for (int i = 0; i < 232; i++) {
                 this.row1.Cells.Add((Cell)resources.GetObject("row1.Cells" + (i == 0 ? "" : i.ToString())));
             }

@@ -228,7 +228,7 @@ public partial class Table_KZDAIZ : FormMDIBaseShotoku
 		this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 		this.rowList1.FooterHeight = 1;
 		this.rowList1.FooterWidth = 770;
-		this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Header_Footer;
+		this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 		this.rowList1.HeaderHeight = 1;
 		this.rowList1.HeaderWidth = 770;
 		this.rowList1.Location = new System.Drawing.Point(3, 3);

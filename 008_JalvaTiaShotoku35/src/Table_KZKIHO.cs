@@ -281,7 +281,7 @@ namespace JalvaTia.Shotoku35
                                 // The message lists every oversize field at once, minus the
                                 // trailing newline; answering yes breaks out so the prompt is
                                 // shown only once, even when several fields are over.
-                                if( messageManagerLambda.MessageShow( "M255" , sbOver.ToString( ).Substring( 0 , sbOver.ToString( ).LastIndexOf( Environment.NewLine ) ) ) == "M01Yes" )
+                                if( messageManagerLambda.MessageShow( "M255" , new string[] { sbOver.ToString( ).Substring( 0 , sbOver.ToString( ).LastIndexOf( Environment.NewLine ) ) } ) == "M01Yes" )
                                 {
                                     break;
                                 }
@@ -367,7 +367,7 @@ namespace JalvaTia.Shotoku35
                         {
                             if( csi.isSizeOver )
                             {
-                                if( messageManagerLambda.MessageShow( "M255" , sbOver.ToString( ).Substring( 0 , sbOver.ToString( ).LastIndexOf( Environment.NewLine ) ) ) == "M01Yes" )
+                                if( messageManagerLambda.MessageShow( "M255" , new string[] { sbOver.ToString( ).Substring( 0 , sbOver.ToString( ).LastIndexOf( Environment.NewLine ) ) } ) == "M01Yes" )
                                 {
                                     break;
                                 }

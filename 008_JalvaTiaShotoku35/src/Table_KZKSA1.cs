@@ -288,7 +288,7 @@ namespace JalvaTia.Shotoku35
             this.laTextBox3.Size = new Size(100, 20);
             this.laTextBox3.TabIndex = 1;
             this.row3.BackColor = Color.LightGray;
-            this.row3.CalcColor = LaColorIndex.Transparent;
+            this.row3.CalcColor = LaColorIndex.LightGray;
             this.row3.Cells.Add((Cell) manager.GetObject("row3.Cells"));
             this.row3.Cells.Add((Cell) manager.GetObject("row3.Cells1"));
             this.row3.Cells.Add((Cell) manager.GetObject("row3.Cells2"));
@@ -335,7 +335,7 @@ namespace JalvaTia.Shotoku35
             this.laTextBox2.Size = new Size(100, 20);
             this.laTextBox2.TabIndex = 1;
             this.row2.BackColor = Color.LightGray;
-            this.row2.CalcColor = LaColorIndex.Transparent;
+            this.row2.CalcColor = LaColorIndex.LightGray;
             this.row2.Cells.Add((Cell) manager.GetObject("row2.Cells"));
             this.row2.Cells.Add((Cell) manager.GetObject("row2.Cells1"));
             this.row2.Cells.Add((Cell) manager.GetObject("row2.Cells2"));
@@ -410,7 +410,7 @@ namespace JalvaTia.Shotoku35
             this.laTextBox1.Size = new Size(100, 20);
             this.laTextBox1.TabIndex = 2;
             this.row1.BackColor = Color.LightGray;
-            this.row1.CalcColor = LaColorIndex.Transparent;
+            this.row1.CalcColor = LaColorIndex.LightGray;
             this.row1.Cells.Add((Cell) manager.GetObject("row1.Cells"));
             this.row1.Cells.Add((Cell) manager.GetObject("row1.Cells1"));
             this.row1.Cells.Add((Cell) manager.GetObject("row1.Cells2"));
@@ -565,7 +565,7 @@ namespace JalvaTia.Shotoku35
             this.laTextBox4.Size = new Size(100, 20);
             this.laTextBox4.TabIndex = 1;
             this.row4.BackColor = Color.LightGray;
-            this.row4.CalcColor = LaColorIndex.Transparent;
+            this.row4.CalcColor = LaColorIndex.LightGray;
             this.row4.Cells.Add((Cell) manager.GetObject("row4.Cells"));
             this.row4.Cells.Add((Cell) manager.GetObject("row4.Cells1"));
             this.row4.Cells.Add((Cell) manager.GetObject("row4.Cells2"));

@@ -163,7 +163,7 @@ namespace JalvaTia.Shotoku35
             this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList1.FooterHeight = 1;
             this.rowList1.FooterWidth = 725;
-            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Loop;
+            this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList1.HeaderHeight = 1;
             this.rowList1.HeaderWidth = 725;
             this.rowList1.Location = new System.Drawing.Point(3, 3);
@@ -308,7 +308,7 @@ namespace JalvaTia.Shotoku35
             this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList2.FooterHeight = 1;
             this.rowList2.FooterWidth = 785;
-            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Loop;
+            this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList2.HeaderHeight = 1;
             this.rowList2.HeaderWidth = 785;
             this.rowList2.Location = new System.Drawing.Point(3, 3);
@@ -383,7 +383,7 @@ namespace JalvaTia.Shotoku35
             this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList3.FooterHeight = 1;
             this.rowList3.FooterWidth = 786;
-            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.Loop;
+            this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList3.HeaderHeight = 1;
             this.rowList3.HeaderWidth = 786;
             this.rowList3.Location = new System.Drawing.Point(3, 3);
@@ -455,7 +455,7 @@ namespace JalvaTia.Shotoku35
             this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rowList4.FooterHeight = 1;
             this.rowList4.FooterWidth = 855;
-            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.Loop;
+            this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
             this.rowList4.HeaderHeight = 1;
             this.rowList4.HeaderWidth = 855;
             this.rowList4.Location = new System.Drawing.Point(3, 3);

@@ -130,7 +130,7 @@ namespace JalvaTia.Shotoku35
             // row1
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
-            this.row1.CalcColor = Lambda.Controls.LaColorIndex.Return;
+            this.row1.CalcColor = Lambda.Controls.LaColorIndex.LightGray;
             this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row1.Cells"));
             this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row1.Cells1"));
             this.row1.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row1.Cells2"));
@@ -272,7 +272,7 @@ namespace JalvaTia.Shotoku35
             // row2
             // 
             this.row2.BackColor = System.Drawing.Color.LightGray;
-            this.row2.CalcColor = Lambda.Controls.LaColorIndex.Return;
+            this.row2.CalcColor = Lambda.Controls.LaColorIndex.LightGray;
             this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row2.Cells"));
             this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row2.Cells1"));
             this.row2.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row2.Cells2"));
@@ -337,7 +337,7 @@ namespace JalvaTia.Shotoku35
             // row3
             // 
             this.row3.BackColor = System.Drawing.Color.LightGray;
-            this.row3.CalcColor = Lambda.Controls.LaColorIndex.Return;
+            this.row3.CalcColor = Lambda.Controls.LaColorIndex.LightGray;
             this.row3.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row3.Cells"));
             this.row3.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row3.Cells1"));
             this.row3.DataManager = null;
@@ -400,7 +400,7 @@ namespace JalvaTia.Shotoku35
             // row4
             // 
             this.row4.BackColor = System.Drawing.Color.LightGray;
-            this.row4.CalcColor = Lambda.Controls.LaColorIndex.Return;
+            this.row4.CalcColor = Lambda.Controls.LaColorIndex.LightGray;
             this.row4.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row4.Cells"));
             this.row4.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row4.Cells1"));
             this.row4.Cells.Add((JalvaTia.Lambda.Controls.Cell)resources.GetObject("row4.Cells2"));

@@ -453,7 +453,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 1;
 			this.rowList1.FooterWidth = 730;
-			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Meisai;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList1.HeaderHeight = 1;
 			this.rowList1.HeaderWidth = 730;
 			this.rowList1.Location = new System.Drawing.Point(3, 3);
@@ -599,7 +599,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList2.FooterHeight = 1;
 			this.rowList2.FooterWidth = 770;
-			this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.Meisai;
+			this.rowList2.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList2.HeaderHeight = 1;
 			this.rowList2.HeaderWidth = 770;
 			this.rowList2.Location = new System.Drawing.Point(3, 3);
@@ -666,7 +666,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList3.FooterHeight = 1;
 			this.rowList3.FooterWidth = 765;
-			this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.Meisai;
+			this.rowList3.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList3.HeaderHeight = 1;
 			this.rowList3.HeaderWidth = 765;
 			this.rowList3.Location = new System.Drawing.Point(3, 3);
@@ -733,7 +733,7 @@ namespace JalvaTia.Shotoku35
 			this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList4.FooterHeight = 1;
 			this.rowList4.FooterWidth = 730;
-			this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.Meisai;
+			this.rowList4.GridType = JalvaTia.Lambda.Controls.MeisaiType.縦明細;
 			this.rowList4.HeaderHeight = 1;
 			this.rowList4.HeaderWidth = 730;
 			this.rowList4.Location = new System.Drawing.Point(3, 3);

@@ -278,7 +278,7 @@ namespace JalvaTia.Lambda.Athena
 			{
 				try
 				{
-					string commonDirectory = FendevioCommonConfigManager.GetInstance().CommonDirectory;
+					string commonDirectory = MahoujinCommonConfigManager.GetInstance().CommonDirectory;
 					if (!IsUnderDirectory(commonDirectory, programFile.FileName))
 						throw new IOException(programFile.FileName);
 					File.Copy(

@@ -3,6 +3,7 @@ namespace JalvaTia.Lambda.Controls
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
+	using System.Collections.ObjectModel;
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Text;
@@ -86,8 +87,8 @@ namespace JalvaTia.Lambda.Controls
 
 		#region メンバ変数
 
-		private List<Cell> cells = new List<Cell>();
-		private List<FixedCell> fixedCells = new List<FixedCell>();
+		private CellCollection cells = new CellCollection();
+		private FixedCellCollection fixedCells = new FixedCellCollection();
 		private DataManager dataManager;
 		private FormMDIBase mdi;
 		private object editor;
@@ -116,16 +117,18 @@ namespace JalvaTia.Lambda.Controls
 
 		/// <summary>入力セル</summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-		public List<Cell> Cells
+		public CellCollection Cells
 		{
 			get { return this.cells; }
+			set { this.cells = value ?? new CellCollection(); }
 		}
 
 		/// <summary>固定セル</summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-		public List<FixedCell> FixedCells
+		public FixedCellCollection FixedCells
 		{
 			get { return this.fixedCells; }
+			set { this.fixedCells = value ?? new FixedCellCollection(); }
 		}
 
 		/// <summary>値を読み書きするデータ</summary>
@@ -478,7 +481,7 @@ namespace JalvaTia.Lambda.Controls
 		/// 今の入力コントロールの値を格納(LeaveCell)してから、セルの入力コントロールに
 		/// セルと項目を渡し(EnterCell)、フォーカスを移して EnterCell イベントを起こします。
 		/// </remarks>
-		protected void MoveControl(Cell cell_)
+		public void MoveControl(Cell cell_)
 		{
 			object setCtrl = this.GetInputControl(cell_);
 			if (setCtrl == null || !this.isMoveControl)
@@ -1016,18 +1019,7 @@ namespace JalvaTia.Lambda.Controls
 				return;
 			}
 			Rectangle rect = ToPixel(c_.Location, c_.Size);
-			Color back;
-			switch (atr)
-			{
-				case FieldAttribute.入力: back = LaColor[(int)Atr.入力]; break;
-				case FieldAttribute.上書入力: back = LaColor[(int)Atr.上書入力]; break;
-				case FieldAttribute.上書計算: back = LaColor[(int)Atr.上書計算]; break;
-				default: back = LaColor[(int)this.calcColor]; break;
-			}
-			using (SolidBrush brush = new SolidBrush(back))
-			{
-				g_.FillRectangle(brush, rect);
-			}
+			this.SetAttr(g_, rect, atr);
 			if (!c_.BorderOff)
 			{
 				g_.DrawRectangle(Pens.Black, rect);
@@ -1063,6 +1055,40 @@ namespace JalvaTia.Lambda.Controls
 			{
 				fore.Dispose();
 			}
+		}
+
+		/// <summary>
+		/// セルの枠の内側を属性の色で塗ります(入力は白、上書入力・上書計算は専用の色、
+		/// 淡色化は GrayText、ほかは行の計算色)。
+		/// </summary>
+		protected void SetAttr(Graphics g_, Rectangle rect_, FieldAttribute atr_)
+		{
+			Color back;
+			switch (atr_)
+			{
+				case FieldAttribute.入力: back = LaColor[(int)Atr.入力]; break;
+				case FieldAttribute.上書入力: back = LaColor[(int)Atr.上書入力]; break;
+				case FieldAttribute.上書計算: back = LaColor[(int)Atr.上書計算]; break;
+				case FieldAttribute.淡色化: back = LaColor[(int)LaColorIndex.GrayText]; break;
+				default: back = LaColor[(int)this.calcColor]; break;
+			}
+			using (SolidBrush brush = new SolidBrush(back))
+			{
+				g_.FillRectangle(brush, rect_.X + 1, rect_.Y + 1, rect_.Width - 1, rect_.Height - 1);
+			}
+		}
+
+		/// <summary>
+		/// デバッグ表示用に項目名から帳票IDを除いた略称を返します(例 KOA020_T_1_2_3 → T_1_2_3)。
+		/// </summary>
+		protected string GetAbbreviationFieldNo(string fNo_)
+		{
+			if (string.IsNullOrEmpty(fNo_))
+			{
+				return string.Empty;
+			}
+			int pos = fNo_.IndexOf('_');
+			return pos < 0 ? fNo_ : fNo_.Substring(pos + 1);
 		}
 
 		/// <summary>
@@ -1110,7 +1136,8 @@ namespace JalvaTia.Lambda.Controls
 		/// </summary>
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
-			foreach (Cell c in this.cells)
+			// 明細(Rows)は行ごとのセルを自分で探してから、ここを通って MouseDown を起こす
+			foreach (Cell c in (this is Rows) ? new CellCollection() : this.cells)
 			{
 				if (c != null && ToPixel(c.Location, c.Size).Contains(e.Location))
 				{

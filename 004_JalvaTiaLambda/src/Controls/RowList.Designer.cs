@@ -53,7 +53,7 @@ namespace JalvaTia.Lambda.Controls
             // header
             // 
             this.header.BackColor = global::System.Drawing.Color.LightGray;
-            this.header.CalcColor = JalvaTia.Lambda.LaColorIndex.LightGray;
+            this.header.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.header.DataManager = null;
             this.header.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.header.Editor = null;
@@ -75,7 +75,7 @@ namespace JalvaTia.Lambda.Controls
             // footer
             // 
             this.footer.BackColor = global::System.Drawing.Color.LightGray;
-            this.footer.CalcColor = JalvaTia.Lambda.LaColorIndex.LightGray;
+            this.footer.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.footer.DataManager = null;
             this.footer.Dock = global::System.Windows.Forms.DockStyle.Bottom;
             this.footer.Editor = null;
@@ -99,7 +99,7 @@ namespace JalvaTia.Lambda.Controls
             this.meisai.AllRows = null;
             this.meisai.AlternatingRowColor = global::System.Drawing.Color.White;
             this.meisai.BackColor = global::System.Drawing.Color.LightGray;
-            this.meisai.CalcColor = JalvaTia.Lambda.LaColorIndex.LightGray;
+            this.meisai.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.LightGray;
             this.meisai.CurrentPage = 0;
             this.meisai.CurrentRowNum = 0;
             this.meisai.DataManager = null;

@@ -69,42 +69,42 @@ namespace JalvaTia.Lambda.Controls
         #region Row：ヘッダー
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Collection<FixedCell> HeaderFixedCells
+        public FixedCellCollection HeaderFixedCells
         {
             get { return header.FixedCells; }
             set { header.FixedCells = value; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Collection<FixedCell> FooterFixedCells
+        public FixedCellCollection FooterFixedCells
         {
             get { return footer.FixedCells; }
             set { footer.FixedCells = value; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Collection<FixedCell> MeisaiFixedCells
+        public FixedCellCollection MeisaiFixedCells
         {
             get { return meisai.FixedCells; }
             set { meisai.FixedCells = value; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Collection<Cell> HeaderCells
+        public CellCollection HeaderCells
         {
             get { return header.Cells; }
             set { header.Cells = value; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Collection<Cell> FooterCells
+        public CellCollection FooterCells
         {
             get { return footer.Cells; }
             set { footer.Cells = value; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Collection<Cell> MeisaiCells
+        public CellCollection MeisaiCells
         {
             get { return meisai.Cells; }
             set { meisai.Cells = value; }

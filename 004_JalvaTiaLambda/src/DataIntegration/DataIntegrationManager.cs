@@ -36,8 +36,35 @@ namespace JalvaTia.Lambda.DataIntegration
             this.toolbarsManager = toolbarsManager_;
         }
 
+        private string productId = "";
+        private string productVersion = "";
+        private System.Reflection.Assembly fieldCellsAssembly;
+        private string fieldCellsNameSpace = "";
+        private string[] disableFieldCellIDs = new string[0];
+        private DataManager fieldCellsDataManager;
+
         /// <summary>メインフォーム</summary>
         public FormMainBase MainFormBase { get; set; }
+
+        /// <summary>
+        /// 連携先に知らせる製品の ID と版を設定します。
+        /// </summary>
+        public void SetProductInfo(string productId_, string version_)
+        {
+            this.productId = productId_ ?? "";
+            this.productVersion = version_ ?? "";
+        }
+
+        /// <summary>
+        /// 連動データを書き込む帳票（Table_* フォーム）のあるアセンブリと名前空間、抹消エラーにしない単項目の帳票 ID を設定します。
+        /// </summary>
+        public void SetFieldCellsInfo(System.Reflection.Assembly assembly_, string nameSpace_, string[] disableFieldCellIDs_, DataManager dataManager_)
+        {
+            this.fieldCellsAssembly = assembly_;
+            this.fieldCellsNameSpace = nameSpace_ ?? "";
+            this.disableFieldCellIDs = disableFieldCellIDs_ ?? new string[0];
+            this.fieldCellsDataManager = dataManager_;
+        }
 
         /// <summary>連携モジュールを読み込めたか</summary>
         public bool IsLoaded

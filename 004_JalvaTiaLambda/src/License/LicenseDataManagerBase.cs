@@ -159,7 +159,7 @@ namespace JalvaTia.Lambda.License
                 _IsLicensed = false;
 
                 //製品フォルダを検索しファイル名を完成させる
-                licenseFileName = Path.Combine(FendevioCommonConfigManager.GetInstance().FendevioLicenseDirectory, licenseFileName);
+                licenseFileName = Path.Combine(MahoujinCommonConfigManager.GetInstance().MahoujinLicenseDirectory, licenseFileName);
 
                 //ライセンスフォルダチェック
                 FileSystemError fileSystemError = FSManager.FolderCheck(Path.GetDirectoryName(licenseFileName));

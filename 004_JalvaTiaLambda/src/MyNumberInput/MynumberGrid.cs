@@ -486,7 +486,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                 {
                     if (strMynumber.Length == 13)
                     {
-                        if (CheckDigit.CheckDigit.CheckNumber(strMynumber, true, ref errTyohyo) != CheckDigit.CheckDigit.Err.OK)
+                        if (CheckDigit.CheckNumber(strMynumber, true, ref errTyohyo) != CheckDigit.CheckNumResult.正常)
                         {
                             IsError = true;
                         }
@@ -494,7 +494,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                     }
                     else if (strMynumber.Length == 12)
                     {
-                        if (CheckDigit.CheckDigit.CheckNumber(strMynumber, false, ref errTyohyo) != CheckDigit.CheckDigit.Err.OK)
+                        if (CheckDigit.CheckNumber(strMynumber, false, ref errTyohyo) != CheckDigit.CheckNumResult.正常)
                         {
                             IsError = true;
                         }
@@ -865,7 +865,7 @@ namespace JalvaTia.Lambda.MyNumberInput
 
             if (myNumber_.Length == 13)
             {
-                if (CheckDigit.CheckDigit.CheckNumber(myNumber_, true, ref errTyohyo) != CheckDigit.CheckDigit.Err.OK)
+                if (CheckDigit.CheckNumber(myNumber_, true, ref errTyohyo) != CheckDigit.CheckNumResult.正常)
                 {
                     retValue = true;
                 }
@@ -873,7 +873,7 @@ namespace JalvaTia.Lambda.MyNumberInput
             }
             else if (myNumber_.ToString().Length == 12)
             {
-                if (CheckDigit.CheckDigit.CheckNumber(myNumber_, false, ref errTyohyo) != CheckDigit.CheckDigit.Err.OK)
+                if (CheckDigit.CheckNumber(myNumber_, false, ref errTyohyo) != CheckDigit.CheckNumResult.正常)
                 {
                     retValue = true;
                 }
@@ -1040,11 +1040,11 @@ namespace JalvaTia.Lambda.MyNumberInput
                             // 13-digit rule.
                             if (myNumber.Length == 13)
                             {
-                                isError = CheckDigit.CheckDigit.CheckNumber(myNumber, true, ref errTyohyo) != CheckDigit.CheckDigit.Err.OK;
+                                isError = CheckDigit.CheckNumber(myNumber, true, ref errTyohyo) != CheckDigit.CheckNumResult.正常;
                             }
                             else if (myNumber.Length == 12)
                             {
-                                isError = CheckDigit.CheckDigit.CheckNumber(myNumber, false, ref errTyohyo) != CheckDigit.CheckDigit.Err.OK;
+                                isError = CheckDigit.CheckNumber(myNumber, false, ref errTyohyo) != CheckDigit.CheckNumResult.正常;
                             }
 
                             if (isError)

@@ -593,14 +593,14 @@ namespace JalvaTia.Lambda.MyNumberInput
             // length is an error.
             if (myNumber_.Length == 13)
             {
-                if (CheckDigit.CheckNumber(myNumber_, true, ref error) != MyNumberCheckDigit.Success)
+                if (CheckDigit.CheckNumber(myNumber_, true, ref error) != CheckDigit.CheckNumResult.正常)
                 {
                     ret = true;
                 }
             }
             else if (myNumber_.ToString().Length == 12)
             {
-                if (CheckDigit.CheckNumber(myNumber_, false, ref error) != MyNumberCheckDigit.Success)
+                if (CheckDigit.CheckNumber(myNumber_, false, ref error) != CheckDigit.CheckNumResult.正常)
                 {
                     ret = true;
                 }
@@ -665,11 +665,11 @@ namespace JalvaTia.Lambda.MyNumberInput
                             int err = 0;
                             if (number.Length == 13)
                             {
-                                numberErr = (CheckDigit.CheckNumber(number, true, ref err) != MyNumberCheckDigit.Success);
+                                numberErr = (CheckDigit.CheckNumber(number, true, ref err) != CheckDigit.CheckNumResult.正常);
                             }
                             else if (number.Length == 12)
                             {
-                                numberErr = (CheckDigit.CheckNumber(number, false, ref err) != MyNumberCheckDigit.Success);
+                                numberErr = (CheckDigit.CheckNumber(number, false, ref err) != CheckDigit.CheckNumResult.正常);
                             }
                             // On a failed check digit both flags are cleared, so the next exit
                             // without a further edit skips these tests. The note is written before

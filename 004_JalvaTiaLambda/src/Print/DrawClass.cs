@@ -1739,12 +1739,12 @@ namespace JalvaTia.Lambda.Print {
                             case FormatClass.ConvertString.カタカナ:
                                 fieldValue = Strings.StrConv(fieldValue, VbStrConv.Katakana);
                                 break;
-                            case FormatClass.ConvertString.半角_全角:
+                            case FormatClass.ConvertString.全角:
                                 // Full-width spaces are doubled to half-width pairs first so width
                                 // conversion keeps the column count.
                                 fieldValue = Strings.StrConv(fieldValue.Replace("　", "  "), VbStrConv.Wide).PadLeft(outrec_.OutFormat.固定桁数);
                                 break;
-                            case FormatClass.ConvertString.全角_半角:
+                            case FormatClass.ConvertString.半角:
                                 fieldValue = Strings.StrConv(fieldValue.Replace("　", "  "), VbStrConv.Narrow);
                                 break;
                             default:
@@ -1763,10 +1763,10 @@ namespace JalvaTia.Lambda.Print {
                             case FormatClass.ConvertString.カタカナ:
                                 fieldValue = Strings.StrConv(fieldValue, VbStrConv.Katakana);
                                 break;
-                            case FormatClass.ConvertString.半角_全角:
+                            case FormatClass.ConvertString.全角:
                                 fieldValue = Strings.StrConv(fieldValue.Replace("　", "  "), VbStrConv.Wide).PadRight(outrec_.OutFormat.固定桁数);
                                 break;
-                            case FormatClass.ConvertString.全角_半角:
+                            case FormatClass.ConvertString.半角:
                                 fieldValue = Strings.StrConv(fieldValue.Replace("　", "  "), VbStrConv.Narrow);
                                 break;
                             case FormatClass.ConvertString.カタカナ濁点別:

@@ -257,7 +257,7 @@ namespace JalvaTia.Lambda.Print
                         {
                             // Colour is used only for the original copy of a colour form; copies
                             // always print in monochrome.
-                            CurrentDrawClass.IsColor = CurrentDrawClass.IsColorForm && target.Equals((int)Targets.原本);
+                            CurrentDrawClass.IsColor = CurrentDrawClass.IsColorForm && target.Equals((int)Targets.提出);
 
                             // Reset before Draw so that the flag stored for this page reflects
                             // only what this Draw call wrote.

@@ -132,6 +132,10 @@ namespace Infragistics.Win
         public string TextHAlignAsString { get => textHAlign.ToString(); set => TextHAlign = Enum.TryParse(value, true, out HAlign h) ? h : HAlign.Default; }
         public string TextVAlignAsString { get => textVAlign.ToString(); set => TextVAlign = Enum.TryParse(value, true, out VAlign v) ? v : VAlign.Default; }
 
+        /// <summary>The same as TextHAlign (the designer writes both names).</summary>
+        public HAlign TextHAlignAs { get => TextHAlign; set => TextHAlign = value; }
+        public VAlign TextVAlignAs { get => TextVAlign; set => TextVAlign = value; }
+
         public FontData FontData
         {
             get

@@ -85,6 +85,17 @@ namespace Infragistics.Win
             return null;
         }
 
+        /// <summary>The element under the mouse while a button is held on the control (the element that captured it), or null.</summary>
+        public UIElement ElementWithMouseCapture
+        {
+            get
+            {
+                Control c = ControlElement.Control;
+                if (c == null || !c.Capture || Control.MouseButtons == MouseButtons.None) return null;
+                return ControlElement.ElementFromPoint(c.PointToClient(Control.MousePosition));
+            }
+        }
+
         public virtual void Invalidate() { Control?.Invalidate(Rect); }
 
         public virtual void DirtyChildElements() { childElements.Clear(); }
@@ -212,6 +223,7 @@ namespace Infragistics.Win
         public int SelectedIndex { get; set; } = -1;
         public ValueListItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < ValueListItems.Count ? ValueListItems[SelectedIndex] : null;
         public Appearance Appearance { get; set; } = new Appearance();
+        public System.Drawing.Size PreferredDropDownSize { get; set; }
         public DefaultableBoolean DisplayStyle { get; set; }
         public ValueListSortStyle SortStyle { get; set; }
 
@@ -233,6 +245,38 @@ namespace Infragistics.Win
     }
 
     public enum ValueListSortStyle { None, Ascending, Descending }
+
+    public enum SpinButtonDisplayStyle { None, OnLeft, OnRight }
+
+    /// <summary>
+    /// The editor of a cell or control: gives the text box that is editing (when one is) for the selection.
+    /// </summary>
+    public class EmbeddableEditorBase
+    {
+        private readonly Func<Control> editingControl;
+        private readonly object fixedValue;
+        protected EmbeddableEditorBase() { editingControl = () => null; }
+        internal EmbeddableEditorBase(Func<Control> editingControl) { this.editingControl = editingControl ?? (() => null); }
+        internal EmbeddableEditorBase(object value) { editingControl = () => null; fixedValue = value; }
+
+        private TextBoxBase Box => editingControl() as TextBoxBase;
+        public bool IsInEditMode => editingControl() != null;
+        public int TextLength => Box?.TextLength ?? (editingControl()?.Text?.Length ?? 0);
+        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
+        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
+        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
+        public object Value => editingControl() != null ? editingControl().Text : fixedValue;
+        public string CurrentEditText => editingControl()?.Text;
+    }
+
+    /// <summary>A masked editor for a grid column (its settings are kept; the cell edits its text).</summary>
+    public class EditorWithMask : EmbeddableEditorBase
+    {
+        public EditorWithMask() { }
+        public SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public string MaskInput { get; set; }
+        public char PromptChar { get; set; } = '_';
+    }
 }
 
 namespace Infragistics.Win.UltraWinScrollBar

@@ -62,6 +62,13 @@ namespace Infragistics.Win.Misc
         public IUIElementDrawFilter DrawFilter { get; set; }
         public IUIElementCreationFilter CreationFilter { get; set; }
 
+        /// <summary>The space around the text and image (horizontal, vertical).</summary>
+        public new Size Padding
+        {
+            get => new Size(base.Padding.Left, base.Padding.Top);
+            set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height);
+        }
+
         /// <summary>The image list that the appearance's Image key or index names.</summary>
         public new object ImageList
         {
@@ -121,6 +128,13 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool WrapText { get; set; } = true;
         public ImageList ImageListInternal { get; set; }
+
+        /// <summary>The space around the text (horizontal, vertical).</summary>
+        public new Size Padding
+        {
+            get => new Size(base.Padding.Left, base.Padding.Top);
+            set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height);
+        }
 
         private void ApplyAppearance()
         {

@@ -206,6 +206,15 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
 
+    public enum ExcludeFromColumnChooser { Default, True, False }
+
+    /// <summary>The row-layout settings of a column.</summary>
+    public class RowLayoutColumnInfo
+    {
+        internal RowLayoutColumnInfo(UltraGridColumn column) { Column = column; }
+        public UltraGridColumn Column { get; }
+    }
+
     /// <summary>Named value lists of a layout.</summary>
     public class ValueListsCollection : KeyedSubObjectsCollectionBase<ValueList>
     {
@@ -265,6 +274,7 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>The header of a band.</summary>
     public class BandHeader
     {
+        public string ToolTipText { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public string Caption { get; set; }
     }
@@ -316,6 +326,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             column.Band = band;
             List.Add(column);
+            if (column.sortIndicator0 == SortIndicator.Ascending || column.sortIndicator0 == SortIndicator.Descending) column.SortIndicator = column.sortIndicator0;
         }
 
         /// <summary>Adds an unbound column.</summary>
@@ -496,7 +507,54 @@ namespace Infragistics.Win.UltraWinGrid
             Header = new ColumnHeader(this);
         }
 
+        public UltraGridColumn(string key, int index) : this(key) { }
         public UltraGridColumn(string key, int index, bool isBound) : this(key) { IsBound = isBound; }
+
+        /// <summary>The designer's form: key, index, value list, sort position, sort indicator, descending flag.</summary>
+        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
+        {
+            ValueList = valueList;
+            sortIndicator0 = sortIndicator;
+        }
+
+        internal SortIndicator sortIndicator0;
+
+        /// <summary>The column's layout info (its Column is the column itself).</summary>
+        public RowLayoutColumnInfo RowLayoutColumnInfo => new RowLayoutColumnInfo(this);
+
+        /// <summary>The comparer of two cells of this column used when the rows are sorted by it.</summary>
+        public System.Collections.IComparer SortComparer { get; set; }
+
+        /// <summary>The editor of the column's cells.</summary>
+        public EmbeddableEditorBase Editor { get; set; }
+
+        /// <summary>The width that fits the header and the cells' text.</summary>
+        public int CalculateAutoResizeWidth(PerformAutoSizeType type, bool includeHeader)
+        {
+            DataGridViewColumn gc = GridColumn;
+            if (gc?.DataGridView == null) return Width;
+            DataGridView g = gc.DataGridView;
+            int w = 0;
+            using (Graphics gr = g.CreateGraphics())
+            {
+                Font hf = g.ColumnHeadersDefaultCellStyle.Font ?? g.Font;
+                if (includeHeader) w = (int)Math.Ceiling(gr.MeasureString(Header.Caption ?? "", hf).Width) + 16;
+                Font cf = gc.DefaultCellStyle.Font ?? g.DefaultCellStyle.Font ?? g.Font;
+                int first = 0, last = g.Rows.Count - 1;
+                if (type == PerformAutoSizeType.VisibleRows && g.FirstDisplayedScrollingRowIndex >= 0)
+                {
+                    first = g.FirstDisplayedScrollingRowIndex;
+                    last = Math.Min(last, first + g.DisplayedRowCount(true));
+                }
+                for (int i = first; i <= last && i >= 0; i++)
+                {
+                    object f = g.Rows[i].Cells[gc.Index].FormattedValue;
+                    int cw = (int)Math.Ceiling(gr.MeasureString(f?.ToString() ?? "", cf).Width) + 8;
+                    if (cw > w) w = cw;
+                }
+            }
+            return Math.Max(w, 20);
+        }
 
         public UltraGridBand Band { get; internal set; }
         public ColumnHeader Header { get; }
@@ -506,7 +564,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index => Band != null ? Band.Columns.IndexOf(this) : -1;
 
         public bool Hidden { get => hidden; set { hidden = value; Apply(); } }
-        public bool HiddenWhenGroupBy { get; set; }
+        public DefaultableBoolean HiddenWhenGroupBy { get; set; }
         public int Width
         {
             get => GridColumn != null ? GridColumn.Width : width;
@@ -525,7 +583,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public Nullable Nullable { get; set; }
         public string NullText { get; set; }
-        public bool ExcludeFromColumnChooser { get; set; }
+        public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public DefaultableBoolean TabStop { get; set; }
         public object DefaultCellValue { get; set; }
@@ -580,6 +638,9 @@ namespace Infragistics.Win.UltraWinGrid
             DefaultCellValue = c.DefaultCellValue;
             EditorComponent = c.EditorComponent;
             if (c.dataType != null) dataType = c.dataType;
+            if (c.ValueList != null) ValueList = c.ValueList;
+            ExcludeFromColumnChooser = c.ExcludeFromColumnChooser;
+            if (c.sortIndicator0 == SortIndicator.Ascending || c.sortIndicator0 == SortIndicator.Descending) SortIndicator = c.sortIndicator0;
             Apply();
         }
 

@@ -61,7 +61,12 @@ namespace Infragistics.Win.UltraWinGrid
         public object ListObject => GridRow.DataBoundItem;
 
         public bool Selected { get => GridRow.Selected; set => GridRow.Selected = value; }
-        public bool Activated => Grid.CurrentRowInternal == GridRow;
+        /// <summary>Whether this is the active row; setting true activates it.</summary>
+        public bool Activated
+        {
+            get => Grid.CurrentRowInternal == GridRow;
+            set { if (value) Activate(); }
+        }
         public bool Hidden { get => !GridRow.Visible; set { if (!(value && GridRow.IsNewRow)) GridRow.Visible = !value; } }
         public bool IsActiveRow => Activated;
         public bool IsAddRow => GridRow.IsNewRow;
@@ -217,22 +222,6 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    /// <summary>The editor of the cell that is being edited: the grid's editing TextBox.</summary>
-    public class EmbeddableEditorBase
-    {
-        private readonly UltraGridBase grid;
-        internal EmbeddableEditorBase(UltraGridBase grid) { this.grid = grid; }
-        private TextBoxBase Box => grid.EditingControl as TextBoxBase;
-        public bool IsInEditMode => grid.IsCurrentCellInEditMode;
-        public int TextLength => Box?.TextLength ?? (grid.EditingControl?.Text?.Length ?? 0);
-        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
-        public object Value => grid.EditingControl?.Text;
-        public string CurrentEditText => grid.EditingControl?.Text;
-        public bool ExitEditMode(bool forceExit, bool applyChanges) => applyChanges ? grid.EndEdit() : grid.CancelEdit();
-    }
-
     /// <summary>A cell of the grid, on a DataGridViewCell.</summary>
     public class UltraGridCell
     {
@@ -325,7 +314,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public EmbeddableEditorBase EditorResolved => new EmbeddableEditorBase(Grid);
+        public EmbeddableEditorBase EditorResolved => new EmbeddableEditorBase(() => IsInEditMode ? Grid.EditingControl : null);
         public EmbeddableEditorBase Editor => EditorResolved;
 
         private TextBoxBase Box => IsInEditMode ? Grid.EditingControl as TextBoxBase : null;

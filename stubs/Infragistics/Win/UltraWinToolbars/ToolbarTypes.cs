@@ -16,6 +16,15 @@ namespace Infragistics.Win.UltraWinToolbars
     public enum RuntimeCustomizationOptions { None = 0, AllowCustomizeDialog = 1, AllowAltClickToolDragging = 2, AllowImageEditing = 4, AllowToolbarHiding = 8, All = 15 }
     public enum MenuAnimationStyle { Default, None, Random, Unfold, Slide, Fade, SystemDefault }
     public enum DropDownArrowStyle { Default, None, Standard, Segmented }
+    public enum ToolTipDisplayStyle { Standard, BalloonTip, None }
+
+    /// <summary>An item of a list tool.</summary>
+    public class ListToolItem : Infragistics.Shared.KeyedSubObjectBase
+    {
+        public ListToolItem(string key) : base(key) { }
+        public string Text { get; set; }
+        public object Value { get; set; }
+    }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
     public delegate void ToolEventHandler(object sender, ToolEventArgs e);
@@ -30,8 +39,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ToolClickEventArgs : ToolEventArgs
     {
-        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
-        public object ListToolItem { get; }
+        public ToolClickEventArgs(ToolBase tool, ListToolItem listToolItem) : base(tool) { ListToolItem = listToolItem; }
+        public ListToolItem ListToolItem { get; }
     }
 
     public class CancelableToolEventArgs : CancelEventArgs
@@ -74,11 +83,19 @@ namespace Infragistics.Win.UltraWinToolbars
         private void OnChanged(object sender, EventArgs e) { changed?.Invoke(); }
     }
 
+    /// <summary>Base of the tool property sets.</summary>
+    public abstract class ToolPropsBase
+    {
+        public abstract string Caption { get; set; }
+        public abstract bool Enabled { get; set; }
+        public abstract bool Visible { get; set; }
+    }
+
     /// <summary>
     /// The properties that all instances of a tool (in menus and tool bars) share. Changing one updates every
     /// menu item or button that shows the tool.
     /// </summary>
-    public class SharedProps
+    public class SharedProps : ToolPropsBase
     {
         private string caption, toolTipText, category, customizerCaption;
         private bool enabled = true, visible = true;
@@ -96,13 +113,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private void Changed() { Owner?.OnSharedPropsChanged(); }
 
-        public string Caption { get => caption ?? ""; set { caption = value; Changed(); } }
+        public override string Caption { get => caption ?? ""; set { caption = value; Changed(); } }
         public string ToolTipText { get => toolTipText; set { toolTipText = value; Changed(); } }
         public string Category { get => category; set => category = value; }
         public string CustomizerCaption { get => customizerCaption; set => customizerCaption = value; }
         public string DescriptionOnMenu { get; set; }
-        public bool Enabled { get => enabled; set { enabled = value; Changed(); } }
-        public bool Visible { get => visible; set { visible = value; Changed(); } }
+        public override bool Enabled { get => enabled; set { enabled = value; Changed(); } }
+        public override bool Visible { get => visible; set { visible = value; Changed(); } }
         public Shortcut Shortcut { get => shortcut; set { shortcut = value; Changed(); } }
         public ToolDisplayStyle DisplayStyle { get => displayStyle; set { displayStyle = value; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
@@ -164,6 +181,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Appearance HotTrackAppearance { get; set; }
         public Appearance PressedAppearance { get; set; }
         public DefaultableBoolean ForceSerialization { get; set; }
+        public TextPlacement CaptionPlacement { get; set; }
     }
 
     /// <summary>The settings of menus.</summary>

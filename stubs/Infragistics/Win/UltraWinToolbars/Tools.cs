@@ -447,6 +447,13 @@ namespace Infragistics.Win.UltraWinToolbars
             Changed();
         }
 
+        /// <summary>Adds the tool (an instance of a root tool with its key).</summary>
+        public void Add(ToolBase tool)
+        {
+            List.Add(Adopt(tool));
+            Changed();
+        }
+
         /// <summary>Adds an instance of the manager's root tool with the key.</summary>
         public ToolBase AddTool(string key) => InsertTool(List.Count, key);
 

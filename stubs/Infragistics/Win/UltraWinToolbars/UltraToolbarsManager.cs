@@ -211,6 +211,44 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool LockToolbars { get; set; }
         public bool IsUpdating => updateDepth > 0;
         public Appearance Appearance { get; set; }
+        public ToolTipDisplayStyle ToolTipDisplayStyle { get; set; }
+
+        /// <summary>Whether the tool bars are shown.</summary>
+        public bool Visible
+        {
+            get => visible;
+            set
+            {
+                visible = value;
+                foreach (UltraToolbarsDockArea a in dockAreas) a.Visible = value;
+            }
+        }
+        private bool visible = true;
+
+        private readonly Dictionary<Control, string> contextMenus = new Dictionary<Control, string>();
+
+        /// <summary>Shows the popup menu tool with the key as the control's context menu.</summary>
+        public void SetContextMenuUltra(Control control, string popupMenuKey)
+        {
+            if (control == null) return;
+            if (string.IsNullOrEmpty(popupMenuKey)) { contextMenus.Remove(control); control.ContextMenuStrip = null; return; }
+            contextMenus[control] = popupMenuKey;
+            var menu = new ContextMenuStrip();
+            menu.Items.Add(new ToolStripMenuItem());
+            menu.Opening += (s, e) =>
+            {
+                menu.Items.Clear();
+                if (!(Tools.Find(popupMenuKey) is PopupMenuTool p)) { e.Cancel = true; return; }
+                var args = new BeforeToolDropdownEventArgs(p, null);
+                BeforeToolDropdown?.Invoke(this, args);
+                if (args.Cancel) { e.Cancel = true; return; }
+                FillMenu(menu.Items, p, 0);
+                e.Cancel = menu.Items.Count == 0;
+            };
+            control.ContextMenuStrip = menu;
+        }
+
+        public string GetContextMenuUltra(Control control) => control != null && contextMenus.TryGetValue(control, out string k) ? k : null;
 
         /// <summary>The form (or container) whose menu bar and tool bars this manager builds.</summary>
         public Control DockWithinContainer

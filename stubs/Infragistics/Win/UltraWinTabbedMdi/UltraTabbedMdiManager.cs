@@ -1,0 +1,169 @@
+// Stand-in for the Infragistics Windows Forms controls (Infragistics.Win.UltraWinTabbedMdi), written from the
+// project's own calls. The manager shows the MDI child windows of its MdiParent maximized, with a tab for each
+// child above them; choosing a tab activates its window.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinTabbedMdi
+{
+    public enum ViewStyle { Default, Standard, Office2003, VisualStudio2005, Office2007, Office2010 }
+
+    /// <summary>Settings of the tab groups (kept).</summary>
+    public class MdiTabGroupSettings
+    {
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public UIElementButtonStyle TabButtonStyle { get; set; }
+        public UltraWinTabs.TabCloseButtonLocation CloseButtonLocation { get; set; }
+        public UltraWinTabs.TabStyle TabStyle { get; set; }
+        public DefaultableBoolean ShowCloseButton { get; set; }
+        public Appearance TabAreaAppearance { get; set; } = new Appearance();
+    }
+
+    /// <summary>Settings of the tabs.</summary>
+    public class MdiTabSettings
+    {
+        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
+        public Appearance HotTrackTabAppearance { get; set; } = new Appearance();
+        public Appearance TabAppearance { get; set; } = new Appearance();
+        public Appearance SelectedTabAppearance { get; set; } = new Appearance();
+        public DefaultableBoolean AllowClose { get; set; }
+        public DefaultableBoolean DisplayFormIcon { get; set; }
+        public DefaultableBoolean HotTrack { get; set; }
+    }
+
+    /// <summary>A tab of an MDI child window.</summary>
+    public class MdiTab
+    {
+        internal MdiTab(Form form) { Form = form; }
+        public Form Form { get; }
+        public string Text => Form.Text;
+    }
+
+    /// <summary>A group of tabs (the stand-in has one).</summary>
+    public class MdiTabGroup
+    {
+        internal readonly List<MdiTab> TabList = new List<MdiTab>();
+        public IList<MdiTab> Tabs => TabList;
+    }
+
+    public class MdiTabGroupsCollection : IEnumerable
+    {
+        private readonly UltraTabbedMdiManager manager;
+        internal MdiTabGroupsCollection(UltraTabbedMdiManager manager) { this.manager = manager; }
+        public int Count => manager.HasTabs ? 1 : 0;
+        public MdiTabGroup this[int index] => index == 0 && manager.HasTabs ? manager.Group : throw new ArgumentOutOfRangeException(nameof(index));
+        public IEnumerator GetEnumerator() { if (manager.HasTabs) yield return manager.Group; }
+    }
+
+    /// <summary>Shows the MDI children of MdiParent as tabs.</summary>
+    public class UltraTabbedMdiManager : Component, ISupportInitialize
+    {
+        private Form mdiParent;
+        private TabControl strip;
+        private bool enabled = true;
+        private bool syncing;
+        internal readonly MdiTabGroup Group = new MdiTabGroup();
+
+        public UltraTabbedMdiManager() { TabGroups = new MdiTabGroupsCollection(this); }
+        public UltraTabbedMdiManager(IContainer container) : this() { container?.Add(this); }
+
+        public MdiTabGroupSettings TabGroupSettings { get; } = new MdiTabGroupSettings();
+        public MdiTabSettings TabSettings { get; } = new MdiTabSettings();
+        public MdiTabGroupsCollection TabGroups { get; }
+        public DefaultableBoolean AllowNestedTabGroups { get; set; }
+        public bool AllowHorizontalTabGroups { get; set; } = true;
+        public bool AllowVerticalTabGroups { get; set; } = true;
+        public bool ShowToolTips { get; set; } = true;
+        public string SettingsKey { get; set; }
+        public ViewStyle ViewStyle { get; set; }
+        public bool UseAppStyling { get; set; } = true;
+        internal bool HasTabs => Group.TabList.Count > 0;
+
+        /// <summary>Whether the children are shown as tabs.</summary>
+        public bool Enabled
+        {
+            get => enabled;
+            set { enabled = value; Sync(); }
+        }
+
+        /// <summary>The MDI container whose children get tabs.</summary>
+        public Form MdiParent
+        {
+            get => mdiParent;
+            set
+            {
+                if (mdiParent == value) return;
+                if (mdiParent != null) mdiParent.MdiChildActivate -= OnMdiChildActivate;
+                mdiParent = value;
+                if (mdiParent != null) mdiParent.MdiChildActivate += OnMdiChildActivate;
+            }
+        }
+
+        public event EventHandler TabActivated;
+
+        private void EnsureStrip()
+        {
+            if (strip != null || mdiParent == null) return;
+            strip = new TabControl { Dock = DockStyle.Top, Height = 24, Appearance = TabAppearance.Normal };
+            strip.Selected += (s, e) =>
+            {
+                if (syncing || e.TabPage == null) return;
+                if (e.TabPage.Tag is Form f && !f.IsDisposed) f.Activate();
+            };
+            mdiParent.Controls.Add(strip);
+            strip.BringToFront();
+        }
+
+        private void OnMdiChildActivate(object sender, EventArgs e) { Sync(); }
+
+        /// <summary>Makes the tabs match the MDI children and selects the active one.</summary>
+        private void Sync()
+        {
+            if (mdiParent == null || mdiParent.IsDisposed) return;
+            Form[] children = mdiParent.MdiChildren;
+            Group.TabList.Clear();
+            foreach (Form f in children) if (!f.IsDisposed && f.Visible) Group.TabList.Add(new MdiTab(f));
+            if (!enabled || Group.TabList.Count == 0)
+            {
+                if (strip != null) strip.Visible = false;
+                return;
+            }
+            EnsureStrip();
+            syncing = true;
+            try
+            {
+                strip.Visible = true;
+                strip.TabPages.Clear();
+                Form active = mdiParent.ActiveMdiChild;
+                foreach (MdiTab t in Group.TabList)
+                {
+                    var page = new TabPage(t.Form.Text) { Tag = t.Form };
+                    strip.TabPages.Add(page);
+                    if (t.Form == active) strip.SelectedTab = page;
+                    t.Form.TextChanged -= ChildTextChanged;
+                    t.Form.TextChanged += ChildTextChanged;
+                    t.Form.FormClosed -= ChildClosed;
+                    t.Form.FormClosed += ChildClosed;
+                }
+                if (active != null && active.WindowState != FormWindowState.Maximized) active.WindowState = FormWindowState.Maximized;
+            }
+            finally { syncing = false; }
+            TabActivated?.Invoke(this, EventArgs.Empty);
+        }
+
+        private void ChildTextChanged(object sender, EventArgs e) { Sync(); }
+
+        private void ChildClosed(object sender, FormClosedEventArgs e)
+        {
+            if (mdiParent != null && !mdiParent.IsDisposed && mdiParent.IsHandleCreated)
+                mdiParent.BeginInvoke((Action)Sync);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
