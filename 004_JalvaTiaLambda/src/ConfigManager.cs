@@ -71,14 +71,17 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// 設定を既定値に戻します(保存先と製品種別はそのまま)。
+		/// 設定を既定値に戻して保存します(保存先・製品種別・版はそのまま)。
 		/// </summary>
 		public void SettingReset()
 		{
 			string fileName = this.setting.FileName;
+			string ban = this.setting.Ban;
 			this.setting = new ConfigSerializeClass();
 			this.setting.FileName = fileName;
 			this.setting.ProductType = this.productType;
+			this.setting.Ban = ban;
+			this.Save();
 		}
 
 		/// <summary>

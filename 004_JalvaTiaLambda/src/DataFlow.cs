@@ -104,7 +104,11 @@ namespace JalvaTia.Lambda
         淡色化 = 0x05,
         非表示 = 0x06,
         /// <summary>
-        /// Jumps to 0x0a, leaving 0x07 to 0x09 unnamed; a cast byte in that range gives an
+        /// 翌年分の入力
+        /// </summary>
+        NextYear = 0x07,
+        /// <summary>
+        /// Jumps to 0x0a, leaving 0x08 to 0x09 unnamed; a cast byte in that range gives an
         /// undefined member.
         /// </summary>
         エラー = 0x0a,
@@ -134,6 +138,30 @@ namespace JalvaTia.Lambda
         予定 = 27,
         準確 = 28,
         準確修正 = 29,
+        /// <summary>
+        /// 以下は所得税（008）が使う区分です。番号は法人の区分の後の空き（30 から）です。
+        /// </summary>
+        確定申告書等作成 = 30,
+        準確申告書等作成 = 31,
+        確定翌年 = 32,
+        準確申告 = 33,
+        準確相続人申告 = 34,
+        青色申告通常 = 35,
+        白色申告通常 = 36,
+        直前終了事業所得 = 37,
+        直前終了事業不動産所得 = 38,
+        一般 = 39,
+        特別 = 40,
+        法人税額加算 = 41,
+        法人税額加算特別 = 42,
+        認定NPO_特例 = 43,
+        特定公益増進_特例 = 44,
+        記載に関するお土産 = 45,
+        マイナンバーお土産 = 46,
+        浅井会計事務所 = 47,
+        浅井博達ｺﾝｻﾙﾃｨﾝｸﾞ = 48,
+        ShotokuAssessmentKazei = 49,
+        ShotokuAssessmentKazeiNashi = 50,
     }
 
     /// <summary>

@@ -23,6 +23,8 @@ namespace JalvaTia.Lambda
 		private MessageManager messageMan;
 		private MessageManager messageManKobetu;
 		private List<Control> tooltipControls = new List<Control>();
+		private bool isAddProductNameInTitle;
+		private bool isLocationMemory = true;
 
 		/// <summary>
 		/// コンストラクタ
@@ -64,6 +66,22 @@ namespace JalvaTia.Lambda
 			set { this.messageManKobetu = value; }
 		}
 
+		/// <summary>開く時に題名の前へ製品名を付ける</summary>
+		[DefaultValue(false)]
+		public bool IsAddProductNameInTitle
+		{
+			get { return this.isAddProductNameInTitle; }
+			set { this.isAddProductNameInTitle = value; }
+		}
+
+		/// <summary>保存された位置を戻す(偽なら大きさだけ)</summary>
+		[DefaultValue(true)]
+		public bool IsLocationMemory
+		{
+			get { return this.isLocationMemory; }
+			set { this.isLocationMemory = value; }
+		}
+
 		/// <summary>
 		/// MessageMan が設定された時に呼ばれます(子コントロールへ渡す時に上書きします)。
 		/// </summary>
@@ -92,6 +110,14 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
+		/// コントロールにツールチップ(見出しなし)を設定します。
+		/// </summary>
+		protected void SetTooltip(Control control_, string text_)
+		{
+			this.SetTooltip(control_, text_, string.Empty);
+		}
+
+		/// <summary>
 		/// SetTooltip で設定したツールチップの表示・非表示を切り替えます。
 		/// </summary>
 		public void SetTooltipEnable(bool enable_)
@@ -106,8 +132,12 @@ namespace JalvaTia.Lambda
 		{
 			if (!this.DesignMode)
 			{
+				if (this.isAddProductNameInTitle)
+				{
+					this.Text = "魔法陣 " + LambdaMainProperty.ProductName + " - " + this.Text;
+				}
 				this.BeforeLoadFormSetting();
-				this.ConfigManager.Setting.LoadFormSetting(this, false);
+				this.ConfigManager.Setting.LoadFormSetting(this, this.isLocationMemory);
 			}
 			base.OnLoad(e);
 		}

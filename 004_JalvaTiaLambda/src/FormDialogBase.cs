@@ -8,7 +8,7 @@ namespace JalvaTia.Lambda
 {
 	/// <summary>
 	/// ラムダのダイアログの基底クラス。
-	/// 上に見出し(titleLabel)、中に内容の枠(ultraGroupBox1)、下に OK・キャンセル・ヘルプのボタンを置きます。
+	/// 上に見出し(titleLabel)、中に内容の枠(ultraGroupBox1)、下のボタンの帯(ultraGroupBox7)に OK・キャンセル・ヘルプを置きます。
 	/// キャンセルは DialogResult.Cancel で閉じます。OK の動きは派生クラスが決めます(既定は DialogResult.OK)。
 	/// </summary>
 	public class FormDialogBase : FormBase
@@ -18,7 +18,7 @@ namespace JalvaTia.Lambda
 		protected UltraButton buttonOK;
 		protected UltraButton buttonCancel;
 		protected UltraButton buttonHelp;
-		private Panel panelButton;
+		protected UltraGroupBox ultraGroupBox7;
 
 		/// <summary>
 		/// コンストラクタ
@@ -32,11 +32,12 @@ namespace JalvaTia.Lambda
 		{
 			this.titleLabel = new UltraLabel();
 			this.ultraGroupBox1 = new UltraGroupBox();
-			this.panelButton = new Panel();
+			this.ultraGroupBox7 = new UltraGroupBox();
 			this.buttonOK = new UltraButton();
 			this.buttonCancel = new UltraButton();
 			this.buttonHelp = new UltraButton();
-			this.panelButton.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox7)).BeginInit();
+			this.ultraGroupBox7.SuspendLayout();
 			this.SuspendLayout();
 			//
 			// titleLabel
@@ -84,16 +85,16 @@ namespace JalvaTia.Lambda
 			this.buttonCancel.TabIndex = 2;
 			this.buttonCancel.Text = "キャンセル";
 			//
-			// panelButton
+			// ultraGroupBox7 (ボタンの帯)
 			//
-			this.panelButton.Controls.Add(this.buttonHelp);
-			this.panelButton.Controls.Add(this.buttonOK);
-			this.panelButton.Controls.Add(this.buttonCancel);
-			this.panelButton.Dock = DockStyle.Bottom;
-			this.panelButton.Location = new Point(0, 200);
-			this.panelButton.Name = "panelButton";
-			this.panelButton.Size = new Size(400, 50);
-			this.panelButton.TabIndex = 2;
+			this.ultraGroupBox7.Controls.Add(this.buttonHelp);
+			this.ultraGroupBox7.Controls.Add(this.buttonOK);
+			this.ultraGroupBox7.Controls.Add(this.buttonCancel);
+			this.ultraGroupBox7.Dock = DockStyle.Bottom;
+			this.ultraGroupBox7.Location = new Point(0, 200);
+			this.ultraGroupBox7.Name = "ultraGroupBox7";
+			this.ultraGroupBox7.Size = new Size(400, 50);
+			this.ultraGroupBox7.TabIndex = 2;
 			//
 			// FormDialogBase
 			//
@@ -101,7 +102,7 @@ namespace JalvaTia.Lambda
 			this.CancelButton = this.buttonCancel;
 			this.ClientSize = new Size(400, 250);
 			this.Controls.Add(this.ultraGroupBox1);
-			this.Controls.Add(this.panelButton);
+			this.Controls.Add(this.ultraGroupBox7);
 			this.Controls.Add(this.titleLabel);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
@@ -109,7 +110,8 @@ namespace JalvaTia.Lambda
 			this.Name = "FormDialogBase";
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.CenterParent;
-			this.panelButton.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox7)).EndInit();
+			this.ultraGroupBox7.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
 	}

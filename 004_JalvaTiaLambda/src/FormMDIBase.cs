@@ -1751,7 +1751,7 @@ namespace JalvaTia.Lambda
 					{
 						switch (this.D.Product)
 						{
-							case ProductType.SAP:
+							case ProductType.ptHotei:
 								{
 									this.MessageMan.IsDetailMessageDisp = true;
 
@@ -1792,7 +1792,7 @@ namespace JalvaTia.Lambda
 									this.ReDraw();
 								}
 								break;
-							case ProductType.SHOZEI:
+							case ProductType.ptShohi:
 								// In this product the prompt depends on the field K01000_T_1_1_28
 								// being 1. Otherwise the change passes silently but still sets
 								// X_FieldModified below.
@@ -1831,7 +1831,7 @@ namespace JalvaTia.Lambda
 									this.MessageMan.IsDetailMessageDisp = false;
 								}
 								break;
-							case ProductType.SHOTOKU:
+							case ProductType.ptShotoku:
 								this.MessageMan.IsDetailMessageDisp = true;
 
 								{

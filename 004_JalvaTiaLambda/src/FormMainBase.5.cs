@@ -830,7 +830,7 @@ namespace JalvaTia.Lambda
 				string[] args = { this._dataManager.Product == ProductType.ｓｙｓ有償版共有 ? "個人データ" : "会社（者）のデータ" };
 				string title = this.messageManagerLambda.SMessageShow("M232", args,
 															"M01Yes",
-															"M01No");
+															"M01No", false);
 
 				// Closing the question without answering (an empty result) is handled like "No".
 				// Only a confirmed M233 leads to reassigning the ID; otherwise false is returned.

@@ -448,14 +448,14 @@ namespace JalvaTia.Lambda
 		/// <returns>true:フォルダエラー無し、false:フォルダエラー有り</returns>
 		public static bool CheckMynumberWorkDirectory(
 			string checkDirectory_, WorkDirectoryType wdType_, MessageManager messageMan_,
-				bool isNew_, bool isLocal = true)
+				bool isNew_ = false, bool isLocal = true)
 		{
 			bool again = true;
 			bool result = true;
 
 			// The folder is called a log folder for every type except wdData. The hint about
 			// changing the folder in the settings screen is left out when isNew_ is true.
-			string wdKubun = (wdType_ == WorkDirectoryType.wdData) ? "データ" : "ログ";
+			string wdKubun = (wdType_ == WorkDirectoryType.Data) ? "データ" : "ログ";
 			string wdKubunMsg = (isNew_) ? string.Empty :
 				string.Format("{0}保存先フォルダを変更する場合は設定画面から行って下さい。", wdKubun);
 

@@ -161,7 +161,7 @@ namespace JalvaTia.Lambda
             {
                 // Saves on every close, Cancel included. Items removed or renamed in the list are
                 // therefore persisted either way.
-                userfilter.Save();
+                userfilter.Save<FilterManager>();
             }
             catch (Exception ) { }
         }
@@ -174,7 +174,7 @@ namespace JalvaTia.Lambda
                 // is saved.
                 this.buttonOK.Focus();
                 if (currentFilterItem != null) FilterItemSave();
-				userfilter.Save();
+				userfilter.Save<FilterManager>();
 				userfilter.Select(currentFilterItem);
 			}
 			catch {}

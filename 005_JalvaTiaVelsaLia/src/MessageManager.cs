@@ -154,7 +154,7 @@ namespace JalvaTia.VelsaLia
         /// <returns>ボタンに紐付いたResult</returns>
         public string MessageShow(string ID_)
         {
-            return MessageShow(ID_, "", null);
+            return MessageShow(ID_, "", (string[])null);
         }
 
         /// <summary>

@@ -107,7 +107,7 @@ namespace JalvaTia.SchemaCheck
         public void Execute()
         {
             int _processed;
-            Setting _setting = ConfigManager.GetInstance().Setting;
+            ConfigSerializeClass _setting = ConfigManager.GetInstance().Setting;
             DialogResult _result = DialogResult.OK;
             _isReCalc = false;
             // Builds the national/local tax mask from the two check switches; each form and each
@@ -648,7 +648,7 @@ namespace JalvaTia.SchemaCheck
         public void Execute_Sozok()
         {
             int _processed;
-            Setting _setting = ConfigManager.GetInstance().Setting;
+            ConfigSerializeClass _setting = ConfigManager.GetInstance().Setting;
             DialogResult _result = DialogResult.OK;
             _isReCalc = false;
             STargets _orgTarget = SchemaUtility.GetSTargets(

@@ -86,11 +86,11 @@ namespace JalvaTia.Shotoku35 {
 				// Text fields are copied only when the source field's attribute is Char; any other
 				// attribute writes "" instead of the value. Only the first of these five is cut by
 				// StringCut to 40, and the other four are copied at full length.
-				swapRow["C109"] = D["KZDAIR_T_2_1_6"].A == FieldAttribute.Char ? ShotokuUtility.StringCut(D["KZDAIR_T_2_1_6"].S, 40) : "";
-				swapRow["C110"] = D["KZDAIR_T_2_1_7"].A == FieldAttribute.Char ? D["KZDAIR_T_2_1_7"].S : "";
-				swapRow["C111"] = D["KZDAIR_T_2_1_8"].A == FieldAttribute.Char ? D["KZDAIR_T_2_1_8"].S : "";
-				swapRow["C112"] = D["KZDAIR_T_2_1_9"].A == FieldAttribute.Char ? D["KZDAIR_T_2_1_9"].S : "";
-				swapRow["C113"] = D["KZDAIR_T_2_1_10"].A == FieldAttribute.Char ? D["KZDAIR_T_2_1_10"].S : "";
+				swapRow["C109"] = D["KZDAIR_T_2_1_6"].A == FieldAttribute.入力 ? ShotokuUtility.StringCut(D["KZDAIR_T_2_1_6"].S, 40) : "";
+				swapRow["C110"] = D["KZDAIR_T_2_1_7"].A == FieldAttribute.入力 ? D["KZDAIR_T_2_1_7"].S : "";
+				swapRow["C111"] = D["KZDAIR_T_2_1_8"].A == FieldAttribute.入力 ? D["KZDAIR_T_2_1_8"].S : "";
+				swapRow["C112"] = D["KZDAIR_T_2_1_9"].A == FieldAttribute.入力 ? D["KZDAIR_T_2_1_9"].S : "";
+				swapRow["C113"] = D["KZDAIR_T_2_1_10"].A == FieldAttribute.入力 ? D["KZDAIR_T_2_1_10"].S : "";
 				swapRow["C201"] = D["KZDAIR_T_5_1_1"].I;
 				swapRow["C202"] = D["KZDAIR_T_5_1_2"].I;
 				swapRow["C203"] = D["KZDAIR_T_5_1_102"].S;
@@ -258,11 +258,11 @@ namespace JalvaTia.Shotoku35 {
 				swapRow["C36"] = D["KZTMP1_T_1_1_28"].S;
 				swapRow["C37"] = D["KZTMP1_T_1_1_29"].S;
 				// Only Char fields are copied, and only C38 is cut to 40.
-				swapRow["C38"] = D["KZTMP1_T_1_1_30"].A == FieldAttribute.Char ? ShotokuUtility.StringCut(D["KZTMP1_T_1_1_30"].S, 40) : "";
-				swapRow["C39"] = D["KZTMP1_T_1_1_31"].A == FieldAttribute.Char ? D["KZTMP1_T_1_1_31"].S : "";
-				swapRow["C40"] = D["KZTMP1_T_1_1_32"].A == FieldAttribute.Char ? D["KZTMP1_T_1_1_32"].S : "";
-				swapRow["C41"] = D["KZTMP1_T_1_1_33"].A == FieldAttribute.Char ? D["KZTMP1_T_1_1_33"].S : "";
-				swapRow["C42"] = D["KZTMP1_T_1_1_34"].A == FieldAttribute.Char ? D["KZTMP1_T_1_1_34"].S : "";
+				swapRow["C38"] = D["KZTMP1_T_1_1_30"].A == FieldAttribute.入力 ? ShotokuUtility.StringCut(D["KZTMP1_T_1_1_30"].S, 40) : "";
+				swapRow["C39"] = D["KZTMP1_T_1_1_31"].A == FieldAttribute.入力 ? D["KZTMP1_T_1_1_31"].S : "";
+				swapRow["C40"] = D["KZTMP1_T_1_1_32"].A == FieldAttribute.入力 ? D["KZTMP1_T_1_1_32"].S : "";
+				swapRow["C41"] = D["KZTMP1_T_1_1_33"].A == FieldAttribute.入力 ? D["KZTMP1_T_1_1_33"].S : "";
+				swapRow["C42"] = D["KZTMP1_T_1_1_34"].A == FieldAttribute.入力 ? D["KZTMP1_T_1_1_34"].S : "";
 				swapRow["C201"] = D["KZTMP1_T_2_1_1"].S;
 				swapRow["C202"] = D["KZTMP1_T_2_2_1"].S;
 				swapRow["C211"] = D["KZTMP1_T_2_1_2"].S;
@@ -385,11 +385,11 @@ namespace JalvaTia.Shotoku35 {
 				swapRow["C36"] = D["KZTMP2_T_1_1_28"].S;
 				swapRow["C37"] = D["KZTMP2_T_1_1_29"].S;
 				// Char-only copy; only C38 is cut to 40.
-				swapRow["C38"] = D["KZTMP2_T_1_1_30"].A == FieldAttribute.Char ? ShotokuUtility.StringCut(D["KZTMP2_T_1_1_30"].S, 40) : "";
-				swapRow["C39"] = D["KZTMP2_T_1_1_31"].A == FieldAttribute.Char ? D["KZTMP2_T_1_1_31"].S : "";
-				swapRow["C40"] = D["KZTMP2_T_1_1_32"].A == FieldAttribute.Char ? D["KZTMP2_T_1_1_32"].S : "";
-				swapRow["C41"] = D["KZTMP2_T_1_1_33"].A == FieldAttribute.Char ? D["KZTMP2_T_1_1_33"].S : "";
-				swapRow["C42"] = D["KZTMP2_T_1_1_34"].A == FieldAttribute.Char ? D["KZTMP2_T_1_1_34"].S : "";
+				swapRow["C38"] = D["KZTMP2_T_1_1_30"].A == FieldAttribute.入力 ? ShotokuUtility.StringCut(D["KZTMP2_T_1_1_30"].S, 40) : "";
+				swapRow["C39"] = D["KZTMP2_T_1_1_31"].A == FieldAttribute.入力 ? D["KZTMP2_T_1_1_31"].S : "";
+				swapRow["C40"] = D["KZTMP2_T_1_1_32"].A == FieldAttribute.入力 ? D["KZTMP2_T_1_1_32"].S : "";
+				swapRow["C41"] = D["KZTMP2_T_1_1_33"].A == FieldAttribute.入力 ? D["KZTMP2_T_1_1_33"].S : "";
+				swapRow["C42"] = D["KZTMP2_T_1_1_34"].A == FieldAttribute.入力 ? D["KZTMP2_T_1_1_34"].S : "";
 				swapRow["C201"] = D["KZTMP2_T_2_1_1"].S;
 				swapRow["C202"] = D["KZTMP2_T_2_2_1"].S;
 				swapRow["C211"] = D["KZTMP2_T_2_1_2"].S;
@@ -446,13 +446,13 @@ namespace JalvaTia.Shotoku35 {
 
 
 				// 控除している扶養親族等の数
-				D["KOA024_T_10_1_1"].A = FieldAttribute.Protect;
-				D["KOA024_T_10_1_2"].A = FieldAttribute.Protect;
-				D["KOA024_T_10_1_7"].A = FieldAttribute.Protect;
-				D["KOA024_T_10_1_9"].A = FieldAttribute.Protect;
-				D["KOA024_T_10_1_10"].A = FieldAttribute.Protect;
+				D["KOA024_T_10_1_1"].A = FieldAttribute.淡色化;
+				D["KOA024_T_10_1_2"].A = FieldAttribute.淡色化;
+				D["KOA024_T_10_1_7"].A = FieldAttribute.淡色化;
+				D["KOA024_T_10_1_9"].A = FieldAttribute.淡色化;
+				D["KOA024_T_10_1_10"].A = FieldAttribute.淡色化;
 
-				D["KOA025_T_6_1_2"].A = FieldAttribute.Protect;
+				D["KOA025_T_6_1_2"].A = FieldAttribute.淡色化;
 
 				// 添付書類リストを次年度のデータに移します。（移動年月日１〜４は入居年度で使われるため次年度のデータはクリア）
 				D.DeleteValue("KOA025_T_5_1_1");	// 移動年月日１和暦年	
@@ -474,23 +474,23 @@ namespace JalvaTia.Shotoku35 {
 
 				// The counts and amounts on this sheet are locked. Protect replaces whatever
 				// attribute the field had before.
-				D["KOA026_T_8_1_14"].A = FieldAttribute.Protect;	// 控除している扶養親族等の数
-				D["KOA026_T_8_1_20"].A = FieldAttribute.Protect;
-				D["KOA026_T_8_1_15"].A = FieldAttribute.Protect;	// 常労１
-				D["KOA026_T_8_1_16"].A = FieldAttribute.Protect;	// 常労２
-				D["KOA026_T_8_1_17"].A = FieldAttribute.Protect;	// 課税所得金額
+				D["KOA026_T_8_1_14"].A = FieldAttribute.淡色化;	// 控除している扶養親族等の数
+				D["KOA026_T_8_1_20"].A = FieldAttribute.淡色化;
+				D["KOA026_T_8_1_15"].A = FieldAttribute.淡色化;	// 常労１
+				D["KOA026_T_8_1_16"].A = FieldAttribute.淡色化;	// 常労２
+				D["KOA026_T_8_1_17"].A = FieldAttribute.淡色化;	// 課税所得金額
 
 				// All expense lines, including the subtotal, are locked together. Line 8 is set
 				// after the subtotal, and setting an attribute does not depend on order.
-				D["KOA028_T_5_2_1"].A = FieldAttribute.Protect;	// 必要経費(1)
-				D["KOA028_T_5_2_2"].A = FieldAttribute.Protect;	// 必要経費(2)
-				D["KOA028_T_5_2_3"].A = FieldAttribute.Protect;	// 必要経費(3)
-				D["KOA028_T_5_2_4"].A = FieldAttribute.Protect;	// 必要経費(4)
-				D["KOA028_T_5_2_5"].A = FieldAttribute.Protect;	// 必要経費(5)
-				D["KOA028_T_5_2_6"].A = FieldAttribute.Protect;	// 必要経費(6)
-				D["KOA028_T_5_2_7"].A = FieldAttribute.Protect;	// 必要経費(7)
-				D["KOA028_T_5_2_10"].A = FieldAttribute.Protect;	// 必要経費(小計)
-				D["KOA028_T_5_2_8"].A = FieldAttribute.Protect;	// 必要経費(8)
+				D["KOA028_T_5_2_1"].A = FieldAttribute.淡色化;	// 必要経費(1)
+				D["KOA028_T_5_2_2"].A = FieldAttribute.淡色化;	// 必要経費(2)
+				D["KOA028_T_5_2_3"].A = FieldAttribute.淡色化;	// 必要経費(3)
+				D["KOA028_T_5_2_4"].A = FieldAttribute.淡色化;	// 必要経費(4)
+				D["KOA028_T_5_2_5"].A = FieldAttribute.淡色化;	// 必要経費(5)
+				D["KOA028_T_5_2_6"].A = FieldAttribute.淡色化;	// 必要経費(6)
+				D["KOA028_T_5_2_7"].A = FieldAttribute.淡色化;	// 必要経費(7)
+				D["KOA028_T_5_2_10"].A = FieldAttribute.淡色化;	// 必要経費(小計)
+				D["KOA028_T_5_2_8"].A = FieldAttribute.淡色化;	// 必要経費(8)
 
 				// 提出先の税務署と納税地を次年度のデータに移します。
 				D.DeleteValue("X_NOZEISHAID");	// ローカル変数:所轄税務署コード

@@ -38,7 +38,7 @@ namespace JalvaTia.Shotoku35
                 D["X_Ban"].SS = D.Ban.ToString();
                 D["X_Version"].SS = D.Version.ToString();
                 D["X_JUNBI"].S = "";
-                D["X_STATUS"].SS = DataStatusType.新規.ToString();
+                D["X_STATUS"].SS = DataStatusType.作成中.ToString();
 
                 ConvertYomikomiZokuseiHenkou(D);
                 ConvertYomikomiTenki(D);
@@ -104,10 +104,10 @@ namespace JalvaTia.Shotoku35
             if (isSelectedMenuKOC020[0] == true || isSelectedMenuKOC020[1] == true
                 || isSelectedMenuKOC020[2] == true)
             {
-                D["KOA021_T_2_1_9"].A = FieldAttribute.Gray; /// 配偶者等での給与の支払を受けるかの属性 
-                D["KOA021_T_2_1_10"].A = FieldAttribute.Gray; /// 配偶者等の所得となる2000万円以下の給与所得の有無の属性 
-                D["KOA021_T_2_2_9"].A = FieldAttribute.Gray; /// 配偶者等での給与の支払を受けるかの属性 
-                D["KOA021_T_2_2_10"].A = FieldAttribute.Gray; /// 配偶者等の所得となる2000万円以下の給与所得の有無の属性
+                D["KOA021_T_2_1_9"].A = FieldAttribute.淡色化; /// 配偶者等での給与の支払を受けるかの属性 
+                D["KOA021_T_2_1_10"].A = FieldAttribute.淡色化; /// 配偶者等の所得となる2000万円以下の給与所得の有無の属性 
+                D["KOA021_T_2_2_9"].A = FieldAttribute.淡色化; /// 配偶者等での給与の支払を受けるかの属性 
+                D["KOA021_T_2_2_10"].A = FieldAttribute.淡色化; /// 配偶者等の所得となる2000万円以下の給与所得の有無の属性
             }
         }
 
@@ -382,15 +382,15 @@ namespace JalvaTia.Shotoku35
                             // Derived columns are greyed after copying, whatever the source
                             // attribute was. The amount columns in contrast take their attribute
                             // from the source field.
-                            childRow["A_C120"] = FieldAttribute.Gray;
+                            childRow["A_C120"] = FieldAttribute.淡色化;
                             childRow["C244"] = D[string.Format("KOC02{0}_T_4_6_1", i_)].S; //控除額
                             childRow["C144"] = D[string.Format("KOC02{0}_T_4_6_2", i_)].S; //控除額
                             childRow["C240"] = D[string.Format("KOC02{0}_T_4_7_1", i_)].C; //非課税所得額
                             childRow["C140"] = D[string.Format("KOC02{0}_T_4_7_2", i_)].C; //非課税所得額
-                            childRow["A_C140"] = FieldAttribute.Gray;
+                            childRow["A_C140"] = FieldAttribute.淡色化;
                             childRow["C260"] = D[string.Format("KOC02{0}_T_4_8_1", i_)].C; //課税給与額
                             childRow["C160"] = D[string.Format("KOC02{0}_T_4_8_2", i_)].C; //課税給与額
-                            childRow["A_C160"] = FieldAttribute.Gray;
+                            childRow["A_C160"] = FieldAttribute.淡色化;
                             childRow["C280"] = D[string.Format("KOC02{0}_T_4_9_1", i_)].C; //源泉徴収額
                             childRow["C180"] = D[string.Format("KOC02{0}_T_4_9_2", i_)].C; //源泉徴収額
                             childRow["C290"] = D[string.Format("KOC02{0}_T_4_10_1", i_)].C; //摘要
@@ -408,15 +408,15 @@ namespace JalvaTia.Shotoku35
                             childRow["C109"] = D[string.Format("KOC02{0}_T_4_4_4", i_)].I; //しゅう
                             childRow["C220"] = D[string.Format("KOC02{0}_T_4_5_3", i_)].C; //課税所得
                             childRow["C120"] = D[string.Format("KOC02{0}_T_4_5_4", i_)].C; //課税所得
-                            childRow["A_C120"] = FieldAttribute.Gray;
+                            childRow["A_C120"] = FieldAttribute.淡色化;
                             childRow["C244"] = D[string.Format("KOC02{0}_T_4_6_3", i_)].S; //控除額
                             childRow["C144"] = D[string.Format("KOC02{0}_T_4_6_4", i_)].S; //控除額
                             childRow["C240"] = D[string.Format("KOC02{0}_T_4_7_3", i_)].C; //非課税所得額
                             childRow["C140"] = D[string.Format("KOC02{0}_T_4_7_4", i_)].C; //非課税所得額
-                            childRow["A_C140"] = FieldAttribute.Gray;
+                            childRow["A_C140"] = FieldAttribute.淡色化;
                             childRow["C260"] = D[string.Format("KOC02{0}_T_4_8_3", i_)].C; //課税給与額
                             childRow["C160"] = D[string.Format("KOC02{0}_T_4_8_4", i_)].C; //課税給与額
-                            childRow["A_C160"] = FieldAttribute.Gray;
+                            childRow["A_C160"] = FieldAttribute.淡色化;
                             childRow["C280"] = D[string.Format("KOC02{0}_T_4_9_3", i_)].C; //源泉徴収額
                             childRow["C180"] = D[string.Format("KOC02{0}_T_4_9_4", i_)].C; //源泉徴収額
                             childRow["C290"] = D[string.Format("KOC02{0}_T_4_10_3", i_)].C; //摘要
@@ -438,7 +438,7 @@ namespace JalvaTia.Shotoku35
                             childRow["C144"] = D[string.Format("KOC02{0}_T_6_6_1", i_)].S; //控除額
                             childRow["C140"] = D[string.Format("KOC02{0}_T_6_7_1", i_)].C; //その他非課税所得額
                             childRow["C160"] = D[string.Format("KOC02{0}_T_6_8_1", i_)].C; //課税給与額
-                            childRow["A_C160"] = FieldAttribute.Gray;
+                            childRow["A_C160"] = FieldAttribute.淡色化;
                             childRow["C180"] = D[string.Format("KOC02{0}_T_6_9_1", i_)].C; //源泉徴収額
                             childRow["C190"] = D[string.Format("KOC02{0}_T_6_10_1", i_)].C; //摘要
                             childRow["A_C190"] = D[string.Format("KOC02{0}_T_6_10_1", i_)].A;
@@ -456,7 +456,7 @@ namespace JalvaTia.Shotoku35
                             childRow["C144"] = D[string.Format("KOC02{0}_T_6_6_3", i_)].S; //控除額
                             childRow["C140"] = D[string.Format("KOC02{0}_T_6_7_3", i_)].C; //その他非課税所得額
                             childRow["C160"] = D[string.Format("KOC02{0}_T_6_8_3", i_)].C; //課税給与額
-                            childRow["A_C160"] = FieldAttribute.Gray;
+                            childRow["A_C160"] = FieldAttribute.淡色化;
                             childRow["C180"] = D[string.Format("KOC02{0}_T_6_9_3", i_)].C; //源泉徴収額
                             childRow["C190"] = D[string.Format("KOC02{0}_T_6_10_3", i_)].C; //摘要
                             childRow["A_C190"] = D[string.Format("KOC02{0}_T_6_10_3", i_)].A;
@@ -598,7 +598,7 @@ namespace JalvaTia.Shotoku35
                 D["X_Ban"].SS = D.Ban.ToString();
                 D["X_Version"].SS = D.Version.ToString();
                 D["X_JUNBI"].S = "";
-                D["X_STATUS"].SS = DataStatusType.新規.ToString();
+                D["X_STATUS"].SS = DataStatusType.作成中.ToString();
 
                 // The menu is prepared before Execute, so that calculation rows shown by
                 // ConvertMaeShori are part of what gets carried over.
@@ -627,7 +627,7 @@ namespace JalvaTia.Shotoku35
                 // Unlike the other modes, preparation marks X_JUNBI as "準備" and leaves year,
                 // edition and version alone.
                 D["X_JUNBI"].S = "準備";
-                D["X_STATUS"].SS = DataStatusType.新規.ToString();
+                D["X_STATUS"].SS = DataStatusType.作成中.ToString();
 
                 ConvertMaeShori(D);
 
@@ -669,7 +669,7 @@ namespace JalvaTia.Shotoku35
                 D["X_Ban"].SS = D.Ban.ToString();
                 D["X_Version"].SS = D.Version.ToString();
                 D["X_JUNBI"].S = "";
-                D["X_STATUS"].SS = DataStatusType.新規.ToString();
+                D["X_STATUS"].SS = DataStatusType.作成中.ToString();
 
                 ConvertMaeShori(D);
 
@@ -692,7 +692,7 @@ namespace JalvaTia.Shotoku35
             try
             {
                 D["X_JUNBI"].S = "";
-                D["X_STATUS"].SS = DataStatusType.新規.ToString();
+                D["X_STATUS"].SS = DataStatusType.作成中.ToString();
 
                 ConvertMaeShori(D);
 
@@ -716,7 +716,7 @@ namespace JalvaTia.Shotoku35
         {
             try
             {
-                D["X_STATUS"].SS = DataStatusType.新規.ToString();
+                D["X_STATUS"].SS = DataStatusType.作成中.ToString();
 
                 ConvertJunkakuHenkan.Execute(D);
             }

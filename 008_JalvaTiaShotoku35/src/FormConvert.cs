@@ -135,10 +135,10 @@ namespace JalvaTia.Shotoku35 {
               // 準備
               FilterDetail fd = new FilterDetail();
               fd.Enabled = true;
-              fd.DataType = FilterDataType.正規データ;
+              fd.DataType = FilterDataType.String;
               // 繰越 requires an exact match of X_JUNBI to "準備", whereas 変換 below only requires that
               // the value contains it.
-              fd.FilterType = StringFilterType.文字列と一致する;
+              fd.FilterType = StringFilterType.次の値に一致する;
               fd.ITTagName = "X_JUNBI";
               fd.CheckString = "準備";
               // Details are added to the first system filter item only. The surrounding Count
@@ -148,8 +148,8 @@ namespace JalvaTia.Shotoku35 {
               // 経由
               fd = new FilterDetail();
               fd.Enabled = true;
-              fd.DataType = FilterDataType.正規データ;
-              fd.FilterType = StringFilterType.文字列と一致する;
+              fd.DataType = FilterDataType.String;
+              fd.FilterType = StringFilterType.次の値に一致する;
               fd.ITTagName = "X_SHINKOKUKBNkubunCD";
               // The two 申告区分 numbers are joined with "|" so that a record via either お土産 route
               // passes this detail.
@@ -170,9 +170,9 @@ namespace JalvaTia.Shotoku35 {
             if (0 < this.userControlDataList1.SystemFilter.FilterItems.Count) {
               FilterDetail fd = new FilterDetail();
               fd.Enabled = true;
-              fd.DataType = FilterDataType.正規データ;
+              fd.DataType = FilterDataType.String;
               // Substring match, so any X_JUNBI value containing "準備" is listed.
-              fd.FilterType = StringFilterType.文字列を含む;
+              fd.FilterType = StringFilterType.次の値を含む;
               fd.ITTagName = "X_JUNBI";
               fd.CheckString = "準備";
               this.userControlDataList1.SystemFilter.FilterItems[0].FilterDetails.Add(fd);

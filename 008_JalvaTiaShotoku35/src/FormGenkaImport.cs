@@ -171,8 +171,8 @@ namespace JalvaTia.Shotoku35
             // ban genkaBan, with InvokeEvent turned off.
             this.genkaDataManager = new DataManager();
             this.genkaDataManager.StorageForLoad = new LambdaStorage();
-            this.genkaDataManager.LoadDBType = DBType.AccessV3;
-            this.genkaDataManager.SaveDBType = DBType.AccessV3;
+            this.genkaDataManager.LoadDBType = DBType.dbMDB;
+            this.genkaDataManager.SaveDBType = DBType.dbMDB;
             this.genkaDataManager.Ban = this.genkaBan;
             this.genkaDataManager.Version = "1.0";
 
@@ -923,18 +923,18 @@ namespace JalvaTia.Shotoku35
                 if (selectID == "KOA213")
                 {
                     this.dataManager[selectID + "_T_1_1_1"].SS = this.genkaDataManager[selectID + "_T_1_1_1"].S;
-                    this.dataManager[selectID + "_T_1_1_1"].A = FieldAttribute.Normal;
+                    this.dataManager[selectID + "_T_1_1_1"].A = FieldAttribute.入力;
 
                     this.dataManager[selectID + "_T_1_1_2"].SS = genkaDataManager[selectID + "_T_1_1_2"].S;
-                    this.dataManager[selectID + "_T_1_1_2"].A = FieldAttribute.Normal;
+                    this.dataManager[selectID + "_T_1_1_2"].A = FieldAttribute.入力;
 
                     this.dataManager[selectID + "_T_1_2_2"].SS = genkaDataManager[selectID + "_T_1_2_2"].S;
-                    this.dataManager[selectID + "_T_1_2_2"].A = FieldAttribute.Normal;
+                    this.dataManager[selectID + "_T_1_2_2"].A = FieldAttribute.入力;
 
                     this.dataManager[selectID + "_T_1_6_1"].SS = genkaDataManager[selectID + "_T_1_6_1"].S;
                     // T_1_6_1 is locked with Fix, unlike the other three header fields, which stay
                     // editable.
-                    this.dataManager[selectID + "_T_1_6_1"].A = FieldAttribute.Fix;
+                    this.dataManager[selectID + "_T_1_6_1"].A = FieldAttribute.淡色化;
                 }
 
                 // The source rows always come from table KOA2131, also when the miscellaneous
@@ -971,7 +971,7 @@ namespace JalvaTia.Shotoku35
                                 case "25":
                                 case "26":
                                 case "27":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Read;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.計算;
                                     break;
                                 case "8":
                                 case "11":
@@ -979,16 +979,16 @@ namespace JalvaTia.Shotoku35
                                 case "22":
                                 case "23":
                                     newRow["C" + j.ToString()] = selectRow[i]["C" + j.ToString()];
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Fix;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.淡色化;
                                     break;
                                 case "24":
                                     //業種名は入力区分が全てであるのでチェックを行う
                                     newRow["C" + j.ToString()] = StringMultiLine(selectRow[i]["C" + j.ToString()].ToString(), 20, 2);
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                                 default:
                                     newRow["C" + j.ToString()] = selectRow[i]["C" + j.ToString()];
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                             }
                         }
@@ -1041,17 +1041,17 @@ namespace JalvaTia.Shotoku35
                                 case "25":
                                 case "26":
                                 case "27":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Read;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.計算;
                                     break;
                                 case "8":
                                 case "11":
                                 case "18":
                                 case "22":
                                 case "23":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Block;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.淡色化;
                                     break;
                                 default:
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                             }
                         }
@@ -1092,16 +1092,16 @@ namespace JalvaTia.Shotoku35
                 table.Rows.Clear();
 
                 this.dataManager[selectID + "_T_1_1_1"].SS = this.genkaDataManager[selectID + "_T_1_1_1"].S;
-                this.dataManager[selectID + "_T_1_1_1"].A = FieldAttribute.Normal;
+                this.dataManager[selectID + "_T_1_1_1"].A = FieldAttribute.入力;
 
                 this.dataManager[selectID + "_T_1_1_2"].SS = genkaDataManager[selectID + "_T_1_1_2"].S;
-                this.dataManager[selectID + "_T_1_1_2"].A = FieldAttribute.Normal;
+                this.dataManager[selectID + "_T_1_1_2"].A = FieldAttribute.入力;
 
                 this.dataManager[selectID + "_T_1_2_2"].SS = genkaDataManager[selectID + "_T_1_2_2"].S;
-                this.dataManager[selectID + "_T_1_2_2"].A = FieldAttribute.Normal;
+                this.dataManager[selectID + "_T_1_2_2"].A = FieldAttribute.入力;
 
                 this.dataManager[selectID + "_T_1_6_1"].SS = genkaDataManager[selectID + "_T_1_6_1"].S;
-                this.dataManager[selectID + "_T_1_6_1"].A = FieldAttribute.Fix;
+                this.dataManager[selectID + "_T_1_6_1"].A = FieldAttribute.淡色化;
 
 
                 DataRow[] selectRow = this.genkaDataManager.T.Tables[selectID + "1"].Select("", "VIEWIDX");
@@ -1129,7 +1129,7 @@ namespace JalvaTia.Shotoku35
                                 case "25":
                                 case "26":
                                 case "27":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Read;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.計算;
                                     break;
                                 case "8":
                                 case "11":
@@ -1137,16 +1137,16 @@ namespace JalvaTia.Shotoku35
                                 case "22":
                                 case "23":
                                     newRow["C" + j.ToString()] = selectRow[i]["C" + j.ToString()];
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Fix;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.淡色化;
                                     break;
                                 case "24":
                                     //業種名は入力区分が全てであるのでチェックを行う
                                     newRow["C" + j.ToString()] = StringMultiLine(selectRow[i]["C" + j.ToString()].ToString(), 20, 2);
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                                 default:
                                     newRow["C" + j.ToString()] = selectRow[i]["C" + j.ToString()];
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                             }
                         }
@@ -1191,17 +1191,17 @@ namespace JalvaTia.Shotoku35
                                 case "25":
                                 case "26":
                                 case "27":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Read;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.計算;
                                     break;
                                 case "8":
                                 case "11":
                                 case "18":
                                 case "22":
                                 case "23":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Block;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.淡色化;
                                     break;
                                 default:
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                             }
                         }
@@ -1242,16 +1242,16 @@ namespace JalvaTia.Shotoku35
                 table.Rows.Clear();
 
                 this.dataManager[selectID + "_T_1_1_1"].SS = this.genkaDataManager[selectID + "_T_1_1_1"].S;
-                this.dataManager[selectID + "_T_1_1_1"].A = FieldAttribute.Normal;
+                this.dataManager[selectID + "_T_1_1_1"].A = FieldAttribute.入力;
 
                 this.dataManager[selectID + "_T_1_1_2"].SS = genkaDataManager[selectID + "_T_1_1_2"].S;
-                this.dataManager[selectID + "_T_1_1_2"].A = FieldAttribute.Normal;
+                this.dataManager[selectID + "_T_1_1_2"].A = FieldAttribute.入力;
 
                 this.dataManager[selectID + "_T_1_2_2"].SS = genkaDataManager[selectID + "_T_1_2_2"].S;
-                this.dataManager[selectID + "_T_1_2_2"].A = FieldAttribute.Normal;
+                this.dataManager[selectID + "_T_1_2_2"].A = FieldAttribute.入力;
 
                 this.dataManager[selectID + "_T_1_6_1"].SS = genkaDataManager[selectID + "_T_1_6_1"].S;
-                this.dataManager[selectID + "_T_1_6_1"].A = FieldAttribute.Fix;
+                this.dataManager[selectID + "_T_1_6_1"].A = FieldAttribute.淡色化;
 
                 DataRow[] selectRow = this.genkaDataManager.T.Tables[selectID + "1"].Select("", "VIEWIDX");
 
@@ -1277,7 +1277,7 @@ namespace JalvaTia.Shotoku35
                                 case "25":
                                 case "26":
                                 case "27":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Read;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.計算;
                                     break;
                                 case "8":
                                 case "11":
@@ -1285,16 +1285,16 @@ namespace JalvaTia.Shotoku35
                                 case "22":
                                 case "23":
                                     newRow["C" + j.ToString()] = selectRow[i]["C" + j.ToString()];
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Fix;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.淡色化;
                                     break;
                                 case "24":
                                     //業種名は入力区分が全てであるのでチェックを行う
                                     newRow["C" + j.ToString()] = StringMultiLine(selectRow[i]["C" + j.ToString()].ToString(), 20, 2);
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                                 default:
                                     newRow["C" + j.ToString()] = selectRow[i]["C" + j.ToString()];
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                             }
                         }
@@ -1340,17 +1340,17 @@ namespace JalvaTia.Shotoku35
                                 case "25":
                                 case "26":
                                 case "27":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Read;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.計算;
                                     break;
                                 case "8":
                                 case "11":
                                 case "18":
                                 case "22":
                                 case "23":
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Block;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.淡色化;
                                     break;
                                 default:
-                                    newRow["A_C" + j.ToString()] = FieldAttribute.Normal;
+                                    newRow["A_C" + j.ToString()] = FieldAttribute.入力;
                                     break;
                             }
                         }

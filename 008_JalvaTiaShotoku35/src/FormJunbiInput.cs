@@ -44,7 +44,7 @@ namespace JalvaTia.Shotoku35
 				Lambda.FilterDetail fDetail = new JalvaTia.Lambda.FilterDetail();
 				fDetail.Enabled = true;
 				fDetail.DataType = Lambda.FilterDataType.String;
-				fDetail.FilterType = JalvaTia.Lambda.StringFilterType.Equel;
+				fDetail.FilterType = JalvaTia.Lambda.StringFilterType.次の値に一致する;
 				fDetail.ITTagName = "X_JUNBI";
 				fDetail.CheckString = "準備";
 				fItem.FilterDetails.Add(fDetail);

@@ -63,7 +63,7 @@ namespace JalvaTia.Shotoku35
 				fDetail.DataType = Lambda.FilterDataType.String;
 				// Two EqualOr details go into the same "Base" filter item: this one on X_JUNBI,
 				// and the next one on the filing type.
-				fDetail.FilterType = JalvaTia.Lambda.StringFilterType.EqualOr;
+				fDetail.FilterType = JalvaTia.Lambda.StringFilterType.次の値に一致する;
 				fDetail.ITTagName = "X_JUNBI";
 				fDetail.CheckString = "準備";
 				fItem.FilterDetails.Add(fDetail);
@@ -71,7 +71,7 @@ namespace JalvaTia.Shotoku35
 				fDetail = new JalvaTia.Lambda.FilterDetail();
 				fDetail.Enabled = true;
 				fDetail.DataType = Lambda.FilterDataType.String;
-				fDetail.FilterType = JalvaTia.Lambda.StringFilterType.EqualOr;
+				fDetail.FilterType = JalvaTia.Lambda.StringFilterType.次の値に一致する;
 				fDetail.ITTagName = "X_SHINKOKUKBNkubunCD";
 				// The two filing type numbers are joined with "|". For example, numbers 3 and 4
 				// would give "3|4".

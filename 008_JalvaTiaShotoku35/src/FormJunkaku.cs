@@ -122,7 +122,7 @@ namespace JalvaTia.Shotoku35
                 FilterDetail detail = new FilterDetail {
                     Enabled = true,
                     DataType = FilterDataType.String,
-                    FilterType = StringFilterType.EndsWith,
+                    FilterType = StringFilterType.次の値で終わる,
                     ITTagName = "X_JUNBI",
                     CheckString = "準備"
                 };
@@ -138,7 +138,7 @@ namespace JalvaTia.Shotoku35
                         detail = new FilterDetail {
                             Enabled = true,
                             DataType = FilterDataType.String,
-                            FilterType = StringFilterType.EqualTo,
+                            FilterType = StringFilterType.次の値に一致する,
                             ITTagName = "X_SHINKOKUKBNkubunCD",
                             CheckString = LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString() + "|" + LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.準確).ToString()
                         };
@@ -151,7 +151,7 @@ namespace JalvaTia.Shotoku35
                         detail = new FilterDetail {
                             Enabled = true,
                             DataType = FilterDataType.String,
-                            FilterType = StringFilterType.EqualTo,
+                            FilterType = StringFilterType.次の値に一致する,
                             ITTagName = "X_SHINKOKUKBNkubunCD",
                             CheckString = LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString() + "|" + LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.準確).ToString() + "|" + LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定翌年).ToString()
                         };
@@ -162,7 +162,7 @@ namespace JalvaTia.Shotoku35
                         detail = new FilterDetail {
                             Enabled = true,
                             DataType = FilterDataType.String,
-                            FilterType = StringFilterType.EndsWith,
+                            FilterType = StringFilterType.次の値で終わる,
                             ITTagName = "X_JUNKAKU",
                             CheckString = "翌年準確"
                         };
@@ -175,7 +175,7 @@ namespace JalvaTia.Shotoku35
                         detail = new FilterDetail {
                             Enabled = true,
                             DataType = FilterDataType.String,
-                            FilterType = StringFilterType.EqualTo,
+                            FilterType = StringFilterType.次の値に一致する,
                             ITTagName = "X_SHINKOKUKBNkubunCD",
                             CheckString = LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString()
                         };

@@ -639,8 +639,8 @@ namespace JalvaTia.Shotoku35
                 // 種類フィルター
                 FilterDetailKaikei filterDetail = new FilterDetailKaikei();
                 filterDetail.Enabled = true;
-                filterDetail.DataType = FilterDataTypeKaikei.Text;
-                filterDetail.FilterType = StringFilterTypeKaikei.Equal;
+                filterDetail.DataType = FilterDataTypeKaikei.String;
+                filterDetail.FilterType = StringFilterTypeKaikei.次の値に一致する;
                 filterDetail.ITTagName = "kind";
                 // This kind filter is always added. The two date filters below are added only when
                 // IsFilter is on.
@@ -652,8 +652,8 @@ namespace JalvaTia.Shotoku35
                     // 決算期間からの開始フィルター
                     filterDetail = new FilterDetailKaikei();
                     filterDetail.Enabled = true;
-                    filterDetail.DataType = FilterDataTypeKaikei.Text;
-                    filterDetail.FilterType = StringFilterTypeKaikei.Equal;
+                    filterDetail.DataType = FilterDataTypeKaikei.String;
+                    filterDetail.FilterType = StringFilterTypeKaikei.次の値に一致する;
                     filterDetail.ITTagName = "start_date_ad"; // 決算期自
                     // The check string is built from the era and year fields, with 01/01 for the
                     // start and 12/31 for the end. Only exports covering a full calendar year
@@ -668,8 +668,8 @@ namespace JalvaTia.Shotoku35
                     // 決算期間からの終了フィルター
                     filterDetail = new FilterDetailKaikei();
                     filterDetail.Enabled = true;
-                    filterDetail.DataType = FilterDataTypeKaikei.Text;
-                    filterDetail.FilterType = StringFilterTypeKaikei.Equal;
+                    filterDetail.DataType = FilterDataTypeKaikei.String;
+                    filterDetail.FilterType = StringFilterTypeKaikei.次の値に一致する;
                     filterDetail.ITTagName = "end_date_ad"; // 決算期至
                     filterDetail.CheckString = GetKaikeiKikanCheckString(
                         DataManager["KKIHON_T_1_99_1"].S,
@@ -842,9 +842,9 @@ namespace JalvaTia.Shotoku35
                             // The field was already cleared above, so a skipped field ends up
                             // empty, not holding its earlier value.
                             if (cell.FieldName == ""
-                                || (cell.Attribute != FieldAttribute.Input && cell.Attribute != FieldAttribute.NextYear)
+                                || (cell.Attribute != FieldAttribute.入力 && cell.Attribute != FieldAttribute.NextYear)
                                 || (cell.Attribute == FieldAttribute.NextYear
-                                && _dataManager[cell.FieldName].A == FieldAttribute.Normal)
+                                && _dataManager[cell.FieldName].A == FieldAttribute.入力)
                                 || _dataManager[cell.FieldName].A == FieldAttribute.NextYear)
                             {
                                 continue;

@@ -714,7 +714,7 @@ namespace JalvaTia.Shotoku35
                 if (rows.Length > 0)
                 {
                     // データ行を移動
-                    this.D.DBRowEdit(rows[0], DBEditType.Up);
+                    this.D.DBRowEdit(rows[0], DBEditType.上へ移動);
                     // グリッド描画なおし
                     GridItemReDraw(false);
                     // VIEWINDEX１つ減
@@ -751,7 +751,7 @@ namespace JalvaTia.Shotoku35
                 if (rows.Length > 0)
                 {
                     // データ行を移動
-                    this.D.DBRowEdit(rows[0], DBEditType.Down);
+                    this.D.DBRowEdit(rows[0], DBEditType.下へ移動);
                     // グリッド描画なおし
                     GridItemReDraw(false);
                     // VIEWINDEX１つ増

@@ -186,7 +186,7 @@ namespace JalvaTia.Shotoku35
 					
 					case TABLE_ID.MPASSI:
                         //eLTAXクラウド ログイン
-                        SignInCloud(ForgetPasswordType.ForgetPasswordNone);
+                        SignInCloud(ForgetPasswordType.NONE);
 
                         // Steps after sign-in run in this order: post-sign-in work, then pending
                         // my number changes and deletions, then the menu rebuild. Changing the

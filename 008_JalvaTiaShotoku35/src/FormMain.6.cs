@@ -421,7 +421,7 @@ namespace JalvaTia.Shotoku35
             {
                 // Calcu is the fallback when the attribute cannot be read. In that case, or on any
                 // exception, the field is reported as not in overwrite state.
-                FieldAttribute a = FieldAttribute.Calcu;
+                FieldAttribute a = FieldAttribute.計算;
                 try
                 {
                     // Row-based dialogs keep the attribute in an "A_" column of the active row.
@@ -438,7 +438,7 @@ namespace JalvaTia.Shotoku35
                 catch
                 {
                 }
-                if (a == FieldAttribute.Ovrwrt)
+                if (a == FieldAttribute.上書入力)
                 {
                     return true;
                 }

@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using ToolBar = JalvaTia.Lambda.Controls.ToolBar;
 using ValueType = JalvaTia.Lambda.Controls.ValueType;
 #endregion
 
@@ -52,13 +51,13 @@ namespace JalvaTia.Shotoku35
 						string[] tableFieldNoList, prevTableFieldNoList;
 						switch (type_)
 						{
-							case DBEditType.InsertFromBefore:
-							case DBEditType.InsertFromNext:
-								if (page <= minPage && type_ == DBEditType.InsertFromBefore)
+							case DBEditType.上へ移動:
+							case DBEditType.下へ移動:
+								if (page <= minPage && type_ == DBEditType.上へ移動)
 								{
 									return;
 								}
-								if (page >= maxPage && type_ == DBEditType.InsertFromNext)
+								if (page >= maxPage && type_ == DBEditType.下へ移動)
 								{
 									return;
 								}
@@ -66,14 +65,14 @@ namespace JalvaTia.Shotoku35
 								{
 									for (int i = minPage; i <= maxPage; i++)
 									{
-										if (i != page && _dataManager[string.Format("KKIHON_T_2_22_{0}", i)].A==FieldAttribute.Protect)
+										if (i != page && _dataManager[string.Format("KKIHON_T_2_22_{0}", i)].A==FieldAttribute.淡色化)
 										{
 											mdi_.Row.MoveFieldNo(string.Format("KKIHON_T_2_23_{0}", page));
 										}
 									}
 								}
 								tableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, page);
-								prevTableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, type_ == DBEditType.InsertFromBefore ? page - 1 : page + 1);
+								prevTableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, type_ == DBEditType.上へ移動 ? page - 1 : page + 1);
 								for (int i = 0; i < prevTableFieldNoList.Length; i++)
 								{
 									Lambda.Utility.ChangeTreeData(_dataManager, tableFieldNoList[i],
@@ -81,7 +80,7 @@ namespace JalvaTia.Shotoku35
 								}
 								isMove = true;
 								break;
-							case DBEditType.InsertRow:
+							case DBEditType.挿入:
 								for (int i = maxPage; page < i; i--)
 								{
 									tableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, i - 1);
@@ -95,11 +94,11 @@ namespace JalvaTia.Shotoku35
 								{
 									_dataManager[fieldNo].SS =
 										ShotokuUtility.DefaultValueTypes[formName].GetValueType(fieldNo) ==
-										ValueType.String
+										ValueType.文字列
 											? ""
 											: "0";
 									if (ShotokuUtility.IsMynumberFieldNo(fieldNo))
-										_dataManager[fieldNo].A = FieldAttribute.Input;
+										_dataManager[fieldNo].A = FieldAttribute.入力;
 									else
 									{
 										_dataManager[fieldNo].A = mdi_.GetCell(fieldNo).Attribute;
@@ -113,7 +112,7 @@ namespace JalvaTia.Shotoku35
 									}
 								}
 								break;
-							case DBEditType.DeleteRow:
+							case DBEditType.削除:
 								for (int i = page; i < maxPage; i++)
 								{
 									tableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, i);
@@ -127,11 +126,11 @@ namespace JalvaTia.Shotoku35
 								{
 									_dataManager[fieldNo].SS =
 										ShotokuUtility.DefaultValueTypes[formName].GetValueType(fieldNo) ==
-										ValueType.String
+										ValueType.文字列
 											? ""
 											: "0";
 									if (ShotokuUtility.IsMynumberFieldNo(fieldNo))
-										_dataManager[fieldNo].A = FieldAttribute.Input;
+										_dataManager[fieldNo].A = FieldAttribute.入力;
 									else
 									{
 										_dataManager[fieldNo].A = mdi_.GetCell(fieldNo).Attribute;
@@ -141,14 +140,14 @@ namespace JalvaTia.Shotoku35
 								{
 									if (elm3 == 17 || elm3 == 22 || elm3 == 23)
 									{
-										if (_dataManager[activeFldNo].A != FieldAttribute.Protect || page == maxPage)
+										if (_dataManager[activeFldNo].A != FieldAttribute.淡色化 || page == maxPage)
 										{
 											mdi_.Row.MoveFieldNo(string.Format("KKIHON_T_2_1_{0}", page));
 										}
 									}
 								}
 								break;
-							case DBEditType.Copy:
+							case DBEditType.コピー:
 								var rowEntity = new ListCell<CopyCell>();
 								tableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, page);
 								for (var i = 0; i < tableFieldNoList.Length; i++)
@@ -161,7 +160,7 @@ namespace JalvaTia.Shotoku35
 								}
 								ShotokuUtility.CopyRows[formName] = rowEntity;
 								return;
-							case DBEditType.Paste:
+							case DBEditType.貼付け:
 								if (ShotokuUtility.CopyRows[formName] == null)
 									return;
 								tableFieldNoList = ShotokuUtility.GetRowFieldNo(formName, page);
@@ -176,7 +175,7 @@ namespace JalvaTia.Shotoku35
 								{
 									if (elm3 == 9)
 									{
-										if (_dataManager[activeFldNo].A != FieldAttribute.Protect)
+										if (_dataManager[activeFldNo].A != FieldAttribute.淡色化)
 										{
 											mdi_.Row.MoveFieldNo(mdi_.GetCell(activeFldNo).MoveNext);
 										}
@@ -190,7 +189,7 @@ namespace JalvaTia.Shotoku35
 						if (isMove)
 							mdi_.MoveFieldNo(
 								ShotokuUtility.GetMoveFieldNo(formName, activeFldNo,
-															  type_ == DBEditType.InsertFromBefore));
+															  type_ == DBEditType.上へ移動));
 					}
 					catch
 					{
@@ -201,19 +200,19 @@ namespace JalvaTia.Shotoku35
 					{
 						switch (type_)
 						{
-							case DBEditType.Copy:
-								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.Copy);
+							case DBEditType.コピー:
+								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.コピー);
 								if ((mdi_.Parent.Parent) is FormMainBase)
 								{
 									((mdi_.Parent.Parent) as FormMainBase).RedrawMDIChildren();
 								}
 								break;
-							case DBEditType.DeleteRow:
+							case DBEditType.削除:
 								if (!IsInputedMynumberJunkaku(mdi_.GetActiveRow(), type_))
 								{
 
 									int index = mdi_.GetActiveRowIndex();
-									_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.DeleteRow);
+									_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.削除);
 									if ((mdi_.Parent.Parent) is FormMainBase)
 									{
 										((mdi_.Parent.Parent) as FormMainBase).RedrawMDIChildren();
@@ -232,17 +231,17 @@ namespace JalvaTia.Shotoku35
 									mdi_.MoveFieldNo(mdi_.GetActiveFldNo(), index);
 								}
 								break;
-							case DBEditType.InsertRow:
-								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.InsertRow);
+							case DBEditType.挿入:
+								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.挿入);
 								if ((mdi_.Parent.Parent) is FormMainBase)
 								{
 									((mdi_.Parent.Parent) as FormMainBase).RedrawMDIChildren();
 								}
 								break;
-							case DBEditType.Paste:
+							case DBEditType.貼付け:
 								if (!IsInputedMynumberJunkaku(mdi_.GetActiveRow(), type_))
 								{
-									_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.Paste);
+									_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.貼付け);
 									DataRow r = mdi_.GetActiveRow();
 									if ((byte)r["C1"] == 1)
 										r["C1"] = 0;
@@ -254,8 +253,8 @@ namespace JalvaTia.Shotoku35
 									}
 								}
 								break;
-							case DBEditType.InsertFromBefore:
-								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.InsertFromBefore);
+							case DBEditType.上へ移動:
+								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.上へ移動);
 								if ((mdi_.Parent.Parent) is FormMainBase)
 								{
 									((mdi_.Parent.Parent) as FormMainBase).RedrawMDIChildren();
@@ -265,8 +264,8 @@ namespace JalvaTia.Shotoku35
 									mdi_.MoveFieldNo(mdi_.GetActiveFldNo(), mdi_.GetActiveRowIndex() - 1);
 								}
 								break;
-							case DBEditType.InsertFromNext:
-								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.InsertFromNext);
+							case DBEditType.下へ移動:
+								_dataManager.DBRowEdit(mdi_.GetActiveRow(), DBEditType.下へ移動);
 								if ((mdi_.Parent.Parent) is FormMainBase)
 								{
 									((mdi_.Parent.Parent) as FormMainBase).RedrawMDIChildren();
@@ -287,7 +286,7 @@ namespace JalvaTia.Shotoku35
 				case ("KOA024_SINKOKU"):
 					try
 					{
-						if (type_ == DBEditType.DeleteRow || type_ == DBEditType.Copy ||type_==DBEditType.Paste)
+						if (type_ == DBEditType.削除 || type_ == DBEditType.コピー ||type_==DBEditType.貼付け)
 						{
 							if (mdi_.GetActiveRow().Table.TableName == "KOA0241" && (string)mdi_.GetActiveRow()["C10"] == "○")
 							{
@@ -345,7 +344,7 @@ namespace JalvaTia.Shotoku35
 									string.Format("mynumber_id = '{0}'", junkakuMyNumberId)).Length != 0;
 							if (result)
 							{
-								var msg = (type_ == DBEditType.DeleteRow) ? "SHOTOKU048" : "SHOTOKU049";
+								var msg = (type_ == DBEditType.削除) ? "SHOTOKU048" : "SHOTOKU049";
 								messageManagerKobetu.MessageShow(msg);
 
 							}

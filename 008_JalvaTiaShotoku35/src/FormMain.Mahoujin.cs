@@ -86,7 +86,7 @@ namespace JalvaTia.Shotoku35
 			// other value names a row of a detail table, keyed by the VIEWIDX column.
 			if(viewidx_ == 0)
 			{
-				if(_dataManager[fieldNo_].A == FieldAttribute.入力不可)
+				if(_dataManager[fieldNo_].A == FieldAttribute.淡色化)
 				{
 					return;
 				}
@@ -106,7 +106,7 @@ namespace JalvaTia.Shotoku35
 				}
 				// The cell is cast straight to FieldAttribute, so the A_ column must hold a value
 				// that unboxes to that enum; a DBNull value would throw.
-				if((FieldAttribute)rows[ 0 ]["A_" + fName] == FieldAttribute.入力不可)
+				if((FieldAttribute)rows[ 0 ]["A_" + fName] == FieldAttribute.淡色化)
 				{
 					return;
 				}

@@ -168,9 +168,9 @@ namespace JalvaTia.Shotoku35
             // handled once the form is loaded.
             base.Toolbars.ToolClick += new ToolClickEventHandler(ultraToolbarsManager1_ToolClick);
             // LambdaMainProperty
-            LambdaMainProperty.ProductType = ProductType.Mini;
+            LambdaMainProperty.ProductType = ProductType.ptShotoku;
             //　com.DataManagerクラスの初期化処理　ここから
-            _dataManager.Product = JalvaTia.VelsaLia.ProductType.Mini;
+            _dataManager.Product = JalvaTia.VelsaLia.ProductType.ptShotoku;
             // This ID is also passed to diManager.SetProductInfo in FormMain_Load; both places
             // must change together.
             _dataManager.ProductID = "150012f2-0471-11e7-ba76-06620c5a0ee3";
@@ -188,7 +188,7 @@ namespace JalvaTia.Shotoku35
             _dataManager.calculatePartExecute = new DataManager.CalculatePartExecute(CalculateMain.ZeirishiCalcExecute);
             _dataManager.afterLoadProc = new DataManager.AfterLoadProc(ConvertMain.Open);
 
-            _dataManager.OldTSetVersionUpType = OldTSetVersionUpType.Old;
+            _dataManager.OldTSetVersionUpType = OldTSetVersionUpType.マイナー;
 
             // Storageクラス作成
             lambdaStorage = new LambdaStorage();
@@ -225,7 +225,7 @@ namespace JalvaTia.Shotoku35
             // 前回起動時の版
             int oldVersion;
             int.TryParse(configManager.Setting.Ban, out oldVersion);
-            configManager.ProductType = JalvaTia.VelsaLia.ProductType.Mini;
+            configManager.ProductType = JalvaTia.VelsaLia.ProductType.ptShotoku;
 
             StreamReader sr = null;
 
@@ -266,7 +266,7 @@ namespace JalvaTia.Shotoku35
             // Ban is overwritten only after oldVersion has been read from it above, so that read
             // must stay first.
             configManager.Ban = "体験";
-            MynumberConfigManager.GetInstance().ProductType = JalvaTia.VelsaLia.ProductType.Mini;
+            MynumberConfigManager.GetInstance().ProductType = JalvaTia.VelsaLia.ProductType.ptShotoku;
             base.InstanceOfCalcManager = new CalculateMain(_dataManager);
 
             // BeginUpdate and EndUpdate bracket the toolbar build so the many visibility changes

@@ -515,9 +515,9 @@ namespace JalvaTia.Shotoku35
                             this.buttonFirst.Enabled = mynumberGrid1.TryMoveRow(
                                 MynumberGrid.MoveType.最初, out tmp);
                             this.buttonPrev.Enabled = mynumberGrid1.TryMoveRow(
-                                MynumberGrid.MoveType.前, out tmp);
+                                MynumberGrid.MoveType.前へ, out tmp);
                             this.buttonNext.Enabled = mynumberGrid1.TryMoveRow(
-                                MynumberGrid.MoveType.次, out tmp);
+                                MynumberGrid.MoveType.次へ, out tmp);
                             this.buttonLast.Enabled = mynumberGrid1.TryMoveRow(
                                 MynumberGrid.MoveType.最後, out tmp);
                         }
@@ -538,9 +538,9 @@ namespace JalvaTia.Shotoku35
                             this.buttonFirst.Enabled = mynumberGrid3.TryMoveRow(
                                 MynumberGrid.MoveType.最初, out tmp);
                             this.buttonPrev.Enabled = mynumberGrid3.TryMoveRow(
-                                MynumberGrid.MoveType.前, out tmp);
+                                MynumberGrid.MoveType.前へ, out tmp);
                             this.buttonNext.Enabled = mynumberGrid3.TryMoveRow(
-                                MynumberGrid.MoveType.次, out tmp);
+                                MynumberGrid.MoveType.次へ, out tmp);
                             this.buttonLast.Enabled = mynumberGrid3.TryMoveRow(
                                 MynumberGrid.MoveType.最後, out tmp);
                         }
@@ -561,9 +561,9 @@ namespace JalvaTia.Shotoku35
                             this.buttonFirst.Enabled = mynumberGrid2.TryMoveRow(
                                 MynumberGrid.MoveType.最初, out tmp);
                             this.buttonPrev.Enabled = mynumberGrid2.TryMoveRow(
-                                MynumberGrid.MoveType.前, out tmp);
+                                MynumberGrid.MoveType.前へ, out tmp);
                             this.buttonNext.Enabled = mynumberGrid2.TryMoveRow(
-                                MynumberGrid.MoveType.次, out tmp);
+                                MynumberGrid.MoveType.次へ, out tmp);
                             this.buttonLast.Enabled = mynumberGrid2.TryMoveRow(
                                 MynumberGrid.MoveType.最後, out tmp);
                         }
@@ -601,7 +601,7 @@ namespace JalvaTia.Shotoku35
         {
             try
             {
-                activeGrid.MoveRow(MynumberGrid.MoveType.前);
+                activeGrid.MoveRow(MynumberGrid.MoveType.前へ);
             }
             catch
             {
@@ -613,7 +613,7 @@ namespace JalvaTia.Shotoku35
         {
             try
             {
-                activeGrid.MoveRow(MynumberGrid.MoveType.次);
+                activeGrid.MoveRow(MynumberGrid.MoveType.次へ);
             }
             catch
             {

@@ -55,8 +55,8 @@ namespace JalvaTia.Shotoku35
 				FilterItem filterItem = this.userControlDataList1.SystemFilter["Base"];
 				FilterDetail filterDetail = new FilterDetail();
 				filterDetail.Enabled = true;
-				filterDetail.DataType = FilterDataType.DataTable;
-				filterDetail.FilterType = StringFilterType.StartsWith;
+				filterDetail.DataType = FilterDataType.String;
+				filterDetail.FilterType = StringFilterType.次の値で始まる;
 				filterDetail.ITTagName = "X_JUNBI";
 				filterDetail.CheckString = "準備";
 				filterItem.FilterDetails.Add(filterDetail);

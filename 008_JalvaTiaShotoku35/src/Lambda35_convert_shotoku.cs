@@ -64,7 +64,7 @@ namespace JalvaTia.Shotoku35 {
             D["KZKIHO_T_1_1_11"].SS = "1";
             // The field is made editable before its value is seeded, so the user can overwrite the
             // difference written below.
-            D["KOA025_T_6_3_3"].A = JalvaTia.Lambda.FieldAttribute.Input;
+            D["KOA025_T_6_3_3"].A = JalvaTia.Lambda.FieldAttribute.入力;
             // Seeded with the difference of two amounts. For example, 500000 and 120000 give
             // "380000". A negative difference is stored as a negative string.
             D["KOA025_T_6_3_3"].SS = (D["KOA025_T_6_1_16"].C - D["KOA025_T_6_1_17"].C).ToString();
@@ -75,8 +75,8 @@ namespace JalvaTia.Shotoku35 {
         public static void SecondSyusei(JalvaTia.Lambda.DataManager D) {
             // These fields are marked with the Hazurare attribute rather than having their values
             // deleted, so the stored values remain.
-            D["KOA025_T_6_3_4"].A = JalvaTia.Lambda.FieldAttribute.Hazurare;
-            D["TEA060_T_4_1_5"].A = JalvaTia.Lambda.FieldAttribute.Hazurare;
+            D["KOA025_T_6_3_4"].A = JalvaTia.Lambda.FieldAttribute.非表示;
+            D["TEA060_T_4_1_5"].A = JalvaTia.Lambda.FieldAttribute.非表示;
         }
         /// <summary>
         /// 3次修正
@@ -243,13 +243,13 @@ namespace JalvaTia.Shotoku35 {
                 } else if(JalvaTia.Lambda.Utility.WarekiToDateTime("令和", "4", "1", "1") <= dt && dt < JalvaTia.Lambda.Utility.WarekiToDateTime("令和", "5", "1", "1")) {
                     if(D["KOB131_T_2_0_17"].I == 1) {
                         // The attribute is set to Kotei before the value "2" is written.
-                        D["KOB131_T_2_0_9"].A = JalvaTia.Lambda.FieldAttribute.Kotei;
+                        D["KOB131_T_2_0_9"].A = JalvaTia.Lambda.FieldAttribute.淡色化;
                         D["KOB131_T_2_0_9"].SS = "2";
                     }
                 } else if(dt < JalvaTia.Lambda.Utility.WarekiToDateTime("令和", "4", "1", "1")) {
                     // Before Reiwa 4, either flag 17 or flag 19 leads to the same forced value.
                     if(D["KOB131_T_2_0_17"].I == 1 || D["KOB131_T_2_0_19"].I == 1) {
-                        D["KOB131_T_2_0_9"].A = JalvaTia.Lambda.FieldAttribute.Kotei;
+                        D["KOB131_T_2_0_9"].A = JalvaTia.Lambda.FieldAttribute.淡色化;
                         D["KOB131_T_2_0_9"].SS = "2";
                     }
                 }
@@ -259,10 +259,10 @@ namespace JalvaTia.Shotoku35 {
                     // because the date branches read that field first.
                     D["KOB131_T_7_0_1"].SS = "0";
                 }
-                D["KOA050_T_4_1_1"].A = JalvaTia.Lambda.FieldAttribute.Hazurare;
+                D["KOA050_T_4_1_1"].A = JalvaTia.Lambda.FieldAttribute.非表示;
                 // The field is open for input only while KOA025_T_1_0_1 is 0. Any other value
                 // blocks input.
-                D["KOA025_T_1_0_2"].A = (D["KOA025_T_1_0_1"].I == 0 ? JalvaTia.Lambda.FieldAttribute.Input : JalvaTia.Lambda.FieldAttribute.Fuka);
+                D["KOA025_T_1_0_2"].A = (D["KOA025_T_1_0_1"].I == 0 ? JalvaTia.Lambda.FieldAttribute.入力 : JalvaTia.Lambda.FieldAttribute.淡色化);
                 D.DeleteValue("KOB131_T_7_2_13");
                 // The cell describes a multi-line text limit of 40 units per line and 14 lines.
                 // MultiInputCheckStr rewrites the stored text to fit those limits.

@@ -447,7 +447,7 @@ namespace JalvaTia.Shotoku35
                 string[] e = v.FieldNo.Split('_');
                 return e[0] == elm[0] && e[2] == elm[2] && e[3] == elm[3];
             });
-            return found != null ? found.ValueType : ValueType.String;
+            return found != null ? found.ValueType : ValueType.文字列;
         }
     }
 }

@@ -180,7 +180,7 @@ namespace JalvaTia.Shotoku35
                 filterDetail = new FilterDetail();
                 filterDetail.Key = "Version";
                 filterDetail.Enabled = true;
-                filterDetail.DataType = FilterDataType.DATE;
+                filterDetail.DataType = FilterDataType.Version;
                 filterDetail.IntMax = Utility.VersionStringConvert("十 - 99.9");
                 // Only files whose version is at least the current Ban pass. The upper bound is
                 // fixed.
@@ -190,8 +190,8 @@ namespace JalvaTia.Shotoku35
                 //法人区分チェック
                 filterDetail = new FilterDetail();
                 filterDetail.Enabled = true;
-                filterDetail.DataType = FilterDataType.TEXT;
-                filterDetail.FilterType = StringFilterType.BEGIN;
+                filterDetail.DataType = FilterDataType.String;
+                filterDetail.FilterType = StringFilterType.次の値で始まる;
                 filterDetail.ITTagName = "X_HOJINKUBUN";
                 // Keeps only files whose X_HOJINKUBUN starts with "1".
                 filterDetail.CheckString = "1";
@@ -201,7 +201,7 @@ namespace JalvaTia.Shotoku35
                     //事業年度FROM
                     filterDetail = new FilterDetail();
                     filterDetail.Enabled = true;
-                    filterDetail.DataType = FilterDataType.INT;
+                    filterDetail.DataType = FilterDataType.DateTime;
                     filterDetail.ITTagName = "X_JIGYONENDOFROM";
                     // FROM and TO get the same one-year range, so a fiscal year must start and end
                     // within that year to pass.
@@ -211,7 +211,7 @@ namespace JalvaTia.Shotoku35
                     //事業年度TO
                     filterDetail = new FilterDetail();
                     filterDetail.Enabled = true;
-                    filterDetail.DataType = FilterDataType.INT;
+                    filterDetail.DataType = FilterDataType.DateTime;
                     filterDetail.ITTagName = "X_JIGYONENDOTO";
                     filterDetail = GetJigyoNendoCheckDateInt(filterDetail);
                     filterItem.FilterDetails.Add(filterDetail);

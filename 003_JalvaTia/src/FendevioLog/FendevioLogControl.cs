@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using Infragistics.Win.UltraWinDataSource;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.FendevioLog
@@ -135,6 +137,22 @@ namespace JalvaTia.FendevioLog
         public void ExecWriteMLog_Print(FendevioMyNumberLogType Type_, string DataID_, string[] Detail_)
         {
             ExecWriteMLog(Type_, DataID_, Detail_);
+        }
+
+        /// <summary>
+        /// マイナンバー入力のログを書き込む（変更されたマイナンバー1件につき1行。詳細の後に表の行の値を続ける）
+        /// </summary>
+        public void ExecWriteMyNumberInputLog(DataTable MyNumberTable_, UltraDataSource uds_, string TableName_, string DataID_, string[] Detail_)
+        {
+            foreach (DataRow row_ in MyNumberTable_.Rows)
+            {
+                List<string> details_ = new List<string>(Detail_ ?? new string[0]);
+                foreach (object value_ in row_.ItemArray)
+                {
+                    details_.Add(Convert.ToString(value_));
+                }
+                ExecWriteMLog(FendevioMyNumberLogType.MYNUM_REGIST, DataID_, details_.ToArray());
+            }
         }
 
         private bool CanResume()

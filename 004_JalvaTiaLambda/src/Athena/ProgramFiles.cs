@@ -81,6 +81,15 @@ namespace JalvaTia.Lambda.Athena
 		/// <summary>
 		/// 更新情報ファイル
 		/// </summary>
+		/// <summary>
+		/// 更新後の更新プログラム（FendevioUpdate2.exe）の MD5。バージョンアップ情報にないときは空文字です。
+		/// </summary>
+		public string AfterUpdateEXEMD5
+		{
+			get { return afterUpdateEXEMD5; }
+		}
+		private string afterUpdateEXEMD5 = "";
+
 		public string VersionUpInfomationFile
 		{
 			get { return versionUpInfomationFile; }
@@ -90,6 +99,9 @@ namespace JalvaTia.Lambda.Athena
 				XmlDocument versionUp = new XmlDocument();
 				versionUp.Load(versionUpInfomationFile);
 				XmlNodeList nodeList = versionUp.SelectNodes("ProgramFiles/ProgramFile");
+				// 更新後の更新プログラム自身の MD5（ない版もあります）
+				XmlNode afterUpdateNode = versionUp.SelectSingleNode("ProgramFiles/AfterUpdateEXEMD5");
+				afterUpdateEXEMD5 = (afterUpdateNode == null) ? "" : afterUpdateNode.InnerText.Trim();
 
 				programs.Clear();
 				foreach (XmlNode node in nodeList)

@@ -102,6 +102,9 @@ namespace JalvaTia.Lambda.Controls
 		/// <summary>移動先を探す間に通った項目(同じ項目に戻ったら探すのをやめる)</summary>
 		protected ArrayList failureFNoList = new ArrayList();
 
+		/// <summary>ChangeButtonFont を起こし済みのボタン</summary>
+		private List<laButton> fontChangedButtons = new List<laButton>();
+
 		/// <summary>フィールド番号メモリ(デバッグ用に最後にクリックしたセル)</summary>
 		private static string debugFieldNo = string.Empty;
 
@@ -950,6 +953,16 @@ namespace JalvaTia.Lambda.Controls
 			foreach (Cell c in this.cells)
 			{
 				this.DrawCell(c, g);
+				if (c.ControlType == CellControl.Button && this.ChangeButtonFont != null)
+				{
+					// ボタンのフォントは、初めて描く時に帳票に決めてもらう
+					laButton button = this.GetInputControl(c) as laButton;
+					if (button != null && !this.fontChangedButtons.Contains(button))
+					{
+						this.fontChangedButtons.Add(button);
+						this.OnChangeButtonFont(button, c);
+					}
+				}
 			}
 			base.OnPaint(pe);
 		}

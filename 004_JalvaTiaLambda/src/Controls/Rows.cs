@@ -1805,7 +1805,7 @@ namespace JalvaTia.Lambda.Controls
                 // For GENKA, flags are set before the click is handled so other handlers can tell
                 // the focus change came from a mouse click. Modified is restored so setting these
                 // flags does not count as a user edit.
-                if ( this.DataManager.Product == JalvaTia.VelsaLia.ProductType.GENKA && this.MDI.MdiParent.ActiveMdiChild is FormMDIBase)
+                if ( this.DataManager.Product == JalvaTia.VelsaLia.ProductType.ptGenka && this.MDI.MdiParent.ActiveMdiChild is FormMDIBase)
                 {
                     childForm = (FormMDIBase)this.MDI.MdiParent.ActiveMdiChild;
                     bool modified = this.DataManager.Modified;
@@ -1897,7 +1897,7 @@ namespace JalvaTia.Lambda.Controls
 						// For SOZOKU, focus is first sent back to the form with the flag set. A
 						// check triggered by that focus change can set the end flag to cancel the
 						// move. Both flags are always deleted, and Modified is restored.
-						if (this.DataManager.Product == JalvaTia.VelsaLia.ProductType.SOZOKU)
+						if (this.DataManager.Product == JalvaTia.VelsaLia.ProductType.ptSozok)
 						{
 							bool enableFlg = this.DataManager.Modified;
 							try
@@ -2001,7 +2001,7 @@ namespace JalvaTia.Lambda.Controls
 			catch { }
 			try
 			{
-				if ( this.DataManager.Product == JalvaTia.VelsaLia.ProductType.GENKA)
+				if ( this.DataManager.Product == JalvaTia.VelsaLia.ProductType.ptGenka)
 				{
 					// A GENKA check that ran during the click and asked for no message gives focus
 					// back to the child form saved at the start.

@@ -8,6 +8,10 @@ namespace JalvaTia.Lambda.Controls
         /// 数値 is 0 and so is the default.
         /// </summary>
         数値,
-        文字列
+        文字列,
+        /// <summary>
+        /// マイナンバーの項目(表示だけの文字列)
+        /// </summary>
+        MynumberView,
     }
 }

@@ -98,6 +98,17 @@ namespace JalvaTia.Lambda.DataIntegration
         }
 
         /// <summary>
+        /// ツールバーを今の版の連動メニューに合わせます（連携モジュールがないときは連動のツールを隠します）。
+        /// </summary>
+        public void ToolbarVersionup(UltraToolbarsManager toolbarsManager_)
+        {
+            if (!isLoaded)
+            {
+                ToolVisibleSet(toolbarsManager_, false);
+            }
+        }
+
+        /// <summary>
         /// 連携先からログアウトします。
         /// </summary>
         public void Logout(UltraToolbarsManager toolbarsManager_)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using JalvaTia.VelsaLia;
+using JalvaTia.DBManager;
 
 namespace JalvaTia.Lambda.Legacy
 {

@@ -72,7 +72,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
                         try
                         {
                             formMainBase_.CalculatePreSave();
-                            dataManager_.Save();
+                            dataManager_.Save((IDialogProgress)null);
                         }
                         catch (LambdaException exception)
                         {
@@ -226,7 +226,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
                                 dataManager_.DeleteValue("CloudCustomerID");
                                 dataManager_["X_Cloud"].I = 0;
                                 dataManager_.Modified = true;
-                                dataManager_.Save();
+                                dataManager_.Save((IDialogProgress)null);
                             }
                             catch (LambdaException exception)
                             {
@@ -306,7 +306,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
                             dataManager_.Modified = true;
                             try
                             {
-                                dataManager_.Save();
+                                dataManager_.Save((IDialogProgress)null);
                             }
                             catch (LambdaException exception)
                             {

@@ -102,7 +102,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
                 else
                 {
                     //クラウド版でサインインする
-                    return formMainBase_.SignInCloud(ForgetPasswordType.Cloud);
+                    return formMainBase_.SignInCloud(ForgetPasswordType.signInCloud);
                 }
 
                 #endregion

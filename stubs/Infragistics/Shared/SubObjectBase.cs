@@ -5,25 +5,9 @@ using System.Collections.Generic;
 
 namespace Infragistics.Shared
 {
-    /// <summary>Base of the sub-objects (appearances, columns, tools, ...): a Tag and a change notification.</summary>
+    /// <summary>Base of the sub-objects (appearances, columns, tools, ...) found by their Key in a keyed collection.</summary>
     [Serializable]
-    public abstract class SubObjectBase
-    {
-        public object Tag { get; set; }
-
-        /// <summary>Raised when a property that a control shows changes.</summary>
-        [field: NonSerialized]
-        public event EventHandler SubObjectPropChanged;
-
-        protected void NotifyPropChange()
-        {
-            SubObjectPropChanged?.Invoke(this, EventArgs.Empty);
-        }
-    }
-
-    /// <summary>A sub-object found by its Key in a keyed collection.</summary>
-    [Serializable]
-    public abstract class KeyedSubObjectBase : SubObjectBase
+    public abstract class KeyedSubObjectBase
     {
         protected KeyedSubObjectBase() { }
         protected KeyedSubObjectBase(string key) { Key = key; }
@@ -61,9 +45,7 @@ namespace Infragistics.Shared
             return -1;
         }
 
-        public int IndexOf(T item) => List.IndexOf(item);
-
-        public bool Contains(T item) => List.Contains(item);
+        internal int IndexOf(T item) => List.IndexOf(item);
 
         public IEnumerator<T> GetEnumerator() => List.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => List.GetEnumerator();

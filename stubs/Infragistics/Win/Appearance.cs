@@ -2,7 +2,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Shared;
 
 namespace Infragistics.Win
 {
@@ -18,16 +17,13 @@ namespace Infragistics.Win
         internal Appearance Owner;
 
         public DefaultableBoolean Bold { get => bold; set { bold = value; Changed(); } }
-        public DefaultableBoolean Italic { get => italic; set { italic = value; Changed(); } }
-        public DefaultableBoolean Underline { get => underline; set { underline = value; Changed(); } }
-        public DefaultableBoolean Strikeout { get => strikeout; set { strikeout = value; Changed(); } }
+        internal DefaultableBoolean Italic { get => italic; set { italic = value; Changed(); } }
+        internal DefaultableBoolean Underline { get => underline; set { underline = value; Changed(); } }
+        internal DefaultableBoolean Strikeout { get => strikeout; set { strikeout = value; Changed(); } }
         public float SizeInPoints { get => sizeInPoints; set { sizeInPoints = value; Changed(); } }
-        public string Name { get => name; set { name = value; Changed(); } }
 
         public string BoldAsString { get => bold.ToString(); set => Bold = Parse(value); }
-        public string ItalicAsString { get => italic.ToString(); set => Italic = Parse(value); }
         public string UnderlineAsString { get => underline.ToString(); set => Underline = Parse(value); }
-        public string StrikeoutAsString { get => strikeout.ToString(); set => Strikeout = Parse(value); }
 
         private static DefaultableBoolean Parse(string s)
         {
@@ -37,10 +33,10 @@ namespace Infragistics.Win
         private void Changed() { Owner?.OnChanged(); }
 
         /// <summary>True when nothing is set.</summary>
-        public bool IsDefault => bold == 0 && italic == 0 && underline == 0 && strikeout == 0 && sizeInPoints <= 0 && string.IsNullOrEmpty(name);
+        internal bool IsDefault => bold == 0 && italic == 0 && underline == 0 && strikeout == 0 && sizeInPoints <= 0 && string.IsNullOrEmpty(name);
 
         /// <summary>The font that results from these settings on the given base font.</summary>
-        public Font CreateFont(Font baseFont)
+        internal Font CreateFont(Font baseFont)
         {
             if (baseFont == null) baseFont = Control.DefaultFont;
             if (IsDefault) return baseFont;
@@ -63,63 +59,42 @@ namespace Infragistics.Win
         }
     }
 
-    /// <summary>Base of the appearance objects.</summary>
-    [Serializable]
-    public abstract class AppearanceBase : KeyedSubObjectBase
-    {
-        protected AppearanceBase() { }
-        protected AppearanceBase(string key) : base(key) { }
-    }
-
     /// <summary>
     /// Colors, font, alignment and image of an element. A control that holds one applies the values that
     /// Windows Forms can show (BackColor, ForeColor, font, image, text alignment) and keeps the others.
     /// </summary>
     [Serializable]
-    public class Appearance : AppearanceBase
+    public class Appearance
     {
         private Color backColor = Color.Empty, backColor2 = Color.Empty, foreColor = Color.Empty, borderColor = Color.Empty;
-        private Color backColorDisabled = Color.Empty, foreColorDisabled = Color.Empty;
         private object image;
         private Image imageBackground;
         private HAlign textHAlign, imageHAlign;
         private VAlign textVAlign, imageVAlign;
         private GradientStyle backGradientStyle;
         private FontData fontData;
-        private Cursor cursor;
 
         public Appearance() { }
-        public Appearance(string key) : base(key) { }
 
         /// <summary>Raised when a value changes, so that the control showing it updates.</summary>
         [field: NonSerialized]
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         internal void OnChanged()
         {
-            NotifyPropChange();
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
         public Color BackColor { get => backColor; set { backColor = value; OnChanged(); } }
         public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
-        public Color BackColorDisabled { get => backColorDisabled; set { backColorDisabled = value; OnChanged(); } }
-        public Color BackColorDisabled2 { get; set; }
         public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }
-        public Color ForeColorDisabled { get => foreColorDisabled; set { foreColorDisabled = value; OnChanged(); } }
         public Color BorderColor { get => borderColor; set { borderColor = value; OnChanged(); } }
-        public Color BorderColor2 { get; set; }
         public Color BorderColor3DBase { get; set; }
         public GradientStyle BackGradientStyle { get => backGradientStyle; set { backGradientStyle = value; OnChanged(); } }
         public GradientAlignment BackGradientAlignment { get; set; }
         public short AlphaLevel { get; set; }
-        public Alpha BackColorAlpha { get; set; }
-        public Alpha BorderAlpha { get; set; }
-        public Alpha ForegroundAlpha { get; set; }
-        public Alpha ImageAlpha { get; set; }
         public Alpha ThemedElementAlpha { get; set; }
         public TextTrimming TextTrimming { get; set; }
-        public Cursor Cursor { get => cursor; set { cursor = value; OnChanged(); } }
 
         /// <summary>An Image, or the key or index of an image in the owner's image list.</summary>
         public object Image { get => image; set { image = value; OnChanged(); } }
@@ -146,10 +121,10 @@ namespace Infragistics.Win
         }
 
         /// <summary>True when the font settings change anything.</summary>
-        public bool HasFontData => fontData != null && !fontData.IsDefault;
+        internal bool HasFontData => fontData != null && !fontData.IsDefault;
 
         /// <summary>The image itself: the Image, or the entry of the given list named by key or index.</summary>
-        public Image GetImage(ImageList list)
+        internal Image GetImage(ImageList list)
         {
             if (image is Image img) return img;
             if (list == null) return null;
@@ -159,12 +134,12 @@ namespace Infragistics.Win
         }
 
         /// <summary>The content alignment of the text alignment values, or the fallback when both are left to default.</summary>
-        public ContentAlignment GetTextAlign(ContentAlignment fallback)
+        internal ContentAlignment GetTextAlign(ContentAlignment fallback)
         {
             return ToContentAlignment(textHAlign, textVAlign, fallback);
         }
 
-        public ContentAlignment GetImageAlign(ContentAlignment fallback)
+        internal ContentAlignment GetImageAlign(ContentAlignment fallback)
         {
             return ToContentAlignment(imageHAlign, imageVAlign, fallback);
         }
@@ -192,7 +167,7 @@ namespace Infragistics.Win
         }
 
         /// <summary>HorizontalAlignment of TextHAlign for text boxes and cells.</summary>
-        public HorizontalAlignment GetHorizontalAlignment(HorizontalAlignment fallback)
+        internal HorizontalAlignment GetHorizontalAlignment(HorizontalAlignment fallback)
         {
             switch (textHAlign)
             {
@@ -203,36 +178,35 @@ namespace Infragistics.Win
             }
         }
 
-        /// <summary>Copies the values that are set in this appearance onto the other one.</summary>
-        public void MergeData(Appearance target)
-        {
-            if (target == null) return;
-            if (!backColor.IsEmpty) target.BackColor = backColor;
-            if (!foreColor.IsEmpty) target.ForeColor = foreColor;
-            if (!borderColor.IsEmpty) target.BorderColor = borderColor;
-            if (image != null) target.Image = image;
-            if (textHAlign != HAlign.Default) target.TextHAlign = textHAlign;
-            if (textVAlign != VAlign.Default) target.TextVAlign = textVAlign;
-        }
-
         /// <summary>
         /// Applies the values that a Windows Forms control shows: colors, font and (through the caller) image
         /// and alignment.
         /// </summary>
-        public void ApplyTo(Control control, Font baseFont)
+        internal void ApplyTo(Control control, Font baseFont)
         {
             if (control == null) return;
-            if (!backColor.IsEmpty) control.BackColor = backColor;
+            if (!backColor.IsEmpty)
+            {
+                // Some controls take no transparent back color; they keep theirs.
+                try { control.BackColor = backColor; } catch (ArgumentException) { }
+            }
             if (!foreColor.IsEmpty) control.ForeColor = foreColor;
             if (HasFontData) control.Font = fontData.CreateFont(baseFont ?? control.Font);
-            if (cursor != null) control.Cursor = cursor;
+            if (imageBackground != null)
+            {
+                control.BackgroundImage = imageBackground;
+                control.BackgroundImageLayout = ImageBackgroundStyle == ImageBackgroundStyle.Stretched ? ImageLayout.Stretch
+                    : ImageBackgroundStyle == ImageBackgroundStyle.Tiled ? ImageLayout.Tile
+                    : ImageBackgroundStyle == ImageBackgroundStyle.Centered ? ImageLayout.Center : ImageLayout.Stretch;
+            }
         }
 
         /// <summary>Applies the values to a DataGridView cell style.</summary>
-        public void ApplyTo(DataGridViewCellStyle style, Font baseFont)
+        internal void ApplyTo(DataGridViewCellStyle style, Font baseFont)
         {
             if (style == null) return;
-            if (!backColor.IsEmpty) style.BackColor = backColor;
+            // A grid takes no transparent cell colors.
+            if (!backColor.IsEmpty && backColor.A == 255) style.BackColor = backColor;
             if (!foreColor.IsEmpty) style.ForeColor = foreColor;
             if (HasFontData) style.Font = fontData.CreateFont(style.Font ?? baseFont);
             if (textHAlign != HAlign.Default || textVAlign != VAlign.Default)
@@ -241,35 +215,5 @@ namespace Infragistics.Win
                 style.Alignment = a;
             }
         }
-
-        /// <summary>Applies the values to a tool strip item.</summary>
-        public void ApplyTo(ToolStripItem item, ImageList images)
-        {
-            if (item == null) return;
-            if (!backColor.IsEmpty) item.BackColor = backColor;
-            if (!foreColor.IsEmpty) item.ForeColor = foreColor;
-            Image img = GetImage(images);
-            if (img != null) item.Image = img;
-            if (HasFontData) item.Font = fontData.CreateFont(item.Font);
-        }
-    }
-
-    /// <summary>A named list of appearances.</summary>
-    public class AppearancesCollection : KeyedSubObjectsCollectionBase<Appearance>
-    {
-        public Appearance Add(string key)
-        {
-            var a = new Appearance(key);
-            List.Add(a);
-            return a;
-        }
-
-        public int Add(Appearance appearance)
-        {
-            List.Add(appearance);
-            return List.Count - 1;
-        }
-
-        public void Clear() { List.Clear(); }
     }
 }

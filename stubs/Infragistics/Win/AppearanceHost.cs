@@ -16,9 +16,9 @@ namespace Infragistics.Win
 
         public AppearanceHolder(Action apply) { this.apply = apply; }
 
-        public bool HasAppearance => appearance != null;
+        internal bool HasAppearance => appearance != null;
 
-        public Appearance Value
+        internal Appearance Value
         {
             get
             {
@@ -37,14 +37,12 @@ namespace Infragistics.Win
         }
 
         private void OnChanged(object sender, EventArgs e) { apply?.Invoke(); }
-
-        public void Reset() { Set(null, true); }
     }
 
     /// <summary>Applies an appearance to a control, keeping the control's own font as the base of the font settings.</summary>
     internal static class AppearanceApplier
     {
-        public static void Apply(Control control, Appearance a, ref Font baseFont)
+        internal static void Apply(Control control, Appearance a, ref Font baseFont)
         {
             if (a == null) return;
             if (a.HasFontData && baseFont == null) baseFont = control.Font;

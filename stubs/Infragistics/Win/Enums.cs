@@ -8,64 +8,57 @@ namespace Infragistics.Win
 
     public enum GradientStyle
     {
-        Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, DiagonalForward, Elliptical, Rectangular,
-        Circular, VerticalBump, HorizontalBump, RightAngleDiagonal, VerticalSolid, HorizontalReflex, VerticalReflex,
-        GlassTop20, GlassTop37, GlassTop50, GlassBottom20, GlassBottom37, GlassBottom50,
+        Default, Vertical, Horizontal, BackwardDiagonal, DiagonalForward, VerticalBump, RightAngleDiagonal,
+        VerticalSolid, HorizontalReflex, VerticalReflex, GlassTop20, GlassTop37, GlassTop50, GlassBottom37,
         VerticalWithGlassTop50, VerticalWithGlassBottom50, ExcelGlass
     }
 
-    public enum GradientAlignment { Default, Element, Client, Form, Container }
+    public enum GradientAlignment { Element }
 
     public enum HAlign { Default, Left, Center, Right }
 
     public enum VAlign { Default, Top, Middle, Bottom }
 
-    public enum UIElementBorderStyle { Default, None, Solid, Dotted, Dashed, Inset, InsetSoft, Raised, RaisedSoft, RaisedThick, Etched, Rounded1, Rounded4, RoundedSolid, TwoColor, WindowsVista }
+    public enum UIElementBorderStyle
+    {
+        Default, None, Solid, Dotted, Inset, Raised, RaisedThick, Rounded4, RoundedSolid
+    }
 
     public enum UIElementButtonStyle
     {
-        Default, Flat, Button, Button3D, PopupBorderless, PopupSoftBorderless, Borderless, FlatBorderless, FlatNoBorders,
-        Office2003ToolbarButton, Office2007, Office2007RibbonButton, WindowsVista, WindowsVistaButton
+        PopupSoftBorderless, Borderless, FlatBorderless, FlatNoBorders, Office2007, Office2007RibbonButton,
+        WindowsVista, WindowsVistaButton
     }
 
-    public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum TextTrimming { Word, EllipsisCharacter }
 
-    public enum TextRenderingMode { Default, GDI, GDIPlus }
+    public enum TextRenderingMode { GDIPlus }
 
-    public enum TextPlacement { Default, LeftOfImage, RightOfImage, AboveImage, BelowImage }
+    public enum TextPlacement { BelowImage }
 
     public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
 
-    public enum Alpha { Default, UseAlphaLevel, Opaque, Transparent }
+    public enum Alpha { Opaque, Transparent }
 
-    public enum HeaderStyle { Default, Standard, XPThemed, WindowsXPCommand, WindowsVista }
+    public enum HeaderStyle { WindowsXPCommand }
 
-    public enum ToolTipImage { Default, None, Error, Info, Warning }
+    public enum ToolTipImage { Default }
 
-    public enum SaveSettingsFormat { Binary, Xml }
+    public enum SaveSettingsFormat { Xml }
 
-    public enum EmbeddableElementDisplayStyle { Default, Standard, Office2007, WindowsVista }
+    public enum EmbeddableElementDisplayStyle { Office2007 }
 
-    public enum DropDownStyle { Default, DropDown, DropDownList }
+    public enum DropDownStyle { Default, DropDownList }
 
-    public enum ButtonDisplayStyle { Always, OnMouseEnter, OnMouseHover, OnFocus, Never }
+    public enum ButtonDisplayStyle { Always }
 
     /// <summary>The phases of drawing an element that a draw filter can take over.</summary>
     [Flags]
-    public enum DrawPhase
-    {
-        None = 0,
-        BeforeDrawElement = 1,
-        BeforeDrawBackColor = 2,
-        AfterDrawBackColor = 4,
-        BeforeDrawChildElements = 8,
-        AfterDrawChildElements = 16,
-        AfterDrawElement = 32
-    }
+    public enum DrawPhase { None = 0, BeforeDrawChildElements = 8 }
 
     /// <summary>Kinds of the cached drawing objects.</summary>
     public class DrawCache
     {
-        public enum PenType { Default, BorderLightControl, BorderDarkControl, BorderControl }
+        public enum PenType { BorderLightControl }
     }
 }

@@ -24,10 +24,8 @@ namespace Infragistics.Win
             parent?.childElements.Add(this);
         }
 
-        public UIElement Parent { get; private set; }
+        internal UIElement Parent { get; private set; }
         public Rectangle Rect { get; set; }
-        public Rectangle RectInsideBorders => Rect;
-        public List<UIElement> ChildElements => childElements;
         public Control Control { get; set; }
 
         /// <summary>The element of the whole control.</summary>
@@ -42,7 +40,7 @@ namespace Infragistics.Win
         }
 
         /// <summary>Adds an object that this element shows (row, column, cell, ...).</summary>
-        public void AddContext(object context)
+        internal void AddContext(object context)
         {
             if (context != null) contexts[context.GetType()] = context;
         }
@@ -56,8 +54,6 @@ namespace Infragistics.Win
             return null;
         }
 
-        public object GetContext() => GetContext(null);
-
         /// <summary>The innermost element at the point, in control coordinates.</summary>
         public virtual UIElement ElementFromPoint(Point point)
         {
@@ -70,21 +66,6 @@ namespace Infragistics.Win
             return this;
         }
 
-        /// <summary>The innermost element of the given type at the point, or null.</summary>
-        public UIElement ElementFromPoint(Point point, Type type)
-        {
-            for (UIElement e = ElementFromPoint(point); e != null; e = e.Parent)
-                if (type.IsInstanceOfType(e)) return e;
-            return null;
-        }
-
-        public UIElement GetAncestor(Type type)
-        {
-            for (UIElement e = Parent; e != null; e = e.Parent)
-                if (type.IsInstanceOfType(e)) return e;
-            return null;
-        }
-
         /// <summary>The element under the mouse while a button is held on the control (the element that captured it), or null.</summary>
         public UIElement ElementWithMouseCapture
         {
@@ -95,10 +76,6 @@ namespace Infragistics.Win
                 return ControlElement.ElementFromPoint(c.PointToClient(Control.MousePosition));
             }
         }
-
-        public virtual void Invalidate() { Control?.Invalidate(Rect); }
-
-        public virtual void DirtyChildElements() { childElements.Clear(); }
     }
 
     /// <summary>The corner between a vertical and a horizontal scroll bar.</summary>
@@ -122,8 +99,7 @@ namespace Infragistics.Win
 
         public UIElement Element { get; }
         public Graphics Graphics { get; }
-        public Appearance AppearanceData { get; }
-        public Rectangle ElementDrawingRect => Element != null ? Element.Rect : Rectangle.Empty;
+        internal Appearance AppearanceData { get; }
 
         /// <summary>A pen of the given color (cached for the drawing pass).</summary>
         public Pen GetPen(DrawCache.PenType penType, Color color)
@@ -162,52 +138,24 @@ namespace Infragistics.Win
         public ValueListItem() { }
         public ValueListItem(object dataValue) : this(dataValue, dataValue?.ToString()) { }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
-        public object DataValue { get; set; }
-        public string DisplayText { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        internal object DataValue { get; set; }
+        internal string DisplayText { get; set; }
         public override string ToString() => DisplayText ?? DataValue?.ToString() ?? "";
     }
 
     /// <summary>The items of a value list.</summary>
     public class ValueListItemsCollection : Infragistics.Shared.KeyedSubObjectsCollectionBase<ValueListItem>
     {
-        /// <summary>Raised when the items change, so that the control showing them refills.</summary>
-        public event EventHandler Changed;
-
-        private void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
-
         public ValueListItem Add(object dataValue) { return Add(dataValue, dataValue?.ToString()); }
 
-        public ValueListItem Add(object dataValue, string displayText)
+        internal ValueListItem Add(object dataValue, string displayText)
         {
             var item = new ValueListItem(dataValue, displayText);
             List.Add(item);
-            OnChanged();
             return item;
         }
 
-        public ValueListItem Add(ValueListItem item)
-        {
-            List.Add(item);
-            OnChanged();
-            return item;
-        }
-
-        public void AddRange(ValueListItem[] items)
-        {
-            List.AddRange(items);
-            OnChanged();
-        }
-
-        public void Insert(int index, ValueListItem item) { List.Insert(index, item); OnChanged(); }
-
-        public void Remove(ValueListItem item) { List.Remove(item); OnChanged(); }
-
-        public void RemoveAt(int index) { List.RemoveAt(index); OnChanged(); }
-
-        public void Clear() { List.Clear(); OnChanged(); }
-
-        public ValueListItem[] All => List.ToArray();
+        public void Clear() { List.Clear(); }
     }
 
     /// <summary>A list of values to choose from (combo tools and combo cells).</summary>
@@ -219,34 +167,20 @@ namespace Infragistics.Win
 
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public int DropDownListWidth { get; set; }
-        public int MaxDropDownItems { get; set; }
-        public int SelectedIndex { get; set; } = -1;
-        public ValueListItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < ValueListItems.Count ? ValueListItems[SelectedIndex] : null;
-        public Appearance Appearance { get; set; } = new Appearance();
+        internal int SelectedIndex { get; set; } = -1;
         public System.Drawing.Size PreferredDropDownSize { get; set; }
-        public DefaultableBoolean DisplayStyle { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
 
         /// <summary>The item whose data value equals the value, or null.</summary>
-        public ValueListItem FindByDataValue(object value)
+        internal ValueListItem FindByDataValue(object value)
         {
             foreach (ValueListItem item in ValueListItems)
                 if (Equals(item.DataValue, value) || (item.DataValue != null && value != null && item.DataValue.ToString() == value.ToString()))
                     return item;
             return null;
         }
-
-        /// <summary>The text shown for the data value.</summary>
-        public string GetText(object value)
-        {
-            ValueListItem item = FindByDataValue(value);
-            return item != null ? item.DisplayText : value?.ToString();
-        }
     }
 
-    public enum ValueListSortStyle { None, Ascending, Descending }
-
-    public enum SpinButtonDisplayStyle { None, OnLeft, OnRight }
+    public enum SpinButtonDisplayStyle { None }
 
     /// <summary>
     /// The editor of a cell or control: gives the text box that is editing (when one is) for the selection.
@@ -260,13 +194,10 @@ namespace Infragistics.Win
         internal EmbeddableEditorBase(object value) { editingControl = () => null; fixedValue = value; }
 
         private TextBoxBase Box => editingControl() as TextBoxBase;
-        public bool IsInEditMode => editingControl() != null;
         public int TextLength => Box?.TextLength ?? (editingControl()?.Text?.Length ?? 0);
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
         public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
         public object Value => editingControl() != null ? editingControl().Text : fixedValue;
-        public string CurrentEditText => editingControl()?.Text;
     }
 
     /// <summary>A masked editor for a grid column (its settings are kept; the cell edits its text).</summary>
@@ -274,14 +205,12 @@ namespace Infragistics.Win
     {
         public EditorWithMask() { }
         public SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public string MaskInput { get; set; }
-        public char PromptChar { get; set; } = '_';
     }
 }
 
 namespace Infragistics.Win.UltraWinScrollBar
 {
-    public enum ScrollMode { Default, Deferred, Immediate }
+    public enum ScrollMode { Immediate }
 
     /// <summary>An arrow button of a scroll bar.</summary>
     public class ScrollArrowUIElement : UIElement
@@ -311,7 +240,7 @@ namespace Infragistics.Win.AppStyling
     public static class StyleManager
     {
         /// <summary>The bytes of the last loaded style library.</summary>
-        public static byte[] LoadedStyle { get; private set; }
+        internal static byte[] LoadedStyle { get; private set; }
 
         public static void Load(System.IO.Stream stream)
         {
@@ -322,13 +251,6 @@ namespace Infragistics.Win.AppStyling
                 LoadedStyle = ms.ToArray();
             }
         }
-
-        public static void Load(string fileName)
-        {
-            using (var fs = System.IO.File.OpenRead(fileName)) Load(fs);
-        }
-
-        public static void Reset() { LoadedStyle = null; }
     }
 }
 
@@ -339,7 +261,6 @@ namespace Infragistics.Win.Printing
         public int Columns { get; set; } = 1;
         public int Rows { get; set; } = 1;
         public Infragistics.Win.UltraWinScrollBar.ScrollMode ScrollMode { get; set; }
-        public double Zoom { get; set; } = 1.0;
     }
 
     /// <summary>A print preview control, on the Windows Forms PrintPreviewControl.</summary>

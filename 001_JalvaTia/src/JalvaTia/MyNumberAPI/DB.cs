@@ -13,16 +13,16 @@ namespace JalvaTia.MyNumberAPI
         /// </summary>
         public class mynumberTable : DataSet
         {
-            private DataTable tableMynumber;
+            private NumberDataTable tableMynumber;
 
             public mynumberTable()
             {
                 this.DataSetName = "mynumberTable";
-                this.tableMynumber = MakeTable("mynumber", "mynumber_id", "mynumber_id_cloud", "mynumber", "deletedate", "name");
+                this.tableMynumber = new NumberDataTable("mynumber");
                 this.Tables.Add(this.tableMynumber);
             }
 
-            public DataTable mynumber
+            public NumberDataTable mynumber
             {
                 get { return this.tableMynumber; }
             }
@@ -33,29 +33,42 @@ namespace JalvaTia.MyNumberAPI
         /// </summary>
         public class mynumberCorrectTable : DataSet
         {
-            private DataTable tableMynumberCorrect;
+            private NumberDataTable tableMynumberCorrect;
 
             public mynumberCorrectTable()
             {
                 this.DataSetName = "mynumberCorrectTable";
-                this.tableMynumberCorrect = MakeTable("mynumberCorrect", "mynumber_id", "mynumber_id_cloud", "mynumber", "deletedate", "name");
+                this.tableMynumberCorrect = new NumberDataTable("mynumberCorrect");
                 this.Tables.Add(this.tableMynumberCorrect);
             }
 
-            public DataTable mynumberCorrect
+            public NumberDataTable mynumberCorrect
             {
                 get { return this.tableMynumberCorrect; }
             }
         }
 
-        private static DataTable MakeTable(string tableName_, params string[] columns_)
+        /// <summary>
+        /// マイナンバー1人分を1行とする表
+        /// </summary>
+        public class NumberDataTable : DataTable
         {
-            DataTable table = new DataTable(tableName_);
-            foreach (string column in columns_)
+            public NumberDataTable(string tableName_)
+                : base(tableName_)
             {
-                table.Columns.Add(column, typeof(string));
+                foreach (string column in new string[] { "mynumber_id", "mynumber_id_cloud", "mynumber", "deletedate", "name" })
+                {
+                    this.Columns.Add(column, typeof(string));
+                }
             }
-            return table;
+
+            /// <summary>
+            /// 行数
+            /// </summary>
+            public int Count
+            {
+                get { return this.Rows.Count; }
+            }
         }
     }
 }

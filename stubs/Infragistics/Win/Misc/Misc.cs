@@ -7,20 +7,19 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public enum GroupBoxViewStyle { Default, Standard, XP, Office2003, VisualStudio2005, Office2007 }
+    public enum GroupBoxViewStyle { Default, Office2007 }
 
     public enum GroupBoxBorderStyle
     {
-        Default, None, Rectangular, RectangularInset, RectangularRaised, RectangularSolid, RectangularDouble,
-        RectangularDoubleSolid, RectangularEtched, RectangleRounded, Rounded, Rounded2, Rounded4, RoundedSolid,
-        HeaderSolid, HeaderDouble, HeaderDoubleSolid, HeaderEtched, HeaderRaised, HeaderInset
+        Default, None, Rectangular, RectangularRaised, RectangleRounded, Rounded2, Rounded4, RoundedSolid,
+        HeaderSolid
     }
 
-    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, LeftInsideBorder, LeftOnBorder, LeftOutsideBorder, RightInsideBorder, RightOnBorder, RightOutsideBorder, BottomInsideBorder, BottomOnBorder, BottomOutsideBorder }
+    public enum GroupBoxHeaderPosition { Default, TopOnBorder }
 
-    public enum GroupBoxExpansionIndicator { Default, None, Near, Far, CollapseButtonOnLeft, CollapseButtonOnRight }
+    public enum GroupBoxExpansionIndicator { CollapseButtonOnLeft }
 
-    public enum GroupBoxCaptionAlignment { Default, Near, Center, Far }
+    public enum GroupBoxCaptionAlignment { Default }
 
     /// <summary>The padding of a group box's content area; each side is applied to the control's Padding.</summary>
     public class GroupBoxContentPadding
@@ -48,7 +47,6 @@ namespace Infragistics.Win.Misc
 
         public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
         public Appearance HotTrackAppearance { get => hotTrackAppearance.Value; set => hotTrackAppearance.Value = value; }
-        public Appearance PressedAppearance { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public Image ShapeImage { get; set; }
         public bool UseAppStyling { get; set; } = true;
@@ -59,8 +57,6 @@ namespace Infragistics.Win.Misc
         public bool ShowFocusRect { get; set; } = true;
         public bool ShowOutline { get; set; } = true;
         public bool WrapText { get; set; } = true;
-        public IUIElementDrawFilter DrawFilter { get; set; }
-        public IUIElementCreationFilter CreationFilter { get; set; }
 
         /// <summary>The space around the text and image (horizontal, vertical).</summary>
         public new Size Padding
@@ -109,7 +105,6 @@ namespace Infragistics.Win.Misc
         }
 
         public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
-        public Appearance HotTrackAppearance { get; set; }
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public UIElementBorderStyle BorderStyleOuter
         {
@@ -122,12 +117,10 @@ namespace Infragistics.Win.Misc
             }
         }
         private UIElementBorderStyle borderStyleOuter;
-        public UIElementBorderStyle BorderStyleInner { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool WrapText { get; set; } = true;
-        public ImageList ImageListInternal { get; set; }
 
         /// <summary>The space around the text (horizontal, vertical).</summary>
         public new Size Padding
@@ -179,9 +172,7 @@ namespace Infragistics.Win.Misc
         public GroupBoxContentPadding ContentPadding { get; }
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
         public IUIElementCreationFilter CreationFilter { get; set; }
-        public IUIElementDrawFilter DrawFilter { get; set; }
 
         private void ApplyAppearance()
         {
@@ -213,25 +204,18 @@ namespace Infragistics.Win.Misc
 
         public GroupBoxExpansionIndicator ExpansionIndicator { get; set; }
 
-        public bool Expanded
+        internal bool Expanded
         {
             get => expanded;
             set
             {
                 if (expanded == value) return;
-                var e = new CancelEventArgs();
-                ExpandedStateChanging?.Invoke(this, e);
-                if (e.Cancel) return;
                 if (!value) expandedSize = Size;
                 expanded = value;
                 foreach (Control c in Controls) c.Visible = value;
                 Size = value ? expandedSize : new Size(Width, Font.Height + Padding.Vertical + 8);
-                ExpandedStateChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        public event CancelEventHandler ExpandedStateChanging;
-        public event EventHandler ExpandedStateChanged;
 
         protected override void OnMouseClick(MouseEventArgs e)
         {
@@ -259,8 +243,6 @@ namespace Infragistics.Win.Misc
         }
 
         public Panel ClientArea { get; }
-        public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
-        public bool UseAppStyling { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -291,9 +273,6 @@ namespace Infragistics.Win.Misc
 
         public bool IsDisplayed => dropDown != null && dropDown.Visible;
 
-        public event EventHandler Opened;
-        public event EventHandler Closed;
-
         private ToolStripDropDown EnsureDropDown()
         {
             if (dropDown != null || popupControl == null) return dropDown;
@@ -302,8 +281,6 @@ namespace Infragistics.Win.Misc
             var host = new ToolStripControlHost(popupControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupControl.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => Closed?.Invoke(this, EventArgs.Empty);
-            dropDown.Opened += (s, e) => Opened?.Invoke(this, EventArgs.Empty);
             return dropDown;
         }
 
@@ -318,12 +295,6 @@ namespace Infragistics.Win.Misc
         {
             if (owner == null) { Show(location); return; }
             EnsureDropDown()?.Show(owner, location);
-        }
-
-        public void Show(Control owner)
-        {
-            if (owner == null) return;
-            Show(owner, new Point(0, owner.Height));
         }
 
         public void Close()

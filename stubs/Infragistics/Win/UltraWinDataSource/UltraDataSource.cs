@@ -38,13 +38,11 @@ namespace Infragistics.Win.UltraWinDataSource
             set { readOnly = value; }
         }
 
-        public object DefaultValue
+        internal object DefaultValue
         {
             get => defaultValue;
             set { defaultValue = value; DataColumn c = Column; if (c != null) c.DefaultValue = value ?? DBNull.Value; }
         }
-
-        public int Index => Band != null ? Band.Columns.IndexOf(this) : -1;
     }
 
     /// <summary>The columns of a band.</summary>
@@ -53,7 +51,7 @@ namespace Infragistics.Win.UltraWinDataSource
         private readonly UltraDataBand band;
         internal UltraDataColumnsCollection(UltraDataBand band) { this.band = band; }
 
-        public UltraDataColumn Add(string key) => Add(key, typeof(string));
+        internal UltraDataColumn Add(string key) => Add(key, typeof(string));
 
         public UltraDataColumn Add(string key, Type dataType)
         {
@@ -84,13 +82,11 @@ namespace Infragistics.Win.UltraWinDataSource
             }
         }
 
-        public void Remove(UltraDataColumn column)
+        internal void Remove(UltraDataColumn column)
         {
             List.Remove(column);
             if (band.Table.Columns.Contains(column.Key)) band.Table.Columns.Remove(column.Key);
         }
-
-        public void Remove(string key) { if (Exists(key)) Remove(this[key]); }
 
         public void Clear()
         {
@@ -132,31 +128,13 @@ namespace Infragistics.Win.UltraWinDataSource
         internal UltraDataSource Source { get; }
         internal DataRow Row { get; }
 
-        public UltraDataBand Band => Source.Band;
-        public int Index => Source.Band.Table.Rows.IndexOf(Row);
-        public object Tag { get; set; }
-
         public object this[string key]
         {
             get => GetCellValue(key);
             set => SetCellValue(key, value);
         }
 
-        public object this[int index]
-        {
-            get => Row[index];
-            set => Row[index] = value ?? DBNull.Value;
-        }
-
-        public object this[UltraDataColumn column]
-        {
-            get => GetCellValue(column.Key);
-            set => SetCellValue(column.Key, value);
-        }
-
         public object GetCellValue(string key) => Row[key];
-        public object GetCellValue(UltraDataColumn column) => Row[column.Key];
-        public object GetCellValue(int index) => Row[index];
 
         public void SetCellValue(string key, object value)
         {
@@ -164,10 +142,6 @@ namespace Infragistics.Win.UltraWinDataSource
             if (c == null) throw new ArgumentException("No column " + key, nameof(key));
             Row[c] = ConvertFor(c, value);
         }
-
-        public void SetCellValue(UltraDataColumn column, object value) => SetCellValue(column.Key, value);
-
-        public void SetCellValue(string key, object value, bool suppressEvents) => SetCellValue(key, value);
 
         private static object ConvertFor(DataColumn c, object value)
         {
@@ -213,44 +187,19 @@ namespace Infragistics.Win.UltraWinDataSource
             return Wrap(r);
         }
 
-        /// <summary>Adds a row with the values in column order.</summary>
-        public UltraDataRow Add(object[] values)
-        {
-            DataRow r = Table.NewRow();
-            for (int i = 0; i < values.Length && i < Table.Columns.Count; i++) r[i] = values[i] ?? DBNull.Value;
-            Table.Rows.Add(r);
-            return Wrap(r);
-        }
-
-        public UltraDataRow Insert(int index)
-        {
-            DataRow r = Table.NewRow();
-            Table.Rows.InsertAt(r, index);
-            return Wrap(r);
-        }
-
-        public void Remove(UltraDataRow row)
+        internal void Remove(UltraDataRow row)
         {
             wrappers.Remove(row.Row);
             Table.Rows.Remove(row.Row);
         }
 
-        public void RemoveAt(int index) { Remove(this[index]); }
+        internal void RemoveAt(int index) { Remove(this[index]); }
 
         public void Clear()
         {
             wrappers.Clear();
             Table.Rows.Clear();
         }
-
-        /// <summary>Makes the row count the given number, adding empty rows or removing the last ones.</summary>
-        public void SetCount(int count)
-        {
-            while (Table.Rows.Count < count) Add();
-            while (Table.Rows.Count > count) RemoveAt(Table.Rows.Count - 1);
-        }
-
-        public int IndexOf(UltraDataRow row) => Table.Rows.IndexOf(row.Row);
 
         public IEnumerator<UltraDataRow> GetEnumerator()
         {
@@ -273,12 +222,9 @@ namespace Infragistics.Win.UltraWinDataSource
 
         public UltraDataBand Band { get; }
         public UltraDataRowsCollection Rows { get; }
-        public bool ReadOnly { get; set; }
-        public bool AllowAdd { get; set; } = true;
-        public bool AllowDelete { get; set; } = true;
-
-        /// <summary>The band's DataTable (for callers that want the rows as a table).</summary>
-        public DataTable Table => Band.Table;
+        internal bool ReadOnly { get; set; }
+        internal bool AllowAdd { get; set; } = true;
+        internal bool AllowDelete { get; set; } = true;
 
         public bool ContainsListCollection => false;
 

@@ -15,11 +15,10 @@ namespace Infragistics.Win.UltraWinDock
 {
     public enum DockedLocation { Unknown, DockedLeft, DockedRight, DockedTop, DockedBottom, Floating }
     public enum DockedState { Docked, Floating }
-    public enum ChildPaneStyle { Default, VerticalSplit, HorizontalSplit, TabGroup, SlidingGroup }
-    public enum WindowStyle { Standard, VisualStudio2005, VisualStudio2008, Office2003, Office2007, WindowsVista }
-    public enum CaptionStyle { Standard, VisualStudio2005, Office2003, Office2007 }
-    public enum PaneDoubleClickAction { Default, None, ToggleDockState, Maximize }
-    public enum PaneButton { Close, Pin, Maximize, Minimize, Menu }
+    public enum ChildPaneStyle { TabGroup }
+    public enum WindowStyle { Standard, VisualStudio2008, Office2007 }
+    public enum CaptionStyle { Standard, VisualStudio2005, Office2007 }
+    public enum PaneDoubleClickAction { None }
 
     public delegate void PaneEventHandler(object sender, PaneEventArgs e);
     public delegate void PanesEventHandler(object sender, PanesEventArgs e);
@@ -46,9 +45,8 @@ namespace Infragistics.Win.UltraWinDock
 
     public class PaneButtonEventArgs : EventArgs
     {
-        public PaneButtonEventArgs(DockablePaneBase pane, PaneButton button) { Pane = pane; Button = button; }
+        public PaneButtonEventArgs(DockablePaneBase pane) { Pane = pane; }
         public DockablePaneBase Pane { get; }
-        public PaneButton Button { get; }
     }
 
     /// <summary>What a pane allows (kept; AllowClose shows the close button of its caption).</summary>
@@ -57,23 +55,12 @@ namespace Infragistics.Win.UltraWinDock
         public DefaultableBoolean AllowClose { get; set; }
         public DefaultableBoolean AllowDockAsTab { get; set; }
         public DefaultableBoolean AllowDockBottom { get; set; }
-        public DefaultableBoolean AllowDockLeft { get; set; }
-        public DefaultableBoolean AllowDockRight { get; set; }
         public DefaultableBoolean AllowDockTop { get; set; }
         public DefaultableBoolean AllowFloating { get; set; }
         public DefaultableBoolean AllowMaximize { get; set; }
         public DefaultableBoolean AllowMinimize { get; set; }
-        public DefaultableBoolean AllowPin { get; set; }
-        public DefaultableBoolean AllowResize { get; set; }
         public PaneDoubleClickAction DoubleClickAction { get; set; }
         public bool ForceSerialization { get; set; }
-        public Appearance ActiveCaptionAppearance { get; set; }
-        public Appearance CaptionAppearance { get; set; }
-        public Appearance PaneAppearance { get; set; }
-        public Appearance ActivePaneAppearance { get; set; }
-        public Appearance TabAppearance { get; set; }
-        public Appearance HotTrackTabAppearance { get; set; }
-        public Appearance SelectedTabAppearance { get; set; }
     }
 
     public class GroupSettings : PaneSettings { }
@@ -83,7 +70,6 @@ namespace Infragistics.Win.UltraWinDock
         public Appearance ItemDescriptionAreaAppearance { get; set; }
         public Appearance SelectedItemAppearance { get; set; }
         public string MdiListCaption { get; set; }
-        public string PaneListCaption { get; set; }
     }
 
     /// <summary>Base of the panes.</summary>
@@ -95,16 +81,15 @@ namespace Infragistics.Win.UltraWinDock
         protected DockablePaneBase() { }
         protected DockablePaneBase(Guid id) { Id = id; }
 
-        public Guid Id { get; }
+        internal Guid Id { get; }
         public string Text { get; set; }
         public string TextTab { get; set; }
         public PaneSettings Settings { get; } = new PaneSettings();
         public Point FloatingLocation { get; set; }
         public Guid DockedBefore { get; set; }
-        public UltraDockManager Manager { get; internal set; }
+        internal UltraDockManager Manager { get; set; }
         public DockedState DockedState { get; internal set; }
         public DockAreaPane DockAreaPane { get; internal set; }
-        public DockAreaPane Parent => DockAreaPane;
 
         /// <summary>The panel that shows the pane (its docking area or its window).</summary>
         internal abstract Control View { get; }
@@ -157,18 +142,6 @@ namespace Infragistics.Win.UltraWinDock
             DockedState = DockedState.Docked;
             Manager?.PaneClosedChanged(this);
         }
-
-        public void Unpin() { }
-
-        public void Close() { Closed = true; }
-
-        public void Activate()
-        {
-            if (Closed) Closed = false;
-            View?.Focus();
-        }
-
-        public void Show() { Closed = false; }
     }
 
     /// <summary>A pane that shows one control.</summary>
@@ -237,14 +210,10 @@ namespace Infragistics.Win.UltraWinDock
 
         public int Count => list.Count;
         public DockablePaneBase this[int index] => list[index];
-        public DockablePaneBase this[string key] => list.Find(p => p.Key == key) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
 
-        public void Add(DockablePaneBase pane) { pane.DockAreaPane = owner; list.Add(pane); owner.Manager?.Attach(pane); }
+        internal void Add(DockablePaneBase pane) { pane.DockAreaPane = owner; list.Add(pane); owner.Manager?.Attach(pane); }
         public void AddRange(DockablePaneBase[] panes) { foreach (DockablePaneBase p in panes) Add(p); }
-        public void Remove(DockablePaneBase pane) { list.Remove(pane); }
         public int IndexOf(string key) => list.FindIndex(p => p.Key == key);
-        public int IndexOf(DockablePaneBase pane) => list.IndexOf(pane);
-        public bool Exists(string key) => IndexOf(key) >= 0;
         public IEnumerator<DockablePaneBase> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -256,11 +225,10 @@ namespace Infragistics.Win.UltraWinDock
         private readonly List<DockAreaPane> list = new List<DockAreaPane>();
         internal DockAreasCollection(UltraDockManager manager) { this.manager = manager; }
 
-        public int Count => list.Count;
+        internal int Count => list.Count;
         public DockAreaPane this[int index] => list[index];
-        public DockAreaPane this[string key] => list.Find(p => p.Key == key) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
 
-        public void Add(DockAreaPane area) { list.Add(area); manager.Attach(area); }
+        internal void Add(DockAreaPane area) { list.Add(area); manager.Attach(area); }
         public void AddRange(DockAreaPane[] areas) { foreach (DockAreaPane a in areas) Add(a); }
         public IEnumerator<DockAreaPane> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -280,11 +248,7 @@ namespace Infragistics.Win.UltraWinDock
                     if (p is DockableControlPane c) l.Add(c);
             return l;
         }
-
-        public int Count => All().Count;
-        public DockableControlPane this[int index] => All()[index];
         public DockableControlPane this[string key] => All().Find(p => p.Key == key) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
-        public DockableControlPane this[Control control] => All().Find(p => p.Control == control);
         public bool Exists(string key) => All().Exists(p => p.Key == key);
         public IEnumerator<DockableControlPane> GetEnumerator() => All().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -366,16 +330,13 @@ namespace Infragistics.Win.UltraWinDock
         public bool ShowDisabledButtons { get; set; }
         public bool UseDefaultContextMenus { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool UseAppStyling { get; set; } = true;
         public bool Visible { get; set; } = true;
 
         public event PaneEventHandler AfterToggleDockState;
         public event PaneEventHandler AfterDockChange;
-        public event PaneEventHandler AfterHideFlyout;
         public event PaneButtonEventHandler AfterPaneButtonClick;
         public event PanesEventHandler AfterSplitterDrag;
         public event PaneDisplayedEventHandler PaneDisplayed;
-        public event PaneEventHandler AfterPaneClosed;
 
         internal void Attach(DockablePaneBase pane)
         {
@@ -419,14 +380,13 @@ namespace Infragistics.Win.UltraWinDock
                 if (pane.DockAreaPane != null) UpdateArea(pane.DockAreaPane);
                 if (!pane.Closed && pane is DockableControlPane c) PaneDisplayed?.Invoke(this, new PaneDisplayedEventArgs(c));
             }
-            if (pane.Closed) AfterPaneClosed?.Invoke(this, new PaneEventArgs(pane));
             AfterDockChange?.Invoke(this, new PaneEventArgs(pane));
         }
 
         internal void CloseFromButton(DockableControlPane pane)
         {
             pane.Closed = true;
-            AfterPaneButtonClick?.Invoke(this, new PaneButtonEventArgs(pane, PaneButton.Close));
+            AfterPaneButtonClick?.Invoke(this, new PaneButtonEventArgs(pane));
         }
 
         /// <summary>Opens every pane.</summary>
@@ -460,11 +420,9 @@ namespace Infragistics.Win.UltraWinDock
 
         public void SuspendLayout() { HostControl?.SuspendLayout(); }
         public void ResumeLayout() { HostControl?.ResumeLayout(); }
-        public void ResumeLayout(bool performLayout) { HostControl?.ResumeLayout(performLayout); }
 
         /// <summary>Keeps the designer's layout (nothing saved to load).</summary>
         public void LoadComponentSettings() { }
-        public void SaveComponentSettings() { }
 
         /// <summary>Writes each pane's closed state and size.</summary>
         public void SaveAsXML(string fileName)
@@ -472,7 +430,7 @@ namespace Infragistics.Win.UltraWinDock
             using (var fs = File.Create(fileName)) SaveAsXML(fs);
         }
 
-        public void SaveAsXML(Stream stream)
+        internal void SaveAsXML(Stream stream)
         {
             var doc = new XmlDocument();
             XmlElement root = doc.CreateElement("DockManager");
@@ -503,7 +461,7 @@ namespace Infragistics.Win.UltraWinDock
             using (var fs = File.OpenRead(fileName)) LoadFromXML(fs);
         }
 
-        public void LoadFromXML(Stream stream)
+        internal void LoadFromXML(Stream stream)
         {
             var doc = new XmlDocument();
             doc.Load(stream);

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public enum MaskMode { Raw, IncludeLiterals, IncludePromptChars, IncludeBoth, IncludeLiteralsWithPadding }
+    public enum MaskMode { IncludeBoth }
 }
 
 namespace Infragistics.Win.UltraWinEditors
@@ -26,24 +26,6 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraTextEditor()
         {
             appearance = new AppearanceHolder(ApplyAppearance);
-        }
-
-        public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
-        public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public bool AlwaysInEditMode { get; set; }
-        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public string NullText { get; set; }
-        public object Value { get => Text; set => Text = value?.ToString() ?? ""; }
-        public new UIElementBorderStyle BorderStyle
-        {
-            get => borderStyle;
-            set
-            {
-                borderStyle = value;
-                base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None
-                    : value == UIElementBorderStyle.Inset ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
-            }
         }
         private UIElementBorderStyle borderStyle;
 
@@ -76,8 +58,6 @@ namespace Infragistics.Win.UltraWinEditors
             Maximum = 999999999999m;
             appearance = new AppearanceHolder(() => { if (appearance.HasAppearance) AppearanceApplier.Apply(this, appearance.Value, ref baseFont); });
         }
-
-        public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
 
         public NumericType NumericType
         {
@@ -161,12 +141,8 @@ namespace Infragistics.Win.UltraWinEditors
         public bool AlwaysInEditMode { get; set; }
         public char PromptChar { get; set; } = '_';
         public UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
-        public UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool Nullable { get; set; }
 
         /// <summary>Selects the whole text.</summary>
         public void SelectAll() { Select(0, Text.Length); }
@@ -178,9 +154,6 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A check box, on the Windows Forms CheckBox.</summary>
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
-        public Appearance Appearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -198,14 +171,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             appearance = new AppearanceHolder(() => { if (appearance.HasAppearance) AppearanceApplier.Apply(this, appearance.Value, ref baseFont); });
         }
-
-        public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public string NullText { get; set; }
-        public bool AlwaysInEditMode { get; set; }
-        public ValueList ValueList { get; set; }
 
         public new DropDownStyle DropDownStyle
         {
@@ -221,23 +187,6 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get => readOnly;
             set { readOnly = value; lastIndex = SelectedIndex; }
-        }
-
-        /// <summary>The value of the chosen item.</summary>
-        public object Value
-        {
-            get => SelectedItem is ValueListItem v ? v.DataValue : SelectedItem ?? (DropDownStyle == DropDownStyle.DropDownList ? null : Text);
-            set
-            {
-                for (int i = 0; i < Items.Count; i++)
-                {
-                    object it = Items[i];
-                    object dv = it is ValueListItem v ? v.DataValue : it;
-                    if (Equals(dv, value) || (dv != null && value != null && dv.ToString() == value.ToString())) { SelectedIndex = i; return; }
-                }
-                if (base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value?.ToString() ?? "";
-                else SelectedIndex = -1;
-            }
         }
 
         protected override void OnDropDown(EventArgs e)

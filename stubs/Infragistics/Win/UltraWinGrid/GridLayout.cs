@@ -14,6 +14,17 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Settings that a band or the whole layout gives its rows, cells and headers.</summary>
     public class UltraGridOverride
     {
+        /// <summary>Called when a setting that the grid shows changes.</summary>
+        internal Action Changed;
+        private DefaultableBoolean allowDelete;
+        private DefaultableBoolean allowUpdate;
+        private DefaultableBoolean rowSelectors;
+        private AllowAddNew allowAddNew;
+        private AllowColMoving allowColMoving;
+        private CellClickAction cellClickAction;
+        private HeaderClickAction headerClickAction;
+        private SelectType selectTypeRow;
+        private RowSizing rowSizing;
         private readonly Dictionary<string, Appearance> appearances = new Dictionary<string, Appearance>();
 
         private Appearance Get(string name)
@@ -35,26 +46,20 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance HotTrackRowAppearance { get => Get("HotTrackRow"); set => appearances["HotTrackRow"] = value; }
         public Appearance RowAlternateAppearance { get => Get("RowAlternate"); set => appearances["RowAlternate"] = value; }
         public Appearance RowAppearance { get => Get("Row"); set => appearances["Row"] = value; }
-        public Appearance RowSelectorAppearance { get => Get("RowSelector"); set => appearances["RowSelector"] = value; }
         public Appearance SelectedRowAppearance { get => Get("SelectedRow"); set => appearances["SelectedRow"] = value; }
-        public Appearance SelectedCellAppearance { get => Get("SelectedCell"); set => appearances["SelectedCell"] = value; }
         public Appearance TemplateAddRowAppearance { get => Get("TemplateAddRow"); set => appearances["TemplateAddRow"] = value; }
-        public Appearance FilterRowAppearance { get => Get("FilterRow"); set => appearances["FilterRow"] = value; }
 
-        public DefaultableBoolean AllowDelete { get; set; }
-        public DefaultableBoolean AllowUpdate { get; set; }
+        public DefaultableBoolean AllowDelete { get => allowDelete; set { allowDelete = value; Changed?.Invoke(); } }
+        public DefaultableBoolean AllowUpdate { get => allowUpdate; set { allowUpdate = value; Changed?.Invoke(); } }
         public DefaultableBoolean AllowRowFiltering { get; set; }
-        public DefaultableBoolean AllowRowSummaries { get; set; }
-        public DefaultableBoolean AllowGroupBy { get; set; }
-        public DefaultableBoolean RowSelectors { get; set; }
-        public DefaultableBoolean CellMultiLine { get; set; }
-        public AllowAddNew AllowAddNew { get; set; }
-        public AllowColMoving AllowColMoving { get; set; }
+        public DefaultableBoolean RowSelectors { get => rowSelectors; set { rowSelectors = value; Changed?.Invoke(); } }
+        public AllowAddNew AllowAddNew { get => allowAddNew; set { allowAddNew = value; Changed?.Invoke(); } }
+        public AllowColMoving AllowColMoving { get => allowColMoving; set { allowColMoving = value; Changed?.Invoke(); } }
         public AllowColSwapping AllowColSwapping { get; set; }
-        public CellClickAction CellClickAction { get; set; }
-        public HeaderClickAction HeaderClickAction { get; set; }
+        public CellClickAction CellClickAction { get => cellClickAction; set { cellClickAction = value; Changed?.Invoke(); } }
+        public HeaderClickAction HeaderClickAction { get => headerClickAction; set { headerClickAction = value; Changed?.Invoke(); } }
         public HeaderStyle HeaderStyle { get; set; }
-        public SelectType SelectTypeRow { get; set; }
+        public SelectType SelectTypeRow { get => selectTypeRow; set { selectTypeRow = value; Changed?.Invoke(); } }
         public SelectType SelectTypeCell { get; set; }
         public SelectType SelectTypeCol { get; set; }
         public SupportDataErrorInfo SupportDataErrorInfo { get; set; }
@@ -64,15 +69,11 @@ namespace Infragistics.Win.UltraWinGrid
         public FilterOperatorDropDownItems FilterOperatorDropDownItems { get; set; }
         public FilterOperandStyle FilterOperandStyle { get; set; }
         public FilterClearButtonLocation FilterClearButtonLocation { get; set; }
-        public RowSizing RowSizing { get; set; }
+        public RowSizing RowSizing { get => rowSizing; set { rowSizing = value; Changed?.Invoke(); } }
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementBorderStyle BorderStyleHeader { get; set; }
         public int CellPadding { get; set; } = -1;
-        public int CellSpacing { get; set; } = -1;
-        public int DefaultRowHeight { get; set; } = -1;
-        public int MinRowHeight { get; set; } = -1;
-        public Activation CellActivation { get; set; }
     }
 
     /// <summary>The group-by box above the grid (kept; grouping by dragging is not shown).</summary>
@@ -82,8 +83,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance BandLabelAppearance { get; set; } = new Appearance();
         public Appearance PromptAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean Hidden { get; set; }
-        public string Prompt { get; set; }
     }
 
     /// <summary>The display settings of a grid: bands and their columns, the overrides, scrolling and appearance.</summary>
@@ -94,16 +93,17 @@ namespace Infragistics.Win.UltraWinGrid
             Grid = grid;
             Bands = new BandsCollection(this);
             BandsSerializer = new BandsSerializer(this);
+            Override.Changed = () => Grid.ApplyLayoutSoon();
+            Bands.AddAuto();
         }
 
-        public UltraGridBase Grid { get; }
+        internal UltraGridBase Grid { get; }
         public BandsCollection Bands { get; }
         public BandsSerializer BandsSerializer { get; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public Appearance Appearance { get; set; } = new Appearance();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public DefaultableBoolean CaptionVisible { get; set; }
-        public Appearance CaptionAppearance { get; set; } = new Appearance();
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
@@ -113,10 +113,6 @@ namespace Infragistics.Win.UltraWinGrid
         public ViewStyleBand ViewStyleBand { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public AutoFitStyle AutoFitStyle { get; set; }
-        public int InterBandSpacing { get; set; }
-        public DefaultableBoolean UseFixedHeaders { get; set; }
-        public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
-        public RowsCollection Rows => Grid.Rows;
 
         /// <summary>The element of the whole grid, for hit tests.</summary>
         public UIElement UIElement => Grid.CreateGridElement();
@@ -127,9 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
             using (var fs = File.Create(fileName)) SaveAsXml(fs);
         }
 
-        public void SaveAsXml(string fileName, PropertyCategories categories) { SaveAsXml(fileName); }
-
-        public void SaveAsXml(Stream stream)
+        internal void SaveAsXml(Stream stream)
         {
             Grid.SyncColumnsFromGrid();
             var doc = new XmlDocument();
@@ -161,10 +155,8 @@ namespace Infragistics.Win.UltraWinGrid
             using (var fs = File.OpenRead(fileName)) LoadFromXml(fs);
         }
 
-        public void LoadFromXml(string fileName, PropertyCategories categories) { LoadFromXml(fileName); }
-
         /// <summary>Reads the settings that SaveAsXml wrote and applies them to the bands' columns.</summary>
-        public void LoadFromXml(Stream stream)
+        internal void LoadFromXml(Stream stream)
         {
             var doc = new XmlDocument();
             doc.Load(stream);
@@ -186,25 +178,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             Grid.ApplyLayout();
         }
-
-        /// <summary>Copies the other layout's bands and settings.</summary>
-        public void CopyFrom(UltraGridLayout source)
-        {
-            using (var ms = new MemoryStream())
-            {
-                source.SaveAsXml(ms);
-                ms.Position = 0;
-                LoadFromXml(ms);
-            }
-        }
-
-        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType)
-        {
-            Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-        }
     }
 
-    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
+    public enum PerformAutoSizeType { VisibleRows, AllRowsInBand }
 
     public enum ExcludeFromColumnChooser { Default, True, False }
 
@@ -213,19 +189,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal RowLayoutColumnInfo(UltraGridColumn column) { Column = column; }
         public UltraGridColumn Column { get; }
-    }
-
-    /// <summary>Named value lists of a layout.</summary>
-    public class ValueListsCollection : KeyedSubObjectsCollectionBase<ValueList>
-    {
-        public ValueList Add(string key)
-        {
-            var v = new ValueList(key);
-            List.Add(v);
-            return v;
-        }
-
-        public void Clear() { List.Clear(); }
     }
 
     /// <summary>Adds designer-made bands to a layout.</summary>
@@ -242,8 +205,26 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly UltraGridLayout layout;
         internal BandsCollection(UltraGridLayout layout) { this.layout = layout; }
 
+        internal void AddAuto()
+        {
+            var b = new UltraGridBand("", -1) { Layout = layout, IsAuto = true };
+            List.Add(b);
+        }
+
         internal UltraGridBand AddBand(UltraGridBand band)
         {
+            if (List.Count == 1 && List[0].IsAuto && band != List[0])
+            {
+                // The designer's band becomes band 0 (the grid's rows).
+                UltraGridBand first = List[0];
+                first.IsAuto = false;
+                if (!string.IsNullOrEmpty(band.Key)) first.Key = band.Key;
+                foreach (UltraGridColumn c in band.Columns.ToArray()) first.Columns.Adopt(c);
+                first.Header.Caption = band.Header.Caption;
+                first.Header.Appearance = band.Header.Appearance;
+                first.Header.ToolTipText = band.Header.ToolTipText;
+                return first;
+            }
             int i = band.Key != null ? IndexOf(band.Key) : -1;
             if (i >= 0)
             {
@@ -276,7 +257,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public string ToolTipText { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public string Caption { get; set; }
+        internal string Caption { get; set; }
     }
 
     /// <summary>A band: the columns of one list of the data source, with their settings.</summary>
@@ -288,26 +269,14 @@ namespace Infragistics.Win.UltraWinGrid
             SortedColumns = new SortedColumnsCollection(this);
         }
 
-        public UltraGridLayout Layout { get; internal set; }
+        internal UltraGridLayout Layout { get; set; }
+        internal bool IsAuto { get; set; }
         public ColumnsCollection Columns { get; }
         public SortedColumnsCollection SortedColumns { get; }
         public BandHeader Header { get; } = new BandHeader();
-        public UltraGridOverride Override { get; } = new UltraGridOverride();
-        public int Index => Layout != null ? Layout.Bands.IndexOf(this) : 0;
-        public bool Hidden { get; set; }
-        public bool ColHeadersVisible { get; set; } = true;
-        public DefaultableBoolean HeaderVisible { get; set; }
-        public string AddButtonCaption { get; set; }
-        public UltraGridBand ParentBand => null;
-        public UltraGridColumn ParentColumn => null;
-        public Appearance CardAreaAppearance { get; set; } = new Appearance();
+        internal int Index => Layout != null ? Layout.Bands.IndexOf(this) : 0;
+        internal bool ColHeadersVisible { get; set; } = true;
         internal UltraGridBase Grid => Layout?.Grid;
-
-        public int GetFirstVisibleCol(object colScrollRegion, bool includeHidden)
-        {
-            foreach (UltraGridColumn c in Columns.InVisibleOrder()) if (includeHidden || !c.Hidden) return c.Index;
-            return -1;
-        }
     }
 
     /// <summary>The columns of a band, found by Key or index.</summary>
@@ -335,18 +304,13 @@ namespace Infragistics.Win.UltraWinGrid
             return Add(key, key);
         }
 
-        public UltraGridColumn Add(string key, string caption)
+        internal UltraGridColumn Add(string key, string caption)
         {
             var c = new UltraGridColumn(key) { Band = band, IsBound = false };
             c.Header.Caption = caption;
             List.Add(c);
             band.Grid?.AddUnboundColumn(c);
             return c;
-        }
-
-        public UltraGridColumn Add()
-        {
-            return Add("Column" + List.Count);
         }
 
         /// <summary>Adds designer-made columns (UltraGridColumn objects, or keys).</summary>
@@ -359,13 +323,11 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public void Remove(UltraGridColumn column)
+        internal void Remove(UltraGridColumn column)
         {
             List.Remove(column);
             band.Grid?.RemoveUnboundColumn(column);
         }
-
-        public void Remove(string key) { if (Exists(key)) Remove(this[key]); }
 
         /// <summary>Removes the columns that are not bound to the data.</summary>
         public void ClearUnbound()
@@ -373,8 +335,6 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn c in List.ToArray())
                 if (!c.IsBound) Remove(c);
         }
-
-        public UltraGridColumn this[UltraGridColumn column] => column;
 
         internal UltraGridColumn GetOrAdd(string key)
         {
@@ -402,16 +362,15 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
         internal SortedColumnsCollection(UltraGridBand band) { this.band = band; }
 
-        public int Count => list.Count;
-        public UltraGridColumn this[int index] => list[index];
-        public UltraGridColumn this[string key] => list.Find(c => c.Key == key);
+        internal int Count => list.Count;
+        internal UltraGridColumn this[int index] => list[index];
 
-        public int Add(UltraGridColumn column, bool descending)
+        internal int Add(UltraGridColumn column, bool descending)
         {
             return Add(column, descending, false);
         }
 
-        public int Add(UltraGridColumn column, bool descending, bool groupBy)
+        internal int Add(UltraGridColumn column, bool descending, bool groupBy)
         {
             if (!list.Contains(column)) list.Add(column);
             column.SetSortIndicator(descending ? SortIndicator.Descending : SortIndicator.Ascending, false);
@@ -421,7 +380,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Add(string key, bool descending) => Add(band.Columns[key], descending);
 
-        public void Remove(UltraGridColumn column)
+        internal void Remove(UltraGridColumn column)
         {
             list.Remove(column);
             column.SetSortIndicator(SortIndicator.None, false);
@@ -435,10 +394,8 @@ namespace Infragistics.Win.UltraWinGrid
             band.Grid?.ApplySort(band);
         }
 
-        public int IndexOf(UltraGridColumn column) => list.IndexOf(column);
+        internal int IndexOf(UltraGridColumn column) => list.IndexOf(column);
         public int IndexOf(string key) => list.FindIndex(c => c.Key == key);
-        public bool Exists(string key) => IndexOf(key) >= 0;
-        public void RefreshSort(bool regroup) { band.Grid?.ApplySort(band); }
 
         internal void SetOnly(UltraGridColumn column)
         {
@@ -458,7 +415,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnHeader(UltraGridColumn column) { Column = column; }
 
         public UltraGridColumn Column { get; }
-        public UltraGridBand Band => Column.Band;
 
         public string Caption
         {
@@ -466,27 +422,33 @@ namespace Infragistics.Win.UltraWinGrid
             set { caption = value; Column.Apply(); }
         }
 
+        /// <summary>The position among the shown columns (the grid's display order once the column is shown).</summary>
         public int VisiblePosition
         {
-            get => visiblePosition >= 0 ? visiblePosition : Column.Index;
+            get
+            {
+                DataGridViewColumn gc = Column.GridColumn;
+                if (gc != null && gc.DataGridView != null && gc.DisplayIndex >= 0) return gc.DisplayIndex;
+                return OrderKey;
+            }
             set { visiblePosition = value; Column.ApplyPosition(); }
         }
+
+        /// <summary>The position the column is to have (set, or its index).</summary>
+        internal int OrderKey => visiblePosition >= 0 ? visiblePosition : Column.Index;
+
+        internal void KeepPosition(int position) { visiblePosition = position; }
 
         internal bool HasVisiblePosition => visiblePosition >= 0;
 
         public Appearance Appearance { get; set; } = new Appearance();
-        public string ToolTipText { get; set; }
-        public bool Fixed { get; set; }
-        public bool Enabled { get; set; } = true;
-        public bool Selected { get; set; }
+        internal string ToolTipText { get; set; }
 
         /// <summary>The element of this header on the grid, or null when it is not shown.</summary>
         public UIElement GetUIElement()
         {
             return Column.Band?.Grid?.GetHeaderElement(Column);
         }
-
-        public UIElement GetUIElement(bool verifyElements) => GetUIElement();
     }
 
     /// <summary>
@@ -556,12 +518,12 @@ namespace Infragistics.Win.UltraWinGrid
             return Math.Max(w, 20);
         }
 
-        public UltraGridBand Band { get; internal set; }
+        internal UltraGridBand Band { get; set; }
         public ColumnHeader Header { get; }
-        public bool IsBound { get; internal set; } = true;
+        internal bool IsBound { get; set; } = true;
         internal DataGridViewColumn GridColumn { get; set; }
 
-        public int Index => Band != null ? Band.Columns.IndexOf(this) : -1;
+        internal int Index => Band != null ? Band.Columns.IndexOf(this) : -1;
 
         public bool Hidden { get => hidden; set { hidden = value; Apply(); } }
         public DefaultableBoolean HiddenWhenGroupBy { get; set; }
@@ -570,28 +532,18 @@ namespace Infragistics.Win.UltraWinGrid
             get => GridColumn != null ? GridColumn.Width : width;
             set { width = value; Apply(); }
         }
-        public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
         public string Format { get => format; set { format = value; Apply(); } }
-        public IFormatProvider FormatInfo { get; set; }
         public Activation CellActivation { get => cellActivation; set { cellActivation = value; Apply(); } }
-        public CellClickAction CellClickAction { get; set; }
         public Appearance CellAppearance { get; set; } = new Appearance();
-        public Appearance CellButtonAppearance { get; set; } = new Appearance();
         public DefaultableBoolean CellMultiLine { get; set; }
         public ColumnAutoSizeMode AutoSizeMode { get; set; }
-        public ColumnStyle Style { get; set; }
         public Nullable Nullable { get; set; }
         public string NullText { get; set; }
         public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
-        public DefaultableBoolean AllowRowFiltering { get; set; }
-        public DefaultableBoolean TabStop { get; set; }
         public object DefaultCellValue { get; set; }
-        public object ValueList { get; set; }
+        internal object ValueList { get; set; }
         public object EditorComponent { get; set; }
-        public string MaskInput { get; set; }
         public bool IsReadOnly => cellActivation != Activation.AllowEdit || (GridColumn != null && GridColumn.ReadOnly);
-        public object Tag2 { get; set; }
 
         public int MaxLength
         {
@@ -628,7 +580,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal void CopySettings(UltraGridColumn c)
         {
             hidden = c.hidden; width = c.width; format = c.format; cellActivation = c.cellActivation; maxLength = c.maxLength;
-            if (c.Header.HasVisiblePosition) Header.VisiblePosition = c.Header.VisiblePosition;
+            if (c.Header.HasVisiblePosition) Header.VisiblePosition = c.Header.OrderKey;
             if (c.Header.Caption != c.Key) Header.Caption = c.Header.Caption;
             Header.Appearance = c.Header.Appearance;
             CellAppearance = c.CellAppearance;
@@ -670,12 +622,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Sizes the column to its contents.</summary>
-        public void PerformAutoResize()
+        internal void PerformAutoResize()
         {
             GridColumn?.DataGridView?.AutoResizeColumn(GridColumn.Index, DataGridViewAutoSizeColumnMode.AllCells);
         }
-
-        public void PerformAutoResize(PerformAutoSizeType type) { PerformAutoResize(); }
 
         public override string ToString() => Key;
     }

@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal DataGridViewRow GridRow { get; }
         internal bool Initialized { get; set; }
 
-        public UltraGridBand Band => Grid.DisplayLayout.Bands.First;
+        internal UltraGridBand Band => Grid.DisplayLayout.Bands.First;
         public CellsCollection Cells => cells ?? (cells = new CellsCollection(this));
         public int Index => GridRow.Index;
         public int VisibleIndex
@@ -68,26 +68,9 @@ namespace Infragistics.Win.UltraWinGrid
             set { if (value) Activate(); }
         }
         public bool Hidden { get => !GridRow.Visible; set { if (!(value && GridRow.IsNewRow)) GridRow.Visible = !value; } }
-        public bool IsActiveRow => Activated;
-        public bool IsAddRow => GridRow.IsNewRow;
-        public bool IsDataRow => !GridRow.IsNewRow;
-        public bool IsGroupByRow => false;
-        public bool IsFilteredOut => false;
-        public bool HasChild() => false;
-        public UltraGridRow ParentRow => null;
-        public bool Expanded { get; set; }
-        public object Tag { get; set; }
-        public string Description { get; set; }
-        public int Height { get => GridRow.Height; set => GridRow.Height = value; }
-        public bool DataChanged => ListObject is DataRowView drv && drv.Row.RowState != DataRowState.Unchanged;
-        public Activation Activation
-        {
-            get => GridRow.ReadOnly ? Activation.NoEdit : Activation.AllowEdit;
-            set => GridRow.ReadOnly = value != Activation.AllowEdit;
-        }
 
         /// <summary>The row's appearance, shown through the row's default cell style.</summary>
-        public Appearance Appearance
+        internal Appearance Appearance
         {
             get
             {
@@ -109,8 +92,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public Appearance CellAppearance { get => Appearance; set => Appearance = value; }
-
         /// <summary>Makes this the active row (its first visible cell becomes the current cell).</summary>
         public bool Activate()
         {
@@ -119,29 +100,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         public object GetCellValue(UltraGridColumn column) => Cells[column].Value;
         public object GetCellValue(string key) => Cells[key].Value;
-        public string GetCellText(UltraGridColumn column) => Cells[column].Text;
 
-        public void Refresh() { Grid.InvalidateRow(GridRow.Index); }
-        public void Refresh(RefreshRow action) { Refresh(); }
+        internal void Refresh() { Grid.InvalidateRow(GridRow.Index); }
 
-        /// <summary>Commits the row's edits to the data source.</summary>
-        public bool Update()
-        {
-            Grid.EndEdit();
-            if (ListObject is DataRowView drv) drv.EndEdit();
-            return true;
-        }
-
-        public void CancelUpdate()
-        {
-            Grid.CancelEdit();
-            if (ListObject is DataRowView drv) drv.CancelEdit();
-        }
-
-        /// <summary>Deletes the row (from the data source when bound).</summary>
-        public bool Delete() => Delete(false);
-
-        public bool Delete(bool displayPrompt)
+        internal bool Delete(bool displayPrompt)
         {
             if (GridRow.IsNewRow) return false;
             Grid.DeleteGridRow(GridRow);
@@ -150,11 +112,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public override bool Equals(object obj) => obj is UltraGridRow r && r.GridRow == GridRow;
         public override int GetHashCode() => GridRow.GetHashCode();
-        public static bool operator ==(UltraGridRow a, UltraGridRow b) => ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b));
-        public static bool operator !=(UltraGridRow a, UltraGridRow b) => !(a == b);
     }
-
-    public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
 
     /// <summary>The rows of the grid (band 0).</summary>
     public class RowsCollection : IEnumerable<UltraGridRow>, IEnumerable
@@ -180,38 +138,14 @@ namespace Infragistics.Win.UltraWinGrid
                 return grid.RowOf(grid.GridRows[index]);
             }
         }
+        internal int VisibleRowCount { get { int n = 0; foreach (UltraGridRow r in this) if (!r.Hidden) n++; return n; } }
 
-        public UltraGridBand Band => grid.DisplayLayout.Bands.First;
-        public int VisibleRowCount { get { int n = 0; foreach (UltraGridRow r in this) if (!r.Hidden) n++; return n; } }
-        public int FilteredInRowCount => VisibleRowCount;
-
-        public int IndexOf(UltraGridRow row) => row == null ? -1 : row.Index;
-        public bool Contains(UltraGridRow row) => row != null && row.Grid == grid && row.Index >= 0;
-
-        /// <summary>The row that shows the given list object, or null.</summary>
-        public UltraGridRow GetRowWithListIndex(int listIndex)
-        {
-            foreach (UltraGridRow r in this) if (r.ListIndex == listIndex) return r;
-            return null;
-        }
-
-        public void Refresh(RefreshRow action)
-        {
-            if (action == RefreshRow.FireInitializeRow) foreach (UltraGridRow r in this) grid.RaiseInitializeRow(r, true);
-            grid.Invalidate();
-        }
-
-        public UltraGridRow[] GetAllNonGroupByRows() => All();
-
-        public UltraGridRow[] All()
+        internal UltraGridRow[] All()
         {
             var l = new List<UltraGridRow>();
             foreach (UltraGridRow r in this) l.Add(r);
             return l.ToArray();
         }
-
-        public void ExpandAll(bool recursive) { }
-        public void CollapseAll(bool recursive) { }
 
         public IEnumerator<UltraGridRow> GetEnumerator()
         {
@@ -237,7 +171,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal DataGridViewCell GridCell { get; }
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
-        public UltraGridBand Band => Row.Band;
         private UltraGridBase Grid => Row.Grid;
 
         /// <summary>The value of the cell: the data source's value, or DBNull when it holds none.</summary>
@@ -270,20 +203,8 @@ namespace Infragistics.Win.UltraWinGrid
                 return f?.ToString() ?? "";
             }
         }
-
-        public object OriginalValue => GridCell.Value;
-        public bool DataChanged => IsInEditMode;
-        public bool IsInEditMode => Grid.IsCurrentCellInEditMode && Grid.CurrentCell == GridCell;
-        public bool IsActiveCell => Grid.CurrentCell == GridCell;
-        public bool Selected { get => GridCell.Selected; set => GridCell.Selected = value; }
-        public bool Hidden => !GridCell.Visible;
-        public object Tag { get => tag; set => tag = value; }
+        internal bool IsInEditMode => Grid.IsCurrentCellInEditMode && Grid.CurrentCell == GridCell;
         private object tag;
-        public string ToolTipText { get => GridCell.ToolTipText; set => GridCell.ToolTipText = value; }
-        public object ValueList { get; set; }
-        public Appearance ButtonAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public ColumnStyle Style { get; set; }
 
         public Activation Activation
         {
@@ -291,31 +212,7 @@ namespace Infragistics.Win.UltraWinGrid
             set => GridCell.ReadOnly = value != Activation.AllowEdit;
         }
 
-        /// <summary>The cell's appearance, shown through the cell's style.</summary>
-        public Appearance Appearance
-        {
-            get
-            {
-                if (appearance == null)
-                {
-                    appearance = new Appearance();
-                    appearance.Changed += (s, e) => appearance.ApplyTo(GridCell.Style, Grid.Font);
-                }
-                return appearance;
-            }
-            set
-            {
-                appearance = value;
-                if (value != null)
-                {
-                    value.ApplyTo(GridCell.Style, Grid.Font);
-                    value.Changed += (s, e) => value.ApplyTo(GridCell.Style, Grid.Font);
-                }
-            }
-        }
-
         public EmbeddableEditorBase EditorResolved => new EmbeddableEditorBase(() => IsInEditMode ? Grid.EditingControl : null);
-        public EmbeddableEditorBase Editor => EditorResolved;
 
         private TextBoxBase Box => IsInEditMode ? Grid.EditingControl as TextBoxBase : null;
 
@@ -345,18 +242,8 @@ namespace Infragistics.Win.UltraWinGrid
             return Grid.ActivateCell(GridCell);
         }
 
-        public void Refresh() { Grid.InvalidateCell(GridCell); }
-
-        public bool CancelUpdate() => Grid.CancelEdit();
-
-        public void SetValue(object value, bool storeInUndoStatck) { Value = value; }
-
-        public UIElement GetUIElement() => Grid.GetCellElement(GridCell);
-
         public override bool Equals(object obj) => obj is UltraGridCell c && c.GridCell == GridCell;
         public override int GetHashCode() => GridCell.GetHashCode();
-        public static bool operator ==(UltraGridCell a, UltraGridCell b) => ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b));
-        public static bool operator !=(UltraGridCell a, UltraGridCell b) => !(a == b);
     }
 
     /// <summary>The cells of a row, found by column Key, column or index.</summary>
@@ -364,10 +251,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridRow row;
         internal CellsCollection(UltraGridRow row) { this.row = row; }
-
-        public int Count => row.Band.Columns.Count;
-
-        public UltraGridCell this[int index] => this[row.Band.Columns[index]];
 
         public UltraGridCell this[string key]
         {
@@ -379,7 +262,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public UltraGridCell this[UltraGridColumn column]
+        internal UltraGridCell this[UltraGridColumn column]
         {
             get
             {
@@ -417,11 +300,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Count => Rows().Count;
         public UltraGridRow this[int index] => Rows()[index];
-        public void Add(UltraGridRow row) { row.Selected = true; }
-        public void AddRange(UltraGridRow[] rows) { foreach (UltraGridRow r in rows) r.Selected = true; }
-        public void Remove(UltraGridRow row) { row.Selected = false; }
         public void Clear() { foreach (UltraGridRow r in Rows()) r.Selected = false; }
-        public bool Contains(UltraGridRow row) => row != null && row.Selected;
         public IEnumerator<UltraGridRow> GetEnumerator() => Rows().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -442,10 +321,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
             return l;
         }
-
-        public int Count => Cells().Count;
-        public UltraGridCell this[int index] => Cells()[index];
-        public void Clear() { foreach (DataGridViewCell c in grid.SelectedCells) c.Selected = false; }
         public IEnumerator<UltraGridCell> GetEnumerator() => Cells().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -460,7 +335,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public SelectedRowsCollection Rows { get; }
-        public SelectedCellsCollection Cells { get; }
+        internal SelectedCellsCollection Cells { get; }
     }
 
     /// <summary>The element of a grid.</summary>
@@ -473,7 +348,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class HeaderUIElement : UIElement
     {
         public HeaderUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
-        public ColumnHeader Header => GetContext(typeof(ColumnHeader)) as ColumnHeader;
     }
 
     /// <summary>The sort mark of a column header.</summary>
@@ -486,13 +360,11 @@ namespace Infragistics.Win.UltraWinGrid
     public class RowUIElement : UIElement
     {
         public RowUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
-        public UltraGridRow Row => GetContext(typeof(UltraGridRow)) as UltraGridRow;
     }
 
     /// <summary>The element of a cell.</summary>
     public class CellUIElement : UIElement
     {
         public CellUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
-        public UltraGridCell Cell => GetContext(typeof(UltraGridCell)) as UltraGridCell;
     }
 }

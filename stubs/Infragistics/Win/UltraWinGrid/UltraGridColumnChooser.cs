@@ -32,11 +32,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { sourceGrid = value; Fill(); }
         }
 
-        public Appearance Appearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; } = true;
-
         /// <summary>Lists the columns again (in their visible order).</summary>
-        public void Fill()
+        internal void Fill()
         {
             filling = true;
             try

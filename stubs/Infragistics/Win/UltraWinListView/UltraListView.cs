@@ -10,10 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public enum UltraListViewStyle { Details, List, Icons, LargeIcons, Tiles, Thumbnails }
+    public enum UltraListViewStyle { Details, List, Icons, Tiles }
     public enum Sorting { None, Ascending, Descending }
-    public enum SelectionType { Default, None, Single, Extended }
-    public enum ColumnAutoSizeMode { None, Header, VisibleItems, AllItems, VisibleRows = VisibleItems, AllRows = AllItems }
+    public enum SelectionType { Default, Single }
+    public enum ColumnAutoSizeMode { Header, VisibleItems, VisibleRows = VisibleItems }
 
     public delegate void ItemSelectionChangedEventHandler(object sender, ItemSelectionChangedEventArgs e);
     public delegate void ItemActivatedEventHandler(object sender, ItemActivatedEventArgs e);
@@ -45,8 +45,8 @@ namespace Infragistics.Win.UltraWinListView
         public ItemExitingEditModeEventArgs(UltraListViewItem item, object editValue) { Item = item; EditValue = editValue; Editor = new EmbeddableEditorBase(editValue ?? ""); }
         public EmbeddableEditorBase Editor { get; }
         public UltraListViewItem Item { get; }
-        public object EditValue { get; set; }
-        public bool ApplyChanges { get; set; } = true;
+        internal object EditValue { get; set; }
+        internal bool ApplyChanges { get; set; } = true;
     }
 
     public class ItemExitedEditModeEventArgs : EventArgs
@@ -82,10 +82,6 @@ namespace Infragistics.Win.UltraWinListView
 
         public int VisiblePositionInDetailsView { get; set; } = -1;
         public Sorting Sorting { get; set; }
-        public DefaultableBoolean AllowSizing { get; set; }
-        public Type DataType { get; set; } = typeof(string);
-        public string Format { get; set; }
-        public Appearance HeaderAppearance { get; set; } = new Appearance();
 
         /// <summary>Sizes the column to its header and items.</summary>
         public void PerformAutoResize(ColumnAutoSizeMode mode)
@@ -107,7 +103,6 @@ namespace Infragistics.Win.UltraWinListView
     {
         public UltraListViewSubItemColumn() { }
         public UltraListViewSubItemColumn(string key) : base(key) { }
-        public int Index => Owner != null ? Owner.SubItemColumns.IndexOf(this) : -1;
     }
 
     /// <summary>A value shown in a sub-item column.</summary>
@@ -116,18 +111,14 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewSubItem() { }
         public UltraListViewSubItem(object value) { Value = value; }
         public object Value { get; set; }
-        public string Text => Value?.ToString() ?? "";
-        public Appearance Appearance { get; set; } = new Appearance();
+        internal string Text => Value?.ToString() ?? "";
         public override string ToString() => Text;
     }
 
     /// <summary>Margins of a group header (kept).</summary>
     public class Margins
     {
-        public int Left { get; set; }
         public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
     }
 
     public class UltraListViewGroup : Infragistics.Shared.KeyedSubObjectBase
@@ -140,8 +131,6 @@ namespace Infragistics.Win.UltraWinListView
 
         public string Text { get => text ?? Key ?? ""; set { text = value; if (Group != null) Group.Header = Text; } }
         public Margins HeaderMargins { get; } = new Margins();
-        public bool Visible { get; set; } = true;
-        public Appearance HeaderAppearance { get; set; } = new Appearance();
     }
 
     /// <summary>An item: a value (shown in the main column) and the values of the sub-item columns.</summary>
@@ -161,7 +150,7 @@ namespace Infragistics.Win.UltraWinListView
             SubItems = new List<UltraListViewSubItem>(subItems ?? new UltraListViewSubItem[0]);
         }
 
-        public List<UltraListViewSubItem> SubItems { get; } = new List<UltraListViewSubItem>();
+        internal List<UltraListViewSubItem> SubItems { get; } = new List<UltraListViewSubItem>();
 
         public object Value { get => value; set { this.value = value; Owner?.UpdateItem(this); } }
 
@@ -178,7 +167,6 @@ namespace Infragistics.Win.UltraWinListView
 
         public int Index => Owner != null ? Owner.Items.IndexOf(this) : -1;
         public bool IsActive => Owner != null && Item != null && Item.Focused;
-        public bool IsSelected => Item != null && Item.Selected;
 
         public void Activate()
         {
@@ -186,8 +174,6 @@ namespace Infragistics.Win.UltraWinListView
             Item.Focused = true;
             Item.Selected = true;
         }
-
-        public void BringIntoView() { Item?.EnsureVisible(); }
 
         /// <summary>Whether the item's text is being edited.</summary>
         public bool IsInEditMode => Owner != null && Owner.EditingItem == this;
@@ -208,12 +194,7 @@ namespace Infragistics.Win.UltraWinListView
             Owner.Focus();
         }
 
-        public UltraListViewSubItem GetSubItem(int index) => index >= 0 && index < SubItems.Count ? SubItems[index] : null;
-        public UltraListViewSubItem GetSubItem(string key)
-        {
-            int i = Owner != null ? Owner.SubItemColumns.IndexOf(key) : -1;
-            return GetSubItem(i);
-        }
+        internal UltraListViewSubItem GetSubItem(int index) => index >= 0 && index < SubItems.Count ? SubItems[index] : null;
 
         public override string ToString() => Text;
     }
@@ -235,14 +216,7 @@ namespace Infragistics.Win.UltraWinListView
             return item;
         }
 
-        public UltraListViewItem Add(string key, object value)
-        {
-            return Add(new UltraListViewItem(value) { Key = key });
-        }
-
-        public void AddRange(UltraListViewItem[] items) { foreach (UltraListViewItem i in items) Add(i); }
-
-        public void Remove(UltraListViewItem item)
+        internal void Remove(UltraListViewItem item)
         {
             if (list.Remove(item)) owner.RemoveItem(item);
         }
@@ -254,10 +228,9 @@ namespace Infragistics.Win.UltraWinListView
             owner.ClearItems();
         }
 
-        public int IndexOf(UltraListViewItem item) => list.IndexOf(item);
+        internal int IndexOf(UltraListViewItem item) => list.IndexOf(item);
         public int IndexOf(string key) => list.FindIndex(i => i.Key == key);
         public void RemoveAt(int index) => Remove(list[index]);
-        public bool Exists(string key) => list.Exists(i => i.Key == key);
         internal UltraListViewItem Of(ListViewItem lvi) => list.Find(i => i.Item == lvi);
         public IEnumerator<UltraListViewItem> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -268,34 +241,17 @@ namespace Infragistics.Win.UltraWinListView
         private readonly UltraListView owner;
         internal UltraListViewSubItemColumnsCollection(UltraListView owner) { this.owner = owner; }
 
-        public UltraListViewSubItemColumn Add(string key)
-        {
-            var c = new UltraListViewSubItemColumn(key);
-            List.Add(c);
-            owner.RebuildColumns();
-            return c;
-        }
-
         public void AddRange(UltraListViewSubItemColumn[] columns)
         {
             List.AddRange(columns);
             owner.RebuildColumns();
         }
-
-        public void Clear() { List.Clear(); owner.RebuildColumns(); }
     }
 
     public class UltraListViewGroupsCollection : Infragistics.Shared.KeyedSubObjectsCollectionBase<UltraListViewGroup>
     {
         private readonly UltraListView owner;
         internal UltraListViewGroupsCollection(UltraListView owner) { this.owner = owner; }
-
-        public UltraListViewGroup Add(string key, string text)
-        {
-            var g = new UltraListViewGroup(key) { Text = text };
-            AddRange(new[] { g });
-            return g;
-        }
 
         public void AddRange(UltraListViewGroup[] groups)
         {
@@ -305,12 +261,6 @@ namespace Infragistics.Win.UltraWinListView
                 g.Group = new ListViewGroup(g.Key, g.Text);
                 owner.AddGroup(g.Group);
             }
-        }
-
-        public void Clear()
-        {
-            List.Clear();
-            owner.ClearGroups();
         }
     }
 
@@ -329,7 +279,6 @@ namespace Infragistics.Win.UltraWinListView
         public int Count => All().Count;
         public UltraListViewItem this[int index] => All()[index];
         public void Add(UltraListViewItem item) { if (item.Item != null) item.Item.Selected = true; }
-        public void Remove(UltraListViewItem item) { if (item.Item != null) item.Item.Selected = false; }
         public void Clear() { foreach (UltraListViewItem i in All()) i.Item.Selected = false; }
         public IEnumerator<UltraListViewItem> GetEnumerator() => All().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -342,7 +291,6 @@ namespace Infragistics.Win.UltraWinListView
         public bool HotTracking { get; set; }
         public Appearance HotTrackingAppearance { get; set; }
         public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance Appearance { get; set; }
         public Appearance SelectedAppearance { get; set; }
         public SelectionType SelectionType { get; set; }
     }
@@ -350,9 +298,6 @@ namespace Infragistics.Win.UltraWinListView
     public class ViewSettingsDetails
     {
         public bool FullRowSelect { get; set; }
-        public Size ImageSize { get; set; }
-        public bool ColumnHeadersVisible { get; set; } = true;
-        public bool AutoFitColumns { get; set; }
     }
 
     public class ViewSettingsList
@@ -391,8 +336,6 @@ namespace Infragistics.Win.UltraWinListView
         public ViewSettingsDetails ViewSettingsDetails { get; } = new ViewSettingsDetails();
         public ViewSettingsList ViewSettingsList { get; } = new ViewSettingsList();
         public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
-        public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         public new UIElementBorderStyle BorderStyle
         {

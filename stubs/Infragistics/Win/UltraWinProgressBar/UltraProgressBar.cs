@@ -17,9 +17,6 @@ namespace Infragistics.Win.UltraWinProgressBar
         }
 
         public Appearance FillAppearance { get => fill.Value; set => fill.Value = value; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
 
         /// <summary>The position, kept between Minimum and Maximum.</summary>
         public new int Value

@@ -10,8 +10,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
 {
-    public enum ViewStyle { Default, Standard, Office2003, VisualStudio2005, Office2007, Microsoft }
-    public enum PanelStyle { Text, AutoStatusText, Button, StateButton, Date, Time, KeyState, MdiList, MdiWindowsCount, Progress, ControlContainer }
+    public enum ViewStyle { Microsoft }
+    public enum PanelStyle { Text, MdiWindowsCount }
     public enum PanelSizingMode { Fixed, Automatic, Adjustable, Spring, Adjust = Adjustable }
 
     /// <summary>A panel of the status bar.</summary>
@@ -24,8 +24,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
         public UltraStatusPanel() { Label.Width = width; }
         public UltraStatusPanel(string key) : base(key) { Label.Width = width; }
-
-        public string Text { get => text ?? ""; set { text = value; if (Style != PanelStyle.MdiWindowsCount) Label.Text = value ?? ""; } }
         public PanelStyle Style { get; set; }
         public UIElementBorderStyle BorderStyle
         {
@@ -50,25 +48,12 @@ namespace Infragistics.Win.UltraWinStatusBar
             get => Label.Owner != null ? Label.Width : width;
             set { width = value; if (!Label.Spring) Label.Width = value; }
         }
-
-        public int MinWidth { get; set; }
-        public bool Visible { get => Label.Visible; set => Label.Visible = value; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public bool Enabled { get => Label.Enabled; set => Label.Enabled = value; }
-        public string ToolTipText { get => Label.ToolTipText; set => Label.ToolTipText = value; }
     }
 
     public class StatusPanelsCollection : Infragistics.Shared.KeyedSubObjectsCollectionBase<UltraStatusPanel>
     {
         private readonly UltraStatusBar owner;
         internal StatusPanelsCollection(UltraStatusBar owner) { this.owner = owner; }
-
-        public UltraStatusPanel Add(string key)
-        {
-            var p = new UltraStatusPanel(key);
-            AddRange(new[] { p });
-            return p;
-        }
 
         public void AddRange(UltraStatusPanel[] panels)
         {
@@ -78,12 +63,6 @@ namespace Infragistics.Win.UltraWinStatusBar
                 owner.Items.Add(p.Label);
             }
             owner.UpdateCounts();
-        }
-
-        public void Clear()
-        {
-            foreach (UltraStatusPanel p in List) owner.Items.Remove(p.Label);
-            List.Clear();
         }
     }
 
@@ -104,10 +83,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public UIElementBorderStyle BorderStylePanel { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool UseAppStyling { get; set; } = true;
         public bool WrapText { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance PanelAppearance { get; set; } = new Appearance();
 
         public void BeginUpdate() { updateDepth++; SuspendLayout(); }
 

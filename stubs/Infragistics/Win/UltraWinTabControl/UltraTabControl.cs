@@ -10,41 +10,29 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabStyle { Default, Flat, PropertyPage, PropertyPageFlat, PropertyPageSelected, StateButtons, Wizard, VisualStudio, VisualStudio2008, Office2003, Office2007, Office2007Ribbon, Excel, List }
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
-    public enum TextOrientation { Default, Horizontal, Vertical, VerticalLeftToRight }
-    public enum TabCloseButtonLocation { Default, None, Tab, TabArea, HeaderArea }
+    public enum TabStyle { VisualStudio, VisualStudio2008, Office2007, Office2007Ribbon, List }
+    public enum TabOrientation { Default, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+    public enum TextOrientation { Horizontal }
+    public enum TabCloseButtonLocation { Tab, TabArea }
 }
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum ViewStyle { Default, Standard, Office2003, VisualStudio2005, Office2007, Office2010 }
-    public enum UltraTabControlStyle { Default, Flat, PropertyPage, StateButtons, Wizard, Office2007Ribbon, Excel }
+    public enum ViewStyle { VisualStudio2005, Office2007 }
 
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
-    public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
         public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previousSelectedTab) { Tab = tab; PreviousSelectedTab = previousSelectedTab; }
-        public UltraTab Tab { get; }
+        internal UltraTab Tab { get; }
         public UltraTab PreviousSelectedTab { get; }
-    }
-
-    public class SelectedTabChangingEventArgs : CancelEventArgs
-    {
-        public SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; }
-        public UltraTab Tab { get; }
     }
 
     /// <summary>Margins of the tab pages (kept).</summary>
     public class TabPageMargins
     {
         public bool ForceSerialization { get; set; }
-        public int Left { get; set; }
-        public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
     }
 
     /// <summary>A tab and the page it shows.</summary>
@@ -59,7 +47,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTab(string key, string text) : base(key) { this.text = text; }
 
         internal UltraTabControl Control { get; set; }
-        public UltraTabControl TabControl => Control;
 
         public string Text
         {
@@ -82,7 +69,6 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         public int Index => Control != null ? Control.Tabs.IndexOf(this) : -1;
-        public int VisibleIndex => Index;
 
         public bool Visible
         {
@@ -108,15 +94,7 @@ namespace Infragistics.Win.UltraWinTabControl
             get => Selected;
             set => Selected = value;
         }
-
-        public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public string ToolTipText { get => tabPage?.ToolTipText; set { if (tabPage != null) tabPage.ToolTipText = value; } }
-        public int FixedWidth { get; set; }
-
-        public void EnsureTabInView() { }
     }
 
     /// <summary>The tabs of a tab control.</summary>
@@ -125,7 +103,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly UltraTabControl control;
         internal UltraTabsCollection(UltraTabControl control) { this.control = control; }
 
-        public UltraTab Add(string key, string text)
+        internal UltraTab Add(string key, string text)
         {
             var tab = new UltraTab(key, text);
             tab.TabPage = new UltraTabPageControl();
@@ -133,9 +111,6 @@ namespace Infragistics.Win.UltraWinTabControl
             control.SyncPages();
             return tab;
         }
-
-        public UltraTab Add(string key) => Add(key, key);
-        public UltraTab Add() => Add(null, "");
 
         public void AddRange(UltraTab[] tabs)
         {
@@ -149,17 +124,9 @@ namespace Infragistics.Win.UltraWinTabControl
             List.Add(t);
         }
 
-        public void Remove(UltraTab tab)
+        internal void Remove(UltraTab tab)
         {
             List.Remove(tab);
-            control.SyncPages();
-        }
-
-        public void RemoveAt(int index) => Remove(List[index]);
-
-        public void Clear()
-        {
-            List.Clear();
             control.SyncPages();
         }
     }
@@ -193,7 +160,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public TabPageMargins TabPageMargins { get; } = new TabPageMargins();
         public Size TabPadding { get => new Size(Padding.X, Padding.Y); set => Padding = new Point(value.Width, value.Height); }
         public ViewStyle ViewStyle { get; set; }
-        public UltraTabControlStyle Style { get; set; }
         public UltraWinTabs.TabOrientation TabOrientation
         {
             get => tabOrientation;
@@ -214,18 +180,11 @@ namespace Infragistics.Win.UltraWinTabControl
         }
         private UltraWinTabs.TabOrientation tabOrientation;
         public UltraWinTabs.TextOrientation TextOrientation { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
         public Appearance SelectedTabAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public DefaultableBoolean ShowTabListButton { get; set; }
 
         public event SelectedTabChangedEventHandler SelectedTabChanged;
-        public event SelectedTabChangingEventHandler SelectedTabChanging;
 
         /// <summary>The selected tab, or null.</summary>
         public new UltraTab SelectedTab
@@ -238,8 +197,6 @@ namespace Infragistics.Win.UltraWinTabControl
                 base.SelectedTab = value.TabPage;
             }
         }
-
-        public UltraTab ActiveTab { get => SelectedTab; set => SelectedTab = value; }
 
         private UltraTab TabOf(TabPage page)
         {
@@ -296,10 +253,7 @@ namespace Infragistics.Win.UltraWinTabControl
             if (syncing || e.Cancel) return;
             UltraTab t = TabOf(e.TabPage);
             if (t == null) return;
-            if (!t.Enabled) { e.Cancel = true; return; }
-            var args = new SelectedTabChangingEventArgs(t);
-            SelectedTabChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
+            if (!t.Enabled) e.Cancel = true;
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

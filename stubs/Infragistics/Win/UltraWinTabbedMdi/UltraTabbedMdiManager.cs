@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabbedMdi
 {
-    public enum ViewStyle { Default, Standard, Office2003, VisualStudio2005, Office2007, Office2010 }
+    public enum ViewStyle { Office2007 }
 
     /// <summary>Settings of the tab groups (kept).</summary>
     public class MdiTabGroupSettings
@@ -19,8 +19,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public UIElementButtonStyle TabButtonStyle { get; set; }
         public UltraWinTabs.TabCloseButtonLocation CloseButtonLocation { get; set; }
         public UltraWinTabs.TabStyle TabStyle { get; set; }
-        public DefaultableBoolean ShowCloseButton { get; set; }
-        public Appearance TabAreaAppearance { get; set; } = new Appearance();
     }
 
     /// <summary>Settings of the tabs.</summary>
@@ -28,8 +26,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         public Appearance ActiveTabAppearance { get; set; } = new Appearance();
         public Appearance HotTrackTabAppearance { get; set; } = new Appearance();
-        public Appearance TabAppearance { get; set; } = new Appearance();
-        public Appearance SelectedTabAppearance { get; set; } = new Appearance();
         public DefaultableBoolean AllowClose { get; set; }
         public DefaultableBoolean DisplayFormIcon { get; set; }
         public DefaultableBoolean HotTrack { get; set; }
@@ -39,15 +35,13 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     public class MdiTab
     {
         internal MdiTab(Form form) { Form = form; }
-        public Form Form { get; }
-        public string Text => Form.Text;
+        internal Form Form { get; }
     }
 
     /// <summary>A group of tabs (the stand-in has one).</summary>
     public class MdiTabGroup
     {
         internal readonly List<MdiTab> TabList = new List<MdiTab>();
-        public IList<MdiTab> Tabs => TabList;
     }
 
     public class MdiTabGroupsCollection : IEnumerable
@@ -55,7 +49,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         private readonly UltraTabbedMdiManager manager;
         internal MdiTabGroupsCollection(UltraTabbedMdiManager manager) { this.manager = manager; }
         public int Count => manager.HasTabs ? 1 : 0;
-        public MdiTabGroup this[int index] => index == 0 && manager.HasTabs ? manager.Group : throw new ArgumentOutOfRangeException(nameof(index));
         public IEnumerator GetEnumerator() { if (manager.HasTabs) yield return manager.Group; }
     }
 
@@ -80,7 +73,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public bool ShowToolTips { get; set; } = true;
         public string SettingsKey { get; set; }
         public ViewStyle ViewStyle { get; set; }
-        public bool UseAppStyling { get; set; } = true;
         internal bool HasTabs => Group.TabList.Count > 0;
 
         /// <summary>Whether the children are shown as tabs.</summary>
@@ -102,8 +94,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 if (mdiParent != null) mdiParent.MdiChildActivate += OnMdiChildActivate;
             }
         }
-
-        public event EventHandler TabActivated;
 
         private void EnsureStrip()
         {
@@ -152,7 +142,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 if (active != null && active.WindowState != FormWindowState.Maximized) active.WindowState = FormWindowState.Maximized;
             }
             finally { syncing = false; }
-            TabActivated?.Invoke(this, EventArgs.Empty);
         }
 
         private void ChildTextChanged(object sender, EventArgs e) { Sync(); }

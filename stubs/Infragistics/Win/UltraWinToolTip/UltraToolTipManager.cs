@@ -30,10 +30,7 @@ namespace Infragistics.Win.UltraWinToolTip
         public string ToolTipText { get => toolTipText; set { toolTipText = value; Changed(); } }
         public string ToolTipTitle { get => toolTipTitle; set { toolTipTitle = value; Changed(); } }
         public DefaultableBoolean Enabled { get => enabled; set { enabled = value; Changed(); } }
-        public ToolTipImage ToolTipImage { get; set; }
-        public Image ToolTipImageCustom { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ToolTipTitleAppearance { get; set; } = new Appearance();
+        internal ToolTipImage ToolTipImage { get; set; }
 
         private void Changed() { Manager?.Apply(Control); }
     }
@@ -94,15 +91,6 @@ namespace Infragistics.Win.UltraWinToolTip
             bool show = info.Enabled != DefaultableBoolean.False && !string.IsNullOrEmpty(info.ToolTipText);
             toolTip.SetToolTip(control, show ? info.ToolTipText : null);
             if (show && !string.IsNullOrEmpty(info.ToolTipTitle)) toolTip.ToolTipTitle = info.ToolTipTitle;
-        }
-
-        /// <summary>Shows the control's tool tip now, below the control.</summary>
-        public void ShowToolTip(Control control)
-        {
-            if (control == null || !tips.TryGetValue(control, out UltraToolTipInfo info) || !enabled) return;
-            if (info.Enabled == DefaultableBoolean.False || string.IsNullOrEmpty(info.ToolTipText)) return;
-            toolTip.ToolTipTitle = info.ToolTipTitle ?? "";
-            toolTip.Show(info.ToolTipText, control, 0, control.Height, toolTip.AutoPopDelay);
         }
 
         public void ShowToolTip(Control control, Point location)

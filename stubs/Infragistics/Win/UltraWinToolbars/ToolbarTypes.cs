@@ -8,22 +8,23 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition { Top, Bottom, Left, Right, Floating }
-    public enum ToolDisplayStyle { DefaultForToolType, ImageOnlyOnToolbars, ImageAndText, TextOnlyAlways, TextOnlyInMenus, ImageOnlyOnMenus, ImageAndTextOnSelect }
-    public enum StateButtonMenuDisplayStyle { DisplayCheckmark, DisplayToolImage, ToggleEntireContent }
-    public enum MdiWindowListCommandDisplayStyle { Show, Hide }
-    public enum ToolbarStyle { Default, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, Office2010, WindowsVista }
+    public enum ToolDisplayStyle
+    {
+        ImageOnlyOnToolbars, ImageAndText, TextOnlyAlways, TextOnlyInMenus, ImageOnlyOnMenus, ImageAndTextOnSelect
+    }
+    public enum StateButtonMenuDisplayStyle { DisplayToolImage, ToggleEntireContent }
+    public enum MdiWindowListCommandDisplayStyle { Hide }
+    public enum ToolbarStyle { Office2007, Office2010 }
     [Flags]
-    public enum RuntimeCustomizationOptions { None = 0, AllowCustomizeDialog = 1, AllowAltClickToolDragging = 2, AllowImageEditing = 4, AllowToolbarHiding = 8, All = 15 }
-    public enum MenuAnimationStyle { Default, None, Random, Unfold, Slide, Fade, SystemDefault }
-    public enum DropDownArrowStyle { Default, None, Standard, Segmented }
-    public enum ToolTipDisplayStyle { Standard, BalloonTip, None }
+    public enum RuntimeCustomizationOptions { None = 0 }
+    public enum MenuAnimationStyle { Slide }
+    public enum DropDownArrowStyle { Standard }
+    public enum ToolTipDisplayStyle { Standard, BalloonTip }
 
     /// <summary>An item of a list tool.</summary>
     public class ListToolItem : Infragistics.Shared.KeyedSubObjectBase
     {
         public ListToolItem(string key) : base(key) { }
-        public string Text { get; set; }
-        public object Value { get; set; }
     }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
@@ -40,20 +41,20 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ToolClickEventArgs : ToolEventArgs
     {
         public ToolClickEventArgs(ToolBase tool, ListToolItem listToolItem) : base(tool) { ListToolItem = listToolItem; }
-        public ListToolItem ListToolItem { get; }
+        internal ListToolItem ListToolItem { get; }
     }
 
     public class CancelableToolEventArgs : CancelEventArgs
     {
         public CancelableToolEventArgs(ToolBase tool) { Tool = tool; }
-        public ToolBase Tool { get; }
+        internal ToolBase Tool { get; }
     }
 
     public class BeforeToolDropdownEventArgs : CancelEventArgs
     {
         public BeforeToolDropdownEventArgs(ToolBase tool, ToolBase parentTool) { Tool = tool; ParentTool = parentTool; }
         public ToolBase Tool { get; }
-        public ToolBase ParentTool { get; }
+        internal ToolBase ParentTool { get; }
     }
 
     /// <summary>The small and large appearances of a tool.</summary>
@@ -116,22 +117,13 @@ namespace Infragistics.Win.UltraWinToolbars
         public override string Caption { get => caption ?? ""; set { caption = value; Changed(); } }
         public string ToolTipText { get => toolTipText; set { toolTipText = value; Changed(); } }
         public string Category { get => category; set => category = value; }
-        public string CustomizerCaption { get => customizerCaption; set => customizerCaption = value; }
-        public string DescriptionOnMenu { get; set; }
         public override bool Enabled { get => enabled; set { enabled = value; Changed(); } }
         public override bool Visible { get => visible; set { visible = value; Changed(); } }
         public Shortcut Shortcut { get => shortcut; set { shortcut = value; Changed(); } }
         public ToolDisplayStyle DisplayStyle { get => displayStyle; set { displayStyle = value; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
-        public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
-        public bool ShowInCustomizer { get; set; } = true;
-        public bool AllowMultipleInstances { get; set; }
         public AppearancesHolder AppearancesSmall { get; }
         public AppearancesHolder AppearancesLarge { get; }
-        public bool Spring { get; set; }
-        public object Tag { get; set; }
-        public Rectangle ToolTipRectangle { get; set; }
 
         internal void CopyFrom(SharedProps o)
         {
@@ -151,13 +143,9 @@ namespace Infragistics.Win.UltraWinToolbars
         internal InstanceProps(ToolBase owner) { this.owner = owner; }
 
         public bool IsFirstInGroup { get => isFirstInGroup; set { isFirstInGroup = value; owner.OnInstancePropsChanged(); } }
-        public string Caption { get; set; }
-        public bool Visible { get => visible; set { visible = value; owner.OnInstancePropsChanged(); } }
+        internal string Caption { get; set; }
+        internal bool Visible { get => visible; set { visible = value; owner.OnInstancePropsChanged(); } }
         public int Width { get; set; }
-        public ToolDisplayStyle DisplayStyle { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance AppearancesSmall { get; set; }
-        public bool RecentlyUsed { get; set; } = true;
     }
 
     /// <summary>The settings of a tool bar (and the defaults of the manager's tool bars).</summary>
@@ -176,11 +164,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolDisplayStyle ToolDisplayStyle { get; set; }
         public int ToolSpacing { get; set; } = -1;
         public Appearance Appearance { get; set; }
-        public Appearance DockedAppearance { get; set; }
-        public Appearance ToolAppearance { get; set; }
-        public Appearance HotTrackAppearance { get; set; }
-        public Appearance PressedAppearance { get; set; }
-        public DefaultableBoolean ForceSerialization { get; set; }
         public TextPlacement CaptionPlacement { get; set; }
     }
 
@@ -188,19 +171,12 @@ namespace Infragistics.Win.UltraWinToolbars
     public class MenuSettings : ToolbarSettings
     {
         public new bool ForceSerialization { get; set; }
-        public Appearance SideStripAppearance { get; set; }
-        public bool IsSideStripVisible { get; set; }
     }
 
     /// <summary>The settings of one popup menu.</summary>
     public class PopupMenuSettings
     {
         public DefaultableBoolean ShowToolTips { get; set; }
-        public DefaultableBoolean ShowSideStrip { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance ToolAppearance { get; set; }
-        public Appearance HotTrackAppearance { get; set; }
-        public Appearance SideStripAppearance { get; set; }
         public DefaultableBoolean UseLargeImages { get; set; }
     }
 }

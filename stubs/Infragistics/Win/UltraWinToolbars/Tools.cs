@@ -24,8 +24,7 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         /// <summary>The manager that this tool belongs to.</summary>
-        public UltraToolbarsManager ToolbarsManager { get; internal set; }
-        public UltraToolbarsManager Manager => ToolbarsManager;
+        internal UltraToolbarsManager ToolbarsManager { get; set; }
 
         /// <summary>The collection that holds this instance (a menu's or tool bar's tools, or the manager's).</summary>
         internal ToolsCollectionBase OwnerCollection { get; set; }
@@ -54,14 +53,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         /// <summary>The position of this instance in its collection.</summary>
         public int Index => OwnerCollection != null ? OwnerCollection.IndexOf(this) : -1;
-
-        public UltraToolbar OwningToolbar => OwnerCollection?.Toolbar;
-        public PopupMenuTool OwningMenu => OwnerCollection?.Popup;
-        public bool IsRootTool => OwnerCollection is RootToolsCollection;
-        public bool EnabledResolved => SharedProps.Enabled;
-        public bool VisibleResolved => SharedProps.Visible && InstanceProps.Visible;
-        public bool IsActiveTool => false;
-        public string CaptionResolved => InstanceProps.Caption ?? SharedProps.Caption;
+        internal PopupMenuTool OwningMenu => OwnerCollection?.Popup;
 
         /// <summary>The control that the tool shows (popup control container tool).</summary>
         public virtual Control Control
@@ -93,6 +85,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void OnInstancePropsChanged()
         {
+            // Menus are filled when they open; only a tool bar's own items need building again.
+            if (OwnerCollection?.Toolbar == null) return;
             UltraToolbarsManager m = ToolbarsManager ?? OwnerCollection?.Manager;
             m?.RequestRebuild();
         }
@@ -128,9 +122,10 @@ namespace Infragistics.Win.UltraWinToolbars
             else item.DisplayStyle = ToolStripItemDisplayStyle.Image;
             if (item is ToolStripMenuItem mi)
             {
-                Keys keys = (Keys)p.Shortcut;
-                try { mi.ShortcutKeys = p.Shortcut == Shortcut.None ? Keys.None : keys; }
-                catch (System.ComponentModel.InvalidEnumArgumentException) { mi.ShortcutKeys = Keys.None; }
+                // The manager handles the shortcut keys itself; the menu only shows them.
+                mi.ShortcutKeyDisplayString = p.Shortcut == Shortcut.None ? null
+                    : new KeysConverter().ConvertToString((Keys)p.Shortcut);
+                mi.ShowShortcutKeys = p.Shortcut != Shortcut.None;
             }
             if (p.Width > 0 && !inMenu && (item is ToolStripComboBox || item is ToolStripTextBox)) item.Width = p.Width;
         }
@@ -219,8 +214,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolsCollection Tools => IsRoot ? tools : ((PopupMenuTool)Root).tools;
 
         public PopupMenuSettings Settings { get; } = new PopupMenuSettings();
-        public DropDownArrowStyle DropDownArrowStyle { get; set; }
-        public bool IsOpen => Item is ToolStripDropDownItem d && d.DropDown.Visible;
 
         internal override ToolStripItem CreateItem(bool inMenu)
         {
@@ -236,14 +229,11 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         /// <summary>Shows the menu at the screen point.</summary>
-        public void ShowPopup(Point screenPoint)
+        internal void ShowPopup(Point screenPoint)
         {
             UltraToolbarsManager m = ToolbarsManager ?? OwnerCollection?.Manager;
             m?.ShowPopup(this, screenPoint);
         }
-
-        public void ShowPopup() { ShowPopup(Cursor.Position); }
-        public void ShowPopup(Control owner) { ShowPopup(Cursor.Position); }
     }
 
     /// <summary>A combo box in a tool bar; its ValueList holds the items.</summary>
@@ -264,8 +254,6 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolbarsManager?.RefreshTool(Key);
             }
         }
-
-        public DropDownStyle DropDownStyle { get; set; }
 
         /// <summary>The index of the chosen item; setting it shows it and raises ToolValueChanged.</summary>
         public int SelectedIndex
@@ -290,9 +278,7 @@ namespace Infragistics.Win.UltraWinToolbars
             (ToolbarsManager ?? OwnerCollection?.Manager)?.RaiseToolValueChanged(this);
         }
 
-        public ValueListItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < ValueList.ValueListItems.Count ? ValueList.ValueListItems[SelectedIndex] : null;
-        public object Value => SelectedItem?.DataValue;
-        public string Text => SelectedItem?.DisplayText ?? "";
+        internal ValueListItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < ValueList.ValueListItems.Count ? ValueList.ValueListItems[SelectedIndex] : null;
 
         /// <summary>The width the tool is shown with.</summary>
         public int WidthResolved
@@ -325,27 +311,11 @@ namespace Infragistics.Win.UltraWinToolbars
         internal override ToolBase CreateInstance() => new ComboBoxTool(Key);
     }
 
-    /// <summary>A text box in a tool bar.</summary>
-    public class TextBoxTool : ToolBase
-    {
-        private string text = "";
-        public TextBoxTool(string key) : base(key) { }
-        public string Text { get => ((TextBoxTool)Root).text; set { ((TextBoxTool)Root).text = value ?? ""; ToolbarsManager?.RefreshTool(Key); } }
-        internal void SetTextSilently(string value) { text = value ?? ""; }
-        internal override ToolStripItem CreateItem(bool inMenu) => new ToolStripTextBox();
-        internal override void UpdateItem(ToolStripItem item, bool inMenu, ImageList images)
-        {
-            base.UpdateItem(item, inMenu, images);
-            item.Text = Text;
-        }
-    }
-
     /// <summary>A tool that drops down a control (its Control).</summary>
     public class PopupControlContainerTool : ToolBase
     {
         public PopupControlContainerTool(string key) : base(key) { }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
-        public Control PopupControl { get => Control; set => Control = value; }
 
         internal override ToolStripItem CreateItem(bool inMenu)
         {
@@ -369,12 +339,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public MdiWindowListTool(string key) : base(key) { }
         public MdiWindowListCommandDisplayStyle DisplayArrangeIconsCommand { get; set; }
-        public MdiWindowListCommandDisplayStyle DisplayCascadeCommand { get; set; }
         public MdiWindowListCommandDisplayStyle DisplayCloseWindowsCommand { get; set; }
         public MdiWindowListCommandDisplayStyle DisplayMinimizeCommand { get; set; }
-        public MdiWindowListCommandDisplayStyle DisplayTileHorizontalCommand { get; set; }
-        public MdiWindowListCommandDisplayStyle DisplayTileVerticalCommand { get; set; }
-        public MdiWindowListCommandDisplayStyle DisplayWindowListCommand { get; set; }
 
         internal override ToolStripItem CreateItem(bool inMenu) => new ToolStripSeparator();
     }
@@ -409,10 +375,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public bool Exists(string key) => Find(key) != null;
         public int IndexOf(string key) => List.FindIndex(t => string.Equals(t.Key, key, StringComparison.Ordinal));
-        public int IndexOf(ToolBase tool) => List.IndexOf(tool);
-        public bool Contains(ToolBase tool) => List.Contains(tool);
+        internal int IndexOf(ToolBase tool) => List.IndexOf(tool);
 
-        protected void Changed() { Manager?.RequestRebuild(); }
+        /// <summary>A tool bar's tools are built again; a menu's are filled when it opens.</summary>
+        protected void Changed() { if (Toolbar != null) Manager?.RequestRebuild(); }
 
         public IEnumerator<ToolBase> GetEnumerator() => List.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => List.GetEnumerator();
@@ -447,9 +413,10 @@ namespace Infragistics.Win.UltraWinToolbars
             Changed();
         }
 
-        /// <summary>Adds the tool (an instance of a root tool with its key).</summary>
+        /// <summary>Adds the tool; a tool that is already a root tool of the manager is added as a new instance of it.</summary>
         public void Add(ToolBase tool)
         {
+            if (tool.OwnerCollection is RootToolsCollection) tool = tool.CreateInstance();
             List.Add(Adopt(tool));
             Changed();
         }
@@ -470,20 +437,12 @@ namespace Infragistics.Win.UltraWinToolbars
             return t;
         }
 
-        public void AddToolRange(string[] keys) { foreach (string k in keys) AddTool(k); }
-
         public void Remove(ToolBase tool)
         {
             if (List.Remove(tool)) { tool.OwnerCollection = null; Changed(); }
         }
 
-        public void RemoveAt(int index) { Remove(List[index]); }
-
-        public void Clear()
-        {
-            List.Clear();
-            Changed();
-        }
+        internal void RemoveAt(int index) { Remove(List[index]); }
 
         internal void AttachTo(UltraToolbarsManager m)
         {
@@ -504,7 +463,7 @@ namespace Infragistics.Win.UltraWinToolbars
             tool.ToolbarsManager = manager;
             List.Add(tool);
             if (tool is PopupMenuTool p) p.Tools.AttachTo(manager);
-            Changed();
+            manager.RefreshTool(tool.Key);
         }
 
         public void AddRange(ToolBase[] tools)
@@ -516,7 +475,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 List.Add(t);
             }
             foreach (ToolBase t in tools) if (t is PopupMenuTool p) p.Tools.AttachTo(manager);
-            Changed();
+            foreach (ToolBase t in tools) manager.RefreshTool(t.Key);
         }
 
         /// <summary>Removes the root tool and its instances in menus and tool bars.</summary>
@@ -526,11 +485,6 @@ namespace Infragistics.Win.UltraWinToolbars
             if (root == null) return;
             List.Remove(root);
             manager.RemoveInstances(root.Key);
-            Changed();
         }
-
-        public void Remove(string key) { ToolBase t = Find(key); if (t != null) Remove(t); }
-
-        public void Clear() { List.Clear(); Changed(); }
     }
 }

@@ -26,7 +26,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         internal UltraToolbarsManager Manager { get; set; }
-        public UltraToolbarsManager ToolbarsManager => Manager;
 
         /// <summary>The tools of the bar (instances of the manager's root tools).</summary>
         public ToolsCollection Tools { get; }
@@ -34,17 +33,26 @@ namespace Infragistics.Win.UltraWinToolbars
         /// <summary>The tools that the designer put on the bar.</summary>
         public ToolsCollection NonInheritedTools => Tools;
 
-        public bool Visible { get => visible; set { visible = value; Manager?.RequestRebuild(); } }
-        public string Text { get => text ?? Key; set { text = value; Manager?.RequestRebuild(); } }
+        public bool Visible
+        {
+            get => visible;
+            set
+            {
+                visible = value;
+                if (Strip != null) { Strip.Visible = value; Manager?.Relayout(); }
+                else Manager?.RequestRebuild();
+            }
+        }
+
+        public string Text { get => text ?? Key; set { text = value; if (Strip != null) Strip.Text = Text; } }
         public bool IsMainMenuBar { get; set; }
-        public DockedPosition DockedPosition { get => dockedPosition; set { dockedPosition = value; Manager?.RequestRebuild(); } }
+        internal DockedPosition DockedPosition { get => dockedPosition; set { dockedPosition = value; Manager?.RequestRebuild(); } }
         public int DockedRow { get; set; }
         public int DockedColumn { get; set; }
         public Size FloatingSize { get; set; }
         public Point FloatingLocation { get; set; }
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         public bool ShowInToolbarList { get; set; } = true;
-        public int Index => Manager != null ? Manager.Toolbars.IndexOf(this) : -1;
         internal ToolStrip Strip { get; set; }
     }
 
@@ -61,7 +69,7 @@ namespace Infragistics.Win.UltraWinToolbars
             return t;
         }
 
-        public void Add(UltraToolbar toolbar)
+        internal void Add(UltraToolbar toolbar)
         {
             toolbar.Manager = manager;
             toolbar.Tools.AttachTo(manager);
@@ -79,9 +87,6 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             manager.RequestRebuild();
         }
-
-        public void Remove(UltraToolbar toolbar) { List.Remove(toolbar); manager.RequestRebuild(); }
-        public void Clear() { List.Clear(); manager.RequestRebuild(); }
     }
 
     /// <summary>
@@ -134,6 +139,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 strip.AutoSize = true;
                 if (!horizontal) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
                 Controls.Add(strip);
+                if (strip.Tag is UltraToolbar owner && !owner.Visible) continue;
                 Size pref = strip.PreferredSize;
                 if (row != lastRow) { offset += lineSize; lineSize = 0; along = 0; lastRow = row; }
                 if (horizontal)
@@ -190,8 +196,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public MenuSettings MenuSettings { get; } = new MenuSettings();
         public ImageList ImageListSmall { get; set; }
         public ImageList ImageListLarge { get; set; }
-        public Size ImageSizeSmall { get; set; } = new Size(16, 16);
-        public Size ImageSizeLarge { get; set; } = new Size(32, 32);
         public DefaultableBoolean AlwaysShowMenusExpanded { get; set; }
         public DefaultableBoolean ShowMenuShadows { get; set; }
         public bool ShowShortcutsInToolTips { get; set; }
@@ -204,13 +208,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public SaveSettingsFormat SaveSettingsFormat { get; set; }
         public string SettingsKey { get; set; }
         public ToolbarStyle Style { get; set; }
-        public bool UseLargeImagesOnMenu { get; set; }
         public bool UseLargeImagesOnToolbar { get; set; }
-        public bool UseAppStyling { get; set; } = true;
-        public bool UseFlatMode { get; set; }
-        public bool LockToolbars { get; set; }
-        public bool IsUpdating => updateDepth > 0;
-        public Appearance Appearance { get; set; }
         public ToolTipDisplayStyle ToolTipDisplayStyle { get; set; }
 
         /// <summary>Whether the tool bars are shown.</summary>
@@ -248,13 +246,61 @@ namespace Infragistics.Win.UltraWinToolbars
             control.ContextMenuStrip = menu;
         }
 
-        public string GetContextMenuUltra(Control control) => control != null && contextMenus.TryGetValue(control, out string k) ? k : null;
-
         /// <summary>The form (or container) whose menu bar and tool bars this manager builds.</summary>
         public Control DockWithinContainer
         {
             get => dockWithinContainer;
-            set { dockWithinContainer = value; RequestRebuild(); }
+            set
+            {
+                dockWithinContainer = value;
+                if (value != null && shortcutFilter == null)
+                {
+                    shortcutFilter = new ShortcutFilter(this);
+                    Application.AddMessageFilter(shortcutFilter);
+                }
+                RequestRebuild();
+            }
+        }
+
+        private ShortcutFilter shortcutFilter;
+
+        /// <summary>
+        /// Runs the tool whose SharedProps.Shortcut is the pressed key while the container's form (or one of its
+        /// MDI children) is the active form, as a click on the tool does.
+        /// </summary>
+        private sealed class ShortcutFilter : IMessageFilter
+        {
+            private const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
+            private readonly UltraToolbarsManager manager;
+            public ShortcutFilter(UltraToolbarsManager manager) { this.manager = manager; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN) return false;
+                Keys key = ((Keys)(int)(long)m.WParam & Keys.KeyCode) | Control.ModifierKeys;
+                Form target = Control.FromChildHandle(m.HWnd)?.FindForm() ?? Form.ActiveForm;
+                return manager.ProcessShortcut(key, target);
+            }
+        }
+
+        internal bool ProcessShortcut(Keys key, Form target)
+        {
+            if (key == Keys.None || !(dockWithinContainer?.FindForm() is Form form) || form.IsDisposed) return false;
+            if (target != form && (target == null || target.MdiParent != form)) return false;
+            foreach (ToolBase t in Tools)
+            {
+                SharedProps p = t.SharedPropsInternal;
+                if (p.Shortcut == Shortcut.None || (Keys)p.Shortcut != key) continue;
+                if (!p.Enabled || !p.Visible) return false;
+                if (t is StateButtonTool state)
+                {
+                    if (state.OptionSetKey != null && state.Checked) RaiseToolClick(state);
+                    else state.Checked = !state.Checked;
+                }
+                else if (!(t is PopupMenuTool) && !(t is LabelTool)) RaiseToolClick(t);
+                return true;
+            }
+            return false;
         }
 
         public event ToolClickEventHandler ToolClick;
@@ -263,8 +309,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public event ToolEventHandler AfterToolActivate;
         public event ToolEventHandler AfterToolDeactivate;
         public event CancelableToolEventHandler BeforeToolActivate;
-        public event ToolEventHandler AfterToolCloseup;
-        public event EventHandler ToolKeyDown;
 
         internal void RegisterDockArea(UltraToolbarsDockArea area)
         {
@@ -356,6 +400,18 @@ namespace Infragistics.Win.UltraWinToolbars
         #endregion
 
         #region building
+        private readonly Dictionary<DockedPosition, List<(ToolStrip, int, int)>> lastLayout = new Dictionary<DockedPosition, List<(ToolStrip, int, int)>>();
+
+        /// <summary>Places the built strips again (after a tool bar is shown or hidden).</summary>
+        internal void Relayout()
+        {
+            foreach (var kv in lastLayout)
+            {
+                UltraToolbarsDockArea area = FindArea(kv.Key);
+                area?.Arrange(new List<(ToolStrip, int, int)>(kv.Value));
+            }
+        }
+
         /// <summary>Builds the menu bar and the tool bars from Toolbars and Tools, in the dock areas of the container.</summary>
         private void Rebuild()
         {
@@ -378,12 +434,15 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (tb.Settings.Appearance != null && !tb.Settings.Appearance.BackColor.IsEmpty) strip.BackColor = tb.Settings.Appearance.BackColor;
                 FillStrip(strip.Items, tb.Tools, tb.IsMainMenuBar, 0);
                 strip.Visible = tb.Visible;
+                strip.Tag = tb;
                 tb.Strip = strip;
                 if (tb.IsMainMenuBar) mainMenu = (MenuStrip)strip;
                 DockedPosition pos = tb.DockedPosition == DockedPosition.Floating ? DockedPosition.Top : tb.DockedPosition;
                 if (!perArea.TryGetValue(pos, out var l)) perArea[pos] = l = new List<(ToolStrip, int, int)>();
                 l.Add((strip, tb.DockedRow, tb.DockedColumn));
             }
+            lastLayout.Clear();
+            foreach (var kv in perArea) lastLayout[kv.Key] = new List<(ToolStrip, int, int)>(kv.Value);
             foreach (var kv in perArea)
             {
                 UltraToolbarsDockArea area = FindArea(kv.Key);
@@ -406,6 +465,23 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (UltraToolbarsDockArea a in dockAreas)
                 if (a.DockedPosition == pos && !a.IsDisposed) return a;
             return null;
+        }
+
+        /// <summary>Forgets the items (and their sub-items) that are taken out of a menu.</summary>
+        private void Unregister(ToolStripItemCollection list)
+        {
+            var gone = new HashSet<ToolStripItem>();
+            Collect(list, gone);
+            foreach (var entries in items.Values) entries.RemoveAll(x => gone.Contains(x.item));
+        }
+
+        private static void Collect(ToolStripItemCollection list, HashSet<ToolStripItem> into)
+        {
+            foreach (ToolStripItem it in list)
+            {
+                into.Add(it);
+                if (it is ToolStripDropDownItem d && d.HasDropDownItems) Collect(d.DropDownItems, into);
+            }
         }
 
         private void Register(ToolBase tool, ToolStripItem item, bool inMenu)
@@ -480,18 +556,20 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 case PopupMenuTool popup:
                     var dd = (ToolStripDropDownItem)item;
-                    // A placeholder keeps the arrow until the menu is first opened.
-                    dd.DropDownItems.Add(new ToolStripMenuItem());
+                    // The menu is filled now (so that its tools' shortcut keys work) and again each time it
+                    // opens, after BeforeToolDropdown, so that it shows the tools as they are then.
+                    FillMenu(dd.DropDownItems, popup, depth);
+                    if (dd.DropDownItems.Count == 0) dd.DropDownItems.Add(new ToolStripMenuItem { Enabled = false, Visible = false });
                     dd.DropDownOpening += (s, e) =>
                     {
                         var args = new BeforeToolDropdownEventArgs(tool, tool.OwningMenu);
                         BeforeToolDropdown?.Invoke(this, args);
+                        Unregister(dd.DropDownItems);
                         dd.DropDownItems.Clear();
                         if (args.Cancel) return;
                         FillMenu(dd.DropDownItems, popup, depth);
                         if (dd.DropDownItems.Count == 0) dd.DropDownItems.Add(new ToolStripMenuItem { Enabled = false, Visible = false });
                     };
-                    dd.DropDownClosed += (s, e) => AfterToolCloseup?.Invoke(this, new ToolEventArgs(tool));
                     break;
                 case PopupControlContainerTool pcc:
                     var d2 = (ToolStripDropDownItem)item;
@@ -512,10 +590,6 @@ namespace Infragistics.Win.UltraWinToolbars
                         RefreshTool(combo.Key);
                     };
                     break;
-                case TextBoxTool text:
-                    var tbx = (ToolStripTextBox)item;
-                    tbx.TextChanged += (s, e) => { ((TextBoxTool)text.Root).SetTextSilently(tbx.Text); RaiseToolValueChanged(text); };
-                    break;
                 case StateButtonTool state:
                     item.Click += (s, e) =>
                     {
@@ -529,7 +603,12 @@ namespace Infragistics.Win.UltraWinToolbars
                     item.Click += (s, e) => RaiseToolClick(tool);
                     break;
             }
-            item.MouseEnter += (s, e) => AfterToolActivate?.Invoke(this, new ToolEventArgs(tool));
+            item.MouseEnter += (s, e) =>
+            {
+                var before = new CancelableToolEventArgs(tool);
+                BeforeToolActivate?.Invoke(this, before);
+                if (!before.Cancel) AfterToolActivate?.Invoke(this, new ToolEventArgs(tool));
+            };
             item.MouseLeave += (s, e) => AfterToolDeactivate?.Invoke(this, new ToolEventArgs(tool));
         }
         #endregion
@@ -546,17 +625,12 @@ namespace Infragistics.Win.UltraWinToolbars
         /// <summary>Keeps the settings the designer made (nothing saved to load).</summary>
         public void LoadComponentSettings() { RequestRebuild(); }
 
-        public void SaveComponentSettings() { }
-
-        /// <summary>Writes the tool bars' visibility and position and the state buttons' checked state.</summary>
-        public void SaveAsXml(string fileName) { SaveAsXml(fileName, true); }
-
         public void SaveAsXml(string fileName, bool saveUserCustomizations)
         {
             using (var fs = File.Create(fileName)) SaveAsXml(fs, saveUserCustomizations);
         }
 
-        public void SaveAsXml(Stream stream, bool saveUserCustomizations)
+        internal void SaveAsXml(Stream stream, bool saveUserCustomizations)
         {
             var doc = new XmlDocument();
             XmlElement root = doc.CreateElement("ToolbarsManager");
@@ -589,7 +663,7 @@ namespace Infragistics.Win.UltraWinToolbars
             using (var fs = File.OpenRead(fileName)) LoadFromXml(fs);
         }
 
-        public void LoadFromXml(Stream stream)
+        internal void LoadFromXml(Stream stream)
         {
             var doc = new XmlDocument();
             doc.Load(stream);
@@ -621,6 +695,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && shortcutFilter != null) { Application.RemoveMessageFilter(shortcutFilter); shortcutFilter = null; }
             if (disposing)
                 foreach (UltraToolbar tb in Toolbars) { tb.Strip?.Dispose(); tb.Strip = null; }
             base.Dispose(disposing);

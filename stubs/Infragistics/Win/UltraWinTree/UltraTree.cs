@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics Windows Forms controls (Infragistics.Win.UltraWinTree), written from the project's
-// own calls. The tree is a TreeView whose nodes are UltraTreeNodes (TreeNodes with a Key), with several
-// selected nodes, an active node, and the selection, expand and label-edit events.
+// own calls. The tree is a TreeView whose nodes are UltraTreeNodes (TreeNodes with a Key; hidden nodes stay in
+// Nodes), with the selected (active) node, and the selection, expand and label-edit events.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,13 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
-    public enum ShowExpansionIndicator { Default, Always, Never, CheckOnExpand, CheckOnDisplay }
-    public enum NodeStyle { Default, Standard, CheckBox, CheckBoxTriState, OptionButton }
-    public enum ViewStyle { Default, Standard, OutlookExpress, FreeForm, Grid }
-
     public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
-    public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
     public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
     public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
     public delegate void ValidateLabelEditEventHandler(object sender, ValidateLabelEditEventArgs e);
@@ -39,18 +33,10 @@ namespace Infragistics.Win.UltraWinTree
         public SelectedNodesCollection NewSelections { get; }
     }
 
-    public class BeforeSelectEventArgs : CancelEventArgs
-    {
-        public BeforeSelectEventArgs(SelectedNodesCollection newSelections) { NewSelections = newSelections; }
-        public SelectedNodesCollection NewSelections { get; }
-    }
-
     public class ValidateLabelEditEventArgs : CancelEventArgs
     {
-        public ValidateLabelEditEventArgs(UltraTreeNode node, string labelEditText) { Node = node; LabelEditText = labelEditText; }
-        public UltraTreeNode Node { get; }
+        public ValidateLabelEditEventArgs(UltraTreeNode node, string labelEditText) { LabelEditText = labelEditText; }
         public string LabelEditText { get; set; }
-        public bool StayInEditMode { get; set; }
     }
 
     /// <summary>The settings of the tree's nodes.</summary>
@@ -59,18 +45,8 @@ namespace Infragistics.Win.UltraWinTree
         public DefaultableBoolean HotTracking { get; set; }
         public DefaultableBoolean LabelEdit { get; set; }
         public Appearance NodeAppearance { get; set; } = new Appearance();
-        public Appearance ActiveNodeAppearance { get; set; } = new Appearance();
         public Appearance SelectedNodeAppearance { get; set; } = new Appearance();
         public Appearance HotTrackingNodeAppearance { get; set; } = new Appearance();
-        public Appearance ExpandedNodeAppearance { get; set; } = new Appearance();
-        public SelectType SelectionType { get; set; }
-        public ShowExpansionIndicator ShowExpansionIndicator { get; set; }
-        public NodeStyle NodeStyle { get; set; }
-        public int ItemHeight { get; set; }
-        public int NodeSpacingAfter { get; set; }
-        public int NodeSpacingBefore { get; set; }
-        public DefaultableBoolean Sort { get; set; }
-        public DefaultableBoolean TipStyleNode { get; set; }
     }
 
     /// <summary>A node: a TreeNode with a Key (its Name), nested Nodes and a selected state.</summary>
@@ -87,9 +63,9 @@ namespace Infragistics.Win.UltraWinTree
 
         public new TreeNodesCollection Nodes => nodes ?? (nodes = new TreeNodesCollection(base.Nodes, this));
 
-        public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
+        public new UltraTreeNode Parent => OwnerCollection != null ? OwnerCollection.ParentNode : base.Parent as UltraTreeNode;
 
-        public UltraTree Control => TreeView as UltraTree;
+        internal UltraTree Control => TreeView as UltraTree;
 
         /// <summary>Whether the node's children are shown.</summary>
         public bool Expanded
@@ -101,14 +77,14 @@ namespace Infragistics.Win.UltraWinTree
         /// <summary>Whether the node is among the tree's selected nodes.</summary>
         public bool Selected
         {
-            get => Control != null ? Control.SelectedNodes.Contains(this) : selectedDetached;
+            get => TreeView != null && TreeView.SelectedNode == this;
             set
             {
-                if (Control == null) { selectedDetached = value; return; }
-                Control.SetSelected(this, value);
+                if (TreeView == null) return;
+                if (value) TreeView.SelectedNode = this;
+                else if (TreeView.SelectedNode == this) TreeView.SelectedNode = null;
             }
         }
-        private bool selectedDetached;
 
         public bool Enabled
         {
@@ -117,13 +93,45 @@ namespace Infragistics.Win.UltraWinTree
         }
         private bool enabled = true;
 
-        public bool Visible { get; set; } = true;
-        public bool HasNodes => base.Nodes.Count > 0;
-        public bool IsRootLevelNode => base.Parent == null;
-        public bool IsActive => Control != null && Control.ActiveNode == this;
-        public int Height => Bounds.Height;
-        public Rectangle UIElementRect => Bounds;
-        public object DataKey { get; set; }
+        internal TreeNodesCollection OwnerCollection { get; set; }
+
+        /// <summary>Whether the node is shown; a hidden node stays in its Nodes collection.</summary>
+        public bool Visible
+        {
+            get => visible;
+            set
+            {
+                if (visible == value) return;
+                visible = value;
+                OwnerCollection?.VisibilityChanged(this);
+            }
+        }
+        private bool visible = true;
+
+        /// <summary>A copy of the node (Key, Text, Tag, state, appearance) and of its child nodes.</summary>
+        public new UltraTreeNode Clone()
+        {
+            var n = new UltraTreeNode(Key, Text)
+            {
+                Tag = Tag,
+                visible = visible,
+                enabled = enabled,
+                ForeColor = ForeColor,
+                BackColor = BackColor,
+                NodeFont = NodeFont,
+                ImageIndex = ImageIndex,
+                SelectedImageIndex = SelectedImageIndex,
+                ToolTipText = ToolTipText,
+                Checked = Checked,
+                DataKey = DataKey,
+            };
+            if (!string.IsNullOrEmpty(ImageKey)) n.ImageKey = ImageKey;
+            if (nodeOverride != null) n.Override = nodeOverride;
+            foreach (UltraTreeNode c in Nodes) n.Nodes.Add(c.Clone());
+            return n;
+        }
+        public bool IsRootLevelNode => Parent == null;
+        internal object DataKey { get; set; }
 
         public Override Override
         {
@@ -131,112 +139,135 @@ namespace Infragistics.Win.UltraWinTree
             set => nodeOverride = value;
         }
 
-        public void BringIntoView() { EnsureVisible(); }
-
-        public new void Remove() { base.Remove(); }
-
-        public void ExpandAll(ExpandAllType type) { ExpandAll(); }
-
-        public UltraTreeNode GetSibling(NodePosition position)
+        public new void Remove()
         {
-            TreeNode n = position == NodePosition.Next ? NextNode : position == NodePosition.Previous ? PrevNode
-                : position == NodePosition.First ? (base.Parent != null ? base.Parent.FirstNode : TreeView?.Nodes.Count > 0 ? TreeView.Nodes[0] : null)
-                : (base.Parent != null ? base.Parent.LastNode : TreeView?.Nodes.Count > 0 ? TreeView.Nodes[TreeView.Nodes.Count - 1] : null);
-            return n as UltraTreeNode;
+            if (OwnerCollection != null) OwnerCollection.Remove(this);
+            else base.Remove();
         }
 
         public override string ToString() => Text;
     }
 
-    public enum NodePosition { First, Last, Next, Previous }
-    public enum ExpandAllType { Always, OnlyNodesWithChildren }
-
-    /// <summary>The child nodes of a tree or node.</summary>
+    /// <summary>
+    /// The child nodes of a tree or node, hidden ones included; the TreeView shows the visible ones in order.
+    /// </summary>
     public class TreeNodesCollection : IEnumerable<UltraTreeNode>, IEnumerable
     {
-        private readonly TreeNodeCollection nodes;
-        internal TreeNodesCollection(TreeNodeCollection nodes, UltraTreeNode parent) { this.nodes = nodes; ParentNode = parent; }
+        private readonly TreeNodeCollection view;
+        private readonly List<UltraTreeNode> all = new List<UltraTreeNode>();
 
-        public UltraTreeNode ParentNode { get; }
-        public int Count => nodes.Count;
-        public UltraTreeNode this[int index] => (UltraTreeNode)nodes[index];
+        internal TreeNodesCollection(TreeNodeCollection view, UltraTreeNode parent)
+        {
+            this.view = view;
+            ParentNode = parent;
+            foreach (TreeNode n in view) if (n is UltraTreeNode u) { all.Add(u); u.OwnerCollection = this; }
+        }
+
+        internal UltraTreeNode ParentNode { get; }
+        public int Count => all.Count;
+        public UltraTreeNode this[int index] => all[index];
 
         public UltraTreeNode this[string key]
         {
             get
             {
-                int i = nodes.IndexOfKey(key);
+                int i = IndexOf(key);
                 if (i < 0) throw new ArgumentException("Key not found: " + key, nameof(key));
-                return (UltraTreeNode)nodes[i];
+                return all[i];
             }
         }
-
-        public UltraTreeNode Add() => Add(null, "");
         public UltraTreeNode Add(string key) => Add(key, key);
+        public UltraTreeNode Add(string key, string text) => Insert(all.Count, new UltraTreeNode(key, text));
+        public UltraTreeNode Add(UltraTreeNode node) => Insert(all.Count, node);
 
-        public UltraTreeNode Add(string key, string text)
+        public UltraTreeNode Insert(int index, string key, string text) => Insert(index, new UltraTreeNode(key, text));
+
+        internal UltraTreeNode Insert(int index, UltraTreeNode node)
         {
-            var n = new UltraTreeNode(key, text);
-            nodes.Add(n);
-            return n;
+            node.OwnerCollection?.Remove(node);
+            if (index < 0 || index > all.Count) index = all.Count;
+            all.Insert(index, node);
+            node.OwnerCollection = this;
+            if (node.Visible) view.Insert(ViewIndex(index), node);
+            return node;
         }
 
-        public UltraTreeNode Add(UltraTreeNode node) { nodes.Add(node); return node; }
-
-        public void AddRange(UltraTreeNode[] range) { nodes.AddRange(range); }
-
-        public UltraTreeNode Insert(int index, string key, string text)
+        /// <summary>The TreeView position of the node at the index: the visible nodes before it.</summary>
+        private int ViewIndex(int index)
         {
-            var n = new UltraTreeNode(key, text);
-            nodes.Insert(index, n);
-            return n;
+            int v = 0;
+            for (int i = 0; i < index; i++) if (all[i].Visible) v++;
+            return Math.Min(v, view.Count);
         }
 
-        public void Insert(int index, UltraTreeNode node) { nodes.Insert(index, node); }
-
-        public void Remove(UltraTreeNode node) { nodes.Remove(node); }
-        public void RemoveAt(int index) { nodes.RemoveAt(index); }
-        public void Clear() { nodes.Clear(); }
-        public bool Exists(string key) => nodes.IndexOfKey(key) >= 0;
-        public int IndexOf(UltraTreeNode node) => nodes.IndexOf(node);
-        public int IndexOf(string key) => nodes.IndexOfKey(key);
-        public bool Contains(UltraTreeNode node) => nodes.Contains(node);
-
-        public IEnumerator<UltraTreeNode> GetEnumerator()
+        internal void VisibilityChanged(UltraTreeNode node)
         {
-            foreach (TreeNode n in nodes) if (n is UltraTreeNode u) yield return u;
+            int i = all.IndexOf(node);
+            if (i < 0) return;
+            bool shown = view.Contains(node);
+            if (node.Visible && !shown) view.Insert(ViewIndex(i), node);
+            else if (!node.Visible && shown) view.Remove(node);
         }
 
+        public void Remove(UltraTreeNode node)
+        {
+            if (!all.Remove(node)) return;
+            node.OwnerCollection = null;
+            if (view.Contains(node)) view.Remove(node);
+        }
+
+        public void Clear()
+        {
+            foreach (UltraTreeNode n in all) n.OwnerCollection = null;
+            all.Clear();
+            view.Clear();
+        }
+
+        public bool Exists(string key) => IndexOf(key) >= 0;
+        public int IndexOf(string key) => all.FindIndex(n => string.Equals(n.Key, key, StringComparison.Ordinal));
+
+        /// <summary>The node with the key here or below, or null.</summary>
+        internal UltraTreeNode Find(string key)
+        {
+            foreach (UltraTreeNode n in all)
+            {
+                if (string.Equals(n.Key, key, StringComparison.Ordinal)) return n;
+                UltraTreeNode c = n.Nodes.Find(key);
+                if (c != null) return c;
+            }
+            return null;
+        }
+
+        public IEnumerator<UltraTreeNode> GetEnumerator() => all.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    /// <summary>The selected nodes, in the order they were selected.</summary>
+    /// <summary>The selected nodes (the tree's selected node, when there is one).</summary>
     public class SelectedNodesCollection : IEnumerable<UltraTreeNode>, IEnumerable
     {
-        private readonly List<UltraTreeNode> list = new List<UltraTreeNode>();
-        internal SelectedNodesCollection() { }
-        internal SelectedNodesCollection(IEnumerable<UltraTreeNode> nodes) { list.AddRange(nodes); }
+        private readonly UltraTree tree;
+        internal SelectedNodesCollection(UltraTree tree) { this.tree = tree; }
 
-        public int Count => list.Count;
-        public UltraTreeNode this[int index] => list[index];
-        public bool Contains(UltraTreeNode node) => list.Contains(node);
-        public int IndexOf(UltraTreeNode node) => list.IndexOf(node);
-        internal void AddInternal(UltraTreeNode n) { if (!list.Contains(n)) list.Add(n); }
-        internal bool RemoveInternal(UltraTreeNode n) => list.Remove(n);
-        internal void ClearInternal() { list.Clear(); }
+        private UltraTreeNode Node => tree.SelectedNode as UltraTreeNode;
+        public int Count => Node != null ? 1 : 0;
 
-        /// <summary>Unselects all nodes.</summary>
-        public void Clear()
+        public UltraTreeNode this[int index]
         {
-            foreach (UltraTreeNode n in list.ToArray()) n.Control?.PaintSelected(n, false);
-            list.Clear();
+            get
+            {
+                if (index != 0 || Node == null) throw new ArgumentOutOfRangeException(nameof(index));
+                return Node;
+            }
         }
 
-        public void Add(UltraTreeNode node) { node.Selected = true; }
-        public void Remove(UltraTreeNode node) { node.Selected = false; }
-        public UltraTreeNode[] All => list.ToArray();
+        /// <summary>Unselects the node.</summary>
+        public void Clear() { tree.SelectedNode = null; }
 
-        public IEnumerator<UltraTreeNode> GetEnumerator() => list.GetEnumerator();
+        public IEnumerator<UltraTreeNode> GetEnumerator()
+        {
+            if (Node != null) yield return Node;
+        }
+
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
@@ -244,17 +275,15 @@ namespace Infragistics.Win.UltraWinTree
     public class UltraTree : TreeView, ISupportInitialize
     {
         private TreeNodesCollection nodes;
-        private readonly SelectedNodesCollection selectedNodes = new SelectedNodesCollection();
+        private readonly SelectedNodesCollection selectedNodes;
         private Override treeOverride = new Override();
         private int updateDepth;
-        private bool syncing;
 
         public UltraTree()
         {
             HideSelection = false;
+            selectedNodes = new SelectedNodesCollection(this);
         }
-
-        public UltraTree(IContainer container) : this() { container?.Add(this); }
 
         public new TreeNodesCollection Nodes => nodes ?? (nodes = new TreeNodesCollection(base.Nodes, null));
         public SelectedNodesCollection SelectedNodes => selectedNodes;
@@ -285,14 +314,7 @@ namespace Infragistics.Win.UltraWinTree
         public Size ExpansionIndicatorSize { get; set; } = new Size(9, 9);
         public Color NodeConnectorColor { get => LineColor; set => LineColor = value; }
         public Color ImageTransparentColor { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; } = true;
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public ViewStyle ViewStyle { get; set; }
-        public ShowExpansionIndicator ShowExpansionIndicator { get; set; }
         public bool IsUpdating => updateDepth > 0;
-        public IUIElementCreationFilter CreationFilter { get; set; }
-        public IUIElementDrawFilter DrawFilter { get; set; }
 
         /// <summary>The node that has the focus (the TreeView's selected node).</summary>
         public UltraTreeNode ActiveNode
@@ -301,23 +323,13 @@ namespace Infragistics.Win.UltraWinTree
             set => SelectedNode = value;
         }
 
-        public UltraTreeNode TopNode2 => TopNode as UltraTreeNode;
-
         public new event AfterNodeSelectEventHandler AfterSelect;
-        public event BeforeNodeSelectEventHandler BeforeSelect2;
-        public event BeforeNodeSelectEventHandler BeforeSelectNodes;
         public new event BeforeNodeChangedEventHandler BeforeExpand;
-        public new event AfterNodeChangedEventHandler AfterExpand;
-        public new event BeforeNodeChangedEventHandler BeforeCollapse;
         public new event AfterNodeChangedEventHandler AfterCollapse;
         public new event BeforeNodeChangedEventHandler BeforeLabelEdit;
         public new event AfterNodeChangedEventHandler AfterLabelEdit;
         public event ValidateLabelEditEventHandler ValidateLabelEdit;
-        public event AfterNodeChangedEventHandler AfterActivate;
         public event UIElementEventHandler MouseEnterElement;
-        public event UIElementEventHandler MouseLeaveElement;
-
-        public void BeginUpdate2() { }
 
         public new void BeginUpdate() { updateDepth++; base.BeginUpdate(); }
 
@@ -335,87 +347,18 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode GetNodeFromPoint(Point p) => GetNodeFromPoint(p.X, p.Y);
 
         /// <summary>The node with the key anywhere in the tree, or null.</summary>
-        public UltraTreeNode GetNodeByKey(string key)
-        {
-            TreeNode[] found = base.Nodes.Find(key ?? "", true);
-            foreach (TreeNode n in found) if (n is UltraTreeNode u) return u;
-            return null;
-        }
-
-        public void ExpandAll(ExpandAllType type) { ExpandAll(); }
-
-        internal void SetSelected(UltraTreeNode node, bool value)
-        {
-            if (value)
-            {
-                bool extended = treeOverride.SelectionType == SelectType.Extended || treeOverride.SelectionType == SelectType.ExtendedAutoDrag;
-                if (!extended)
-                {
-                    foreach (UltraTreeNode n in selectedNodes.All) if (n != node) PaintSelected(n, false);
-                    selectedNodes.ClearInternal();
-                }
-                selectedNodes.AddInternal(node);
-                PaintSelected(node, true);
-                if (!syncing && !extended)
-                {
-                    syncing = true;
-                    try { SelectedNode = node; } finally { syncing = false; }
-                }
-            }
-            else
-            {
-                selectedNodes.RemoveInternal(node);
-                PaintSelected(node, false);
-            }
-        }
-
-        /// <summary>Marks the other selected nodes (the TreeView marks its own selected node).</summary>
-        internal void PaintSelected(UltraTreeNode node, bool selected)
-        {
-            if (selected && node != SelectedNode)
-            {
-                node.BackColor = SystemColors.Highlight;
-                node.ForeColor = SystemColors.HighlightText;
-            }
-            else
-            {
-                node.BackColor = Color.Empty;
-                node.ForeColor = node.Enabled ? Color.Empty : SystemColors.GrayText;
-            }
-        }
+        public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key);
 
         protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
         {
             base.OnBeforeSelect(e);
-            if (e.Cancel || syncing || !(e.Node is UltraTreeNode n)) return;
-            if (!n.Enabled) { e.Cancel = true; return; }
-            var args = new BeforeSelectEventArgs(new SelectedNodesCollection(new[] { n }));
-            BeforeSelectNodes?.Invoke(this, args);
-            e.Cancel = args.Cancel;
+            if (e.Node is UltraTreeNode n && !n.Enabled) e.Cancel = true;
         }
 
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
-            if (e.Node is UltraTreeNode n)
-            {
-                bool wasSyncing = syncing;
-                syncing = true;
-                try
-                {
-                    bool extended = treeOverride.SelectionType == SelectType.Extended || treeOverride.SelectionType == SelectType.ExtendedAutoDrag;
-                    if (!(extended && (ModifierKeys & Keys.Control) == Keys.Control))
-                    {
-                        foreach (UltraTreeNode o in selectedNodes.All) if (o != n) PaintSelected(o, false);
-                        selectedNodes.ClearInternal();
-                    }
-                    selectedNodes.AddInternal(n);
-                    PaintSelected(n, true);
-                }
-                finally { syncing = wasSyncing; }
-                AfterActivate?.Invoke(this, new NodeEventArgs(n));
-                AfterSelect?.Invoke(this, new SelectEventArgs(new SelectedNodesCollection(selectedNodes.All)));
-            }
+            if (e.Node is UltraTreeNode) AfterSelect?.Invoke(this, new SelectEventArgs(selectedNodes));
         }
 
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
@@ -425,23 +368,6 @@ namespace Infragistics.Win.UltraWinTree
             {
                 var args = new CancelableNodeEventArgs(n);
                 BeforeExpand(this, args);
-                e.Cancel |= args.Cancel;
-            }
-        }
-
-        protected override void OnAfterExpand(TreeViewEventArgs e)
-        {
-            base.OnAfterExpand(e);
-            if (e.Node is UltraTreeNode n) AfterExpand?.Invoke(this, new NodeEventArgs(n));
-        }
-
-        protected override void OnBeforeCollapse(TreeViewCancelEventArgs e)
-        {
-            base.OnBeforeCollapse(e);
-            if (e.Node is UltraTreeNode n && BeforeCollapse != null)
-            {
-                var args = new CancelableNodeEventArgs(n);
-                BeforeCollapse(this, args);
                 e.Cancel |= args.Cancel;
             }
         }
@@ -476,12 +402,6 @@ namespace Infragistics.Win.UltraWinTree
                     e.CancelEdit = true;
                     return;
                 }
-                if (v.StayInEditMode)
-                {
-                    e.CancelEdit = true;
-                    BeginInvokeEdit(n);
-                    return;
-                }
                 if (v.LabelEditText != e.Label)
                 {
                     e.CancelEdit = true;
@@ -492,11 +412,6 @@ namespace Infragistics.Win.UltraWinTree
             AfterLabelEdit?.Invoke(this, new NodeEventArgs(n));
         }
 
-        private void BeginInvokeEdit(UltraTreeNode n)
-        {
-            if (IsHandleCreated) BeginInvoke((Action)(() => n.BeginEdit()));
-        }
-
         protected override void OnNodeMouseHover(TreeNodeMouseHoverEventArgs e)
         {
             base.OnNodeMouseHover(e);
@@ -504,12 +419,6 @@ namespace Infragistics.Win.UltraWinTree
             var elem = new UIElement(null, n.Bounds) { Control = this };
             elem.AddContext(n);
             MouseEnterElement(this, new UIElementEventArgs(elem));
-        }
-
-        protected override void OnMouseLeave(EventArgs e)
-        {
-            base.OnMouseLeave(e);
-            MouseLeaveElement?.Invoke(this, new UIElementEventArgs(new UIElement(null, ClientRectangle) { Control = this }));
         }
     }
 }
