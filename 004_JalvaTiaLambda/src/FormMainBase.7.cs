@@ -641,7 +641,7 @@ namespace JalvaTia.Lambda
             this._dataManager.StopTimer();
 
             // 20150201 #1062 add start
-            if (this._dataManager.Product == ProductType.Sozoku)
+            if (this._dataManager.Product == ProductType.ptSozok)
             {
                 // Events are off while key fields change, so the changes do not trigger event
                 // handling. They are turned back on afterwards. Sozoku runs this even when the
@@ -970,7 +970,7 @@ namespace JalvaTia.Lambda
                 }
                 else
                 {
-                    messageManagerLambda.MessageShow(_dataManager.Product == ProductType.Sozoku ? "M181" : "M148");
+                    messageManagerLambda.MessageShow(_dataManager.Product == ProductType.ptSozok ? "M181" : "M148");
                 }
                 return (true);
             }
@@ -1056,7 +1056,7 @@ namespace JalvaTia.Lambda
                 {
                     // This overload shows a different completion message from the one without a
                     // path, except for Sozoku, which uses the same message in both.
-                    messageManagerLambda.MessageShow(_dataManager.Product == ProductType.Sozoku ? "M181" : "M202");
+                    messageManagerLambda.MessageShow(_dataManager.Product == ProductType.ptSozok ? "M181" : "M202");
                 }
                 return (true);
             }

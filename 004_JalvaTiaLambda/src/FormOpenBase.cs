@@ -557,7 +557,7 @@ namespace JalvaTia.Lambda {
                         }
 
                         // 法定調書で税務署が未指定、金融機関が未指定、署がマスタにないデータが含まれる場合、
-                        if (this.dataManager.Product == ProductType.Hotei) {
+                        if (this.dataManager.Product == ProductType.ptHotei) {
                             if (this.BeforeCheckHotei()) {
                                 return;
                             }
@@ -669,7 +669,7 @@ namespace JalvaTia.Lambda {
                 foreach (UltraGridRow row in this.userControlDataList1.ultraGridDataList.Selected.Rows) {
                     if (string.IsNullOrEmpty(Utility.RemoveAttentionString(row.Cells["HojinName"].Text))) {
 
-                        if (this.dataManager.Product == ProductType.Shinkoku) {
+                        if (this.dataManager.Product == ProductType.ptSozok) {
                             MessageMan.MessageShow("M96", "被相続人の「氏名」", "前年度データの読込");
                         }else {
                             MessageMan.MessageShow("M96", LambdaMainProperty.NameCaption, this.Text);

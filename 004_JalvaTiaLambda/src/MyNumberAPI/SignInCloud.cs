@@ -38,7 +38,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
 
                 // The Souzoku product uses its own dialog and replace check; every other product
                 // shares SignIn_Other.
-                if (dataManager_.Product == ProductType.Souzoku)
+                if (dataManager_.Product == ProductType.ptSozok)
                 {
                     result = SignIn_Sozok(dataManager_, formMainBase_, messageManager_,
                                           type_, mConfig);

@@ -253,17 +253,26 @@ namespace JalvaTia.Lambda.Print
                     ShowHelp.ShowPDFHelp(117);
                     break;
 
-                case ProductType.SOZOKU:
-                    ShowHelp.ShowPDFHelp(80);
+                case ProductType.ptSozok:
+                    // 相続税・贈与税の OCR 印刷からは OCR のヘルプ、それ以外は相続税のヘルプです
+                    string stkOcrDlgNameSHOTAX = ShowHelp.stkOcrDlgName;
+                    if (stkOcrDlgNameSHOTAX == "OCR印刷（相続税）" || stkOcrDlgNameSHOTAX == "OCR印刷（贈与税）")
+                    {
+                        ShowHelp.ShowPDFHelp(47);
+                    }
+                    else
+                    {
+                        ShowHelp.ShowPDFHelp(80);
+                    }
                     break;
 
                 case ProductType.GAIFU:
                     ShowHelp.ShowPDFHelp(84);
                     break;
 
-                case ProductType.KAKUTEI:
-                    // For KAKUTEI and OCR the help page depends on the calling dialog's name. A
-                    // name not listed here shows no help.
+                case ProductType.ptShotoku:
+                    // For the income-tax product the help page depends on the calling dialog's
+                    // name. A name not listed here shows no help.
                     string stkOcrDlgName = ShowHelp.stkOcrDlgName;
                     if (stkOcrDlgName == "A4印刷" ||
                         stkOcrDlgName == "収支内訳書印刷")
@@ -292,13 +301,6 @@ namespace JalvaTia.Lambda.Print
                     ShowHelp.ShowPDFHelp(156);
                     break;
 
-                case ProductType.OCR:
-                    string stkOcrDlgNameSHOTAX = ShowHelp.stkOcrDlgName;
-                    if (stkOcrDlgNameSHOTAX == "OCR印刷（相続税）" || stkOcrDlgNameSHOTAX == "OCR印刷（贈与税）")
-                    {
-                        ShowHelp.ShowPDFHelp(47);
-                    }
-                    break;
             }
         }
 

@@ -15,19 +15,19 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo
             // empty string, so callers end up with a file name that has no extension.
             switch (LambdaMainProperty.ProductType)
             {
-                case ProductType.HOJIN:
+                case ProductType.ptHojin:
                     return ".zhojin";
-                case ProductType.SHOTOKUKANRI:
+                case ProductType.ptShotoku:
                     return ".zshotok";
-                case ProductType.TOKUREI_HOJIN:
+                case ProductType.ptHotei:
                     return ".zhotei";
-                case ProductType.TOKUREI_KOJIN:
+                case ProductType.ptShohi:
                     return ".zshohi";
-                case ProductType.SOZOK:
+                case ProductType.ptSozok:
                     return ".zsozok";
-                case ProductType.KOJIN:
+                case ProductType.ptUchi:
                     return ".zuchi";
-                case ProductType.GENKA:
+                case ProductType.ptGenka:
                     return ".zgenka";
                 default:
                     return "";
@@ -49,7 +49,7 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo
             //******************
             //共通：氏名
             //******************
-            if (LambdaMainProperty.ProductType == ProductType.GENKA)
+            if (LambdaMainProperty.ProductType == ProductType.ptGenka)
             {
                 if (string.IsNullOrEmpty(dm_[LambdaMainProperty.NameField].S) || string.IsNullOrEmpty(dm_["X_USER_ID"].S))
                 {
