@@ -694,7 +694,7 @@ namespace JalvaTia.Shotoku35
 
             try
             {
-                directoryPath = MahoujinCommonConfigManager.GetInstance().Setting[ProductType.Genka, this.genkaBan].WorkDirectory;
+                directoryPath = MahoujinCommonConfigManager.GetInstance().Setting[ProductType.ptGenka, this.genkaBan].WorkDirectory;
                 FileSystemError err = FSManager.FolderCheck(directoryPath);
 
                 #region 作業フォルダが存在していない場合は自動復旧

@@ -188,15 +188,11 @@ namespace JalvaTia.Shotoku35
             linkDataManager4.UserID = "";
             linkDataManager4.VerifyKey = "";
             dataManager7.LinkD = linkDataManager4;
-            dataManager7.ListAuthorityErr = null;
-            dataManager7.ListBirthErr = null;
-            dataManager7.ListNotExistMynumber = null;
             dataManager7.LoadDBType = JalvaTia.Lambda.DBType.dbXML;
             dataManager7.MessageMan = this.messageManagerLambda;
             dataManager7.MessageManKobetu = null;
             dataManager7.ModeSettei = "0";
             dataManager7.Modified = false;
-            dataManager7.myHash = null;
             dataManager7.OldTSetVersionUpType = JalvaTia.Lambda.OldTSetVersionUpType.なし;
             dataManager7.Operation = JalvaTia.Lambda.MahoujinOperationType.なし;
             dataManager7.Product = JalvaTia.VelsaLia.ProductType.ptShotoku;

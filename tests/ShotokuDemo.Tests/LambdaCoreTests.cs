@@ -51,6 +51,40 @@ namespace ShotokuDemo.Tests
 			Assert.True(d.Modified);
 		}
 
+		[Fact]
+		public void FieldsSavedByXmlrwComeBackWithValueAndAttribute()
+		{
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LambdaCoreTests_" + Guid.NewGuid().ToString("N") + ".xml");
+			try
+			{
+				DataManager d = new DataManager();
+				d["KOA020_T_1_1_1"].C = 1500m;
+				d["KOA020_T_1_1_1"].A = FieldAttribute.上書入力;
+				d["KOA020_T_1_1_2"].S = "東京都";
+				d["X_Name"].S = "申告者";
+				new XMLRW().Write(d, path);
+
+				DataManager back = new DataManager();
+				back.Lock(path, false);
+				try
+				{
+					new XMLRW().Read(back, path);
+				}
+				finally
+				{
+					back.UnLock();
+				}
+				Assert.Equal(1500m, back["KOA020_T_1_1_1"].C);
+				Assert.Equal(FieldAttribute.上書入力, back["KOA020_T_1_1_1"].A);
+				Assert.Equal("東京都", back["KOA020_T_1_1_2"].S);
+				Assert.Equal("申告者", back["X_Name"].S);
+			}
+			finally
+			{
+				System.IO.File.Delete(path);
+			}
+		}
+
 		#endregion
 
 		#region CalcManager

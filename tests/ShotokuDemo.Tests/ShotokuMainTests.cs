@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using JalvaTia.Lambda;
 using JalvaTia.Shotoku35;
@@ -6,7 +7,7 @@ using Xunit;
 namespace ShotokuDemo.Tests
 {
 	/// <summary>
-	/// 所得税の変換処理（前年の和暦の読替え、修正申告データの作成、準備データの作成）とメニューの規則
+	/// 所得税の変換処理（前年の和暦の読替え、修正申告データの作成、準備データの作成）、メニューの規則、データ一覧の絞り込み
 	/// </summary>
 	public class ShotokuMainTests
 	{

@@ -15,8 +15,9 @@ namespace JalvaTia.Lambda.Controls
 	/// <remarks>
 	/// <para>入力セルの値は DataManager から読み、フォーカスのあるセルだけを la* の入力コントロール
 	/// (Editor)で編集します。入力コントロールは Cell.Control の名前でこの行の子コントロールから探します。</para>
-	/// <para>セルの移動(MoveCell)では、Cell.MovePrev などの指定があればその項目へ、なければ位置の近い
-	/// セルへ移り、入力できない(計算・淡色化・非表示・未指定の)セルは飛ばします。</para>
+	/// <para>セルの移動(MoveCell)では、Cell.MovePrev などの指定があればその項目へ(ほかの行の項目なら
+	/// 帳票 MDI.MoveFieldNo に任せます)、なければ位置の近いセルへ移り、入力できない
+	/// (計算・淡色化・非表示・未指定の)セルは飛ばします。</para>
 	/// <para>入力値の格納前に BeforeCalculate、格納後に CalculatedCell、セル移動前に MovingCell、
 	/// セルに入った時に EnterCell を起こします。</para>
 	/// </remarks>
@@ -101,6 +102,11 @@ namespace JalvaTia.Lambda.Controls
 
 		/// <summary>移動先を探す間に通った項目(同じ項目に戻ったら探すのをやめる)</summary>
 		protected ArrayList failureFNoList = new ArrayList();
+
+		/// <summary>行をまたぐ移動の深さ(MoveCell)</summary>
+		[ThreadStatic]
+		private static int crossRowDepth;
+		private const int MAX_CROSS_ROW_DEPTH = 32;
 
 		/// <summary>ChangeButtonFont を起こし済みのボタン</summary>
 		private List<laButton> fontChangedButtons = new List<laButton>();
@@ -329,6 +335,10 @@ namespace JalvaTia.Lambda.Controls
 		protected Cell GetNeighborCell(Cell cell_, CellMove cellMove_)
 		{
 			Cell next = null;
+			if (cell_ == null)
+			{
+				return null;
+			}
 			foreach (Cell c in this.cells)
 			{
 				if (c == null || c == cell_)
@@ -413,6 +423,24 @@ namespace JalvaTia.Lambda.Controls
 				{
 					Cell next = this.GetNeighborCell(this.GetCell(fNo), cellMove_);
 					moveFNo = next == null ? string.Empty : next.FieldName;
+				}
+				if (!string.IsNullOrEmpty(moveFNo) && this.GetCell(moveFNo) == null && this.mdi != null)
+				{
+					// 指定の移動先がほかの行にあれば、帳票にその行を探してもらう
+					// (行をまたいで入力できないセルが輪になっていても止まるよう、深さを数える)
+					if (crossRowDepth < MAX_CROSS_ROW_DEPTH)
+					{
+						crossRowDepth++;
+						try
+						{
+							this.mdi.MoveFieldNo(moveFNo, cellMove_);
+						}
+						finally
+						{
+							crossRowDepth--;
+						}
+					}
+					return;
 				}
 				if (string.IsNullOrEmpty(moveFNo) || passed.Contains(moveFNo))
 				{
@@ -986,7 +1014,14 @@ namespace JalvaTia.Lambda.Controls
 					{
 						sf.FormatFlags |= StringFormatFlags.NoWrap;
 					}
-					g_.DrawString(f_.Text, this.Font, fore, rect, sf);
+					if (f_.Evenness == Evenness.なし || f_.Text.Length < 2 || f_.Text.Length > 32)
+					{
+						g_.DrawString(f_.Text, this.Font, fore, rect, sf);
+					}
+					else
+					{
+						this.DrawEvenText(f_, g_, rect, fore);
+					}
 				}
 			}
 			if (!f_.BorderOff)
@@ -1014,6 +1049,56 @@ namespace JalvaTia.Lambda.Controls
 				case CrossBorderStyle.下線:
 					g_.DrawLine(Pens.Black, rect.Left, rect.Bottom, rect.Right, rect.Bottom);
 					break;
+			}
+		}
+
+		/// <summary>
+		/// 固定セルの文字を均等割(横は幅いっぱい、縦は高さいっぱい)で描きます。半角の続きはひとまとまりです。
+		/// </summary>
+		private void DrawEvenText(FixedCell f_, Graphics g_, Rectangle rect_, Brush fore_)
+		{
+			List<string> parts = new List<string>();
+			StringBuilder half = new StringBuilder();
+			foreach (char ch in f_.Text)
+			{
+				if (IsHalfWidth(ch.ToString()))
+				{
+					half.Append(ch);
+					continue;
+				}
+				if (half.Length > 0)
+				{
+					parts.Add(half.ToString());
+					half.Length = 0;
+				}
+				parts.Add(ch.ToString());
+			}
+			if (half.Length > 0)
+			{
+				parts.Add(half.ToString());
+			}
+			SizeF[] sizes = new SizeF[parts.Count];
+			float total = 0f;
+			for (int i = 0; i < parts.Count; i++)
+			{
+				sizes[i] = g_.MeasureString(parts[i], this.Font, PointF.Empty, StringFormat.GenericTypographic);
+				total += f_.Evenness == Evenness.均等割横 ? sizes[i].Width : sizes[i].Height;
+			}
+			float room = (f_.Evenness == Evenness.均等割横 ? rect_.Width : rect_.Height) - 4 - total;
+			float gap = parts.Count > 1 ? Math.Max(0f, room / (parts.Count - 1)) : 0f;
+			float pos = 2f;
+			for (int i = 0; i < parts.Count; i++)
+			{
+				if (f_.Evenness == Evenness.均等割横)
+				{
+					g_.DrawString(parts[i], this.Font, fore_, rect_.X + pos, rect_.Y + (rect_.Height - sizes[i].Height) / 2, StringFormat.GenericTypographic);
+					pos += sizes[i].Width + gap;
+				}
+				else
+				{
+					g_.DrawString(parts[i], this.Font, fore_, rect_.X + (rect_.Width - sizes[i].Width) / 2, rect_.Y + pos, StringFormat.GenericTypographic);
+					pos += sizes[i].Height + gap;
+				}
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace JalvaTia.Lambda.Properties {
   /// </summary>
   [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
   [DebuggerNonUserCode]
-  internal class Resources {
+  internal partial class Resources {
     private static ResourceManager resourceMan;
     private static CultureInfo resourceCulture;
 

@@ -10,7 +10,7 @@ namespace JalvaTia.Lambda.Properties {
   /// </summary>
   [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
   [DebuggerNonUserCode]
-  internal class Resources_Genka {
+  internal partial class Resources_Genka {
     private static ResourceManager resourceMan;
     private static CultureInfo resourceCulture;
 
@@ -24,7 +24,7 @@ namespace JalvaTia.Lambda.Properties {
     internal static ResourceManager ResourceManager {
       get {
         if (resourceMan == null) {
-          resourceMan = new ResourceManager("JalvaTia.Lambda.Properties.Resources.Genka", typeof(Resources_Genka).Assembly);
+          resourceMan = new ResourceManager("JalvaTia.Lambda.Properties.Resources_Genka", typeof(Resources_Genka).Assembly);
         }
         return resourceMan;
       }

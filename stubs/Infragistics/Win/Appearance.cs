@@ -11,15 +11,12 @@ namespace Infragistics.Win
     [Serializable]
     public class FontData
     {
-        private DefaultableBoolean bold, italic, underline, strikeout;
+        private DefaultableBoolean bold, underline;
         private float sizeInPoints;
-        private string name;
         internal Appearance Owner;
 
         public DefaultableBoolean Bold { get => bold; set { bold = value; Changed(); } }
-        internal DefaultableBoolean Italic { get => italic; set { italic = value; Changed(); } }
         internal DefaultableBoolean Underline { get => underline; set { underline = value; Changed(); } }
-        internal DefaultableBoolean Strikeout { get => strikeout; set { strikeout = value; Changed(); } }
         public float SizeInPoints { get => sizeInPoints; set { sizeInPoints = value; Changed(); } }
 
         public string BoldAsString { get => bold.ToString(); set => Bold = Parse(value); }
@@ -33,7 +30,7 @@ namespace Infragistics.Win
         private void Changed() { Owner?.OnChanged(); }
 
         /// <summary>True when nothing is set.</summary>
-        internal bool IsDefault => bold == 0 && italic == 0 && underline == 0 && strikeout == 0 && sizeInPoints <= 0 && string.IsNullOrEmpty(name);
+        internal bool IsDefault => bold == 0 && underline == 0 && sizeInPoints <= 0;
 
         /// <summary>The font that results from these settings on the given base font.</summary>
         internal Font CreateFont(Font baseFont)
@@ -42,12 +39,9 @@ namespace Infragistics.Win
             if (IsDefault) return baseFont;
             FontStyle style = baseFont.Style;
             style = Apply(style, FontStyle.Bold, bold);
-            style = Apply(style, FontStyle.Italic, italic);
             style = Apply(style, FontStyle.Underline, underline);
-            style = Apply(style, FontStyle.Strikeout, strikeout);
             float size = sizeInPoints > 0 ? sizeInPoints : baseFont.SizeInPoints;
-            string family = string.IsNullOrEmpty(name) ? baseFont.FontFamily.Name : name;
-            try { return new Font(family, size, style, GraphicsUnit.Point); }
+            try { return new Font(baseFont.FontFamily, size, style, GraphicsUnit.Point); }
             catch (ArgumentException) { return baseFont; }
         }
 
@@ -164,18 +158,6 @@ namespace Infragistics.Win
             int bit = 0; int n = (int)a;
             while (n > 1) { n >>= 1; bit++; }
             return bit / 4;
-        }
-
-        /// <summary>HorizontalAlignment of TextHAlign for text boxes and cells.</summary>
-        internal HorizontalAlignment GetHorizontalAlignment(HorizontalAlignment fallback)
-        {
-            switch (textHAlign)
-            {
-                case HAlign.Left: return HorizontalAlignment.Left;
-                case HAlign.Center: return HorizontalAlignment.Center;
-                case HAlign.Right: return HorizontalAlignment.Right;
-                default: return fallback;
-            }
         }
 
         /// <summary>

@@ -15,8 +15,6 @@ namespace Infragistics.Win
         private readonly List<UIElement> childElements = new List<UIElement>();
         private readonly Dictionary<Type, object> contexts = new Dictionary<Type, object>();
 
-        public UIElement() { }
-
         public UIElement(UIElement parent, Rectangle rect)
         {
             Parent = parent;
@@ -89,7 +87,7 @@ namespace Infragistics.Win
     {
         private readonly Dictionary<Color, Pen> pens;
 
-        public UIElementDrawParams(UIElement element, Graphics graphics)
+        internal UIElementDrawParams(UIElement element, Graphics graphics)
         {
             Element = element;
             Graphics = graphics;
@@ -135,8 +133,6 @@ namespace Infragistics.Win
     /// <summary>An item of a value list: a data value and the text shown for it.</summary>
     public class ValueListItem : Infragistics.Shared.KeyedSubObjectBase
     {
-        public ValueListItem() { }
-        public ValueListItem(object dataValue) : this(dataValue, dataValue?.ToString()) { }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         internal object DataValue { get; set; }
         internal string DisplayText { get; set; }
@@ -163,21 +159,10 @@ namespace Infragistics.Win
     {
         public ValueList() { }
         public ValueList(int contextID) { }
-        public ValueList(string key) : base(key) { }
 
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public int DropDownListWidth { get; set; }
-        internal int SelectedIndex { get; set; } = -1;
         public System.Drawing.Size PreferredDropDownSize { get; set; }
-
-        /// <summary>The item whose data value equals the value, or null.</summary>
-        internal ValueListItem FindByDataValue(object value)
-        {
-            foreach (ValueListItem item in ValueListItems)
-                if (Equals(item.DataValue, value) || (item.DataValue != null && value != null && item.DataValue.ToString() == value.ToString()))
-                    return item;
-            return null;
-        }
     }
 
     public enum SpinButtonDisplayStyle { None }
@@ -221,7 +206,7 @@ namespace Infragistics.Win.UltraWinScrollBar
     /// <summary>The thumb of a scroll bar.</summary>
     public class ScrollThumbUIElement : UIElement
     {
-        public ScrollThumbUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+        internal ScrollThumbUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
     }
 
     /// <summary>The track of a scroll bar between the arrows and the thumb.</summary>

@@ -232,14 +232,10 @@ namespace Infragistics.Win.Misc
     /// <summary>A panel, on the Windows Forms Panel; child controls go into its ClientArea.</summary>
     public class UltraPanel : Panel, ISupportInitialize
     {
-        private readonly AppearanceHolder appearance;
-        private Font baseFont;
-
         public UltraPanel()
         {
             ClientArea = new Panel { Dock = DockStyle.Fill };
             Controls.Add(ClientArea);
-            appearance = new AppearanceHolder(() => AppearanceApplier.Apply(this, appearance.Value, ref baseFont));
         }
 
         public Panel ClientArea { get; }
@@ -253,7 +249,6 @@ namespace Infragistics.Win.Misc
         private ToolStripDropDown dropDown;
         private Control popupControl;
 
-        public UltraPopupControlContainer() { }
         public UltraPopupControlContainer(IContainer container) { container?.Add(this); }
 
         public Control PopupControl

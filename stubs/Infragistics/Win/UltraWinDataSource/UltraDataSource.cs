@@ -82,12 +82,6 @@ namespace Infragistics.Win.UltraWinDataSource
             }
         }
 
-        internal void Remove(UltraDataColumn column)
-        {
-            List.Remove(column);
-            if (band.Table.Columns.Contains(column.Key)) band.Table.Columns.Remove(column.Key);
-        }
-
         public void Clear()
         {
             List.Clear();
@@ -186,14 +180,6 @@ namespace Infragistics.Win.UltraWinDataSource
             Table.Rows.Add(r);
             return Wrap(r);
         }
-
-        internal void Remove(UltraDataRow row)
-        {
-            wrappers.Remove(row.Row);
-            Table.Rows.Remove(row.Row);
-        }
-
-        internal void RemoveAt(int index) { Remove(this[index]); }
 
         public void Clear()
         {

@@ -78,7 +78,6 @@ namespace Infragistics.Win.UltraWinDock
         private bool closed;
         private Size size, minimumSize, maximumSize;
 
-        protected DockablePaneBase() { }
         protected DockablePaneBase(Guid id) { Id = id; }
 
         internal Guid Id { get; }
@@ -149,7 +148,6 @@ namespace Infragistics.Win.UltraWinDock
     {
         private Control control;
 
-        public DockableControlPane() { }
         public DockableControlPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) : base(id)
         {
             DockedParentId = dockedParentId;
@@ -171,7 +169,6 @@ namespace Infragistics.Win.UltraWinDock
     /// <summary>A pane that holds other panes.</summary>
     public abstract class DockableGroupPane : DockablePaneBase
     {
-        protected DockableGroupPane() { }
         protected DockableGroupPane(Guid id) : base(id) { }
         public DockablePanesCollection Panes { get; protected set; }
         public ChildPaneStyle ChildPaneStyle { get; set; }
@@ -180,7 +177,6 @@ namespace Infragistics.Win.UltraWinDock
     /// <summary>An area docked on one side of the form, holding panes.</summary>
     public class DockAreaPane : DockableGroupPane
     {
-        public DockAreaPane(DockedLocation location) { dockedLocation = location; Panes = new DockablePanesCollection(this); ((DockablePaneBase)this).DockAreaPane = this; }
         public DockAreaPane(DockedLocation location, Guid id) : base(id) { dockedLocation = location; Panes = new DockablePanesCollection(this); ((DockablePaneBase)this).DockAreaPane = this; }
 
         private readonly DockedLocation dockedLocation;
@@ -349,6 +345,8 @@ namespace Infragistics.Win.UltraWinDock
         {
             if (pane is DockableControlPane c && c.Control?.Parent is DockableWindow w)
             {
+                // The pane's control fills its window below the caption.
+                c.Control.Dock = DockStyle.Fill;
                 w.Owner = this;
                 w.SetCaption(c);
                 w.Visible = !c.Closed;
@@ -356,8 +354,30 @@ namespace Infragistics.Win.UltraWinDock
             if (pane is DockAreaPane area)
             {
                 foreach (DockablePaneBase p in area.Panes) Apply(p);
+                AddSplitter(area);
                 UpdateArea(area);
             }
+        }
+
+        private readonly Dictionary<WindowDockingArea, Splitter> splitters = new Dictionary<WindowDockingArea, Splitter>();
+
+        /// <summary>
+        /// A splitter beside a docked area lets the user size it, as the pane's edge does; moving it raises
+        /// AfterSplitterDrag with the area.
+        /// </summary>
+        private void AddSplitter(DockAreaPane areaPane)
+        {
+            WindowDockingArea a = areaPane.Area;
+            if (a == null || a.Parent == null || splitters.ContainsKey(a)) return;
+            if (a.Dock != DockStyle.Left && a.Dock != DockStyle.Right && a.Dock != DockStyle.Top && a.Dock != DockStyle.Bottom) return;
+            var splitter = new Splitter { Dock = a.Dock, MinSize = 20, Visible = a.Visible };
+            Control host = a.Parent;
+            host.Controls.Add(splitter);
+            // Placed just before the area in the z-order, the splitter docks right inside it.
+            host.Controls.SetChildIndex(splitter, host.Controls.GetChildIndex(a));
+            splitter.SplitterMoved += (s, e) => AfterSplitterDrag?.Invoke(this, new PanesEventArgs(new DockablePaneBase[] { areaPane }));
+            a.VisibleChanged += (s, e) => splitter.Visible = a.Visible;
+            splitters[a] = splitter;
         }
 
         /// <summary>An area shows when it is open and one of its panes is open.</summary>

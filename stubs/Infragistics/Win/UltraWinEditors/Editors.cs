@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics Windows Forms controls (Infragistics.Win.UltraWinEditors and UltraWinMaskedEdit),
 // written from the project's own calls. The text editor is a TextBox, the numeric editor a NumericUpDown whose
-// Value is the number (int or double, by NumericType), the combo editor a ComboBox.
+// Value is the number (int or double, by NumericType), the combo editor a ComboBox, the check editor a CheckBox.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -15,29 +15,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public enum NumericType { Integer, Double, Decimal }
+    public enum NumericType { Integer, Double }
 
     /// <summary>A text box, on the Windows Forms TextBox.</summary>
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
-        private readonly AppearanceHolder appearance;
-        private Font baseFont;
-
-        public UltraTextEditor()
-        {
-            appearance = new AppearanceHolder(ApplyAppearance);
-        }
-        private UIElementBorderStyle borderStyle;
-
-        private void ApplyAppearance()
-        {
-            if (!appearance.HasAppearance) return;
-            AppearanceApplier.Apply(this, appearance.Value, ref baseFont);
-            TextAlign = appearance.Value.GetHorizontalAlignment(TextAlign);
-        }
-
         public void BeginInit() { }
-        public void EndInit() { ApplyAppearance(); }
+        public void EndInit() { }
     }
 
     /// <summary>
@@ -49,14 +33,11 @@ namespace Infragistics.Win.UltraWinEditors
         private NumericType numericType;
         private string maskInput;
         private object minValue, maxValue;
-        private readonly AppearanceHolder appearance;
-        private Font baseFont;
 
         public UltraNumericEditor()
         {
             Minimum = -999999999999m;
             Maximum = 999999999999m;
-            appearance = new AppearanceHolder(() => { if (appearance.HasAppearance) AppearanceApplier.Apply(this, appearance.Value, ref baseFont); });
         }
 
         public NumericType NumericType
@@ -113,7 +94,6 @@ namespace Infragistics.Win.UltraWinEditors
                 switch (numericType)
                 {
                     case NumericType.Double: return (double)v;
-                    case NumericType.Decimal: return v;
                     default: return (int)Math.Round(v);
                 }
             }
@@ -164,13 +144,7 @@ namespace Infragistics.Win.UltraWinEditors
         private DropDownStyle dropDownStyle;
         private bool readOnly;
         private int lastIndex = -1;
-        private readonly AppearanceHolder appearance;
-        private Font baseFont;
 
-        public UltraComboEditor()
-        {
-            appearance = new AppearanceHolder(() => { if (appearance.HasAppearance) AppearanceApplier.Apply(this, appearance.Value, ref baseFont); });
-        }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
         public new DropDownStyle DropDownStyle

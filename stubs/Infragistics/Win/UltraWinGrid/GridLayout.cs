@@ -346,13 +346,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal UltraGridColumn[] ToArray() => List.ToArray();
-
-        internal IEnumerable<UltraGridColumn> InVisibleOrder()
-        {
-            var l = new List<UltraGridColumn>(List);
-            l.Sort((a, b) => a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition));
-            return l;
-        }
     }
 
     /// <summary>The columns that a band is sorted by, in order.</summary>
@@ -470,7 +463,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridColumn(string key, int index) : this(key) { }
-        public UltraGridColumn(string key, int index, bool isBound) : this(key) { IsBound = isBound; }
 
         /// <summary>The designer's form: key, index, value list, sort position, sort indicator, descending flag.</summary>
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
@@ -619,12 +611,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal void ApplyPosition()
         {
             Band?.Grid?.ApplyColumnOrder(Band);
-        }
-
-        /// <summary>Sizes the column to its contents.</summary>
-        internal void PerformAutoResize()
-        {
-            GridColumn?.DataGridView?.AutoResizeColumn(GridColumn.Index, DataGridViewAutoSizeColumnMode.AllCells);
         }
 
         public override string ToString() => Key;

@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridRow
     {
         private CellsCollection cells;
-        private Appearance appearance;
 
         internal UltraGridRow(UltraGridBase grid, DataGridViewRow row)
         {
@@ -23,7 +22,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal UltraGridBase Grid { get; }
         internal DataGridViewRow GridRow { get; }
-        internal bool Initialized { get; set; }
 
         internal UltraGridBand Band => Grid.DisplayLayout.Bands.First;
         public CellsCollection Cells => cells ?? (cells = new CellsCollection(this));
@@ -69,29 +67,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public bool Hidden { get => !GridRow.Visible; set { if (!(value && GridRow.IsNewRow)) GridRow.Visible = !value; } }
 
-        /// <summary>The row's appearance, shown through the row's default cell style.</summary>
-        internal Appearance Appearance
-        {
-            get
-            {
-                if (appearance == null)
-                {
-                    appearance = new Appearance();
-                    appearance.Changed += (s, e) => appearance.ApplyTo(GridRow.DefaultCellStyle, Grid.Font);
-                }
-                return appearance;
-            }
-            set
-            {
-                appearance = value;
-                if (value != null)
-                {
-                    value.ApplyTo(GridRow.DefaultCellStyle, Grid.Font);
-                    value.Changed += (s, e) => value.ApplyTo(GridRow.DefaultCellStyle, Grid.Font);
-                }
-            }
-        }
-
         /// <summary>Makes this the active row (its first visible cell becomes the current cell).</summary>
         public bool Activate()
         {
@@ -100,15 +75,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public object GetCellValue(UltraGridColumn column) => Cells[column].Value;
         public object GetCellValue(string key) => Cells[key].Value;
-
-        internal void Refresh() { Grid.InvalidateRow(GridRow.Index); }
-
-        internal bool Delete(bool displayPrompt)
-        {
-            if (GridRow.IsNewRow) return false;
-            Grid.DeleteGridRow(GridRow);
-            return true;
-        }
 
         public override bool Equals(object obj) => obj is UltraGridRow r && r.GridRow == GridRow;
         public override int GetHashCode() => GridRow.GetHashCode();
@@ -138,14 +104,6 @@ namespace Infragistics.Win.UltraWinGrid
                 return grid.RowOf(grid.GridRows[index]);
             }
         }
-        internal int VisibleRowCount { get { int n = 0; foreach (UltraGridRow r in this) if (!r.Hidden) n++; return n; } }
-
-        internal UltraGridRow[] All()
-        {
-            var l = new List<UltraGridRow>();
-            foreach (UltraGridRow r in this) l.Add(r);
-            return l.ToArray();
-        }
 
         public IEnumerator<UltraGridRow> GetEnumerator()
         {
@@ -159,7 +117,6 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>A cell of the grid, on a DataGridViewCell.</summary>
     public class UltraGridCell
     {
-        private Appearance appearance;
 
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column, DataGridViewCell cell)
         {
@@ -204,7 +161,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         internal bool IsInEditMode => Grid.IsCurrentCellInEditMode && Grid.CurrentCell == GridCell;
-        private object tag;
 
         public Activation Activation
         {
@@ -353,7 +309,7 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>The sort mark of a column header.</summary>
     public class SortIndicatorUIElement : UIElement
     {
-        public SortIndicatorUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
+        internal SortIndicatorUIElement(UIElement parent, Rectangle rect) : base(parent, rect) { }
     }
 
     /// <summary>The element of a row.</summary>

@@ -101,7 +101,6 @@ namespace Infragistics.Win.UltraWinListView
 
     public class UltraListViewSubItemColumn : UltraListViewColumnBase
     {
-        public UltraListViewSubItemColumn() { }
         public UltraListViewSubItemColumn(string key) : base(key) { }
     }
 
@@ -109,7 +108,6 @@ namespace Infragistics.Win.UltraWinListView
     public class UltraListViewSubItem
     {
         public UltraListViewSubItem() { }
-        public UltraListViewSubItem(object value) { Value = value; }
         public object Value { get; set; }
         internal string Text => Value?.ToString() ?? "";
         public override string ToString() => Text;
@@ -127,7 +125,6 @@ namespace Infragistics.Win.UltraWinListView
         internal ListViewGroup Group;
 
         public UltraListViewGroup() { }
-        public UltraListViewGroup(string key) : base(key) { }
 
         public string Text { get => text ?? Key ?? ""; set { text = value; if (Group != null) Group.Header = Text; } }
         public Margins HeaderMargins { get; } = new Margins();
@@ -193,8 +190,6 @@ namespace Infragistics.Win.UltraWinListView
             Owner.CancelNextEdit = cancel;
             Owner.Focus();
         }
-
-        internal UltraListViewSubItem GetSubItem(int index) => index >= 0 && index < SubItems.Count ? SubItems[index] : null;
 
         public override string ToString() => Text;
     }
@@ -373,7 +368,7 @@ namespace Infragistics.Win.UltraWinListView
         }
 
         public new event ItemSelectionChangedEventHandler ItemSelectionChanged;
-        public new event ItemActivatedEventHandler ItemActivated;
+        public event ItemActivatedEventHandler ItemActivated;
         public event ItemEnteringEditModeEventHandler ItemEnteringEditMode;
         public event ItemExitingEditModeEventHandler ItemExitingEditMode;
         public event ItemExitedEditModeEventHandler ItemExitedEditMode;
@@ -410,7 +405,6 @@ namespace Infragistics.Win.UltraWinListView
 
         internal void ClearItems() { base.Items.Clear(); }
         internal void AddGroup(ListViewGroup g) { base.Groups.Add(g); }
-        internal void ClearGroups() { base.Groups.Clear(); }
 
         internal void UpdateItem(UltraListViewItem item)
         {

@@ -19,11 +19,9 @@ namespace Infragistics.Win.UltraWinStatusBar
     {
         private PanelSizingMode sizingMode;
         private int width = 100;
-        private string text;
         internal readonly ToolStripStatusLabel Label = new ToolStripStatusLabel { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
 
         public UltraStatusPanel() { Label.Width = width; }
-        public UltraStatusPanel(string key) : base(key) { Label.Width = width; }
         public PanelStyle Style { get; set; }
         public UIElementBorderStyle BorderStyle
         {

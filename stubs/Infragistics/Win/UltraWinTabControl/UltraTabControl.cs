@@ -44,7 +44,6 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTab() { }
         public UltraTab(bool designer) { }
-        public UltraTab(string key, string text) : base(key) { this.text = text; }
 
         internal UltraTabControl Control { get; set; }
 
@@ -103,15 +102,6 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly UltraTabControl control;
         internal UltraTabsCollection(UltraTabControl control) { this.control = control; }
 
-        internal UltraTab Add(string key, string text)
-        {
-            var tab = new UltraTab(key, text);
-            tab.TabPage = new UltraTabPageControl();
-            Insert(tab);
-            control.SyncPages();
-            return tab;
-        }
-
         public void AddRange(UltraTab[] tabs)
         {
             foreach (UltraTab t in tabs) Insert(t);
@@ -122,12 +112,6 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             t.Control = control;
             List.Add(t);
-        }
-
-        internal void Remove(UltraTab tab)
-        {
-            List.Remove(tab);
-            control.SyncPages();
         }
     }
 

@@ -24,7 +24,7 @@ namespace Infragistics.Win.UltraWinToolbars
     /// <summary>An item of a list tool.</summary>
     public class ListToolItem : Infragistics.Shared.KeyedSubObjectBase
     {
-        public ListToolItem(string key) : base(key) { }
+        private ListToolItem() { }
     }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
@@ -98,7 +98,7 @@ namespace Infragistics.Win.UltraWinToolbars
     /// </summary>
     public class SharedProps : ToolPropsBase
     {
-        private string caption, toolTipText, category, customizerCaption;
+        private string caption, toolTipText, category;
         private bool enabled = true, visible = true;
         private Shortcut shortcut;
         private ToolDisplayStyle displayStyle;
@@ -124,14 +124,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public int Width { get => width; set { width = value; Changed(); } }
         public AppearancesHolder AppearancesSmall { get; }
         public AppearancesHolder AppearancesLarge { get; }
-
-        internal void CopyFrom(SharedProps o)
-        {
-            caption = o.caption; toolTipText = o.toolTipText; category = o.category; enabled = o.enabled; visible = o.visible;
-            shortcut = o.shortcut; displayStyle = o.displayStyle; width = o.width;
-            if (o.AppearancesSmall.HasAppearance) AppearancesSmall.Appearance = o.AppearancesSmall.Appearance;
-            if (o.AppearancesLarge.HasAppearance) AppearancesLarge.Appearance = o.AppearancesLarge.Appearance;
-        }
     }
 
     /// <summary>The properties of one instance of a tool (in one menu or tool bar).</summary>
@@ -170,7 +162,7 @@ namespace Infragistics.Win.UltraWinToolbars
     /// <summary>The settings of menus.</summary>
     public class MenuSettings : ToolbarSettings
     {
-        public new bool ForceSerialization { get; set; }
+        public bool ForceSerialization { get; set; }
     }
 
     /// <summary>The settings of one popup menu.</summary>

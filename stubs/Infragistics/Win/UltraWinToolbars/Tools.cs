@@ -150,7 +150,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         private bool isChecked;
 
-        public StateButtonTool(string key) : base(key) { }
         public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = string.IsNullOrEmpty(optionSetKey) ? null : optionSetKey; }
 
         public string OptionSetKey { get; set; }
@@ -227,13 +226,6 @@ namespace Infragistics.Win.UltraWinToolbars
             if (m != null) m.ClosePopups(Key);
             else if (Item is ToolStripDropDownItem d) d.HideDropDown();
         }
-
-        /// <summary>Shows the menu at the screen point.</summary>
-        internal void ShowPopup(Point screenPoint)
-        {
-            UltraToolbarsManager m = ToolbarsManager ?? OwnerCollection?.Manager;
-            m?.ShowPopup(this, screenPoint);
-        }
     }
 
     /// <summary>A combo box in a tool bar; its ValueList holds the items.</summary>
@@ -262,11 +254,11 @@ namespace Infragistics.Win.UltraWinToolbars
             set
             {
                 var root = (ComboBoxTool)Root;
-                if (root.selectedIndex == value) return;
+                bool changed = root.selectedIndex != value;
                 root.selectedIndex = value;
                 UltraToolbarsManager m = ToolbarsManager ?? OwnerCollection?.Manager;
                 m?.RefreshTool(Key);
-                m?.RaiseToolValueChanged(this);
+                if (changed) m?.RaiseToolValueChanged(this);
             }
         }
 
@@ -277,8 +269,6 @@ namespace Infragistics.Win.UltraWinToolbars
             root.selectedIndex = index;
             (ToolbarsManager ?? OwnerCollection?.Manager)?.RaiseToolValueChanged(this);
         }
-
-        internal ValueListItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < ValueList.ValueListItems.Count ? ValueList.ValueListItems[SelectedIndex] : null;
 
         /// <summary>The width the tool is shown with.</summary>
         public int WidthResolved
@@ -299,13 +289,26 @@ namespace Infragistics.Win.UltraWinToolbars
         internal override void UpdateItem(ToolStripItem item, bool inMenu, ImageList images)
         {
             base.UpdateItem(item, inMenu, images);
-            if (!(item is ToolStripComboBox cb)) return;
-            cb.Tag = this;
-            cb.Items.Clear();
-            foreach (ValueListItem v in ValueList.ValueListItems) cb.Items.Add(v.DisplayText ?? "");
-            if (ValueList.DropDownListWidth > 0) cb.DropDownWidth = ValueList.DropDownListWidth;
-            int i = SelectedIndex;
-            cb.SelectedIndex = i >= 0 && i < cb.Items.Count ? i : -1;
+            if (item is ToolStripComboBox cb) Fill(cb);
+        }
+
+        /// <summary>True while the combo box is being refilled (its index changes are not the user's).</summary>
+        internal bool Filling { get; private set; }
+
+        /// <summary>Shows the value list's items and the selected index in the combo box.</summary>
+        internal void Fill(ToolStripComboBox cb)
+        {
+            var root = (ComboBoxTool)Root;
+            root.Filling = true;
+            try
+            {
+                cb.Items.Clear();
+                foreach (ValueListItem v in ValueList.ValueListItems) cb.Items.Add(v.DisplayText ?? "");
+                if (ValueList.DropDownListWidth > 0) cb.DropDownWidth = ValueList.DropDownListWidth;
+                int i = SelectedIndex;
+                cb.SelectedIndex = i >= 0 && i < cb.Items.Count ? i : -1;
+            }
+            finally { root.Filling = false; }
         }
 
         internal override ToolBase CreateInstance() => new ComboBoxTool(Key);

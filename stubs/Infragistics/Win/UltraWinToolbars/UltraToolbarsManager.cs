@@ -136,7 +136,8 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (var (strip, row, column) in strips)
             {
                 strip.Dock = DockStyle.None;
-                strip.AutoSize = true;
+                // The menu bar spans the area; tool bars take their own width.
+                strip.AutoSize = !(strip is MenuStrip && horizontal);
                 if (!horizontal) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
                 Controls.Add(strip);
                 if (strip.Tag is UltraToolbar owner && !owner.Visible) continue;
@@ -146,7 +147,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     bool menu = strip is MenuStrip;
                     strip.Location = new Point(along, offset);
-                    if (menu) strip.Width = Math.Max(pref.Width, Width - along);
+                    if (menu) strip.Size = new Size(Math.Max(pref.Width, Width - along), pref.Height);
                     along += menu ? strip.Width : pref.Width;
                     lineSize = Math.Max(lineSize, pref.Height);
                 }
@@ -390,13 +391,6 @@ namespace Infragistics.Win.UltraWinToolbars
             if (key != null && items.TryGetValue(key, out var list))
                 foreach (var entry in list) if (entry.item is ToolStripDropDownItem d) d.HideDropDown();
         }
-
-        internal void ShowPopup(PopupMenuTool tool, Point screenPoint)
-        {
-            var menu = new ContextMenuStrip();
-            FillMenu(menu.Items, tool, 0);
-            menu.Show(screenPoint);
-        }
         #endregion
 
         #region building
@@ -586,8 +580,8 @@ namespace Infragistics.Win.UltraWinToolbars
                     var cb = (ToolStripComboBox)item;
                     cb.SelectedIndexChanged += (s, e) =>
                     {
+                        if (((ComboBoxTool)combo.Root).Filling) return;
                         combo.SetSelectedIndexFromUser(cb.SelectedIndex);
-                        RefreshTool(combo.Key);
                     };
                     break;
                 case StateButtonTool state:

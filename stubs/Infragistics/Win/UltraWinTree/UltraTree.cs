@@ -55,7 +55,6 @@ namespace Infragistics.Win.UltraWinTree
         private TreeNodesCollection nodes;
         private Override nodeOverride;
 
-        public UltraTreeNode() { }
         public UltraTreeNode(string key) { Name = key ?? ""; }
         public UltraTreeNode(string key, string text) : base(text) { Name = key ?? ""; }
 
@@ -64,8 +63,6 @@ namespace Infragistics.Win.UltraWinTree
         public new TreeNodesCollection Nodes => nodes ?? (nodes = new TreeNodesCollection(base.Nodes, this));
 
         public new UltraTreeNode Parent => OwnerCollection != null ? OwnerCollection.ParentNode : base.Parent as UltraTreeNode;
-
-        internal UltraTree Control => TreeView as UltraTree;
 
         /// <summary>Whether the node's children are shown.</summary>
         public bool Expanded

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using Infragistics.Win.UltraWinGrid;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Print;
+using Xunit;
+
+namespace ShotokuDemo.Tests
+{
+	public class LambdaTests : IDisposable
+	{
+		private readonly string dir = Path.Combine(Path.GetTempPath(), "LambdaTests_" + Guid.NewGuid().ToString("N"));
+
+		public LambdaTests()
+		{
+			Directory.CreateDirectory(dir);
+		}
+
+		public void Dispose()
+		{
+			try { Directory.Delete(dir, true); } catch (Exception) { }
+		}
+
+		/// <summary>
+		/// A data file written by the storage and read back into a new data manager holds the same
+		/// fields and the same table rows, with or without compression.
+		/// </summary>
+		[Theory]
+		[InlineData(true)]
+		[InlineData(false)]
+		public void Storage_SavedDataFileOpensWithItsFieldsAndTables(bool compress)
+		{
+			DataManager dm = new DataManager();
+			dm.IsCompress = compress;
+			dm["X_Number"].SS = "0012";
+			dm["KOA110_T_1_1_1"].SS = "山田　太郎";
+			DataTable table = new DataTable("KOA110");
+			table.Columns.Add("VIEWIDX", typeof(int));
+			table.Columns.Add("NAME", typeof(string));
+			table.Rows.Add(1, "甲");
+			table.Rows.Add(2, "乙");
+			dm.T.Tables.Add(table);
+			string path = Path.Combine(dir, "data" + compress + ".xml");
+
+			new LambdaStorage().Save(dm, path);
+
+			DataManager back = new DataManager();
+			back.Lock(path, false);
+			try
+			{
+				new LambdaStorage().Load(back, path);
+			}
+			finally
+			{
+				back.UnLock();
+			}
+			Assert.Equal("0012", back["X_Number"].S);
+			Assert.Equal("山田　太郎", back["KOA110_T_1_1_1"].S);
+			DataTable read = back.T.Tables["KOA110"];
+			Assert.NotNull(read);
+			Assert.Equal(2, read.Rows.Count);
+			Assert.Equal("乙", read.Select("VIEWIDX = 2")[0]["NAME"]);
+		}
+
+		/// <summary>
+		/// A print definition with a loop repeats its items: each pass is moved by the loop's step,
+		/// and items meant for another output target are not printed.
+		/// </summary>
+		[Fact]
+		public void DrawClass_LaysOutItemsFromTheDefinitionWithLoops()
+		{
+			string shape = ",,,,,,0.5,0,False,1,L,0,0,0,0,0,0";
+			DrawClass draw = new DrawClass();
+			draw.DrawItems.AddRange(new string[] {
+				"#LS,3,,,0,0,100",
+				"R,,15,0,,10,20,50,40,255,0,0,0" + shape,
+				"#LE",
+				"R,,1,0,,5,6,7,8,255,0,0,0" + shape,
+			});
+			draw.IsAdjust = true;
+			List<RectangleF> drawn = new List<RectangleF>();
+			draw.onProcessData = delegate(ref OutRecClass item) { drawn.Add(item.Range); };
+
+			using (Bitmap bitmap = new Bitmap(200, 200))
+			using (Graphics g = Graphics.FromImage(bitmap))
+			{
+				Assert.True(draw.Draw(g, (int)Targets.OCR));
+			}
+
+			Assert.Equal(new[] {
+				new RectangleF(10, 20, 50, 40),
+				new RectangleF(10, 120, 50, 40),
+				new RectangleF(10, 220, 50, 40) }, drawn.ToArray());
+		}
+
+		private static DataListColumnSettings NewSettings(UltraGrid grid)
+		{
+			DataListColumnSettings settings = new DataListColumnSettings();
+			foreach (string key in new[] { "No", "Name", "Memo" })
+			{
+				ColumnSetting cs = new ColumnSetting();
+				cs.Key = key;
+				cs.Caption = key;
+				cs.IsUse = true;
+				cs.IsDefaultVisible = true;
+				settings.Items.Add(cs);
+			}
+			settings.Grid = grid;
+			return settings;
+		}
+
+		/// <summary>
+		/// The data list's column layout (visibility, order, width) saved to a file comes back on a
+		/// fresh grid.
+		/// </summary>
+		[Fact]
+		public void DataListColumnSettings_SavedLayoutIsRestored()
+		{
+			string file = Path.Combine(dir, "GridSetting.xml");
+			using (UltraGrid grid = new UltraGrid())
+			{
+				DataListColumnSettings settings = NewSettings(grid);
+				ColumnsCollection columns = grid.DisplayLayout.Bands[0].Columns;
+				columns["Memo"].Hidden = true;
+				columns["Name"].Width = 123;
+				columns["No"].Header.VisiblePosition = 2;
+				settings.SaveColumnSetting(file);
+			}
+			using (UltraGrid grid = new UltraGrid())
+			{
+				DataListColumnSettings settings = NewSettings(grid);
+				settings.LoadColumnSetting(file);
+				ColumnsCollection columns = grid.DisplayLayout.Bands[0].Columns;
+				Assert.True(columns["Memo"].Hidden);
+				Assert.False(columns["Name"].Hidden);
+				Assert.Equal(123, columns["Name"].Width);
+				// "No" was moved behind "Name" (position 2 of 3, "Memo" hidden)
+				Assert.True(columns["No"].Header.VisiblePosition > columns["Name"].Header.VisiblePosition);
+			}
+		}
+
+		/// <summary>
+		/// The recent-file list puts the last opened file first, moves a file opened again to the
+		/// front, drops files that no longer exist and keeps at most 30.
+		/// </summary>
+		[Fact]
+		public void RecentFileList_KeepsOrderAndLength()
+		{
+			ConfigSerializeClass setting = new ConfigSerializeClass();
+			List<string> files = new List<string>();
+			for (int i = 0; i < 32; i++)
+			{
+				string file = Path.Combine(dir, "data" + i + ".hsd");
+				File.WriteAllText(file, "");
+				files.Add(file);
+				setting.OpenFileLogAdd(file);
+			}
+			Assert.Equal(30, setting.OpenFileLog.Count);
+			Assert.Equal(files[31], setting.OpenFileLog[0]);
+			Assert.Equal(files[2], setting.OpenFileLog[29]);
+
+			setting.OpenFileLogAdd(files[10]);
+			Assert.Equal(files[10], setting.OpenFileLog[0]);
+			Assert.Equal(files[31], setting.OpenFileLog[1]);
+			Assert.Equal(30, setting.OpenFileLog.Count);
+
+			File.Delete(files[31]);
+			setting.OpenFileLogAdd(files[20]);
+			Assert.DoesNotContain(files[31], setting.OpenFileLog);
+			Assert.Equal(new[] { files[20], files[10] }, setting.OpenFileLog.GetRange(0, 2).ToArray());
+		}
+	}
+}

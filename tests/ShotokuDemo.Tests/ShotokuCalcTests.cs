@@ -1,0 +1,89 @@
+using System;
+using JalvaTia.Lambda;
+using JalvaTia.Shotoku35;
+using Xunit;
+
+namespace ShotokuDemo.Tests
+{
+	/// <summary>
+	/// The income-tax rules of the calculation classes, run as CalculateMain runs them: Calculate(D, e) on a DataManager.
+	/// </summary>
+	public class ShotokuCalcTests
+	{
+		[Fact]
+		public void IncomeTaxTableIsContinuousAcrossEachBracketBoundary()
+		{
+			// 5% up to 1,949,999, then 10% - 97,500: both give 97,500 at the boundary.
+			Assert.Equal(97450m, CalcCommon.CalcZeigakuHyo(1949000m));
+			Assert.Equal(97500m, CalcCommon.CalcZeigakuHyo(1950000m));
+			Assert.Equal(5, CalcCommon.CalcZeigakuHyoSZeirutsu(1949000m));
+			Assert.Equal(10, CalcCommon.CalcZeigakuHyoSZeirutsu(1950000m));
+			// 20% - 427,500 from 3,300,000; 45% - 4,796,000 from 40,000,000; nothing under 1,000 yen.
+			Assert.Equal(232500m, CalcCommon.CalcZeigakuHyo(3300000m));
+			Assert.Equal(572500m, CalcCommon.CalcZeigakuHyo(5000000m));
+			Assert.Equal(20, CalcCommon.CalcZeigakuHyoSZeirutsu(3300000m));
+			Assert.Equal(13204000m, CalcCommon.CalcZeigakuHyo(40000000m));
+			Assert.Equal(0m, CalcCommon.CalcZeigakuHyo(999m));
+			// Forestry income: the same rates on bands five times as wide.
+			Assert.Equal(487500m, CalcCommon.CalcSanrinZeigakuHyo(9750000m));
+		}
+
+		[Fact]
+		public void SalaryDeductionStopsAtItsLimitAndQuartersAreRoundedToTheThousand()
+		{
+			// From 8,500,000 the salary deduction is capped at 1,950,000.
+			Assert.Equal(6550000m, CalcCommon.CalcKyuyoShotokuHyo(8500000m));
+			Assert.Equal(8050000m, CalcCommon.CalcKyuyoShotokuHyo(10000000m));
+			// 2,003,999 / 4 = 500,999.75 -> 500,000; 500,000 * 2.8 - 80,000.
+			Assert.Equal(1320000m, CalcCommon.CalcKyuyoShotokuHyo(2003999m));
+			Assert.Equal(1322800m, CalcCommon.CalcKyuyoShotokuHyo(2004000m));
+		}
+
+		private static DataManager RealEstate(decimal rent_, decimal expenses_, string flag_)
+		{
+			DataManager d = new DataManager();
+			d["KOA222_T_1_1_2"].C = rent_;
+			d["KOA221_T_2_2_5"].C = expenses_;
+			d[flag_].I = 1;
+			new CalculateKOA221().Calculate(d, EventArgs.Empty);
+			return d;
+		}
+
+		[Fact]
+		public void BlueReturnDeductionIsCappedAtTheChosenLimitAndNeverExceedsTheIncome()
+		{
+			// Income 700,000: 650,000 with the 65万 flag, 550,000 with the 55万 flag, the rest stays income.
+			DataManager d = RealEstate(1000000m, 300000m, "KOA221_T_2_3_12");
+			Assert.Equal(700000m, d["KOA221_T_2_4_9"].C);
+			Assert.Equal(650000m, d["KOA221_T_2_4_11"].C);
+			Assert.Equal(50000m, d["KOA221_T_2_4_12"].C);
+			Assert.Equal(550000m, RealEstate(1000000m, 300000m, "KOA221_T_2_3_13")["KOA221_T_2_4_11"].C);
+			// Income 200,000 under the limit: the deduction is the income; a loss gives none.
+			Assert.Equal(200000m, RealEstate(500000m, 300000m, "KOA221_T_2_3_12")["KOA221_T_2_4_11"].C);
+			Assert.Equal(0m, RealEstate(100000m, 300000m, "KOA221_T_2_3_12")["KOA221_T_2_4_11"].C);
+		}
+
+		[Fact]
+		public void PrepaymentBaseIsRoundedDownToTheHundredAndSplitInThirdsFrom150000()
+		{
+			// CalculateKOF020 is internal: it is reached as CalculateMain reaches it, as an ICalculate.
+			ICalculate kof020 = (ICalculate)Activator.CreateInstance(
+				typeof(CalculateKOA221).Assembly.GetType("JalvaTia.Shotoku35.CalculateKOF020", true), true);
+			DataManager d = new DataManager();
+			d["KKIHON_T_1_24_1"].I = 1;
+			d["KOF010_T_1_1_10"].C = 1234567m;
+			kof020.Calculate(d, EventArgs.Empty);
+			// 1,234,567 * 1.021 = 1,260,492.9 -> 1,260,400; a third = 420,133.3 -> 420,100.
+			Assert.Equal(1260400m, d["KOF020_T_1_1_1"].C);
+			Assert.Equal(420100m, d["KOF020_T_1_1_2"].C);
+			Assert.Equal(420100m, d["KOF020_T_1_1_3"].C);
+
+			// 100,000 * 1.021 = 102,100 is under 150,000: no prepayment.
+			d["KOF010_T_1_1_10"].C = 100000m;
+			kof020.Calculate(d, EventArgs.Empty);
+			Assert.Equal(102100m, d["KOF020_T_1_1_1"].C);
+			Assert.Equal(0m, d["KOF020_T_1_1_2"].C);
+			Assert.Equal(0m, d["KOF020_T_1_1_3"].C);
+		}
+	}
+}
