@@ -108,5 +108,40 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(expectVisible ? 2 : 9, (int)kos040["SORT"]);
 			Assert.Equal(expectVisible ? 3 : 2, (int)menu.Select("ID = 'KOS050'")[0]["SORT"]);
 		}
+
+		/// <summary>
+		/// データの繰越の一覧：準備データのうち、お土産（記載に関する・マイナンバー）経由のものだけを表示する
+		/// </summary>
+		[Theory]
+		[InlineData("準備", ShinkokuKubunCD.記載に関するお土産, true)]
+		[InlineData("準備", ShinkokuKubunCD.マイナンバーお土産, true)]
+		[InlineData("準備", ShinkokuKubunCD.確定, false)]
+		[InlineData("", ShinkokuKubunCD.記載に関するお土産, false)]
+		public void CarryOverListShowsOnlyPreparationDataViaOmiyage(string junbi, ShinkokuKubunCD kubun, bool expectShown)
+		{
+			using (FormConvert form = new FormConvert(ConvertType.繰越))
+			{
+				DataManager D = new DataManager();
+				D.StorageForLoad = new LambdaStorage();
+				form.DataManager = D;
+				form.Show();
+
+				MahoujinData data = new MahoujinData();
+				data.ItItems = new Dictionary<string, string>();
+				data.ItItems["X_JUNBI"] = junbi;
+				data.ItItems["X_SHINKOKUKBNkubunCD"] = LambdaMainProperty.ShinkokuKubunNo(kubun).ToString();
+
+				bool shown = true;
+				foreach (FilterDetail detail in form.userControlDataList1.SystemFilter.FilterItems[0].FilterDetails)
+				{
+					if (detail.ITTagName == "X_JUNBI" || detail.ITTagName == "X_SHINKOKUKBNkubunCD")
+					{
+						shown &= detail.Check(data);
+					}
+				}
+				Assert.Equal(expectShown, shown);
+				form.Close();
+			}
+		}
 	}
 }
