@@ -139,7 +139,7 @@ namespace Infragistics.Win.UltraWinDock
         public void Pin()
         {
             DockedState = DockedState.Docked;
-            Manager?.PaneClosedChanged(this);
+            Manager?.PaneDockChanged(this);
         }
     }
 
@@ -400,7 +400,13 @@ namespace Infragistics.Win.UltraWinDock
                 if (pane.DockAreaPane != null) UpdateArea(pane.DockAreaPane);
                 if (!pane.Closed && pane is DockableControlPane c) PaneDisplayed?.Invoke(this, new PaneDisplayedEventArgs(c));
             }
-            AfterDockChange?.Invoke(this, new PaneEventArgs(pane));
+        }
+
+        /// <summary>A pane was docked again: shown as after a close change, then AfterDockChange (closing or opening alone raises no dock change).</summary>
+        internal void PaneDockChanged(DockablePaneBase pane)
+        {
+            PaneClosedChanged(pane);
+            if (!initializing) AfterDockChange?.Invoke(this, new PaneEventArgs(pane));
         }
 
         internal void CloseFromButton(DockableControlPane pane)
