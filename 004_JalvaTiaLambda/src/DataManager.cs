@@ -62,33 +62,31 @@ namespace JalvaTia.Lambda {
 		/// <summary>
 		/// マイナンバー連携機能 取扱い
 		/// </summary>
-		// The designer (FormMain.Designer) assigns null to these lists before Product, whose setter
-		// runs Clear(); null is kept out so that Clear and the My Number checks find a list.
 		private Dictionary<string, string[]> mynumberHash = new Dictionary<string, string[]>();
 		public Dictionary<string, string[]> myHash {
 			get { return mynumberHash; }
-			set { mynumberHash = value ?? new Dictionary<string, string[]>(); }
+			set { mynumberHash = value; }
 		}
 
 		/// <summary> マイナンバーPDF作成時の皇暦、西暦変換エラー</summary>
 		private List<string[]> listBirthErr = new List<string[]>();
 		public List<string[]> ListBirthErr {
 			get { return listBirthErr; }
-			set { listBirthErr = value ?? new List<string[]>(); }
+			set { listBirthErr = value; }
 		}
 
 		/// <summary> マイナンバーPDF作成時の根拠法令保存確認フラグがオフラインの時のエラー </summary>
 		private List<string[]> listAuthorityErr = new List<string[]>();
 		public List<string[]> ListAuthorityErr {
 			get { return listAuthorityErr; }
-			set { listAuthorityErr = value ?? new List<string[]>(); }
+			set { listAuthorityErr = value; }
 		}
 
 		/// <summary> マイナンバーPDF作成時、DBに入力があるフィールドマイナンバーデータが存在しない場合 </summary>
 		private List<string[]> listNotExistMynumber = new List<string[]>();
 		public List<string[]> ListNotExistMynumber {
 			get { return listNotExistMynumber; }
-			set { listNotExistMynumber = value ?? new List<string[]>(); }
+			set { listNotExistMynumber = value; }
 		}
 
 		/// <summary> クラウド連動機能 PDFプレビュー提出用、控用警告フラグ</summary>
