@@ -33,6 +33,8 @@ namespace JalvaTia.Shotoku35
             dataList_.HojinName.IsDefaultVisible = true;
             dataList_.Kubun.IsUse = true;
             dataList_.Kubun.IsDefaultVisible = true;
+            // 提出日の列は提出日(X_TEISYUTSUDAY)の項目で表示する
+            dataList_.JigyoNendo.Format = "TeisyutuDay";
             dataList_.Nendo.IsUse = true;
             dataList_.Nendo.IsDefaultVisible = true;
             dataList_.Status.IsUse = true;
