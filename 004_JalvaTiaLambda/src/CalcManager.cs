@@ -72,7 +72,17 @@ namespace JalvaTia.Lambda
 		{
 			if (this.d.AllCalculate)
 			{
-				this.Execute(sender_, eventArgs_);
+				// 計算が書き込む値の変更で、計算が呼ばれ直さないようにする
+				bool invokeEvent = this.d.InvokeEvent;
+				this.d.InvokeEvent = false;
+				try
+				{
+					this.Execute(sender_, eventArgs_);
+				}
+				finally
+				{
+					this.d.InvokeEvent = invokeEvent;
+				}
 			}
 			if (this.d.ChangeRecalcState != null)
 			{

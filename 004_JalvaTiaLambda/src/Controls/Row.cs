@@ -140,12 +140,26 @@ namespace JalvaTia.Lambda.Controls
 			set { this.fixedCells = value ?? new FixedCellCollection(); }
 		}
 
-		/// <summary>値を読み書きするデータ</summary>
+		/// <summary>値を読み書きするデータ(属性がまだ無い項目はセルの既定属性を持つ)</summary>
 		[Browsable(false)]
 		public DataManager DataManager
 		{
 			get { return this.dataManager; }
-			set { this.dataManager = value; }
+			set
+			{
+				this.dataManager = value;
+				if (value == null || this is Rows)
+				{
+					return;
+				}
+				foreach (Cell cell in this.cells)
+				{
+					if (cell != null && cell.FieldName != string.Empty && value[cell.FieldName].A == FieldAttribute.未指定)
+					{
+						value[cell.FieldName].A = cell.Attribute;
+					}
+				}
+			}
 		}
 
 		/// <summary>この行を持つ帳票</summary>
@@ -1234,6 +1248,8 @@ namespace JalvaTia.Lambda.Controls
 		/// </summary>
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
+			// MouseDown(帳票の Activate)を先に起こし、フォーカスは最後に入力コントロールへ移す
+			base.OnMouseDown(e);
 			// 明細(Rows)は行ごとのセルを自分で探してから、ここを通って MouseDown を起こす
 			foreach (Cell c in (this is Rows) ? new CellCollection() : this.cells)
 			{
@@ -1247,7 +1263,6 @@ namespace JalvaTia.Lambda.Controls
 					break;
 				}
 			}
-			base.OnMouseDown(e);
 		}
 
 		#endregion

@@ -56,7 +56,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     public class UltraTabbedMdiManager : Component, ISupportInitialize
     {
         private Form mdiParent;
-        private TabControl strip;
+        private TabStrip strip;
         private bool enabled = true;
         private bool syncing;
         internal readonly MdiTabGroup Group = new MdiTabGroup();
@@ -98,7 +98,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         private void EnsureStrip()
         {
             if (strip != null || mdiParent == null) return;
-            strip = new TabControl { Dock = DockStyle.Top, Height = 24, Appearance = TabAppearance.Normal };
+            strip = new TabStrip { Dock = DockStyle.Top, Height = 24, Appearance = TabAppearance.Normal };
             strip.Selected += (s, e) =>
             {
                 if (syncing || e.TabPage == null) return;
@@ -127,17 +127,29 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             try
             {
                 strip.Visible = true;
-                strip.TabPages.Clear();
                 Form active = mdiParent.ActiveMdiChild;
-                foreach (MdiTab t in Group.TabList)
+                // The pages are rebuilt only when the children changed, and a page is selected only
+                // when it is not selected yet: both would move the keyboard focus to the strip.
+                bool same = strip.TabPages.Count == Group.TabList.Count;
+                for (int i = 0; same && i < Group.TabList.Count; i++)
                 {
-                    var page = new TabPage(t.Form.Text) { Tag = t.Form };
-                    strip.TabPages.Add(page);
-                    if (t.Form == active) strip.SelectedTab = page;
-                    t.Form.TextChanged -= ChildTextChanged;
-                    t.Form.TextChanged += ChildTextChanged;
-                    t.Form.FormClosed -= ChildClosed;
-                    t.Form.FormClosed += ChildClosed;
+                    same = strip.TabPages[i].Tag == Group.TabList[i].Form && strip.TabPages[i].Text == Group.TabList[i].Form.Text;
+                }
+                if (!same)
+                {
+                    strip.TabPages.Clear();
+                    foreach (MdiTab t in Group.TabList)
+                    {
+                        strip.TabPages.Add(new TabPage(t.Form.Text) { Tag = t.Form });
+                        t.Form.TextChanged -= ChildTextChanged;
+                        t.Form.TextChanged += ChildTextChanged;
+                        t.Form.FormClosed -= ChildClosed;
+                        t.Form.FormClosed += ChildClosed;
+                    }
+                }
+                foreach (TabPage page in strip.TabPages)
+                {
+                    if (page.Tag == active && strip.SelectedTab != page) strip.SelectedTab = page;
                 }
                 if (active != null && active.WindowState != FormWindowState.Maximized) active.WindowState = FormWindowState.Maximized;
             }
@@ -154,5 +166,11 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>The tab strip takes no focus: the keyboard stays with the active child's editor.</summary>
+        private sealed class TabStrip : TabControl
+        {
+            public TabStrip() { SetStyle(ControlStyles.Selectable, false); TabStop = false; }
+        }
     }
 }
