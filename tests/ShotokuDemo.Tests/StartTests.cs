@@ -21,7 +21,7 @@ namespace ShotokuDemo.Tests
 		[Fact]
 		public async Task MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
 		{
-			// CodeBase: the test output folder (Location may be a shadow copy without the program's files)
+			// CodeBase: the test output folder (Location may be a shadow copy without the program's files); no argument: Start
 			string exe = new Uri(typeof(StartTests).Assembly.CodeBase).LocalPath;
 			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"")
 			{
@@ -52,10 +52,9 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 別プロセスでの起動：オープニングページを閉じ、メニューバーの項目を書き出してから「終了」を選ぶ
+		/// 別プロセスでの起動 (AppHarness.Main)：オープニングページを閉じ、メニューバーの項目を書き出してから「終了」を選ぶ
 		/// </summary>
-		[STAThread]
-		public static int Main()
+		public static int Start()
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
