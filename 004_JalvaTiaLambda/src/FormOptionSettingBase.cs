@@ -32,6 +32,7 @@ namespace JalvaTia.Lambda
 
         public FormOptionSettingBase()
         {
+            InitializeComponent();
         }
 
         /// <summary>
@@ -55,33 +56,21 @@ namespace JalvaTia.Lambda
         private void InitializeComponent()
         {
             this.tabControl1 = new TabControl();
-            this.ucSettingGeneral1 = new UCSettingGeneral(this.messageMan);
-            this.ucSettingDisp1 = new UCSettingDisp();
-            this.ucSettingLog1 = new UCSettingLog(this.messageMan);
             this.buttonOK = new Button();
             this.buttonCancel = new Button();
             this.buttonReset = new Button();
             this.SuspendLayout();
-            TabPage pageGeneral = new TabPage("全般");
-            TabPage pageDisp = new TabPage("表示");
-            TabPage pageLog = new TabPage("ログ");
-            this.ucSettingGeneral1.Dock = DockStyle.Fill;
-            this.ucSettingDisp1.Dock = DockStyle.Fill;
-            this.ucSettingLog1.Dock = DockStyle.Fill;
-            pageGeneral.Controls.Add(this.ucSettingGeneral1);
-            pageDisp.Controls.Add(this.ucSettingDisp1);
-            pageLog.Controls.Add(this.ucSettingLog1);
-            this.tabControl1.TabPages.Add(pageGeneral);
-            this.tabControl1.TabPages.Add(pageDisp);
-            this.tabControl1.TabPages.Add(pageLog);
+            this.tabControl1.TabPages.Add(new TabPage("全般"));
+            this.tabControl1.TabPages.Add(new TabPage("表示"));
+            this.tabControl1.TabPages.Add(new TabPage("ログ"));
             this.tabControl1.Location = new Point(8, 8);
-            this.tabControl1.Size = new Size(560, 440);
+            this.tabControl1.Size = new Size(584, 566);
             this.tabControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.tabControl1.Name = "tabControl1";
             //
             // buttonReset
             //
-            this.buttonReset.Location = new Point(8, 456);
+            this.buttonReset.Location = new Point(8, 582);
             this.buttonReset.Size = new Size(120, 28);
             this.buttonReset.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.buttonReset.Name = "buttonReset";
@@ -90,7 +79,7 @@ namespace JalvaTia.Lambda
             //
             // buttonOK
             //
-            this.buttonOK.Location = new Point(388, 456);
+            this.buttonOK.Location = new Point(412, 582);
             this.buttonOK.Size = new Size(88, 28);
             this.buttonOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.buttonOK.Name = "buttonOK";
@@ -99,7 +88,7 @@ namespace JalvaTia.Lambda
             //
             // buttonCancel
             //
-            this.buttonCancel.Location = new Point(480, 456);
+            this.buttonCancel.Location = new Point(504, 582);
             this.buttonCancel.Size = new Size(88, 28);
             this.buttonCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.buttonCancel.Name = "buttonCancel";
@@ -110,7 +99,7 @@ namespace JalvaTia.Lambda
             //
             this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new Size(576, 492);
+            this.ClientSize = new Size(600, 618);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.buttonReset);
             this.Controls.Add(this.buttonOK);
@@ -127,9 +116,15 @@ namespace JalvaTia.Lambda
 
         protected override void OnLoad(EventArgs e)
         {
-            if (!this.DesignMode && this.tabControl1 == null)
+            // ページはメッセージ管理が渡ってから作ります（フォームのハンドルは作り直しません）
+            if (!this.DesignMode && this.ucSettingGeneral1 == null)
             {
-                InitializeComponent();
+                this.ucSettingGeneral1 = new UCSettingGeneral(this.messageMan) { Dock = DockStyle.Fill };
+                this.ucSettingDisp1 = new UCSettingDisp() { Dock = DockStyle.Fill };
+                this.ucSettingLog1 = new UCSettingLog(this.messageMan) { Dock = DockStyle.Fill };
+                this.tabControl1.TabPages[0].Controls.Add(this.ucSettingGeneral1);
+                this.tabControl1.TabPages[1].Controls.Add(this.ucSettingDisp1);
+                this.tabControl1.TabPages[2].Controls.Add(this.ucSettingLog1);
                 SettingLoad();
             }
             base.OnLoad(e);
