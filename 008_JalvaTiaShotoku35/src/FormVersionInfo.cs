@@ -23,6 +23,15 @@ namespace JalvaTia.Shotoku35
         }
 
         /// <summary>
+        /// モジュールのファイル：プログラムのフォルダにあればそのファイル、無ければ（部品がプログラムに組み込まれているとき）プログラム自身
+        /// </summary>
+        private static string ModuleFile(string moduleName_)
+        {
+            string path = System.IO.Path.Combine(Application.StartupPath, moduleName_);
+            return File.Exists(path) ? path : Application.ExecutablePath;
+        }
+
+        /// <summary>
         /// プログラムバージョンの取得
         /// </summary>
         public static string ProgramVersion
@@ -42,10 +51,9 @@ namespace JalvaTia.Shotoku35
         {
             get
             {
-                // Read from the file in the startup folder, so the version shown is that of the
-                // copy on disk. A missing file makes GetVersionInfo throw, which the Load handler
-                // catches.
-                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(System.IO.Path.Combine(Application.StartupPath, "Lambda2.dll"));
+                // Read from the file on disk (see ModuleFile), so the version shown is that of the
+                // copy on disk.
+                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(ModuleFile("Lambda2.dll"));
                 return ver.ProductVersion;
             }
         }
@@ -57,7 +65,7 @@ namespace JalvaTia.Shotoku35
         {
             get
             {
-                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(System.IO.Path.Combine(Application.StartupPath, "DenshiMaster2.dll"));
+                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(ModuleFile("DenshiMaster2.dll"));
                 return ver.ProductVersion;
             }
         }
@@ -72,7 +80,7 @@ namespace JalvaTia.Shotoku35
             {
 
                 
-                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(System.IO.Path.Combine(Application.StartupPath, "VelsaLia.dll"));
+                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(ModuleFile("VelsaLia.dll"));
                 return ver.ProductVersion;
 
             }
@@ -85,7 +93,7 @@ namespace JalvaTia.Shotoku35
         {
             get
             {
-                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(System.IO.Path.Combine(Application.StartupPath, "DalreVik.dll"));
+                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(ModuleFile("DalreVik.dll"));
                 return ver.ProductVersion;
             }
         }
@@ -99,7 +107,7 @@ namespace JalvaTia.Shotoku35
             get
             {
                 
-                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(System.IO.Path.Combine(Application.StartupPath, "ShotokuPrn35.dll"));
+                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(ModuleFile("ShotokuPrn35.dll"));
                 return ver.ProductVersion;
 
             }
@@ -112,7 +120,7 @@ namespace JalvaTia.Shotoku35
         {
             get
             {
-                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(System.IO.Path.Combine(Application.StartupPath, "SchemaCheck.dll"));
+                FileVersionInfo ver = FileVersionInfo.GetVersionInfo(ModuleFile("SchemaCheck.dll"));
                 return ver.ProductVersion;
                 
             }

@@ -128,6 +128,7 @@ namespace Infragistics.Win.UltraWinToolbars
         /// <summary>Places the strips (each with its row) and sizes the area to hold them.</summary>
         internal void Arrange(List<(ToolStrip strip, int row, int column)> strips)
         {
+            arranged = strips;
             SuspendLayout();
             Controls.Clear();
             bool horizontal = dockedPosition == DockedPosition.Top || dockedPosition == DockedPosition.Bottom;
@@ -138,6 +139,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 strip.Dock = DockStyle.None;
                 // The menu bar spans the area; tool bars take their own width.
                 strip.AutoSize = !(strip is MenuStrip && horizontal);
+                // The menu bar wraps its items onto further lines when the area is narrower than they are.
+                if (strip is MenuStrip && horizontal) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
                 if (!horizontal) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
                 Controls.Add(strip);
                 if (strip.Tag is UltraToolbar owner && !owner.Visible) continue;
@@ -147,7 +150,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     bool menu = strip is MenuStrip;
                     strip.Location = new Point(along, offset);
-                    if (menu) strip.Size = new Size(Math.Max(pref.Width, Width - along), pref.Height);
+                    if (menu) strip.Size = pref = MenuSize(strip, Math.Max(1, Width - along));
                     along += menu ? strip.Width : pref.Width;
                     lineSize = Math.Max(lineSize, pref.Height);
                 }
@@ -163,12 +166,32 @@ namespace Infragistics.Win.UltraWinToolbars
             ResumeLayout(true);
         }
 
+        private List<(ToolStrip strip, int row, int column)> arranged;
+        private int arrangedWidth = -1;
+
+        /// <summary>The size of the menu bar at the width: as many lines as its items take.</summary>
+        private static Size MenuSize(ToolStrip menu, int width)
+        {
+            int x = menu.Padding.Left, lineTop = 0, line = 0;
+            foreach (ToolStripItem item in menu.Items)
+            {
+                if (!item.Available) continue;
+                Size s = item.GetPreferredSize(Size.Empty) + item.Margin.Size;
+                if (x + s.Width > width - menu.Padding.Right && x > menu.Padding.Left) { lineTop += line; line = 0; x = menu.Padding.Left; }
+                x += s.Width;
+                line = Math.Max(line, s.Height);
+            }
+            return new Size(width, Math.Max(menu.PreferredSize.Height, lineTop + line + menu.Padding.Vertical));
+        }
+
         protected override void OnResize(EventArgs eventargs)
         {
             base.OnResize(eventargs);
-            foreach (Control c in Controls)
-                if (c is MenuStrip m && (dockedPosition == DockedPosition.Top || dockedPosition == DockedPosition.Bottom))
-                    m.Width = Math.Max(m.PreferredSize.Width, Width - m.Left);
+            if (arranged != null && Width != arrangedWidth && (dockedPosition == DockedPosition.Top || dockedPosition == DockedPosition.Bottom))
+            {
+                arrangedWidth = Width;
+                Arrange(arranged);
+            }
         }
     }
 
