@@ -1,5 +1,5 @@
 using System;
-using System.Diagnostics;
+using System.Runtime.InteropServices;
 using System.IO;
 using System.Windows.Forms;
 
@@ -10,7 +10,7 @@ namespace JalvaTia.VelsaLia
     /// </summary>
     /// <remarks>
     /// ヘルプの PDF は実行ファイルと同じフォルダに置かれ，その名前はプログラムが pdfName に設定する．
-    /// ページやキーは PDF を開く URI の #page= / #nameddest= で渡す．PDF が無ければ何もしない．
+    /// ページやキーは PDF を開く URI の #page= / #nameddest= で渡し，シェル（ShellExecute）で開く．PDF が無ければ何もしない．
     /// </remarks>
     public static class ShowHelp
     {
@@ -59,6 +59,11 @@ namespace JalvaTia.VelsaLia
             OpenPdf("");
         }
 
+        private const int SW_SHOWNORMAL = 1;
+
+        [DllImport("shell32.dll")]
+        private static extern IntPtr ShellExecute(IntPtr hWnd, string lpVerb, string lpFile, string lpParameters, string lpDirectory, int nShowCmd);
+
         private static void OpenPdf(string fragment_)
         {
             try
@@ -73,7 +78,7 @@ namespace JalvaTia.VelsaLia
                     return;
                 }
                 string target = fragment_ == "" ? path : new Uri(path).AbsoluteUri + fragment_;
-                Process.Start(new ProcessStartInfo(target) { UseShellExecute = true });
+                ShellExecute(IntPtr.Zero, "open", target, null, null, SW_SHOWNORMAL);
             }
             catch (Exception)
             {
