@@ -15,12 +15,11 @@ namespace JalvaTia.Lambda
         private DataManager dataManager;
         private MessageManager messageMan;
         private int zeirishiID = -1;
+        private DataRow newRow;
 
         private ComboBox comboKubun;
         private CheckBox checkDefault;
         private Dictionary<string, TextBox> textBoxes = new Dictionary<string, TextBox>();
-        private Button buttonOK;
-        private Button buttonCancel;
 
         /// <summary>文字項目（列名, 見出し）</summary>
         private static readonly string[,] TEXT_ITEMS = new string[,] {
@@ -36,52 +35,42 @@ namespace JalvaTia.Lambda
 
         private void InitializeComponent()
         {
+            // 項目は基底の内容の枠（ultraGroupBox1）に置き、基底の OK・キャンセルを使います
             this.SuspendLayout();
             int y = 12;
-            this.Controls.Add(NewLabel("区分", y));
+            this.ultraGroupBox1.Controls.Add(NewLabel("区分", y));
             this.comboKubun = new ComboBox();
             this.comboKubun.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboKubun.Items.AddRange(new object[] { "税理士", "税理士法人" });
             this.comboKubun.SelectedIndex = 0;
             this.comboKubun.Location = new Point(150, y);
             this.comboKubun.Size = new Size(160, 24);
-            this.Controls.Add(this.comboKubun);
+            this.ultraGroupBox1.Controls.Add(this.comboKubun);
             y += 32;
             for (int i = 0; i < TEXT_ITEMS.GetLength(0); i++)
             {
-                this.Controls.Add(NewLabel(TEXT_ITEMS[i, 1], y));
+                this.ultraGroupBox1.Controls.Add(NewLabel(TEXT_ITEMS[i, 1], y));
                 TextBox text = new TextBox();
                 text.Name = "text" + TEXT_ITEMS[i, 0];
                 text.Location = new Point(150, y);
                 text.Size = new Size(360, 24);
                 this.textBoxes.Add(TEXT_ITEMS[i, 0], text);
-                this.Controls.Add(text);
+                this.ultraGroupBox1.Controls.Add(text);
                 y += 32;
             }
             this.checkDefault = new CheckBox();
             this.checkDefault.Text = "既定の税理士にする";
             this.checkDefault.Location = new Point(150, y);
             this.checkDefault.AutoSize = true;
-            this.Controls.Add(this.checkDefault);
+            this.ultraGroupBox1.Controls.Add(this.checkDefault);
             y += 40;
-            this.buttonOK = new Button();
-            this.buttonOK.Text = "OK";
-            this.buttonOK.Location = new Point(326, y);
-            this.buttonOK.Size = new Size(88, 28);
+            this.buttonOK.DialogResult = DialogResult.None;
             this.buttonOK.Click += new EventHandler(this.buttonOK_Click);
-            this.buttonCancel = new Button();
-            this.buttonCancel.Text = "キャンセル";
-            this.buttonCancel.Location = new Point(422, y);
-            this.buttonCancel.Size = new Size(88, 28);
-            this.buttonCancel.DialogResult = DialogResult.Cancel;
-            this.Controls.Add(this.buttonOK);
-            this.Controls.Add(this.buttonCancel);
-            this.AcceptButton = this.buttonOK;
-            this.CancelButton = this.buttonCancel;
-            this.ClientSize = new Size(524, y + 40);
+            this.ClientSize = new Size(524, this.titleLabel.Height + y + this.ultraGroupBox7.Height);
             this.Name = "FormZeirishiEdit";
-            this.Text = "税理士の登録";
+            this.Text = this.titleLabel.Text = "税理士の登録";
             this.Load += new EventHandler(this.FormZeirishiEdit_Load);
+            this.FormClosed += new FormClosedEventHandler(this.FormZeirishiEdit_FormClosed);
             this.ResumeLayout(false);
         }
 
@@ -101,20 +90,49 @@ namespace JalvaTia.Lambda
             set { messageMan = value; }
         }
 
-        /// <summary>編集する税理士の id（-1 なら新規。保存後は保存した行の id）</summary>
+        /// <summary>
+        /// 編集する税理士の id。-1 を入れるとマスターに新しい行を足してその id になります（コピー登録はこの行へ写してから
+        /// id を入れ直します）。入れた行の内容を表示します。
+        /// </summary>
         public int ZeirishiID
         {
             get { return zeirishiID; }
-            set { zeirishiID = value; }
+            set
+            {
+                DataRow row = value < 0 ? ZeirishiManager.AddRow() : ZeirishiManager.GetRow(value);
+                if (value < 0)
+                {
+                    this.newRow = row;
+                }
+                zeirishiID = row == null ? value : Convert.ToInt32(row["id"]);
+                if (row != null)
+                {
+                    ShowRow(row);
+                }
+            }
         }
 
         private void FormZeirishiEdit_Load(object sender, EventArgs e)
         {
-            DataRow row = this.zeirishiID < 0 ? null : ZeirishiManager.GetRow(this.zeirishiID);
-            if (row == null)
+            if (this.newRow == null)
             {
-                return;
+                this.Text = this.titleLabel.Text = "税理士の編集";
             }
+        }
+
+        /// <summary>
+        /// OK で閉じなかったときは、足した新しい行をマスターから外します
+        /// </summary>
+        private void FormZeirishiEdit_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (this.DialogResult != DialogResult.OK && this.newRow != null && this.newRow.RowState != DataRowState.Detached)
+            {
+                this.newRow.Table.Rows.Remove(this.newRow);
+            }
+        }
+
+        private void ShowRow(DataRow row)
+        {
             int kubun;
             this.comboKubun.SelectedIndex = int.TryParse(row["Kubun"].ToString(), out kubun) && kubun == 1 ? 1 : 0;
             foreach (KeyValuePair<string, TextBox> item in this.textBoxes)
@@ -122,7 +140,6 @@ namespace JalvaTia.Lambda
                 item.Value.Text = row[item.Key].ToString();
             }
             this.checkDefault.Checked = row["IsDefault"].ToString() == ZeirishiManager.ZEIRISHI_DEFAULT_SYMBOL;
-            this.Text = "税理士の編集";
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
@@ -142,6 +159,8 @@ namespace JalvaTia.Lambda
             {
                 row[item.Key] = item.Value.Text;
             }
+            row["KubunString"] = ZeirishiManager.GetZeirishiKubunString(row);
+            row["Tel"] = ZeirishiManager.GetTelNoString(row);
             if (this.checkDefault.Checked)
             {
                 ZeirishiManager.DefaultClear();

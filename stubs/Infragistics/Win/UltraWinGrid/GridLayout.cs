@@ -462,7 +462,8 @@ namespace Infragistics.Win.UltraWinGrid
             Header = new ColumnHeader(this);
         }
 
-        public UltraGridColumn(string key, int index) : this(key) { }
+        /// <summary>The designer's form of an unbound column (key, position).</summary>
+        public UltraGridColumn(string key, int index) : this(key) { IsBound = false; }
 
         /// <summary>The designer's form: key, index, value list, sort position, sort indicator, descending flag.</summary>
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)

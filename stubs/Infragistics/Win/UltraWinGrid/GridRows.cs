@@ -140,6 +140,8 @@ namespace Infragistics.Win.UltraWinGrid
                     object parsed = Grid.ParseEditText(GridCell, Grid.EditingControl.Text, out bool ok);
                     if (ok) return parsed;
                 }
+                // An unbound cell of a value type that holds nothing has its type's default (false, 0)
+                if (GridCell.Value == null && Column != null && !Column.IsBound && Column.DataType.IsValueType) return Activator.CreateInstance(Column.DataType);
                 return GridCell.Value ?? DBNull.Value;
             }
             set
