@@ -23,12 +23,12 @@ namespace JalvaTia.Shotoku35
         }
 
         /// <summary>
-        /// モジュールのファイル：プログラムのフォルダにあればそのファイル、無ければ（部品がプログラムに組み込まれているとき）プログラム自身
+        /// モジュールのファイル：プログラムのフォルダにあればそのファイル、無ければ（部品がプログラムに組み込まれているとき）部品を持つプログラムのファイル
         /// </summary>
         private static string ModuleFile(string moduleName_)
         {
             string path = System.IO.Path.Combine(Application.StartupPath, moduleName_);
-            return File.Exists(path) ? path : Application.ExecutablePath;
+            return File.Exists(path) ? path : typeof(FormVersionInfo).Assembly.Location;
         }
 
         /// <summary>

@@ -18,12 +18,14 @@ namespace ShotokuDemo.Tests
 	/// </summary>
 	public class StartTests
 	{
-		[Fact]
-		public async Task MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
+		/// <summary>
+		/// このアセンブリ自身を別の mono プロセスとして起動し (Main に job を渡す)、終わるのを待って標準出力の行を返す
+		/// </summary>
+		internal static async Task<string[]> RunMain(string job, Action<ProcessStartInfo> setup = null)
 		{
 			// CodeBase: the test output folder (Location may be a shadow copy without the program's files)
 			string exe = new Uri(typeof(StartTests).Assembly.CodeBase).LocalPath;
-			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"")
+			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + job)
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
@@ -31,6 +33,7 @@ namespace ShotokuDemo.Tests
 				WorkingDirectory = Path.GetDirectoryName(exe),
 			};
 			info.EnvironmentVariables["MONO_IOMAP"] = "all";
+			setup?.Invoke(info);
 			using (Process process = Process.Start(info))
 			{
 				Task<string> output = process.StandardOutput.ReadToEndAsync();
@@ -40,23 +43,30 @@ namespace ShotokuDemo.Tests
 					process.Kill();
 					Assert.Fail("the start did not end: " + await output + await errors);
 				}
-				string[] lines = (await output).Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
-				Assert.True(process.ExitCode == 0, await errors);
-				Assert.Contains("opening", lines);
-				foreach (string tool in new[] { "開く", "保存", "印刷プレビュー", "終了" })
-				{
-					Assert.Contains("tool " + tool, lines);
-				}
-				Assert.Contains("closed", lines);
+				Assert.True(process.ExitCode == 0, await output + await errors);
+				return (await output).Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
 			}
+		}
+
+		[Fact]
+		public async Task MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
+		{
+			string[] lines = await RunMain("");
+			Assert.Contains("opening", lines);
+			foreach (string tool in new[] { "開く", "保存", "印刷プレビュー", "終了" })
+			{
+				Assert.Contains("tool " + tool, lines);
+			}
+			Assert.Contains("closed", lines);
 		}
 
 		/// <summary>
 		/// 別プロセスでの起動：オープニングページを閉じ、メニューバーの項目を書き出してから「終了」を選ぶ
 		/// </summary>
 		[STAThread]
-		public static int Main()
+		public static int Main(string[] args)
 		{
+			if (args.Length > 0) return MainDialogTests.RunJob(args[0]);
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			FormMain form = new FormMain();
