@@ -171,6 +171,8 @@ namespace ShotokuDemo.Tests
 				case "help": Help(form, steps); break;
 			}
 			steps.Add((() => Application.OpenForms.Count == 1, () => Tool(form, "終了")));
+			// 変更があれば保存の確認（M11）に「保存しない」で答える
+			steps.Add((() => Open<MessageBase>() != null, () => Click(Open<MessageBase>(), "M11No")));
 			int step = 0, ticks = 0;
 			Timer timer = new Timer { Interval = 200 };
 			timer.Tick += (s, e) =>
@@ -178,7 +180,7 @@ namespace ShotokuDemo.Tests
 				// 90 秒で打ち切る（何かの画面で止まった時）
 				if (++ticks > 450)
 				{
-					Console.WriteLine("timeout at step " + step + ": " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
+					Console.WriteLine("timeout at step " + step + ": " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name + ":" + f.Text)));
 					Environment.Exit(1);
 				}
 				if (step >= steps.Count || !steps[step].ready()) return;
