@@ -22,9 +22,10 @@ namespace ShotokuDemo.Tests
 	public static class AppHarness
 	{
 		/// <summary>
-		/// 場面 (「クラス名.メソッド名」) を別プロセスで動かし、書き出した行を返す（終了コード 0 でなければ失敗）
+		/// 場面 (「クラス名.メソッド名」、MainDialogTests の手順名、空なら起動のテスト) を別プロセスで動かし、
+		/// 書き出した行を返す（終了コード 0 でなければ失敗）
 		/// </summary>
-		public static string[] Run(string scenario, Action<string> prepareWorkFolder = null)
+		public static string[] Run(string scenario, Action<string> prepareWorkFolder = null, Action<ProcessStartInfo> setup = null)
 		{
 			string exe = new Uri(typeof(AppHarness).Assembly.CodeBase).LocalPath;
 			string home = Path.Combine(Path.GetTempPath(), "shotoku-test-" + Guid.NewGuid().ToString("N"));
@@ -43,6 +44,7 @@ namespace ShotokuDemo.Tests
 			};
 			info.EnvironmentVariables["MONO_IOMAP"] = "all";
 			info.EnvironmentVariables["HOME"] = home;
+			setup?.Invoke(info);
 			try
 			{
 				using (Process process = Process.Start(info))
@@ -73,6 +75,10 @@ namespace ShotokuDemo.Tests
 			if (args.Length == 0)
 			{
 				return StartTests.Start();
+			}
+			if (!args[0].Contains("."))
+			{
+				return MainDialogTests.RunJob(args[0]);
 			}
 			int dot = args[0].LastIndexOf('.');
 			Type type = typeof(AppHarness).Assembly.GetTypes().First(t => t.Name == args[0].Substring(0, dot));

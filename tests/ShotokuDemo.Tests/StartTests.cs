@@ -19,36 +19,15 @@ namespace ShotokuDemo.Tests
 	public class StartTests
 	{
 		[Fact]
-		public async Task MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
+		public void MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
 		{
-			// CodeBase: the test output folder (Location may be a shadow copy without the program's files); no argument: Start
-			string exe = new Uri(typeof(StartTests).Assembly.CodeBase).LocalPath;
-			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"")
+			string[] lines = AppHarness.Run("");
+			Assert.Contains("opening", lines);
+			foreach (string tool in new[] { "開く", "保存", "印刷プレビュー", "終了" })
 			{
-				UseShellExecute = false,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = Path.GetDirectoryName(exe),
-			};
-			info.EnvironmentVariables["MONO_IOMAP"] = "all";
-			using (Process process = Process.Start(info))
-			{
-				Task<string> output = process.StandardOutput.ReadToEndAsync();
-				Task<string> errors = process.StandardError.ReadToEndAsync();
-				if (!process.WaitForExit(120000))
-				{
-					process.Kill();
-					Assert.Fail("the start did not end: " + await output + await errors);
-				}
-				string[] lines = (await output).Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
-				Assert.True(process.ExitCode == 0, await errors);
-				Assert.Contains("opening", lines);
-				foreach (string tool in new[] { "開く", "保存", "印刷プレビュー", "終了" })
-				{
-					Assert.Contains("tool " + tool, lines);
-				}
-				Assert.Contains("closed", lines);
+				Assert.Contains("tool " + tool, lines);
 			}
+			Assert.Contains("closed", lines);
 		}
 
 		/// <summary>
