@@ -226,14 +226,18 @@ namespace JalvaTia.Lambda
 		/// <summary>
 		/// 入力画面の上書きの状態を「上書き」ボタンと右クリックメニューに映します。
 		/// </summary>
+		/// <param name="overWrite_">セルが上書きできる（上書計算か上書入力）とき true：ボタンを使えるようにし、上書入力のときチェックします</param>
 		protected void ChangeOverWeiteState(bool overWrite_)
 		{
+			MenuEnableSetSub("上書き", overWrite_ && !_dataManager.IsReadOnly);
+			bool checkedState = overWrite_ && IsOverWriteState();
 			StateButtonTool tool = this.GetTool("上書き") as StateButtonTool;
-			if (tool != null && tool.Checked != overWrite_)
+			if (tool != null && tool.Checked != checkedState)
 			{
-				tool.Checked = overWrite_;
+				tool.Checked = checkedState;
 			}
-			this.上書きToolStripMenuItem.Checked = overWrite_;
+			this.上書きToolStripMenuItem.Checked = checkedState;
+			this.上書きToolStripMenuItem.Enabled = overWrite_ && !_dataManager.IsReadOnly;
 		}
 
 		/// <summary>
@@ -269,6 +273,8 @@ namespace JalvaTia.Lambda
 			SetRowEditTool("列の貼付け", isSide && rowEditState_.IsPaste);
 			SetRowEditTool("左へ移動", isSide && rowEditState_.IsTop);
 			SetRowEditTool("右へ移動", isSide && rowEditState_.IsBottom);
+			MenuEnableSetSub("行の編集", isLength);
+			MenuEnableSetSub("列の編集", isSide);
 			this.行の編集ToolStripMenuItem.Visible = isLength;
 			this.列の編集toolStripMenuItem.Visible = isSide;
 		}
