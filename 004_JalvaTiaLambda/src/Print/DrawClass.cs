@@ -1275,7 +1275,7 @@ namespace JalvaTia.Lambda.Print {
                         // Any characters left in a pending numeric run are flushed at the range
                         // origin.
                         if (workText_.Length > 0) {
-                            canvas_.DrawString(workText_, font_, new SolidBrush(color_), range_.Location, format_);
+                            canvas_.DrawString(workText_, font_, new SolidBrush(color_), TextRange(canvas_, range_).Location, format_);
                         }
                     }
                     range_.X += widths_;
@@ -1326,6 +1326,7 @@ namespace JalvaTia.Lambda.Print {
 			if (range_.Height > 0) {
 				range_.Height /= stretch_;
 			}
+			range_ = TextRange(canvas_, range_);
 			StringFormat sf = new StringFormat(format_);
 			try {
 				// Vertical text swaps horizontal and vertical alignment because the layout axes
@@ -1334,6 +1335,9 @@ namespace JalvaTia.Lambda.Print {
 					sf.Alignment = format_.LineAlignment;//水平
 					sf.LineAlignment = format_.Alignment;//垂直
 
+				}
+				if (IsDeviceText(canvas_)) {
+					sf.FormatFlags |= StringFormatFlags.NoClip;
 				}
 
 				if (stretch_ != 1) {
@@ -1376,6 +1380,34 @@ namespace JalvaTia.Lambda.Print {
 				sf.Dispose();
 			}
 		}
+		/// <summary>
+		/// libgdiplus (Mono) places text in device pixels whatever the page unit, while shapes follow
+		/// the page unit; there the text rectangle is given in device pixels, so that text lands where
+		/// the page unit (millimetres) puts it.
+		/// </summary>
+		private static RectangleF TextRange(Graphics canvas_, RectangleF range_) {
+			if (!IsDeviceText(canvas_)) {
+				return range_;
+			}
+			float x_ = canvas_.DpiX / 25.4f * canvas_.PageScale;
+			float y_ = canvas_.DpiY / 25.4f * canvas_.PageScale;
+			return new RectangleF(range_.X * x_, range_.Y * y_, range_.Width * x_, range_.Height * y_);
+		}
+		/// <summary>
+		/// A copy of the format; under libgdiplus without clipping, which it would take in the page
+		/// unit while the text is placed in device pixels.
+		/// </summary>
+		private static StringFormat TextFormat(Graphics canvas_, StringFormat format_) {
+			StringFormat sf_ = new StringFormat(format_);
+			if (IsDeviceText(canvas_)) {
+				sf_.FormatFlags |= StringFormatFlags.NoClip;
+			}
+			return sf_;
+		}
+		private static bool IsDeviceText(Graphics canvas_) {
+			return isLibgdiplus && canvas_.PageUnit == GraphicsUnit.Millimeter;
+		}
+		private static readonly bool isLibgdiplus = Type.GetType("Mono.Runtime") != null;
 		private void DrawStringMinus(Graphics canvas_, Font font_, Color color_, RectangleF range_, float stretch_, StringFormat format_, bool isOCRB_) {
 			Matrix defaultTransform_ = canvas_.Transform;
 			canvas_.ScaleTransform(1, stretch_);
@@ -1408,7 +1440,7 @@ namespace JalvaTia.Lambda.Print {
 				canvas_.ScaleTransform(0.5f, 1);
 			}
 				
-			canvas_.DrawString(mString_, font_, new SolidBrush(color_), range_, format_);
+			canvas_.DrawString(mString_, font_, new SolidBrush(color_), TextRange(canvas_, range_), TextFormat(canvas_, format_));
 			canvas_.Transform = defaultTransform_;
 		}
 		private void DrawLine(Graphics g, Pen pen_, PointF location_, SizeF size_) {

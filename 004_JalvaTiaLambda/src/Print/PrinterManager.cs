@@ -89,10 +89,18 @@ namespace JalvaTia.Lambda.Print
             set { printerSettings.Copies = value; }
         }
 
-        /// <summary>印刷可能範囲（1/100インチ）</summary>
+        /// <summary>印刷可能範囲（1/100インチ）。プリンタが範囲を返さないとき（Mono）は用紙全体です。</summary>
         public Rectangle PrintableRect
         {
-            get { return Rectangle.Truncate(printerSettings.DefaultPageSettings.PrintableArea); }
+            get
+            {
+                PageSettings page = printerSettings.DefaultPageSettings;
+                if (page.PrintableArea.IsEmpty)
+                {
+                    return new Rectangle(0, 0, page.PaperSize.Width, page.PaperSize.Height);
+                }
+                return Rectangle.Truncate(page.PrintableArea);
+            }
         }
 
         /// <summary>
