@@ -30,6 +30,7 @@ namespace JalvaTia.Lambda.Print
 		private ToolStripButton buttonPrev;
 		private ToolStripButton buttonNext;
 		private ToolStripLabel labelPage;
+		private ToolStripComboBox comboZoom;
 		private ToolStripButton buttonClose;
 
 		public HandPreviewDialog()
@@ -52,6 +53,7 @@ namespace JalvaTia.Lambda.Print
 
 		/// <summary>
 		/// 表示する文書です。設定するとプリンタの用紙・印刷範囲を文書に移してプレビューします。
+		/// 出力対象の決まっていない帳票は、その帳票の最初の出力対象（提出用など）の頁を表示します。
 		/// </summary>
 		public HandDocument Document
 		{
@@ -67,6 +69,13 @@ namespace JalvaTia.Lambda.Print
 					}
 					document.PrinterSettings = Printer.PrinterSettings;
 					document.PrintableRect = Printer.PrintableRect;
+					foreach (DrawClass dc in document.DrawClassList)
+					{
+						if (dc.TargetFlags == 0)
+						{
+							dc.TargetFlags = dc.Target.Target & -dc.Target.Target;
+						}
+					}
 				}
 				PreviewControl.Document = document;
 				PreviewControl.StartPage = 0;
@@ -101,6 +110,22 @@ namespace JalvaTia.Lambda.Print
 			ShowPageNo();
 		}
 
+		/// <summary>表示倍率：「全体」は頁全体が収まる倍率、ほかはその百分率です。</summary>
+		private void comboZoom_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			string text = comboZoom.Text.TrimEnd('%');
+			int percent;
+			if (int.TryParse(text, out percent))
+			{
+				PreviewControl.AutoZoom = false;
+				PreviewControl.Zoom = percent / 100.0;
+			}
+			else
+			{
+				PreviewControl.AutoZoom = true;
+			}
+		}
+
 		private void buttonClose_Click(object sender, EventArgs e)
 		{
 			this.Close();
@@ -116,6 +141,7 @@ namespace JalvaTia.Lambda.Print
 			this.buttonPrev = new System.Windows.Forms.ToolStripButton();
 			this.labelPage = new System.Windows.Forms.ToolStripLabel();
 			this.buttonNext = new System.Windows.Forms.ToolStripButton();
+			this.comboZoom = new System.Windows.Forms.ToolStripComboBox();
 			this.buttonClose = new System.Windows.Forms.ToolStripButton();
 			this.PreviewControl = new Infragistics.Win.Printing.UltraPrintPreviewControl();
 			this.ToolBar.SuspendLayout();
@@ -125,7 +151,7 @@ namespace JalvaTia.Lambda.Print
 			// 
 			this.ToolBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.ButtonPrintOut, this.ButtonPrintOption1, this.ButtonPrintOption2, this.ButtonPrintOption3,
-				this.buttonPrev, this.labelPage, this.buttonNext, this.buttonClose});
+				this.buttonPrev, this.labelPage, this.buttonNext, this.comboZoom, this.buttonClose});
 			this.ToolBar.Location = new System.Drawing.Point(0, 0);
 			this.ToolBar.Name = "ToolBar";
 			this.ToolBar.TabIndex = 0;
@@ -154,6 +180,15 @@ namespace JalvaTia.Lambda.Print
 			this.buttonNext.Name = "buttonNext";
 			this.buttonNext.Text = "次頁";
 			this.buttonNext.Click += new System.EventHandler(this.buttonNext_Click);
+			// 
+			// comboZoom
+			// 
+			this.comboZoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboZoom.Items.AddRange(new object[] { "全体", "50%", "75%", "100%", "150%", "200%" });
+			this.comboZoom.Name = "comboZoom";
+			this.comboZoom.SelectedIndex = 0;
+			this.comboZoom.ToolTipText = "表示倍率";
+			this.comboZoom.SelectedIndexChanged += new System.EventHandler(this.comboZoom_SelectedIndexChanged);
 			// 
 			// buttonClose
 			// 
