@@ -8,6 +8,9 @@ namespace JalvaTia.Shotoku35
 	/// <summary>
 	/// 確定申告書（第一表～第四表・付表・別表、KOA021～KOA029F、KOP003/011/012/021/022）の印刷です。
 	/// 帳票1枚ごとに、印刷データ（ShotokuPrn35.dll）の様式どおりに描画する DrawClassShinkoku を持ちます。
+	/// 申告書（KOA021）は、申告書の OCR 用紙（第一表 KOP011・第二表 KOP012、申告の種類により第三表・第四表）の後に
+	/// 給与支払者等別表（KOP003）・寄附金明細（KOP004・KOP005）・KOA080 を持ちます（申告書印刷は OCR 用紙を頁の順に、
+	/// 白紙印刷はそれぞれの帳票を選びます）。震災損失の第四表（KOA028）は KOA029F を続けます。
 	/// </summary>
 	class PrintShinkoku : PrintClass
 	{
@@ -19,13 +22,42 @@ namespace JalvaTia.Shotoku35
 		public PrintShinkoku(string id_, DataManager dm_)
 			: base(id_, dm_)
 		{
+			Table_KKIHON.SinkokuKind kind = Table_KKIHON.GetSinkokuKind(dm_);
 			if (id_ == "KOP021")
 			{
 				this.drawClasses.Add(new global::PrintShinkoku.DrawKOP021(id_, "ShotokuPrn35.dll", dm_));
 			}
+			else if (id_ == "KOA021")
+			{
+				foreach (string id in new string[] { "KOP011", "KOP012" })
+				{
+					this.drawClasses.Add(new DrawClassShinkoku(id, "ShotokuPrn35.dll", dm_));
+				}
+				switch (kind)
+				{
+					case Table_KKIHON.SinkokuKind.分離:
+						this.drawClasses.Add(new DrawClassShinkoku("KOA026", "ShotokuPrn35.dll", dm_));
+						break;
+					case Table_KKIHON.SinkokuKind.損失:
+					case Table_KKIHON.SinkokuKind.損失震災:
+						foreach (string id in kind == Table_KKIHON.SinkokuKind.損失 ? new string[] { "KOA027", "KOA028" } : new string[] { "KOA027", "KOA028", "KOA027F", "KOA028F", "KOA029F" })
+						{
+							this.drawClasses.Add(new DrawClassShinkoku(id, "ShotokuPrn35.dll", dm_));
+						}
+						break;
+				}
+				foreach (string id in new string[] { "KOP003", "KOP004", "KOP005", "KOA080" })
+				{
+					this.drawClasses.Add(new DrawClassShinkoku(id, "ShotokuPrn35.dll", dm_));
+				}
+			}
 			else
 			{
 				this.drawClasses.Add(new DrawClassShinkoku(id_, "ShotokuPrn35.dll", dm_));
+				if (id_ == "KOA028" && kind == Table_KKIHON.SinkokuKind.損失震災)
+				{
+					this.drawClasses.Add(new DrawClassShinkoku("KOA029F", "ShotokuPrn35.dll", dm_));
+				}
 			}
 		}
 	}
