@@ -26,6 +26,7 @@ namespace JalvaTia.Lambda
 			MenuEnableSetSub("ステータス変更", isDataAlive);
 			MenuEnableSetSub("メモ", isDataAlive);
 			MenuEnableSetSub("印刷", isDataAlive);
+			MenuEnableSetSub("白紙印刷", isDataAlive);
 			MenuEnableSetSub("出力", isDataAlive);
 			MenuEnableSetSub("すべて閉じる", this.MdiChildren.Length > 0);
 			ChangeSaveState();

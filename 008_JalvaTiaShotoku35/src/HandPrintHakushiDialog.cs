@@ -62,6 +62,7 @@ namespace JalvaTia.Lambda.Print
 		public HandPrintHakushiDialog()
 		{
 			InitializeComponent();
+			this.PrintMode = PrintMode.白紙;
 		}
 
 		#region 派生クラスで決めること

@@ -1381,16 +1381,19 @@ namespace JalvaTia.Lambda.Print {
 			}
 		}
 		/// <summary>
-		/// libgdiplus (Mono) places text in device pixels whatever the page unit, while shapes follow
-		/// the page unit; there the text rectangle is given in device pixels, so that text lands where
-		/// the page unit (millimetres) puts it.
+		/// libgdiplus (Mono) places text in device units whatever the page unit, while shapes follow
+		/// the page unit; there the text rectangle is given in device units, so that text lands where
+		/// the page unit (millimetres) puts it. The device unit is the pixel of the preview's page
+		/// image, and the point (1/72 inch) of the printer's page, whatever resolution it reports
+		/// (Mono's printer page has no visible bounds).
 		/// </summary>
 		private static RectangleF TextRange(Graphics canvas_, RectangleF range_) {
 			if (!IsDeviceText(canvas_)) {
 				return range_;
 			}
-			float x_ = canvas_.DpiX / 25.4f * canvas_.PageScale;
-			float y_ = canvas_.DpiY / 25.4f * canvas_.PageScale;
+			bool printer_ = canvas_.VisibleClipBounds.IsEmpty;
+			float x_ = (printer_ ? 72f : canvas_.DpiX) / 25.4f * canvas_.PageScale;
+			float y_ = (printer_ ? 72f : canvas_.DpiY) / 25.4f * canvas_.PageScale;
 			return new RectangleF(range_.X * x_, range_.Y * y_, range_.Width * x_, range_.Height * y_);
 		}
 		/// <summary>
