@@ -19,43 +19,21 @@ namespace ShotokuDemo.Tests
 	public class StartTests
 	{
 		[Fact]
-		public async Task MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
+		public void MainFormHasMenuToolsShowsOpeningPageAndClosesOnExit()
 		{
-			// CodeBase: the test output folder (Location may be a shadow copy without the program's files)
-			string exe = new Uri(typeof(StartTests).Assembly.CodeBase).LocalPath;
-			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"")
+			string[] lines = AppHarness.Run("");
+			Assert.Contains("opening", lines);
+			foreach (string tool in new[] { "開く", "保存", "印刷プレビュー", "終了" })
 			{
-				UseShellExecute = false,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = Path.GetDirectoryName(exe),
-			};
-			info.EnvironmentVariables["MONO_IOMAP"] = "all";
-			using (Process process = Process.Start(info))
-			{
-				Task<string> output = process.StandardOutput.ReadToEndAsync();
-				Task<string> errors = process.StandardError.ReadToEndAsync();
-				if (!process.WaitForExit(120000))
-				{
-					process.Kill();
-					Assert.Fail("the start did not end: " + await output + await errors);
-				}
-				string[] lines = (await output).Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
-				Assert.True(process.ExitCode == 0, await errors);
-				Assert.Contains("opening", lines);
-				foreach (string tool in new[] { "開く", "保存", "印刷プレビュー", "終了" })
-				{
-					Assert.Contains("tool " + tool, lines);
-				}
-				Assert.Contains("closed", lines);
+				Assert.Contains("tool " + tool, lines);
 			}
+			Assert.Contains("closed", lines);
 		}
 
 		/// <summary>
-		/// 別プロセスでの起動：オープニングページを閉じ、メニューバーの項目を書き出してから「終了」を選ぶ
+		/// 別プロセスでの起動 (AppHarness.Main)：オープニングページを閉じ、メニューバーの項目を書き出してから「終了」を選ぶ
 		/// </summary>
-		[STAThread]
-		public static int Main()
+		public static int Start()
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
