@@ -25,6 +25,7 @@ namespace JalvaTia.Lambda
 			MenuEnableSetSub("再計算", isWritable);
 			MenuEnableSetSub("ステータス変更", isDataAlive);
 			MenuEnableSetSub("メモ", isDataAlive);
+			MenuEnableSetSub("帳票メニューの設定", isDataAlive);
 			MenuEnableSetSub("印刷", isDataAlive);
 			MenuEnableSetSub("出力", isDataAlive);
 			MenuEnableSetSub("すべて閉じる", this.MdiChildren.Length > 0);
@@ -193,12 +194,13 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// メニュー項目の見出しを初期の文字列に戻し、有効/無効を設定します。
+		/// メニュー項目の有効/無効を設定し、無効（データなし）の時は見出しを初期の文字列に戻します
+		/// （データのある間はデータ情報ツールバーが値を付けた見出しのままです）。
 		/// </summary>
 		protected void MenuTextInitialize(string key_, string caption_, bool enabled_)
 		{
 			ToolBase tool = this.GetTool(key_);
-			if (tool != null)
+			if (tool != null && !enabled_)
 			{
 				tool.SharedProps.Caption = caption_;
 			}

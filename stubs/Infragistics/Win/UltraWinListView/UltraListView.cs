@@ -140,6 +140,8 @@ namespace Infragistics.Win.UltraWinListView
 
         public UltraListViewItem() { }
         public UltraListViewItem(object value) : this(value, null) { }
+        /// <summary>An item with the key (its value is set afterwards).</summary>
+        public UltraListViewItem(string key) : this(null, null) { Key = key; }
 
         public UltraListViewItem(object value, UltraListViewSubItem[] subItems)
         {
@@ -170,6 +172,7 @@ namespace Infragistics.Win.UltraWinListView
             if (Item == null) return;
             Item.Focused = true;
             Item.Selected = true;
+            Owner.SetActive(this);
         }
 
         /// <summary>Whether the item's text is being edited.</summary>
@@ -286,7 +289,7 @@ namespace Infragistics.Win.UltraWinListView
         public bool HotTracking { get; set; }
         public Appearance HotTrackingAppearance { get; set; }
         public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; }
+        public Appearance SelectedAppearance { get; set; } = new Appearance();
         public SelectionType SelectionType { get; set; }
     }
 
@@ -363,7 +366,7 @@ namespace Infragistics.Win.UltraWinListView
         /// <summary>The item that has the focus; setting it focuses and selects it.</summary>
         public UltraListViewItem ActiveItem
         {
-            get => FocusedItem != null ? Items.Of(FocusedItem) : null;
+            get => activeItem != null && activeItem.Owner == this ? activeItem : FocusedItem != null ? Items.Of(FocusedItem) : null;
             set => value?.Activate();
         }
 
@@ -432,6 +435,17 @@ namespace Infragistics.Win.UltraWinListView
         {
             base.OnSelectedIndexChanged(e);
             if (!updating) ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs(SelectedItems));
+            if (!updating && FocusedItem != null) SetActive(Items.Of(FocusedItem));
+        }
+
+        private UltraListViewItem activeItem;
+
+        /// <summary>An item that becomes the active one, by Activate or by the user's click, raises ItemActivated.</summary>
+        internal void SetActive(UltraListViewItem item)
+        {
+            if (item == null || item == activeItem) return;
+            activeItem = item;
+            ItemActivated?.Invoke(this, new ItemActivatedEventArgs(item));
         }
 
         protected override void OnItemActivate(EventArgs e)
@@ -457,7 +471,7 @@ namespace Infragistics.Win.UltraWinListView
             UltraListViewItem item = e.Item >= 0 && e.Item < base.Items.Count ? Items.Of(base.Items[e.Item]) : null;
             EditingItem = null;
             if (item == null) return;
-            var args = new ItemExitingEditModeEventArgs(item, e.Label);
+            var args = new ItemExitingEditModeEventArgs(item, e.Label ?? item.Text);
             if (CancelNextEdit) { args.ApplyChanges = false; CancelNextEdit = false; }
             ItemExitingEditMode?.Invoke(this, args);
             if (args.Cancel || !args.ApplyChanges || e.Label == null) e.CancelEdit = true;

@@ -316,11 +316,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 SharedProps p = t.SharedPropsInternal;
                 if (p.Shortcut == Shortcut.None || (Keys)p.Shortcut != key) continue;
                 if (!p.Enabled || !p.Visible) return false;
-                if (t is StateButtonTool state)
-                {
-                    if (state.OptionSetKey != null && state.Checked) RaiseToolClick(state);
-                    else state.Checked = !state.Checked;
-                }
+                if (t is StateButtonTool state) state.Checked = !state.Checked;
                 else if (!(t is PopupMenuTool) && !(t is LabelTool)) RaiseToolClick(t);
                 return true;
             }
@@ -608,11 +604,8 @@ namespace Infragistics.Win.UltraWinToolbars
                     };
                     break;
                 case StateButtonTool state:
-                    item.Click += (s, e) =>
-                    {
-                        if (state.OptionSetKey != null && state.Checked) { RaiseToolClick(state); return; }
-                        state.Checked = !state.Checked;
-                    };
+                    // A click toggles the tool, also in an option set (whose tools may all be up, as by default).
+                    item.Click += (s, e) => { state.Checked = !state.Checked; };
                     break;
                 case LabelTool _:
                     break;

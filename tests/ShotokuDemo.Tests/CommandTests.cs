@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinToolbars;
+using JalvaTia.Lambda;
+using JalvaTia.Shotoku35;
+using Xunit;
+
+namespace ShotokuDemo.Tests
+{
+	public class CommandTests
+	{
+		private static Func<bool> Shown<T>() where T : Form
+		{
+			return () => Application.OpenForms.OfType<T>().Any(f => f.Visible);
+		}
+
+		private static T Get<T>() where T : Form
+		{
+			return Application.OpenForms.OfType<T>().First(f => f.Visible);
+		}
+
+		private static string Caption(FormMain form, string key)
+		{
+			return form.Toolbars.Tools[key].SharedProps.Caption;
+		}
+
+		/// <summary>
+		/// ダイアログのツールバーで見出しが text で始まるボタンを押す
+		/// </summary>
+		private static void PressTool(Form dialog, string text)
+		{
+			ToolStripItem item = AppHarness.Find<ToolStrip>(dialog, t => t.Items.Cast<ToolStripItem>().Any(i => i.Text.StartsWith(text)))
+				.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(text));
+			dialog.BeginInvoke((Action)(() => item.PerformClick()));
+		}
+
+		public static IEnumerable<object> Explore(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			Console.WriteLine("formtools " + string.Join(" ", form.Toolbars.Tools.Cast<ToolBase>().Where(t => t.Key.Contains("_")).Select(t => t.Key)));
+			DataTable mm = ((FormMDIBase)form.ActiveMdiChild).D.T.Tables["MainMenu"];
+			Console.WriteLine("mainmenu rows " + mm?.Rows.Count + " cols " + string.Join(",", mm?.Columns.Cast<DataColumn>().Select(c => c.ColumnName + ":" + c.DataType.Name)));
+			foreach (DataRow r in mm.Select("KUBUN = 'KEISAN'")) Console.WriteLine("row " + string.Join("|", r.ItemArray));
+		}
+
+		static void Dump(ToolStripItemCollection items, string indent)
+		{
+			foreach (ToolStripItem i in items)
+			{
+				Console.WriteLine(indent + i.Text + " en=" + i.Enabled + " vis=" + i.Available);
+				if (i is ToolStripDropDownItem d) Dump(d.DropDownItems, indent + "  ");
+			}
+		}
+
+		public static IEnumerable<object> Memo(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			TextBox memo = AppHarness.Find<TextBox>(form.ActiveMdiChild, t => true);
+			memo.Focus();
+			memo.Text = "還付金は口座へ";
+			form.MdiChildren.OfType<Table_KKIHON>().First().Activate();
+			yield return null;
+			Console.WriteLine("memo field " + ((FormMDIBase)form.ActiveMdiChild).D["X_MEMO"].S);
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			yield return null;
+			Console.WriteLine("memo reopened " + AppHarness.Find<TextBox>(form.ActiveMdiChild, t => true).Text);
+		}
+
+		public static IEnumerable<object> Search(FormMain form)
+		{
+			foreach (string name in new[] { "見本", "存在しない名前" })
+			{
+				yield return AppHarness.Click(form, "開く");
+				yield return Shown<FormOpen>();
+				FormOpen open = Get<FormOpen>();
+				PressTool(open, "フィルタ");
+				yield return Shown<FormSearch>();
+				FormSearch f = Get<FormSearch>();
+				yield return null;
+				AppHarness.Find<Button>(f, b => b.Name == "buttonFilterAdd").PerformClick();
+				yield return null;
+				var lv = AppHarness.Find<Infragistics.Win.UltraWinListView.UltraListView>(f, c => true);
+				Console.WriteLine("lv items " + lv.Items.Count + " active " + lv.ActiveItem?.Key + " cur " + typeof(FormSearchBase).GetField("currentFilterItem", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Instance).GetValue(f));
+				AppHarness.Find<CheckBox>(f, c => c.Name == "checkGroupHojinName").Checked = true;
+				AppHarness.Find<ComboBox>(f, c => c.Name == "comboHojinName").SelectedItem = "次の値を含む";
+				AppHarness.Find<TextBox>(f, c => c.Name == "textHojinName").Text = name;
+				foreach (object step in AppHarness.Answer("フィルタ設定", "buttonOK")) yield return step;
+				yield return null;
+				DataGridView grid = AppHarness.Find<DataGridView>(open, g => true);
+				var uf = AppHarness.Find<UserControlDataList>(open, g => true).UserFilter;
+				Console.WriteLine("filter " + uf.CurrentFilterItem?.Caption + " " + string.Join(",", uf.CurrentFilterItem?.FilterDetails.Select(d => d.ITTagName + d.FilterType + d.CheckString) ?? new string[0]));
+				Console.WriteLine("search " + name + " " + grid.Rows.Count);
+				PressTool(open, "キャンセル");
+				yield return (Func<bool>)(() => !open.Visible);
+			}
+		}
+	
+		private static IEnumerable<object> OpenSample(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+		}
+
+		/// <summary>
+		/// 帳票メニュー（メニューバーのツール）と帳票ツリーにキーの帳票があるか
+		/// </summary>
+		private static string Listed(FormMain form, string key)
+		{
+			return "menu " + form.Toolbars.Tools.Exists(key) + " tree " + (form.TreeTyohyo.GetNodeByKey(key) != null);
+		}
+
+		private static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)
+		{
+			foreach (ToolStripItem i in items)
+			{
+				yield return i;
+				if (i is ToolStripDropDownItem d) foreach (ToolStripItem c in AllItems(d.DropDownItems)) yield return c;
+			}
+		}
+
+		public static IEnumerable<object> Windows(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			Console.WriteLine("tabbed " + form.ultraTabbedMdiManager1.Enabled + " " + form.ActiveMdiChild.WindowState + " tool " + ((StateButtonTool)form.Toolbars.Tools["タブ表示"]).Checked);
+			yield return AppHarness.Click(form, "タブ表示");
+			yield return (Func<bool>)(() => !form.ultraTabbedMdiManager1.Enabled);
+			yield return null;
+			Console.WriteLine("tabbed " + form.ultraTabbedMdiManager1.Enabled + " " + form.ActiveMdiChild.WindowState + " children " + form.MdiChildren.Length);
+			yield return AppHarness.Click(form, "タブ表示");
+			yield return (Func<bool>)(() => form.ultraTabbedMdiManager1.Enabled);
+			yield return null;
+			Console.WriteLine("tabbed " + form.ultraTabbedMdiManager1.Enabled + " " + form.ActiveMdiChild.WindowState + " children " + form.MdiChildren.Length);
+			yield return AppHarness.Click(form, "閉じる");
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 1);
+			Console.WriteLine("closed one, left " + form.ActiveMdiChild.GetType().Name);
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			yield return AppHarness.Click(form, "すべて閉じる");
+			foreach (object step in AppHarness.Answer("M70")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			yield return null;
+			Console.WriteLine("all closed, data open " + form.Toolbars.Tools["データを閉じる"].SharedProps.Enabled + ", forms " + Application.OpenForms.Count);
+		}
+
+		public static IEnumerable<object> MenuEdit(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			Console.WriteLine("before " + Listed(form, "KOB010_KEISAN") + " enabled " + form.Toolbars.Tools["帳票メニューの設定"].SharedProps.Enabled);
+			yield return AppHarness.Click(form, "帳票メニューの設定");
+			yield return Shown<FormMenuEdit>();
+			FormMenuEdit f = Get<FormMenuEdit>();
+			f.dataSet.Tables["MainMenu"].Select("ID = 'KOB010'")[0]["VISIBLE"] = false;
+			foreach (object step in AppHarness.Answer("帳票メニューの設定", "buttonOK")) yield return step;
+			yield return null;
+			Console.WriteLine("after " + Listed(form, "KOB010_KEISAN"));
+		}
+
+		public static IEnumerable<object> DataInfo(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			foreach (string key in new[] { "法人No", "法人名", "区分", "申告の種類", "青白区分", "事業年度", "マイナンバー状態" })
+			{
+				Console.WriteLine("bar " + Caption(form, key));
+			}
+			Console.WriteLine("青色決算書 " + Listed(form, "青色決算書") + " 収支内訳書 " + Listed(form, "収支内訳書"));
+			DataManager D = ((FormMDIBase)form.ActiveMdiChild).D;
+			D["X_KKIHON_T_1_23_1"].SC = "1";
+			yield return null;
+			Console.WriteLine("bar " + Caption(form, "青白区分"));
+			Console.WriteLine("青色決算書 " + Listed(form, "青色決算書") + " 収支内訳書 " + Listed(form, "収支内訳書"));
+			D["X_KKIHON_T_1_22_1"].SC = "2";
+			yield return null;
+			Console.WriteLine("bar " + Caption(form, "申告の種類"));
+		}
+	}
+}
