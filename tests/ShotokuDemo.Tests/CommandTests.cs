@@ -167,10 +167,19 @@ namespace ShotokuDemo.Tests
 			yield return AppHarness.Click(form, "帳票メニューの設定");
 			yield return Shown<FormMenuEdit>();
 			FormMenuEdit f = Get<FormMenuEdit>();
-			f.dataSet.Tables["MainMenu"].Select("ID = 'KOB010'")[0]["VISIBLE"] = false;
+			// 計算書・明細書の「表示しない帳票」の一覧で KOB010 を選び「追加 →」
+			MenuEditPanel keisan = AppHarness.Find<MenuEditPanel>(f, p => p.Name == "menuEditPanelKEISAN");
+			for (Control c = keisan; c != null; c = c.Parent)
+			{
+				if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+			}
+			yield return null;
+			ListBox hidden = keisan.Controls.OfType<ListBox>().First(l => l.Items.Cast<object>().Any(i => i.ToString() == "KOB010"));
+			hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == "KOB010");
+			keisan.Controls.OfType<Button>().First(b => b.Text.Contains("追加")).PerformClick();
 			foreach (object step in AppHarness.Answer("帳票メニューの設定", "buttonOK")) yield return step;
 			yield return null;
-			Console.WriteLine("after " + Listed(form, "KOB010_KEISAN"));
+			Console.WriteLine("after " + Listed(form, "KOB010_KEISAN") + " visible " + ((FormMDIBase)form.ActiveMdiChild).D.T.Tables["MainMenu"].Select("ID = 'KOB010'")[0]["VISIBLE"] + " change " + f.IsKEISANChange + " " + f.DialogResult);
 		}
 
 		public static IEnumerable<object> DataInfo(FormMain form)
@@ -189,6 +198,56 @@ namespace ShotokuDemo.Tests
 			D["X_KKIHON_T_1_22_1"].SC = "2";
 			yield return null;
 			Console.WriteLine("bar " + Caption(form, "申告の種類"));
+		}
+	
+		/// <summary>
+		/// デバッグメニューのツールを選び、開いた画面 T を待って中身を書き出し、閉じる
+		/// </summary>
+		private static IEnumerable<object> DebugTool<T>(FormMain form, string key, Func<T, string> show) where T : Form
+		{
+			yield return AppHarness.Click(form, key);
+			yield return Shown<T>();
+			T f = Get<T>();
+			yield return null;
+			Console.WriteLine(key + " " + show(f));
+			f.BeginInvoke((Action)(() => f.Close()));
+			yield return (Func<bool>)(() => !f.Visible);
+		}
+
+		private static string Grid(Form f, string column, string match)
+		{
+			DataGridView grid = AppHarness.Find<DataGridView>(f, g => true);
+			return grid.Rows.Count + " rows, " + grid.Rows.Cast<DataGridViewRow>().Count(r => (r.Cells[column].Value ?? "").ToString().Contains(match)) + " with " + match;
+		}
+
+		public static IEnumerable<object> DebugTools(FormMain form)
+		{
+			Console.WriteLine("debug menu " + form.Toolbars.Tools["デバッグ"].SharedProps.Visible);
+			foreach (object step in OpenSample(form)) yield return step;
+			foreach (object step in DebugTool<FormDebugLog>(form, "ログ", f => AppHarness.Find<DataGridView>(f, g => true).Rows.Count + " rows")) yield return step;
+			foreach (object step in DebugTool<FormDebugDataWatcher>(form, "データウォッチャー", f => Grid(f, "値", "見本　太郎"))) yield return step;
+			foreach (object step in DebugTool<RowDebugForm>(form, "RowDataMonitor", f => Grid(f, "項目", "KKIHON_T_1_5_1"))) yield return step;
+			foreach (object step in DebugTool<DebugDataCreateForm>(form, "ＤＢデータ作成", f => AppHarness.Find<ComboBox>(f, c => true).Items.Contains("KOB0601").ToString())) yield return step;
+			foreach (object step in DebugTool<MessageTester>(form, "MessageTest", f => f.Text)) yield return step;
+		}
+
+		public static IEnumerable<object> SaveModes(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			DataManager D = ((FormMDIBase)form.ActiveMdiChild).D;
+			yield return AppHarness.Click(form, "繰越変換モード");
+			yield return AppHarness.Click(form, "非圧縮");
+			yield return null;
+			Console.WriteLine("henkan " + D.IsHenkanMode + " compress " + D.IsCompress);
+			D["KKIHON_T_1_7_3"].SC = "4321";
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			string text = File.ReadAllText(D.FilePath);
+			Console.WriteLine("plain " + text.Contains("<Data compress=\"False\">") + " " + text.Contains("4321"));
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			foreach (object step in OpenSample(form)) yield return step;
+			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KKIHON_T_1_7_3"].S);
 		}
 	}
 }
