@@ -82,11 +82,12 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// 再計算の要否が変わった時：再計算が必要な間だけ「再計算」を表示します。
+		/// 再計算の要否が変わった時：再計算が必要な間だけ「再計算」（と再計算ツールバー）を表示します。
 		/// </summary>
 		protected void ChangeRecalcState(bool recalcButtonVisible_)
 		{
 			MenuVisibleSet("再計算", recalcButtonVisible_);
+			this.Toolbars.Toolbars["再計算ツールバー"].Visible = recalcButtonVisible_;
 		}
 
 		/// <summary>

@@ -249,5 +249,71 @@ namespace ShotokuDemo.Tests
 			foreach (object step in OpenSample(form)) yield return step;
 			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KKIHON_T_1_7_3"].S);
 		}
+	
+		public static IEnumerable<object> PrintSettings(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			DataManager D = ((FormMDIBase)form.ActiveMdiChild).D;
+			Console.WriteLine("印字設定 " + form.Toolbars.Tools["印字設定"].SharedProps.Enabled);
+			D["KKIHON_T_1_21_1"].SC = "準確";
+			// メニューの状態は入力画面が替わった時に作り直される：メモを開き、基本情報のタブに戻る
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			form.MdiChildren.OfType<Table_KKIHON>().First().Activate();
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (bool check in new[] { true, false })
+			{
+				yield return AppHarness.Click(form, "印字設定");
+				yield return Shown<Dialog_KIHON>();
+				Dialog_KIHON dialog = Get<Dialog_KIHON>();
+				CheckBox shimei = AppHarness.Find<CheckBox>(dialog, c => c.Name == "checkShimei_Junkaku");
+				Console.WriteLine("dialog " + dialog.Text + " 氏名 " + shimei.Checked);
+				shimei.Checked = check;
+				Button ok = AppHarness.Find<Button>(dialog, b => b.Name == "buttonOK");
+				dialog.BeginInvoke((Action)(() => ok.PerformClick()));
+				yield return (Func<bool>)(() => !dialog.Visible);
+				Console.WriteLine("kept " + D["KOF001_T_1_1_2"].S);
+			}
+		}
+	
+		public static IEnumerable<object> TrialLinks(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			foreach (string key in new[] { "減価償却データ連動", "魔法陣会計からデータ読込" })
+			{
+				yield return AppHarness.Click(form, key);
+				Form message = null;
+				yield return (Func<bool>)(() => (message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text.Contains("メッセージID"))) != null);
+				Console.WriteLine(key + " " + message.Text);
+				foreach (object step in AppHarness.Answer("メッセージID")) yield return step;
+			}
+			Console.WriteLine("会計データ連動 shown " + form.Toolbars.Tools["会計データ連動"].SharedProps.Visible);
+		}
+	
+		public static IEnumerable<object> Recalc(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			DataManager D = ((FormMDIBase)form.ActiveMdiChild).D;
+			D.T.Tables["KOB0601"].Rows[0]["C7"] = 6000000m;
+			yield return null;
+			Console.WriteLine("realtime " + D["KOB060_T_1_1_1"].S + " button " + form.Toolbars.Toolbars["再計算ツールバー"].Visible + "/" + form.Toolbars.Tools["再計算"].SharedProps.Visible);
+			yield return AppHarness.Click(form, "設定");
+			yield return Shown<FormOptionSetting>();
+			FormOptionSetting options = Get<FormOptionSetting>();
+			AppHarness.Find<CheckBox>(options, c => c.Name == "ultraCheckRealTimeCalc").Checked = false;
+			Button ok = AppHarness.Find<Button>(options, b => b.Name == "buttonOK");
+			options.BeginInvoke((Action)(() => ok.PerformClick()));
+			yield return (Func<bool>)(() => !options.Visible);
+			D.T.Tables["KOB0601"].Rows[0]["C7"] = 7000000m;
+			yield return null;
+			Console.WriteLine("allcalc " + D.AllCalculate + " " + D["KOB060_T_1_1_1"].S);
+			D.T.Tables["KOB0601"].Rows[0]["C7"] = 7500000m;
+			yield return null;
+			ToolStripItem recalc = AppHarness.Find<ToolStrip>(form, t => t.Text == "再計算ツールバー")?.Items.Cast<ToolStripItem>().FirstOrDefault();
+			Console.WriteLine("deferred " + D["KOB060_T_1_1_1"].S + " button " + form.Toolbars.Toolbars["再計算ツールバー"].Visible + "/" + form.Toolbars.Tools["再計算"].SharedProps.Visible + " item " + recalc?.Text + " " + recalc?.Available);
+			recalc?.PerformClick();
+			yield return null;
+			Console.WriteLine("recalculated " + D["KOB060_T_1_1_1"].S + " button " + form.Toolbars.Toolbars["再計算ツールバー"].Visible + "/" + form.Toolbars.Tools["再計算"].SharedProps.Visible);
+		}
 	}
 }
