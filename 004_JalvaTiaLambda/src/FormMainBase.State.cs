@@ -27,6 +27,7 @@ namespace JalvaTia.Lambda
 			MenuEnableSetSub("メモ", isDataAlive);
 			MenuEnableSetSub("帳票メニューの設定", isDataAlive);
 			MenuEnableSetSub("印刷", isDataAlive);
+			MenuEnableSetSub("白紙印刷", isDataAlive);
 			MenuEnableSetSub("出力", isDataAlive);
 			MenuEnableSetSub("すべて閉じる", this.MdiChildren.Length > 0);
 			ChangeSaveState();
