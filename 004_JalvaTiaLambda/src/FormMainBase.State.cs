@@ -246,11 +246,13 @@ namespace JalvaTia.Lambda
 		protected bool IsSelectComboBox { get; private set; }
 
 		/// <summary>
-		/// 入力中のセルがコンボボックスかどうかが変わった時：状態を覚えます（貼り付けの可否はセルの編集状態が決めます）。
+		/// 入力中のセルがコンボボックスかどうかが変わった時：状態を覚え、選択リストのセルの間だけ「項目の編集」を使えるようにします
+		/// （貼り付けの可否はセルの編集状態が決めます）。
 		/// </summary>
 		protected void ChangeSelectComboBox(bool isComboBox_)
 		{
 			IsSelectComboBox = isComboBox_;
+			MenuEnableSetSub("項目の編集", isComboBox_);
 		}
 
 		/// <summary>

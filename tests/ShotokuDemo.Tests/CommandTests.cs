@@ -158,7 +158,7 @@ namespace ShotokuDemo.Tests
 		/// </summary>
 		private static IEnumerable<object> Press(Form dialog, string button)
 		{
-			Button b = AppHarness.Find<Button>(dialog, x => x.Name == button);
+			Button b = AppHarness.Find<Button>(dialog, x => x.Name == button || x.Text == button);
 			dialog.BeginInvoke((Action)(() => b.PerformClick()));
 			yield return (Func<bool>)(() => dialog.IsDisposed);
 		}
