@@ -199,7 +199,7 @@ namespace JalvaTia.MyNumberAPI
             }
             else
             {
-                return linkD.ServerNameTest + API_ADDRESS;
+                return linkD.ServerNameProduction + API_ADDRESS;
             }
         }
 
