@@ -51,6 +51,9 @@ namespace JalvaTia.MahoujinCipher
 
         private MessageManager messageMan;
 
+        /// <summary>OK ボタンの処理の後に OK で閉じるか</summary>
+        private bool isOKPending = false;
+
         protected Infragistics.Win.Misc.UltraLabel titleLabel;
         protected Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
         protected Button buttonOK;
@@ -125,10 +128,35 @@ namespace JalvaTia.MahoujinCipher
         }
 
         /// <summary>
+        /// 画面の結果。OKボタンの処理で None（または他の結果）にされたら OK では閉じない
+        /// （Mono では OK を設定した時点で閉じる処理が始まり、後から None にしても戻らないため、
+        /// OK はボタンの処理を終えてから設定する）
+        /// </summary>
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set
+            {
+                this.isOKPending = false;
+                base.DialogResult = value;
+            }
+        }
+
+        /// <summary>
         /// OKボタンクリック
         /// </summary>
         protected virtual void buttonOK_Click(object sender, EventArgs e)
         {
+        }
+
+        private void buttonOK_Clicked(object sender, EventArgs e)
+        {
+            this.isOKPending = true;
+            buttonOK_Click(sender, e);
+            if (this.isOKPending)
+            {
+                base.DialogResult = DialogResult.OK;
+            }
         }
 
         /// <summary>
@@ -210,12 +238,11 @@ namespace JalvaTia.MahoujinCipher
             // buttonOK
             // 
             this.buttonOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.buttonOK.DialogResult = DialogResult.OK;
             this.buttonOK.Location = new Point(262, 418);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new Size(105, 32);
             this.buttonOK.Text = "&OK";
-            this.buttonOK.Click += new EventHandler(this.buttonOK_Click);
+            this.buttonOK.Click += new EventHandler(this.buttonOK_Clicked);
             // 
             // buttonCancel
             // 
