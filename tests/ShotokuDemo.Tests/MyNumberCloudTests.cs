@@ -55,8 +55,11 @@ namespace ShotokuDemo.Tests
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
+				RedirectStandardError = true,
 			};
-			return Process.Start(info);
+			Process process = Process.Start(info);
+			process.BeginErrorReadLine();
+			return process;
 		}
 
 		/// <summary>
