@@ -70,6 +70,7 @@ namespace Infragistics.Win.UltraWinDataSource
                 if (c.DefaultValue != null) dc.DefaultValue = c.DefaultValue;
                 band.Table.Columns.Add(dc);
             }
+            band.Source?.RaiseColumnsChanged();
         }
 
         /// <summary>Adds designer-made columns (UltraDataColumn objects or keys).</summary>
@@ -87,6 +88,7 @@ namespace Infragistics.Win.UltraWinDataSource
             List.Clear();
             band.Table.Rows.Clear();
             band.Table.Columns.Clear();
+            band.Source?.RaiseColumnsChanged();
         }
     }
 
@@ -100,6 +102,7 @@ namespace Infragistics.Win.UltraWinDataSource
         }
 
         internal DataTable Table { get; }
+        internal UltraDataSource Source { get; set; }
 
         public override string Key
         {
@@ -200,7 +203,7 @@ namespace Infragistics.Win.UltraWinDataSource
     {
         public UltraDataSource()
         {
-            Band = new UltraDataBand("Band 0");
+            Band = new UltraDataBand("Band 0") { Source = this };
             Rows = new UltraDataRowsCollection(this);
         }
 
@@ -211,6 +214,10 @@ namespace Infragistics.Win.UltraWinDataSource
         internal bool ReadOnly { get; set; }
         internal bool AllowAdd { get; set; } = true;
         internal bool AllowDelete { get; set; } = true;
+
+        /// <summary>Raised when the band's columns change, so that a grid bound to this source shows them.</summary>
+        internal event EventHandler ColumnsChanged;
+        internal void RaiseColumnsChanged() => ColumnsChanged?.Invoke(this, EventArgs.Empty);
 
         public bool ContainsListCollection => false;
 

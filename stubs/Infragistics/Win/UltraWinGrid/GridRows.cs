@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinDataSource;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -55,8 +56,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>The data source's object of this row (a DataRowView for a DataTable).</summary>
-        public object ListObject => GridRow.DataBoundItem;
+        /// <summary>The data source's object of this row (a DataRowView for a DataTable, the UltraDataRow for an UltraDataSource).</summary>
+        public object ListObject => Grid.DataSource is UltraDataSource uds && GridRow.DataBoundItem is DataRowView v
+            ? uds.Rows.Wrap(v.Row) : GridRow.DataBoundItem;
 
         public bool Selected { get => GridRow.Selected; set => GridRow.Selected = value; }
         /// <summary>Whether this is the active row; setting true activates it.</summary>
@@ -145,7 +147,18 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 object v = value ?? DBNull.Value;
-                if (IsInEditMode) Grid.EndEdit();
+                // While the cell is edited, its editor takes the value and the editing goes on; the cell
+                // takes it when the editing ends.
+                if (IsInEditMode && Grid.EditingControl != null)
+                {
+                    string text = v is DBNull ? "" : v.ToString();
+                    if (Grid.EditingControl.Text != text)
+                    {
+                        Grid.EditingControl.Text = text;
+                        if (Box != null) Box.SelectionStart = text.Length;
+                    }
+                    return;
+                }
                 GridCell.Value = v;
             }
         }
