@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
@@ -13,72 +12,69 @@ using Xunit;
 namespace ShotokuDemo.Tests
 {
 	/// <summary>
-	/// マイナンバー入力（メニュー MNUMIN）：納税者と家族の行に番号を入れる（区切りの - は除かれる）。検査用数字の誤りは断られ、
-	/// 体験版では保存できない（M95）。画面はタイマーで操作する。
+	/// マイナンバー入力（メニュー マイナンバー > MNUMIN）：見本を開き、納税者と家族の行に番号を入れる（区切りの - は除かれる）。
+	/// 検査用数字の誤りは断られ（M135）、体験版では保存できない（M95）。
 	/// </summary>
 	public class MyNumberInputTests
 	{
 		[Fact]
 		public void InputListsTaxpayerAndFamilyChecksTheDigitAndTheTrialDoesNotSave()
 		{
-			List<string> messages = new List<string>();
-			List<string> rows = new List<string>();
-			string[] numbers = null;
-			using (FormMain form = new FormMain())
-			{
-				DataManager D = (DataManager)typeof(FormMainBase).GetField("_dataManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-				form.configManager = ConfigManager.GetInstance();
-				// 起動時 (FormMain_Load) と同じく、帳票メニューの表をデータに入れる
-				MainMenuDataSet menu = new MainMenuDataSet();
-				menu.ReadXml(typeof(FormMain).Assembly.GetManifestResourceStream("JalvaTia.Shotoku35.MenuData.xml"));
-				D.T.Tables.Add(menu.Tables["MainMenu"].Copy());
-				D["X_NOZEISHANM"].SS = "見本　太郎";
-				D["KKIHON_T_2_1_2"].SS = "見本　花子";
-				D["KKIHON_T_2_2_2"].SS = "妻";
-				// 開いたデータでは画面が DataChange を受ける。ここでは画面が無いので、項目の変更を知らせない
-				D.InvokeEvent = false;
-				D.Modified = false;
-				int step = 0, ticks = 0;
-				Timer timer = new Timer { Interval = 100 };
-				timer.Tick += (s, e) =>
-				{
-					MessageBase message = Application.OpenForms.OfType<MessageBase>().FirstOrDefault();
-					if (message != null)
-					{
-						messages.Add(message.ID);
-						message.BeginInvoke((Action)message.Close);
-						return;
-					}
-					FormMynumberShotoku input = Application.OpenForms.OfType<FormMynumberShotoku>().FirstOrDefault();
-					if (input == null || !input.Visible) return;
-					MynumberGrid grid = (MynumberGrid)input.Controls.Find("mynumberGrid1", true)[0];
-					if (++ticks > 300 || step == 4)
-					{
-						numbers = grid.Uds.Rows.Select(r => r["Number"] + "/" + r["Bikou"]).ToArray();
-						input.BeginInvoke((Action)input.Close);
-						return;
-					}
-					// 番号を打ち込んで Enter（一人目は正しい番号、二人目は検査用数字の誤り）、最後に保存
-					if (step == 0) rows.AddRange(grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["shimei"].Text + " " + r.Cells["zokugara"].Text));
-					int row = step++;
-					// メッセージが出ても次の Tick が来るように、操作は後から行う
-					if (row < 2) input.BeginInvoke((Action)(() =>
-					{
-						grid.Rows[row].Cells["Number"].Activate();
-						grid.PerformAction(UltraGridAction.EnterEditMode);
-						grid.EditingControl.Text = row == 0 ? "1234-5678-9018" : "123456789010";
-						grid.PerformAction(UltraGridAction.ExitEditMode);
-					}));
-					else if (row == 3) input.BeginInvoke((Action)((Button)input.Controls.Find("buttonSave", true)[0]).PerformClick);
-				};
-				timer.Start();
-				form.TyouhyouShow("MNUMIN_MYNUM", "マイナンバー入力");
-				timer.Dispose();
-			}
-			Assert.Equal(new[] { "見本　太郎 本人", "見本　花子 妻" }, rows);
+			string[] lines = AppHarness.Run("MyNumberInputTests.EnterNumbers");
+			Assert.Contains("row 見本　太郎 本人", lines);
+			Assert.Contains("row 見本　花子 妻", lines);
+			Assert.Contains("number 123456789018/", lines);
 			// 誤った番号は取り込まれず（入力中のまま）、エラー情報が付く
-			Assert.Equal(new[] { "123456789018/", "/番号誤り" }, numbers);
-			Assert.Equal(new[] { "M135", "M95" }, messages);
+			Assert.Contains("number /番号誤り", lines);
+			Assert.Contains("message M135", lines);
+			Assert.Contains("message M95", lines);
+		}
+
+		public static IEnumerable<object> EnterNumbers(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			// 基本情報の家族に一人入れ、保存してから（マイナンバー入力の前に保存を求められるため）入力を開く
+			FormMDIBase kihon = (FormMDIBase)form.ActiveMdiChild;
+			kihon.D["KKIHON_T_2_1_2"].SC = "見本　花子";
+			kihon.D["KKIHON_T_2_2_2"].SC = "妻";
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			// メニューの項目を選んだ時と同じ処理（開いた見本ではメニューの表が空で、項目がまだ出ないため）
+			form.BeginInvoke((Action)(() => form.TyouhyouShow("MNUMIN_MYNUM", "MNUMIN")));
+			FormMynumberShotoku input = null;
+			yield return (Func<bool>)(() => (input = Application.OpenForms.OfType<FormMynumberShotoku>().FirstOrDefault(f => f.Visible)) != null);
+			MynumberGrid grid = (MynumberGrid)input.Controls.Find("mynumberGrid1", true)[0];
+			foreach (UltraGridRow row in grid.Rows) Console.WriteLine("row " + row.Cells["shimei"].Text + " " + row.Cells["zokugara"].Text);
+			// 番号を打ち込んで入力を終える（一人目は正しい番号、二人目は検査用数字の誤り）
+			foreach (string number in new[] { "1234-5678-9018", "123456789010" })
+			{
+				int index = number.Length > 12 ? 0 : 1;
+				input.BeginInvoke((Action)(() =>
+				{
+					grid.Rows[index].Cells["Number"].Activate();
+					grid.PerformAction(UltraGridAction.EnterEditMode);
+					grid.EditingControl.Text = number;
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+				}));
+				yield return null;
+			}
+			foreach (object step in Messages()) yield return step;
+			input.BeginInvoke((Action)((Button)input.Controls.Find("buttonSave", true)[0]).PerformClick);
+			foreach (object step in Messages()) yield return step;
+			foreach (string number in grid.Uds.Rows.Select(r => r["Number"] + "/" + r["Bikou"])) Console.WriteLine("number " + number);
+			input.BeginInvoke((Action)input.Close);
+			yield return (Func<bool>)(() => !input.Visible);
+		}
+
+		/// <summary>出ているメッセージの ID を書き出して閉じる</summary>
+		private static IEnumerable<object> Messages()
+		{
+			MessageBase message = null;
+			yield return (Func<bool>)(() => (message = Application.OpenForms.OfType<MessageBase>().FirstOrDefault(f => f.Visible)) != null);
+			Console.WriteLine("message " + message.ID);
+			message.BeginInvoke((Action)message.Close);
+			yield return (Func<bool>)(() => !message.Visible);
 		}
 	}
 }
