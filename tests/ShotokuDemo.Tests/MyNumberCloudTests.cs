@@ -42,6 +42,8 @@ namespace ShotokuDemo.Tests
 
 		public void Dispose()
 		{
+			ConfigManager.GetInstance().Setting.IsDebugMode = false;
+			ConfigManager.GetInstance().Setting.CloudURL = "";
 			try { server.Kill(); } catch { }
 			server.Dispose();
 			try { Directory.Delete(dir, true); } catch { }
