@@ -250,26 +250,9 @@ namespace JalvaTia.Lambda
 
         /// <summary>
         /// 表示変更、算出取りやめ、再計算 のときに呼ばれます。
-        /// 開いているデータの全計算をして、再計算の要否（再計算ボタン）を戻し、入力画面を描き直します。
         /// </summary>
         public virtual void RecalculationProc()
         {
-            if (!_dataManager.IsDataAlive || _dataManager.IsReadOnly || _dataManager.calculateAllExecute == null)
-            {
-                return;
-            }
-            _dataManager.AllCalculate = true;
-            _dataManager.InvokeEvent = false;
-            try
-            {
-                _dataManager.calculateAllExecute(_dataManager, new EventArgs());
-            }
-            finally
-            {
-                _dataManager.InvokeEvent = true;
-            }
-            _dataManager.ReCalcEnd();
-            RedrawMDIChildren();
         }
 
         /// <summary>

@@ -787,6 +787,31 @@ namespace JalvaTia.Shotoku35
         }
         #endregion
 
+        #region 再計算
+        /// <summary>
+        /// 再計算：開いているデータの全計算をして、再計算の要否（再計算ボタン）を戻し、入力画面を描き直します。
+        /// </summary>
+        public override void RecalculationProc()
+        {
+            if (!_dataManager.IsDataAlive || _dataManager.IsReadOnly || _dataManager.calculateAllExecute == null)
+            {
+                return;
+            }
+            _dataManager.AllCalculate = true;
+            _dataManager.InvokeEvent = false;
+            try
+            {
+                _dataManager.calculateAllExecute(_dataManager, new EventArgs());
+            }
+            finally
+            {
+                _dataManager.InvokeEvent = true;
+            }
+            _dataManager.ReCalcEnd();
+            RedrawMDIChildren();
+        }
+        #endregion
+
     }
 
 
