@@ -83,14 +83,6 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => Column(D, "KOE0701", 2) == "0,3000");
 			Console.WriteLine("inserted " + Column(D, "KOE0701", 2) + " total " + D["KOE070_T_1_1_1"].C);
 
-			// 電子申告データエラーチェックは入力画面でなくチェックの画面を開く
-			yield return Entry(form, "(&5)電子申告", "DCHECK_DENSHI");
-			FormSchemaCheck check = null;
-			yield return (Func<bool>)(() => (check = Application.OpenForms.OfType<FormSchemaCheck>().FirstOrDefault()) != null && check.Visible);
-			Console.WriteLine("check " + check.Text);
-			check.BeginInvoke((Action)(() => check.Close()));
-			yield return (Func<bool>)(() => !check.Visible);
-
 			yield return AppHarness.Click(form, "保存");
 			foreach (object step in AppHarness.Answer("M13")) yield return step;
 			yield return AppHarness.Click(form, "データを閉じる");
@@ -99,6 +91,14 @@ namespace ShotokuDemo.Tests
 			foreach (object step in AppHarness.Open(form)) yield return step;
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
 			Console.WriteLine("reopened " + Column(((FormMDIBase)form.ActiveMdiChild).D, "KOE0701", 2));
+
+			// 電子申告データエラーチェックは入力画面でなくチェックの画面を開く
+			yield return Entry(form, "(&5)電子申告", "DCHECK_DENSHI");
+			FormSchemaCheck check = null;
+			yield return (Func<bool>)(() => (check = Application.OpenForms.OfType<FormSchemaCheck>().FirstOrDefault()) != null && check.Visible);
+			Console.WriteLine("check " + check.Text);
+			check.BeginInvoke((Action)(() => check.Close()));
+			yield return (Func<bool>)(() => !check.Visible);
 		}
 
 		public static IEnumerable<object> Tools(FormMain form)
