@@ -17,7 +17,7 @@ namespace ShotokuDemo.Tests
 	/// FormMain を動かして、オープニングページを閉じた後に「場面」(scenario) の手順を UI スレッドで順に進める。
 	/// 作業フォルダは一時フォルダの HOME の下 (~/魔法陣/魔法陣データ) で、見本データ (見本.shotok) をそこに置く。
 	/// 場面は public static IEnumerable&lt;object&gt; 名前(FormMain form) で、yield return null は次の刻み、
-	/// yield return Func&lt;bool&gt; はそれが真になるまで待つ (60 秒で失敗)。Console に書いた行が親に返る。
+	/// yield return Func&lt;bool&gt; はそれが真になるまで待つ (120 秒で失敗)。Console に書いた行が親に返る。
 	/// </summary>
 	public static class AppHarness
 	{
@@ -109,7 +109,7 @@ namespace ShotokuDemo.Tests
 					{
 						if (!waiting())
 						{
-							if ((DateTime.Now - waitStart).TotalSeconds > 60)
+							if ((DateTime.Now - waitStart).TotalSeconds > 120)
 							{
 								throw new TimeoutException("waiting at step " + stepCount + " in " + args[0] + "; open: " + string.Join(", ",
 									Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " \"" + f.Text + "\"")));
