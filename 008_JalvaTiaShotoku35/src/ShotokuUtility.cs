@@ -17,11 +17,12 @@ namespace JalvaTia.Shotoku35
     {
         /// <summary>
         /// 行単位で編集する帳票の行定義（帳票ID → 要素１、要素２の一覧、最初の行、最後の行）
-        /// 基本情報は扶養親族（３～１２行目）の欄
+        /// 基本情報は扶養親族（３～１２行目）の欄、第四表は事業専従者（１～１０行目）の欄
         /// </summary>
         private static readonly Dictionary<string, RowBlock> rowBlocks = new Dictionary<string, RowBlock>()
         {
             { "KKIHON", new RowBlock(2, 1, 27, 3, 3 + 10 - 1) },
+            { "KOA025", new RowBlock(3, 1, 14, 1, 10) },
         };
 
         /// <summary>

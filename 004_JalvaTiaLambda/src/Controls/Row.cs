@@ -158,6 +158,11 @@ namespace JalvaTia.Lambda.Controls
 					{
 						value[cell.FieldName].A = cell.Attribute;
 					}
+					if (cell != null && (cell.ControlType == CellControl.CheckBox || cell.ControlType == CellControl.RadioButton))
+					{
+						// フォーカスが来る前に、チェックボックス・ラジオボタンに項目を渡しておく
+						this.ShowCheckControl(cell);
+					}
 				}
 			}
 		}
