@@ -74,6 +74,26 @@ namespace ShotokuDemo.Tests
 			foreach (Infragistics.Win.UltraWinTree.UltraTreeNode c in n.Nodes) DumpNode(c, indent + "  ");
 		}
 
+		public static IEnumerable<object> Type(FormMain form)
+		{
+			Application.ThreadException += (s, e) => Console.WriteLine("THREAD " + e.Exception);
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			form.TyouhyouShow("KOA024_SINKOKU", "KOA024");
+			FormMDIBase mdi = null;
+			yield return (Func<bool>)(() => (mdi = form.ActiveMdiChild as FormMDIBase) != null && mdi.Name == "KOA024_SINKOKU");
+			DataManager D = mdi.D;
+			Console.WriteLine("before " + D["KOA024_T_3_2_1"].S + " " + D["KOA024_T_10_1_3"].S + " " + D["KOA021_T_2_1_6"].S);
+			mdi.MoveFieldNo("KOA024_T_3_2_1");
+			yield return null;
+			laTextBox box = mdi.Row.Editor as laTextBox;
+			Console.WriteLine("editor " + (box == null ? "none" : box.Name + " " + box.GetFldNo() + " [" + box.Text + "]"));
+			box.Text = "700000";
+			box.LeaveCell();
+			for (int i = 0; i < 20; i++) yield return null;
+			Console.WriteLine("after " + D["KOA024_T_3_2_1"].S + " " + D["KOA024_T_10_1_3"].S + " " + D["KOA021_T_2_1_6"].S + " inv " + D.InvokeEvent);
+		}
+
 		public static IEnumerable<object> Survey(FormMain form)
 		{
 			Application.ThreadException += (s, e) => Console.WriteLine("THREAD " + e.Exception);
