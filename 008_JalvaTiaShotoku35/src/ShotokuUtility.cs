@@ -130,7 +130,7 @@ namespace JalvaTia.Shotoku35
         }
 
         /// <summary>
-        /// 帳票の最後の行に入力があるかを返します
+        /// 帳票の最後の行に入力があるかを返します（入力する項目だけを見る。計算の項目は行が空でも値を持つ）
         /// </summary>
         /// <param name="tableName_">帳票ID</param>
         /// <param name="D">対象データ</param>
@@ -139,7 +139,8 @@ namespace JalvaTia.Shotoku35
             foreach (string fieldNo in GetRowFieldNo(tableName_, GetLastElm3(tableName_)))
             {
                 string value = D[fieldNo].S;
-                if (value != "" && value != "0")
+                FieldAttribute atr = D[fieldNo].A;
+                if ((atr == FieldAttribute.入力 || atr == FieldAttribute.上書入力) && value != "" && value != "0")
                 {
                     return true;
                 }

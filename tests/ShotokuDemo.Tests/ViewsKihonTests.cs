@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTree;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku35;
@@ -10,127 +12,203 @@ using Xunit;
 namespace ShotokuDemo.Tests
 {
 	/// <summary>
-	/// 基本情報・申告書の入力帳票
+	/// 基本情報・申告書の入力帳票：帳票メニュー（メニューバー・帳票メニューのツリー）から開くと見本の値を表示し、
+	/// 入力した値は計算と保存に届き、扶養親族・事業専従者の行は行の編集で動く。
 	/// </summary>
 	public class ViewsKihonTests
 	{
-		private static readonly string[] Ids = {
-			"KKIHON_KIHON", "KOA211_KIHON", "KZDAIA_KIHON", "KZDAIS_KIHON", "KZDAIZ_KIHON", "KZDAZA_KIHON", "KZKIHO_KIHON",
-			"KZKSA1_KIHON", "KZKSA2_KIHON", "KZKZA1_KIHON", "KZKZA2_KIHON", "KZTMP1_KIHON", "KZTMP2_KIHON", "KZTMZ1_KIHON", "KZTMZ2_KIHON",
-			"KOA021_SINKOKU", "KOA022_SINKOKU", "KOA023_SINKOKU", "KOA024_SINKOKU", "KOA025_SINKOKU", "KOA026_SINKOKU", "KOA027_SINKOKU",
-			"KOA028_SINKOKU", "KOA080_SINKOKU", "KOA128_SINKOKU", "KOB670_SINKOKU", "TEZ310_SINKOKU" };
+		private static readonly string[] Keys = {
+			"KKIHON_KIHON", "KOA211_KIHON", "KZKIHO_KIHON", "KZDAIS_KIHON", "KZDAIZ_KIHON", "KZTMP1_KIHON", "KZTMZ1_KIHON",
+			"KZTMP2_KIHON", "KZTMZ2_KIHON", "KZDAIA_KIHON", "KZDAZA_KIHON", "KZKSA1_KIHON", "KZKZA1_KIHON", "KZKSA2_KIHON",
+			"KZKZA2_KIHON", "KOA021_SINKOKU", "KOA022_SINKOKU", "KOA023_SINKOKU", "KOA080_SINKOKU", "KOA024_SINKOKU",
+			"KOA025_SINKOKU", "KOA026_SINKOKU", "KOA027_SINKOKU", "KOA028_SINKOKU", "KOA128_SINKOKU", "KOB670_SINKOKU",
+			"TEZ310_SINKOKU" };
+
+		[Fact]
+		public void EveryFormOpensFromTheFormMenuAndShowsTheSample()
+		{
+			string[] lines = AppHarness.Run("ViewsKihonTests.OpenEach");
+			Assert.DoesNotContain(lines, l => l.StartsWith("THREAD "));
+			foreach (string key in Keys)
+			{
+				Assert.Contains(lines, l => l.StartsWith("open " + key + " "));
+			}
+			Assert.Contains("heading KZJOHO_KIHON opens nothing", lines);
+			Assert.Contains("KKIHON_KIHON 見本　太郎 radio 0 checked 0", lines);
+			Assert.Contains("KOA025_SINKOKU 5000000", lines);
+			Assert.Contains("clicked 白色 1", lines);
+		}
+
+		[Fact]
+		public void AnAmountTypedIntoTheDeductionsReachesTheTotalsAndSurvivesSaveAndReopen()
+		{
+			string[] lines = AppHarness.Run("ViewsKihonTests.TypeSaveReopen");
+			Assert.Contains("before 650000 total 1130000", lines);
+			Assert.Contains("after 700000 total 1180000", lines);
+			Assert.Contains("reopened 700000", lines);
+		}
+
+		[Fact]
+		public void DependantAndFamilyEmployeeLinesMoveInsertCopyAndDelete()
+		{
+			string[] lines = AppHarness.Run("ViewsKihonTests.EditRows");
+			Assert.Contains("KKIHON 下へ移動 二郎/一郎//", lines);
+			Assert.Contains("KKIHON 行の挿入 /二郎/一郎/", lines);
+			Assert.Contains("KKIHON 行の貼付け 二郎/二郎/一郎/", lines);
+			Assert.Contains("KKIHON 行の削除 二郎/一郎//", lines);
+			Assert.Contains("KKIHON 上へ移動 一郎/二郎//", lines);
+			Assert.Contains("KOA025 下へ移動 /専従　花子/", lines);
+		}
 
 		/// <summary>
-		/// ツールバーのボタン（キー toolKey）を押す
+		/// メニューバーにある帳票はそこから、ない帳票は帳票メニューのツリーから開く
 		/// </summary>
-		private static Func<bool> ToolClick(FormMain form, string toolKey)
+		private static IEnumerable<object> Show(FormMain form, string key)
 		{
-			return () =>
+			yield return (Func<bool>)(() => AllNodes(form.TreeTyohyo.Nodes).Any(n => n.Key == key));
+			if (form.Toolbars.Tools[key].SharedProps.Visible)
 			{
-				string caption = form.Toolbars.Tools[toolKey].SharedProps.Caption;
-				ToolStripItem item = AllStrips(form).SelectMany(t => t.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == caption && i.Visible);
-				if (item == null) { foreach (ToolStripItem i in AllStrips(form).SelectMany(t => t.Items.Cast<ToolStripItem>())) Console.WriteLine("ITEM [" + i.Text + "] " + i.Visible + " " + i.Enabled + " " + i.GetType().Name); }
-				if (item == null || !item.Enabled) return false;
+				// メニューバーの「(1)基本情報」「(2)申告書」を開いて、帳票の名前を選ぶ
+				ToolStripDropDownItem menu = (ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>()
+					.First(i => i.Text == (key.EndsWith("_KIHON") ? "(&1)基本情報" : "(&2)申告書"));
+				menu.ShowDropDown();
+				yield return null;
+				string caption = form.Toolbars.Tools[key].SharedProps.Caption;
+				ToolStripItem item = menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == caption);
 				form.BeginInvoke((Action)(() => item.PerformClick()));
-				return true;
-			};
-		}
-
-		private static IEnumerable<ToolStrip> AllStrips(Control c)
-		{
-			if (c is ToolStrip) yield return (ToolStrip)c;
-			foreach (Control child in c.Controls)
-				foreach (ToolStrip t in AllStrips(child)) yield return t;
-		}
-
-		public static IEnumerable<object> Menu(FormMain form)
-		{
-			foreach (object step in AppHarness.Open(form)) yield return step;
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
-			foreach (ToolStripItem top in form.MainMenuStrip.Items)
-			{
-				Console.WriteLine("MENU " + top.Text + " " + top.Visible);
-				if (top is ToolStripDropDownItem)
-					Dump(((ToolStripDropDownItem)top).DropDownItems, "  ");
 			}
-			foreach (Infragistics.Win.UltraWinTree.UltraTreeNode n in form.TreeTyohyo.Nodes) DumpNode(n, "");
-			DataManager D = ((FormMDIBase)form.ActiveMdiChild).D;
-			Console.WriteLine("ROWS " + D.T.Tables["MainMenu"].Rows.Count + " " + string.Join(",", D.T.Tables["MainMenu"].Rows.Cast<System.Data.DataRow>().Select(r => r["ID"] + "/" + r["KUBUN"] + "/" + r["VISIBLE"]).Take(40)));
-			foreach (Infragistics.Win.UltraWinToolbars.ToolBase t in form.Toolbars.Tools) if (t.Key.EndsWith("_KIHON") || t.Key.EndsWith("_SINKOKU")) Console.WriteLine("TOOL " + t.Key + " " + t.SharedProps.Caption + " " + t.SharedProps.Visible);
+			else
+			{
+				UltraTreeNode node = AllNodes(form.TreeTyohyo.Nodes).First(n => n.Key == key);
+				node.Selected = true;
+				form.TreeTyohyo.ActiveNode = node;
+				typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(form.TreeTyohyo, new object[] { new KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+			}
+			yield return (Func<bool>)(() => form.ActiveMdiChild != null && form.ActiveMdiChild.Name == key);
 		}
 
-		private static void Dump(ToolStripItemCollection items, string indent)
+		private static IEnumerable<UltraTreeNode> AllNodes(TreeNodesCollection nodes)
 		{
-			foreach (ToolStripItem i in items)
+			foreach (UltraTreeNode n in nodes)
 			{
-				Console.WriteLine("MENU " + indent + i.Text + " " + i.Available + " " + i.Enabled);
-				if (i is ToolStripDropDownItem) Dump(((ToolStripDropDownItem)i).DropDownItems, indent + "  ");
+				yield return n;
+				foreach (UltraTreeNode c in AllNodes(n.Nodes)) yield return c;
 			}
 		}
 
-		private static void DumpNode(Infragistics.Win.UltraWinTree.UltraTreeNode n, string indent)
+		/// <summary>
+		/// セルに利用者が打つように、入力コントロールに文字を入れてセルを抜ける
+		/// </summary>
+		private static void Enter(FormMDIBase mdi, string field, string text)
 		{
-			Console.WriteLine("TREE " + indent + n.Key + " " + n.Text + " " + n.Visible);
-			foreach (Infragistics.Win.UltraWinTree.UltraTreeNode c in n.Nodes) DumpNode(c, indent + "  ");
+			mdi.MoveFieldNo(field);
+			IInputCompo editor = (IInputCompo)mdi.Row.Editor;
+			((Control)editor).Text = text;
+			editor.LeaveCell();
 		}
 
-		public static IEnumerable<object> Type(FormMain form)
+		public static IEnumerable<object> OpenEach(FormMain form)
 		{
 			Application.ThreadException += (s, e) => Console.WriteLine("THREAD " + e.Exception);
 			foreach (object step in AppHarness.Open(form)) yield return step;
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
-			form.TyouhyouShow("KOA024_SINKOKU", "KOA024");
-			FormMDIBase mdi = null;
-			yield return (Func<bool>)(() => (mdi = form.ActiveMdiChild as FormMDIBase) != null && mdi.Name == "KOA024_SINKOKU");
-			DataManager D = mdi.D;
-			Console.WriteLine("before " + D["KOA024_T_3_2_1"].S + " " + D["KOA024_T_10_1_3"].S + " " + D["KOA021_T_2_1_6"].S);
-			mdi.MoveFieldNo("KOA024_T_3_2_1");
+			List<string> opened = new List<string>();
+			// 申告区分（基本情報のラジオボタン）ごとに、申告書のメニューに出る帳票を開く
+			foreach (int kind in new[] { 1, 2, 3, 4 })
+			{
+				if (kind != 1)
+				{
+					foreach (object step in Show(form, "KKIHON_KIHON")) yield return step;
+					laRadioGroup sinkoku = AppHarness.Find<laRadioGroup>(form.ActiveMdiChild, g => g.Cell != null && g.Cell.FieldName == "X_KKIHON_T_1_22_1");
+					sinkoku.RadioButton[kind].PerformClick();
+					yield return (Func<bool>)(() => ((FormMDIBase)form.ActiveMdiChild).D["X_KKIHON_T_1_22_1"].I == kind);
+				}
+				foreach (string key in Keys.Where(k => k != "KOB670_SINKOKU" && k != "TEZ310_SINKOKU" && !opened.Contains(k)))
+				{
+					if (!form.Toolbars.Tools[key].SharedProps.Visible && !AllNodes(form.TreeTyohyo.Nodes).First(n => n.Key == key).Visible) continue;
+					foreach (object step in Show(form, key)) yield return step;
+					FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
+					Console.WriteLine("open " + key + " " + mdi.RowList.Cast<Row>().Sum(r => r.Cells.Count));
+					opened.Add(key);
+				}
+			}
+			// 年金等の受給者（KOB670）・付表（TEZ310）は、見本の申告ではメニューに出ない：メニューと同じ呼び出しで開く
+			foreach (string key in new[] { "KOB670_SINKOKU", "TEZ310_SINKOKU" })
+			{
+				form.TyouhyouShow(key, key);
+				yield return (Func<bool>)(() => form.ActiveMdiChild != null && form.ActiveMdiChild.Name == key);
+				Console.WriteLine("open " + key + " " + ((FormMDIBase)form.ActiveMdiChild).RowList.Cast<Row>().Sum(r => r.Cells.Count));
+			}
+			// 見出し（KZJOHO）は帳票を開かない
+			int children = form.MdiChildren.Length;
+			form.TyouhyouShow("KZJOHO_KIHON", "KZJOHO");
+			Console.WriteLine("heading KZJOHO_KIHON " + (form.MdiChildren.Length == children ? "opens nothing" : "opened a form"));
+
+			foreach (object step in Show(form, "KKIHON_KIHON")) yield return step;
+			Table_KKIHON kihon = (Table_KKIHON)form.ActiveMdiChild;
+			Console.WriteLine("kind " + kihon.D["X_KKIHON_T_1_22_1"].S);
+			laRadioGroup aoshiro = AppHarness.Find<laRadioGroup>(kihon, g => g.Cell != null && g.Cell.FieldName == "X_KKIHON_T_1_23_1");
+			Console.WriteLine("KKIHON_KIHON " + kihon.D["X_NOZEISHANM"].S + " radio " + kihon.D["X_KKIHON_T_1_23_1"].S
+				+ " checked " + aoshiro.RadioButton.IndexOf(aoshiro.RadioButton.First(b => b.Checked)));
+			aoshiro.RadioButton[1].PerformClick();
 			yield return null;
-			laTextBox box = mdi.Row.Editor as laTextBox;
-			Console.WriteLine("editor " + (box == null ? "none" : box.Name + " " + box.GetFldNo() + " [" + box.Text + "]"));
-			box.Text = "700000";
-			box.LeaveCell();
-			for (int i = 0; i < 20; i++) yield return null;
-			Console.WriteLine("after " + D["KOA024_T_3_2_1"].S + " " + D["KOA024_T_10_1_3"].S + " " + D["KOA021_T_2_1_6"].S + " inv " + D.InvokeEvent);
+			Console.WriteLine("clicked " + aoshiro.RadioButton[1].Text + " " + kihon.D["X_KKIHON_T_1_23_1"].S);
+
+			foreach (object step in Show(form, "KOA025_SINKOKU")) yield return step;
+			Console.WriteLine("KOA025_SINKOKU " + ((FormMDIBase)form.ActiveMdiChild).D["KOA025_T_1_3_1"].S);
 		}
 
-		public static IEnumerable<object> Survey(FormMain form)
+		public static IEnumerable<object> TypeSaveReopen(FormMain form)
 		{
-			Application.ThreadException += (s, e) => Console.WriteLine("THREAD " + e.Exception);
 			foreach (object step in AppHarness.Open(form)) yield return step;
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
-			if (Environment.GetEnvironmentVariable("RECALC") == "1")
+			foreach (object step in Show(form, "KOA024_SINKOKU")) yield return step;
+			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
+			DataManager D = mdi.D;
+			Console.WriteLine("before " + D["KOA024_T_3_2_1"].C + " total " + D["KOA024_T_10_1_16"].C);
+			Enter(mdi, "KOA024_T_3_2_1", "700000");
+			yield return (Func<bool>)(() => D["KOA024_T_10_1_3"].C == 700000m);
+			Console.WriteLine("after " + D["KOA024_T_10_1_3"].C + " total " + D["KOA024_T_10_1_16"].C);
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KOA024_T_3_2_1"].C);
+		}
+
+		public static IEnumerable<object> EditRows(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			Table_KKIHON kihon = (Table_KKIHON)form.ActiveMdiChild;
+			DataManager D = kihon.D;
+			kihon.tabControl1.SelectedIndex = 1;
+			yield return null;
+			Enter(kihon, "KKIHON_T_2_1_3", "一郎");
+			Enter(kihon, "KKIHON_T_2_1_4", "二郎");
+			kihon.MoveFieldNo("KKIHON_T_2_1_3");
+			yield return null;
+			// 下へ移動で一郎が４行目へ、コピーした二郎の行を挿入した空の行に貼り付けて削除、４行目の一郎を上へ移動
+			foreach (string tool in new[] { "下へ移動", "行のコピー", "行の挿入", "行の貼付け", "行の削除", "上へ移動" })
 			{
-				CalcCommon.CalculateKIHONStart(((FormMDIBase)form.ActiveMdiChild).D);
-				yield return null;
+				yield return AppHarness.Click(form, tool);
+				for (int i = 0; i < 5; i++) yield return null;
+				Console.WriteLine("KKIHON " + tool + " " + string.Join("/", Enumerable.Range(3, 4).Select(l => D["KKIHON_T_2_1_" + l].S)));
+				if (tool == "下へ移動") kihon.MoveFieldNo("KKIHON_T_2_1_3");
+				if (tool == "行の削除") kihon.MoveFieldNo("KKIHON_T_2_1_4");
 			}
-			string only = Environment.GetEnvironmentVariable("SURVEY");
-			foreach (string id in Ids.Where(i => string.IsNullOrEmpty(only) || only.Split(',').Contains(i.Split('_')[0])))
-			{
-				Exception error = null;
-				try { form.TyouhyouShow(id, id); } catch (Exception ex) { error = ex; }
-				if (error != null) { Console.WriteLine(id + " OPEN FAILED " + error); continue; }
-				yield return null;
-				yield return null;
-				FormMDIBase mdi = form.MdiChildren.OfType<FormMDIBase>().FirstOrDefault(f => f.Name == id);
-				if (mdi == null) { Console.WriteLine(id + " NOT OPEN"); continue; }
-				int cells = 0, values = 0, inputs = 0;
-				foreach (Row row in mdi.RowList)
-				{
-					foreach (Cell c in row.Cells)
-					{
-						cells++;
-						if (c.Attribute == FieldAttribute.入力) inputs++;
-						if (!(row is Rows) && mdi.D[c.FieldName].S != "" && mdi.D[c.FieldName].S != "0") values++;
-					}
-				}
-				if (Environment.GetEnvironmentVariable("SHOT") == "1")
-				{
-					for (int i = 0; i < 10; i++) yield return null;
-					System.Diagnostics.Process.Start("import", "-window root /tmp/i16-shot-" + id + ".png").WaitForExit();
-				}
-				Console.WriteLine(id + " rows " + mdi.RowList.Count + " cells " + cells + " inputs " + inputs + " values " + values);
-			}
+
+			foreach (object step in Show(form, "KOA025_SINKOKU")) yield return step;
+			FormMDIBase koa025 = (FormMDIBase)form.ActiveMdiChild;
+			Enter(koa025, "KOA025_T_3_1_1", "専従　花子");
+			koa025.MoveFieldNo("KOA025_T_3_1_1");
+			yield return AppHarness.Click(form, "下へ移動");
+			for (int i = 0; i < 5; i++) yield return null;
+			Console.WriteLine("KOA025 下へ移動 " + string.Join("/", Enumerable.Range(1, 3).Select(l => D["KOA025_T_3_1_" + l].S)));
 		}
 	}
 }
