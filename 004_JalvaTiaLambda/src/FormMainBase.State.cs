@@ -226,15 +226,19 @@ namespace JalvaTia.Lambda
 
 		/// <summary>
 		/// 入力画面の上書きの状態を「上書き」ボタンと右クリックメニューに映します。
+		/// overWrite_ は入力中のセルが上書きできる（上書計算・上書入力）か：その間だけボタンを使えるようにし、
+		/// 上書入力の時に押された状態にします（ExecuteF9 はボタンの状態とセルの状態が違う時に切り替えます）。
 		/// </summary>
 		protected void ChangeOverWeiteState(bool overWrite_)
 		{
+			MenuEnableSetSub("上書き", overWrite_ && _dataManager != null && !_dataManager.IsReadOnly);
+			bool isOverWrite = overWrite_ && IsOverWriteState();
 			StateButtonTool tool = this.GetTool("上書き") as StateButtonTool;
-			if (tool != null && tool.Checked != overWrite_)
+			if (tool != null && tool.Checked != isOverWrite)
 			{
-				tool.Checked = overWrite_;
+				tool.Checked = isOverWrite;
 			}
-			this.上書きToolStripMenuItem.Checked = overWrite_;
+			this.上書きToolStripMenuItem.Checked = isOverWrite;
 		}
 
 		/// <summary>

@@ -40,11 +40,12 @@ namespace ShotokuDemo.Tests
 		}
 
 		[Fact]
-		public void AnAmountTypedIntoTheDeductionsReachesTheTotalsAndSurvivesSaveAndReopen()
+		public void TypedAmountsReachTheTotalsStayOverwrittenWithF9AndSurviveSaveAndReopen()
 		{
 			string[] lines = AppHarness.Run("ViewsKihonTests.TypeSaveReopen");
 			Assert.Contains("before 650000 total 1130000", lines);
 			Assert.Contains("after 700000 total 1180000", lines);
+			Assert.Contains("overwritten 12345 上書入力", lines);
 			Assert.Contains("reopened 700000", lines);
 		}
 
@@ -170,6 +171,16 @@ namespace ShotokuDemo.Tests
 			Enter(mdi, "KOA024_T_3_2_1", "700000");
 			yield return (Func<bool>)(() => D["KOA024_T_10_1_3"].C == 700000m);
 			Console.WriteLine("after " + D["KOA024_T_10_1_3"].C + " total " + D["KOA024_T_10_1_16"].C);
+
+			// 上書き（F9）：計算のセルを上書入力にして入れた値は、再計算でも残る
+			foreach (object step in Show(form, "KOA025_SINKOKU")) yield return step;
+			FormMDIBase koa025 = (FormMDIBase)form.ActiveMdiChild;
+			koa025.MoveFieldNo("KOA025_T_6_1_3");
+			yield return AppHarness.Click(form, "上書き");
+			yield return (Func<bool>)(() => D["KOA025_T_6_1_3"].A == FieldAttribute.上書入力);
+			Enter(koa025, "KOA025_T_6_1_3", "12345");
+			CalcCommon.CalculateKIHONStart(D);
+			Console.WriteLine("overwritten " + D["KOA025_T_6_1_3"].C + " " + D["KOA025_T_6_1_3"].A);
 			yield return AppHarness.Click(form, "保存");
 			foreach (object step in AppHarness.Answer("M13")) yield return step;
 			yield return AppHarness.Click(form, "データを閉じる");
