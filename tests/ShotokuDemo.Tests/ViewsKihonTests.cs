@@ -37,6 +37,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("KKIHON_KIHON 見本　太郎 radio 0 checked 0", lines);
 			Assert.Contains("KOA025_SINKOKU 5000000", lines);
 			Assert.Contains("clicked 白色 1", lines);
+			Assert.Contains("pasted 15 15", lines);
 		}
 
 		[Fact]
@@ -155,6 +156,18 @@ namespace ShotokuDemo.Tests
 			aoshiro.RadioButton[1].PerformClick();
 			yield return null;
 			Console.WriteLine("clicked " + aoshiro.RadioButton[1].Text + " " + kihon.D["X_KKIHON_T_1_23_1"].S);
+
+			// 編集メニューのコピー・貼り付け：提出日の日を月のセルへ
+			kihon.MoveFieldNo("X_TEISYUTSUDAYdd");
+			((TextBox)kihon.Row.Editor).SelectAll();
+			yield return AppHarness.Click(form, "コピー");
+			yield return null;
+			kihon.MoveFieldNo("X_TEISYUTSUDAYmm");
+			((TextBox)kihon.Row.Editor).SelectAll();
+			yield return AppHarness.Click(form, "貼り付け");
+			yield return null;
+			((IInputCompo)kihon.Row.Editor).LeaveCell();
+			Console.WriteLine("pasted " + kihon.D["X_TEISYUTSUDAYdd"].S + " " + kihon.D["X_TEISYUTSUDAYmm"].S);
 
 			foreach (object step in Show(form, "KOA025_SINKOKU")) yield return step;
 			Console.WriteLine("KOA025_SINKOKU " + ((FormMDIBase)form.ActiveMdiChild).D["KOA025_T_1_3_1"].S);
