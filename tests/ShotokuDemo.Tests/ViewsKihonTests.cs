@@ -27,7 +27,7 @@ namespace ShotokuDemo.Tests
 		[Fact]
 		public void EveryFormOpensFromTheFormMenuAndShowsTheSample()
 		{
-			string[] lines = AppHarness.Run("ViewsKihonTests.OpenEach");
+			string[] lines = AppHarness.Run("ViewsKihonTests.OpenEach", null, info => info.Arguments += " DEBUGCHU");
 			Assert.DoesNotContain(lines, l => l.StartsWith("THREAD "));
 			foreach (string key in Keys)
 			{
@@ -38,6 +38,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("KOA025_SINKOKU 5000000", lines);
 			Assert.Contains("clicked 白色 1", lines);
 			Assert.Contains("pasted 15 15", lines);
+			Assert.Contains("field numbers True True", lines);
 		}
 
 		[Fact]
@@ -110,6 +111,17 @@ namespace ShotokuDemo.Tests
 			editor.LeaveCell();
 		}
 
+		private static string Snapshot(Control c)
+		{
+			using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(c.Width, c.Height))
+			using (System.IO.MemoryStream m = new System.IO.MemoryStream())
+			{
+				c.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, c.Width, c.Height));
+				b.Save(m, System.Drawing.Imaging.ImageFormat.Png);
+				return Convert.ToBase64String(m.ToArray());
+			}
+		}
+
 		public static IEnumerable<object> OpenEach(FormMain form)
 		{
 			Application.ThreadException += (s, e) => Console.WriteLine("THREAD " + e.Exception);
@@ -168,6 +180,13 @@ namespace ShotokuDemo.Tests
 			yield return null;
 			((IInputCompo)kihon.Row.Editor).LeaveCell();
 			Console.WriteLine("pasted " + kihon.D["X_TEISYUTSUDAYdd"].S + " " + kihon.D["X_TEISYUTSUDAYmm"].S);
+
+			// フィールド番号表示（デバッグで起動した時のデバッグメニュー）：セルに値の代わりに項目名を描く
+			Row row1 = kihon.RowList.Cast<Row>().First();
+			string before = Snapshot(row1);
+			yield return AppHarness.Click(form, "フィールド番号表示");
+			yield return null;
+			Console.WriteLine("field numbers " + kihon.IsDebugFieldNo + " " + (Snapshot(row1) != before));
 
 			foreach (object step in Show(form, "KOA025_SINKOKU")) yield return step;
 			Console.WriteLine("KOA025_SINKOKU " + ((FormMDIBase)form.ActiveMdiChild).D["KOA025_T_1_3_1"].S);

@@ -1146,11 +1146,14 @@ namespace JalvaTia.Lambda.Controls
 			{
 				g_.DrawRectangle(Pens.Black, rect);
 			}
-			if (this.dataManager == null || atr == FieldAttribute.淡色化)
+			// フィールド番号表示(デバッグ)の間は、値の代わりに項目名の略称を描く
+			bool isDebugFieldNo = this.mdi != null && this.mdi.IsDebugFieldNo;
+			if (!isDebugFieldNo && (this.dataManager == null || atr == FieldAttribute.淡色化))
 			{
 				return;
 			}
-			string text = c_.ControlType == CellControl.ComboBox
+			string text = isDebugFieldNo ? this.GetAbbreviationFieldNo(c_.FieldName)
+				: c_.ControlType == CellControl.ComboBox
 				? this.GetComboText(c_)
 				: GetDisplayValue(c_, this.dataManager[c_.FieldName]);
 			if (string.IsNullOrEmpty(text))
