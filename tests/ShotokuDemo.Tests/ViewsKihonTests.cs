@@ -34,6 +34,7 @@ namespace ShotokuDemo.Tests
 				Assert.Contains(lines, l => l.StartsWith("open " + key + " "));
 			}
 			Assert.Contains("heading KZJOHO_KIHON opens nothing", lines);
+			Assert.Contains("TEZ310 lines shown True", lines);
 			Assert.Contains("KKIHON_KIHON 見本　太郎 radio 0 checked 0", lines);
 			Assert.Contains("KOA025_SINKOKU 5000000", lines);
 			Assert.Contains("clicked 白色 1", lines);
@@ -154,6 +155,9 @@ namespace ShotokuDemo.Tests
 				yield return (Func<bool>)(() => form.ActiveMdiChild != null && form.ActiveMdiChild.Name == key);
 				Console.WriteLine("open " + key + " " + ((FormMDIBase)form.ActiveMdiChild).RowList.Cast<Row>().Sum(r => r.Cells.Count));
 			}
+			// 付表の相続人の明細は、ヘッダーとフッターの下に見える
+			RowList heirs = AppHarness.Find<RowList>(form.ActiveMdiChild, r => true);
+			Console.WriteLine("TEZ310 lines shown " + (heirs.HeaderHeight + heirs.FooterHeight < heirs.Height));
 			// 見出し（KZJOHO）は帳票を開かない
 			int children = form.MdiChildren.Length;
 			form.TyouhyouShow("KZJOHO_KIHON", "KZJOHO");

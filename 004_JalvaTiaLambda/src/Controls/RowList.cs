@@ -1055,6 +1055,15 @@ namespace JalvaTia.Lambda.Controls
         }
 
         /// <summary>
+        /// 表示する時に、ヘッダー・フッターの大きさをそのセルに合わせる（設計時の大きさが明細の場所を残さない時のため）
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            this.SetControlSize();
+        }
+
+        /// <summary>
         /// Clicking the scroll area activates the MDI form only for the PrescriptionGet product
         /// type.
         /// </summary>
