@@ -25,6 +25,7 @@ namespace JalvaTia.Lambda
 			MenuEnableSetSub("再計算", isWritable);
 			MenuEnableSetSub("ステータス変更", isDataAlive);
 			MenuEnableSetSub("メモ", isDataAlive);
+			MenuEnableSetSub("帳票メニューの設定", isDataAlive);
 			MenuEnableSetSub("印刷", isDataAlive);
 			MenuEnableSetSub("白紙印刷", isDataAlive);
 			MenuEnableSetSub("出力", isDataAlive);
@@ -82,11 +83,12 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// 再計算の要否が変わった時：再計算が必要な間だけ「再計算」を表示します。
+		/// 再計算の要否が変わった時：再計算が必要な間だけ「再計算」（と再計算ツールバー）を表示します。
 		/// </summary>
 		protected void ChangeRecalcState(bool recalcButtonVisible_)
 		{
 			MenuVisibleSet("再計算", recalcButtonVisible_);
+			this.Toolbars.Toolbars["再計算ツールバー"].Visible = recalcButtonVisible_;
 		}
 
 		/// <summary>
@@ -194,12 +196,13 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// メニュー項目の見出しを初期の文字列に戻し、有効/無効を設定します。
+		/// メニュー項目の有効/無効を設定し、無効（データなし）の時は見出しを初期の文字列に戻します
+		/// （データのある間はデータ情報ツールバーが値を付けた見出しのままです）。
 		/// </summary>
 		protected void MenuTextInitialize(string key_, string caption_, bool enabled_)
 		{
 			ToolBase tool = this.GetTool(key_);
-			if (tool != null)
+			if (tool != null && !enabled_)
 			{
 				tool.SharedProps.Caption = caption_;
 			}
@@ -247,11 +250,13 @@ namespace JalvaTia.Lambda
 		protected bool IsSelectComboBox { get; private set; }
 
 		/// <summary>
-		/// 入力中のセルがコンボボックスかどうかが変わった時：状態を覚えます（貼り付けの可否はセルの編集状態が決めます）。
+		/// 入力中のセルがコンボボックスかどうかが変わった時：状態を覚え、選択リストのセルの間だけ「項目の編集」を使えるようにします
+		/// （貼り付けの可否はセルの編集状態が決めます）。
 		/// </summary>
 		protected void ChangeSelectComboBox(bool isComboBox_)
 		{
 			IsSelectComboBox = isComboBox_;
+			MenuEnableSetSub("項目の編集", isComboBox_);
 		}
 
 		/// <summary>
