@@ -1275,7 +1275,7 @@ namespace JalvaTia.Lambda.Print {
                         // Any characters left in a pending numeric run are flushed at the range
                         // origin.
                         if (workText_.Length > 0) {
-                            canvas_.DrawString(workText_, font_, new SolidBrush(color_), TextRange(canvas_, range_).Location, format_);
+                            canvas_.DrawString(workText_, TextFont(canvas_, font_), new SolidBrush(color_), TextRange(canvas_, range_).Location, format_);
                         }
                     }
                     range_.X += widths_;
@@ -1327,6 +1327,7 @@ namespace JalvaTia.Lambda.Print {
 				range_.Height /= stretch_;
 			}
 			range_ = TextRange(canvas_, range_);
+			font_ = TextFont(canvas_, font_);
 			StringFormat sf = new StringFormat(format_);
 			try {
 				// Vertical text swaps horizontal and vertical alignment because the layout axes
@@ -1407,6 +1408,19 @@ namespace JalvaTia.Lambda.Print {
 			}
 			return sf_;
 		}
+		/// <summary>
+		/// libgdiplus (Mono) sizes a font in device units at the display's resolution (that of an
+		/// image's Graphics); the printer's device unit is the point, so there the font is scaled to it.
+		/// </summary>
+		private static Font TextFont(Graphics canvas_, Font font_) {
+			if (!IsDeviceText(canvas_) || !canvas_.VisibleClipBounds.IsEmpty) {
+				return font_;
+			}
+			using (Bitmap image_ = new Bitmap(1, 1))
+			using (Graphics display_ = Graphics.FromImage(image_)) {
+				return new Font(font_.Name, font_.Size * 72f / display_.DpiX, font_.Style, font_.Unit);
+			}
+		}
 		private static bool IsDeviceText(Graphics canvas_) {
 			return isLibgdiplus && canvas_.PageUnit == GraphicsUnit.Millimeter;
 		}
@@ -1443,7 +1457,7 @@ namespace JalvaTia.Lambda.Print {
 				canvas_.ScaleTransform(0.5f, 1);
 			}
 				
-			canvas_.DrawString(mString_, font_, new SolidBrush(color_), TextRange(canvas_, range_), TextFormat(canvas_, format_));
+			canvas_.DrawString(mString_, TextFont(canvas_, font_), new SolidBrush(color_), TextRange(canvas_, range_), TextFormat(canvas_, format_));
 			canvas_.Transform = defaultTransform_;
 		}
 		private void DrawLine(Graphics g, Pen pen_, PointF location_, SizeF size_) {
