@@ -411,6 +411,7 @@ namespace JalvaTia.Lambda.Print
 			// HandPrintHakushiDialog
 			// 
 			this.Name = "HandPrintHakushiDialog";
+			this.Text = "白紙印刷";
 			this.panel4.ResumeLayout(false);
 			this.panel4.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.tabPrintList)).EndInit();

@@ -115,6 +115,15 @@ namespace JalvaTia.Lambda.Print
             }
         }
 
+        /// <summary>
+        /// 閉じます。Mono は前にモーダルの画面（印刷ダイアログ）があると、その子でない画面を Close で閉じないので、
+        /// 破棄して閉じます（モードレスの画面を閉じるのと同じ）。
+        /// </summary>
+        public new void Close()
+        {
+            Dispose();
+        }
+
         private void Redraw()
         {
             int max = Math.Max(endValue - startValue, 1);

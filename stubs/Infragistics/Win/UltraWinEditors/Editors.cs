@@ -124,6 +124,9 @@ namespace Infragistics.Win.UltraWinEditors
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public bool UseAppStyling { get; set; } = true;
 
+        /// <summary>Kept, not handed to the NumericUpDown: under Mono it shows no number right to left.</summary>
+        public override RightToLeft RightToLeft { get; set; }
+
         /// <summary>Selects the whole text.</summary>
         public void SelectAll() { Select(0, Text.Length); }
 
