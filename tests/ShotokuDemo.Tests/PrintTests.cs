@@ -1,8 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
 using Xunit;
@@ -86,6 +92,94 @@ namespace ShotokuDemo.Tests
 			Assert.NotEqual(string.Empty, dm["KKIHON_T_1_5_1"].S);
 			Assert.Equal(dm["KKIHON_T_1_5_1"].S, drawn["KKIHON_T_1_5_1"]);
 			Assert.Equal("男", drawn["KKIHON_T_1_15_1"]);
+		}
+
+		/// <summary>
+		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
+		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
+		/// </summary>
+		[Fact]
+		public void FirstTablePrintsToThePdfPrinterWithTheSampleValueInItsField()
+		{
+			DataManager dm = Sample();
+			DrawClass draw = (DrawClass)Load("KOA021", dm).DrawClasses[0];
+			string value = dm["KOA021_T_2_6_0"].C.ToString("#,0", CultureInfo.InvariantCulture);
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+
+			PrinterManager printer = new PrinterManager(PrintMode.OCR);
+			using (HandDocument document = new HandDocument())
+			{
+				document.PrinterSettings = printer.PrinterSettings;
+				document.PrintableRect = printer.PrintableRect;
+				draw.TargetFlags = (int)Targets.提出;
+				document.DrawClassList.Add(draw);
+				document.Print();
+			}
+
+			// 文字ごとの字と右端・大きさ（ポイント）を Ghostscript（PDF プリンタが使う）で読む
+			string text = Run("gs", "-q -sDEVICE=txtwrite -dTextFormat=0 -o - \"" + WaitForPdf(pdfFolder, before) + "\"");
+			Assert.Single(Regex.Matches(text, "<page>"));
+			StringBuilder chars = new StringBuilder();
+			List<float[]> places = new List<float[]>();
+			float size = 0;
+			foreach (string line in text.Split('\n'))
+			{
+				Match span = Regex.Match(line, "size=\"([0-9.]+)\"");
+				Match c = Regex.Match(line, "<char bbox=\"[0-9.]+ [0-9.]+ ([0-9.]+) [0-9.]+\" c=\"(.)\"/>");
+				size = span.Success ? float.Parse(span.Groups[1].Value, CultureInfo.InvariantCulture) : size;
+				if (c.Success)
+				{
+					chars.Append(c.Groups[2].Value);
+					places.Add(new[] { float.Parse(c.Groups[1].Value, CultureInfo.InvariantCulture) * 25.4f / 72, size * 25.4f / 72 });
+				}
+			}
+			int at = chars.ToString().IndexOf(value);
+			Assert.True(at >= 0, value + " not in " + chars);
+			float[] last = places[at + value.Length - 1];
+			Assert.InRange(last[0], 72f, 75f);
+			Assert.InRange(last[1], 3.0f, 3.4f);
+		}
+
+		/// <summary>PDF プリンタ（cups-pdf）の出力先：設定 Out の ${HOME} は印刷した利用者の（利用者一覧の）ホーム</summary>
+		private static string PdfFolder()
+		{
+			string output = File.ReadLines("/etc/cups/cups-pdf.conf").Where(l => l.StartsWith("Out ")).Select(l => l.Substring(4).Trim()).DefaultIfEmpty("${HOME}/PDF").Last();
+			string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
+			return output.Replace("${HOME}", home);
+		}
+
+		/// <summary>出力先に新しく書き終えられた PDF を待つ（60 秒まで）</summary>
+		private static string WaitForPdf(string pdfFolder, string[] before)
+		{
+			for (int i = 0; i < 120; i++, Thread.Sleep(500))
+			{
+				foreach (string file in Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf").Except(before) : new string[0])
+				{
+					try
+					{
+						if (File.ReadAllText(file, Encoding.ASCII).TrimEnd().EndsWith("%%EOF"))
+						{
+							return file;
+						}
+					}
+					catch (IOException)
+					{
+					}
+				}
+			}
+			throw new TimeoutException("no new PDF in " + pdfFolder);
+		}
+
+		private static string Run(string file, string arguments)
+		{
+			ProcessStartInfo info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+			using (Process process = Process.Start(info))
+			{
+				string output = process.StandardOutput.ReadToEnd();
+				process.WaitForExit();
+				return output;
+			}
 		}
 	}
 }
