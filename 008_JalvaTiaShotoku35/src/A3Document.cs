@@ -21,6 +21,17 @@ namespace JalvaTia.Shotoku35 {
 		public ArrayList DrawClassList {
 			get { return _drawClasslist; }
 		}
+		/// <summary>
+		/// プリンタの設定。文書の既定のページ設定（用紙）はそのプリンタの既定のページ設定（.NET と同じ。Mono の
+		/// PrintDocument は最初のプリンタのページ設定の写しのままにする）。
+		/// </summary>
+		public new PrinterSettings PrinterSettings {
+			get { return base.PrinterSettings; }
+			set {
+				base.PrinterSettings = value;
+				DefaultPageSettings = base.PrinterSettings.DefaultPageSettings;
+			}
+		}
 		//--------------------------------------------
 		// コンストラクタ
 		//--------------------------------------------

@@ -119,7 +119,8 @@ namespace JalvaTia.Shotoku35 {
 					this.Document.PrinterSettings = this.Printer.PrinterSettings;
 					this.Document.PrintableRect = this.Printer.PrintableRect;
 					if( this.radioButtonPage.Checked ) {
-						this.Document.DefaultPageSettings.PrinterSettings.PrintRange = System.Drawing.Printing.PrintRange.CurrentPage;
+						// The current page as a range of that one page: Mono's PrinterSettings refuses PrintRange.CurrentPage.
+						this.Document.DefaultPageSettings.PrinterSettings.PrintRange = System.Drawing.Printing.PrintRange.SomePages;
 						this.Document.PrinterSettings.FromPage = this.CurrentPageNo;
 						this.Document.PrinterSettings.ToPage = this.CurrentPageNo;
 					} else if( this.radioButtonRange.Checked ) {

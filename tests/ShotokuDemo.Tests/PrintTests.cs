@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -9,8 +10,10 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
+using JalvaTia.Shotoku35;
 using Xunit;
 
 namespace ShotokuDemo.Tests
@@ -102,23 +105,11 @@ namespace ShotokuDemo.Tests
 		public void FirstTablePrintsToThePdfPrinterWithTheSampleValueInItsField()
 		{
 			DataManager dm = Sample();
-			DrawClass draw = (DrawClass)Load("KOA021", dm).DrawClasses[0];
 			string value = dm["KOA021_T_2_6_0"].C.ToString("#,0", CultureInfo.InvariantCulture);
-			string pdfFolder = PdfFolder();
-			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
-
-			PrinterManager printer = new PrinterManager(PrintMode.OCR);
-			using (HandDocument document = new HandDocument())
-			{
-				document.PrinterSettings = printer.PrinterSettings;
-				document.PrintableRect = printer.PrintableRect;
-				draw.TargetFlags = (int)Targets.提出;
-				document.DrawClassList.Add(draw);
-				document.Print();
-			}
+			string pdf = PrintToPdf(new PrinterManager(PrintMode.OCR), (DrawClass)Load("KOA021", dm).DrawClasses[0]);
 
 			// 文字ごとの字と右端・大きさ（ポイント）を Ghostscript（PDF プリンタが使う）で読む
-			string text = Run("gs", "-q -sDEVICE=txtwrite -dTextFormat=0 -o - \"" + WaitForPdf(pdfFolder, before) + "\"");
+			string text = Run("gs", "-q -sDEVICE=txtwrite -dTextFormat=0 -o - \"" + pdf + "\"");
 			Assert.Single(Regex.Matches(text, "<page>"));
 			StringBuilder chars = new StringBuilder();
 			List<float[]> places = new List<float[]>();
@@ -139,6 +130,72 @@ namespace ShotokuDemo.Tests
 			float[] last = places[at + value.Length - 1];
 			Assert.InRange(last[0], 72f, 75f);
 			Assert.InRange(last[1], 3.0f, 3.4f);
+		}
+
+		/// <summary>
+		/// 用紙：印刷画面のようにプリンタの用紙から種類で A3 を選んで（A3印刷）印刷すると、PDF の頁が A3 になる
+		/// </summary>
+		[Fact]
+		public void PaperChosenByItsKindIsThePrintedPage()
+		{
+			PrinterManager printer = new PrinterManager(PrintMode.OCR_A3);
+			printer.PrinterSettings.DefaultPageSettings.PaperSize = printer.PrinterSettings.PaperSizes.Cast<PaperSize>().First(p => p.Kind == PaperKind.A3);
+			string pdf = PrintToPdf(printer, (DrawClass)Load("KOA021", Sample()).DrawClasses[0]);
+			Assert.Matches(@"/MediaBox \[0 0 84[12] 119[01]\]", File.ReadAllText(pdf, Encoding.ASCII));
+		}
+
+		/// <summary>
+		/// 印刷プレビューの「印刷」：個別印刷の画面で「現在のページ」を印刷すると、プログラムのメッセージなしに PDF プリンタへ
+		/// その1頁が書かれ、印刷中の画面は閉じる
+		/// </summary>
+		[Fact]
+		public void PreviewPrintsTheCurrentPageAndClosesItsProgress()
+		{
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+			string[] lines = AppHarness.Run("PrintTests.PreviewPrint");
+			Assert.DoesNotContain(lines, l => l.StartsWith("message "));
+			Assert.Contains("progress 0", lines);
+			Assert.Single(Regex.Matches(File.ReadAllText(WaitForPdf(pdfFolder, before), Encoding.ASCII), @"/Type\s*/Page\b"));
+		}
+
+		public static IEnumerable<object> PreviewPrint(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return AppHarness.Click(form, "印刷プレビュー");
+			JalvaTia.Shotoku35.PrintPreviewDialog preview = null;
+			yield return (Func<bool>)(() => (preview = Application.OpenForms.OfType<JalvaTia.Shotoku35.PrintPreviewDialog>().FirstOrDefault(f => f.Visible)) != null);
+			ToolStripItem print = AppHarness.Find<ToolStrip>(preview, t => true).Items.Cast<ToolStripItem>().First(i => i.Name == "ButtonPrintOut");
+			preview.BeginInvoke((Action)(() => print.PerformClick()));
+			PrintKobetsuDialog dialog = null;
+			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintKobetsuDialog>().FirstOrDefault(f => f.Visible)) != null);
+			bool printed = false;
+			dialog.Document.EndPrint += delegate { printed = true; };
+			Button printOut = AppHarness.Find<Button>(dialog, b => b.Name == "buttonPrintOut");
+			dialog.BeginInvoke((Action)(() => printOut.PerformClick()));
+			Func<Form[]> messages = () => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Text.Contains("メッセージID")).ToArray();
+			yield return (Func<bool>)(() => (printed && dialog.Enabled) || messages().Length > 0);
+			foreach (Form message in messages())
+			{
+				Console.WriteLine("message " + message.Text);
+			}
+			Console.WriteLine("progress " + Application.OpenForms.OfType<HandPrintingDialog>().Count(f => f.Visible));
+		}
+
+		/// <summary>プリンタの設定で帳票の提出用を HandDocument で印刷し、PDF プリンタが書いたファイルを返す</summary>
+		private static string PrintToPdf(PrinterManager printer, DrawClass draw)
+		{
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+			using (HandDocument document = new HandDocument())
+			{
+				document.PrinterSettings = printer.PrinterSettings;
+				document.PrintableRect = printer.PrintableRect;
+				draw.TargetFlags = (int)Targets.提出;
+				document.DrawClassList.Add(draw);
+				document.Print();
+			}
+			return WaitForPdf(pdfFolder, before);
 		}
 
 		/// <summary>PDF プリンタ（cups-pdf）の出力先：設定 Out の ${HOME} は印刷した利用者の（利用者一覧の）ホーム</summary>

@@ -96,6 +96,19 @@ namespace JalvaTia.Lambda.Print
             get { return endPageNo; }
             set { endPageNo = value; }
         }
+        /// <summary>
+        /// プリンタの設定を取得・設定する。文書の既定のページ設定（用紙・向き、印刷範囲の設定先）はそのプリンタの既定の
+        /// ページ設定になる（.NET と同じ。Mono の PrintDocument は最初のプリンタのページ設定の写しのままにする）。
+        /// </summary>
+        public new PrinterSettings PrinterSettings
+        {
+            get { return base.PrinterSettings; }
+            set
+            {
+                base.PrinterSettings = value;
+                DefaultPageSettings = base.PrinterSettings.DefaultPageSettings;
+            }
+        }
         /// <summary>中止を取得・設定する。</summary>
         public bool IsAbort
         {

@@ -16,11 +16,12 @@ namespace JalvaTia.Lambda.Print
 
         public PrinterManager(PrintMode printMode_)
         {
+            NamePaperKinds();
             this.printMode = printMode_;
             PrinterConfig config = new PrinterConfig(printMode_);
             if (config.PrinterName != "" && IsValid(config.PrinterName))
             {
-                this.printerSettings.PrinterName = config.PrinterName;
+                this.PrinterName = config.PrinterName;
                 PageSettings page = this.printerSettings.DefaultPageSettings;
                 foreach (PaperSize size in this.printerSettings.PaperSizes)
                 {
@@ -61,7 +62,30 @@ namespace JalvaTia.Lambda.Print
         public string PrinterName
         {
             get { return printerSettings.PrinterName; }
-            set { printerSettings.PrinterName = value; }
+            set
+            {
+                printerSettings.PrinterName = value;
+                NamePaperKinds();
+            }
+        }
+
+        /// <summary>
+        /// 用紙の名前が用紙の種類の名前（A3、A4、B5 ...）ならその種類を付けます。Mono は CUPS の用紙の種類を寸法の表で
+        /// 決め、表にない・寸法の丸めが違う用紙（A3、A4 など）を Custom にします。
+        /// </summary>
+        private void NamePaperKinds()
+        {
+            if (!printerSettings.IsValid)
+            {
+                return;
+            }
+            foreach (PaperSize size in printerSettings.PaperSizes)
+            {
+                if (size.Kind == PaperKind.Custom && Enum.IsDefined(typeof(PaperKind), size.PaperName))
+                {
+                    size.RawKind = (int)Enum.Parse(typeof(PaperKind), size.PaperName);
+                }
+            }
         }
 
         /// <summary>プリンタの状態</summary>
