@@ -53,6 +53,7 @@ namespace JalvaTia.Lambda.Print
 			this.buttonCancel.Size = new Size(88, 28);
 			this.buttonCancel.DialogResult = DialogResult.Cancel;
 			this.Controls.AddRange(new Control[] { labelCaption, numericLeftX, numericLeftY, numericRightX, numericRightY, buttonPrint, buttonOK, buttonCancel });
+			base.titleLabel.Visible = base.ultraGroupBox1.Visible = base.ultraGroupBox7.Visible = false;
 			this.AcceptButton = this.buttonOK;
 			this.CancelButton = this.buttonCancel;
 			this.ClientSize = new Size(444, 168);

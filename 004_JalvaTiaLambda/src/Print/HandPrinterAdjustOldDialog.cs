@@ -67,6 +67,8 @@ namespace JalvaTia.Lambda.Print
         public HandPrinterAdjustOldDialog()
         {
             InitializeComponent();
+            // The designer lays out this dialog's own frame and buttons; the base's frame stays hidden.
+            base.titleLabel.Visible = base.ultraGroupBox1.Visible = base.ultraGroupBox7.Visible = false;
 
             SetTooltip(this.buttonPrint, "サンプルデータを印刷します", "");
             SetTooltip(this.buttonHelp, "ヘルプを表示します", "ヘルプ");
