@@ -182,6 +182,28 @@ namespace ShotokuDemo.Tests
 			Console.WriteLine("progress " + Application.OpenForms.OfType<HandPrintingDialog>().Count(f => f.Visible));
 		}
 
+		/// <summary>
+		/// 印字位置調整：A4印刷の画面の「プリンタの印字位置を調整する」で開く画面は、その調整の欄（用紙の図と調整値）を見せる
+		/// </summary>
+		[Fact]
+		public void PrinterAdjustmentShowsItsFields()
+		{
+			Assert.Contains("adjust panel1", AppHarness.Run("PrintTests.Adjust"));
+		}
+
+		public static IEnumerable<object> Adjust(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return AppHarness.Click(form, "A4印刷");
+			PrintOCRDialog dialog = null;
+			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintOCRDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Button adjust = AppHarness.Find<Button>(dialog, b => b.Name == "buttonAdjust");
+			dialog.BeginInvoke((Action)(() => adjust.PerformClick()));
+			HandPrinterAdjustOldDialog adjustment = null;
+			yield return (Func<bool>)(() => (adjustment = Application.OpenForms.OfType<HandPrinterAdjustOldDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Console.WriteLine("adjust " + adjustment.GetChildAtPoint(new Point(adjustment.ClientSize.Width / 2, adjustment.ClientSize.Height / 2), GetChildAtPointSkip.Invisible).Name);
+		}
+
 		/// <summary>プリンタの設定で帳票の提出用を HandDocument で印刷し、PDF プリンタが書いたファイルを返す</summary>
 		private static string PrintToPdf(PrinterManager printer, DrawClass draw)
 		{
