@@ -1,10 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
+using JalvaTia.Shotoku35;
 using Xunit;
 
 namespace ShotokuDemo.Tests
@@ -86,6 +95,170 @@ namespace ShotokuDemo.Tests
 			Assert.NotEqual(string.Empty, dm["KKIHON_T_1_5_1"].S);
 			Assert.Equal(dm["KKIHON_T_1_5_1"].S, drawn["KKIHON_T_1_5_1"]);
 			Assert.Equal("男", drawn["KKIHON_T_1_15_1"]);
+		}
+
+		/// <summary>
+		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
+		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
+		/// </summary>
+		[Fact]
+		public void FirstTablePrintsToThePdfPrinterWithTheSampleValueInItsField()
+		{
+			DataManager dm = Sample();
+			string value = dm["KOA021_T_2_6_0"].C.ToString("#,0", CultureInfo.InvariantCulture);
+			string pdf = PrintToPdf(new PrinterManager(PrintMode.OCR), (DrawClass)Load("KOA021", dm).DrawClasses[0]);
+
+			// 文字ごとの字と右端・大きさ（ポイント）を Ghostscript（PDF プリンタが使う）で読む
+			string text = Run("gs", "-q -sDEVICE=txtwrite -dTextFormat=0 -o - \"" + pdf + "\"");
+			Assert.Single(Regex.Matches(text, "<page>"));
+			StringBuilder chars = new StringBuilder();
+			List<float[]> places = new List<float[]>();
+			float size = 0;
+			foreach (string line in text.Split('\n'))
+			{
+				Match span = Regex.Match(line, "size=\"([0-9.]+)\"");
+				Match c = Regex.Match(line, "<char bbox=\"[0-9.]+ [0-9.]+ ([0-9.]+) [0-9.]+\" c=\"(.)\"/>");
+				size = span.Success ? float.Parse(span.Groups[1].Value, CultureInfo.InvariantCulture) : size;
+				if (c.Success)
+				{
+					chars.Append(c.Groups[2].Value);
+					places.Add(new[] { float.Parse(c.Groups[1].Value, CultureInfo.InvariantCulture) * 25.4f / 72, size * 25.4f / 72 });
+				}
+			}
+			int at = chars.ToString().IndexOf(value);
+			Assert.True(at >= 0, value + " not in " + chars);
+			float[] last = places[at + value.Length - 1];
+			Assert.InRange(last[0], 72f, 75f);
+			Assert.InRange(last[1], 3.0f, 3.4f);
+		}
+
+		/// <summary>
+		/// 用紙：印刷画面のようにプリンタの用紙から種類で A3 を選んで（A3印刷）印刷すると、PDF の頁が A3 になる
+		/// </summary>
+		[Fact]
+		public void PaperChosenByItsKindIsThePrintedPage()
+		{
+			PrinterManager printer = new PrinterManager(PrintMode.OCR_A3);
+			printer.PrinterSettings.DefaultPageSettings.PaperSize = printer.PrinterSettings.PaperSizes.Cast<PaperSize>().First(p => p.Kind == PaperKind.A3);
+			string pdf = PrintToPdf(printer, (DrawClass)Load("KOA021", Sample()).DrawClasses[0]);
+			Assert.Matches(@"/MediaBox \[0 0 84[12] 119[01]\]", File.ReadAllText(pdf, Encoding.ASCII));
+		}
+
+		/// <summary>
+		/// 印刷プレビューの「印刷」：個別印刷の画面で「現在のページ」を印刷すると、プログラムのメッセージなしに PDF プリンタへ
+		/// その1頁が書かれ、印刷中の画面は閉じる
+		/// </summary>
+		[Fact]
+		public void PreviewPrintsTheCurrentPageAndClosesItsProgress()
+		{
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+			string[] lines = AppHarness.Run("PrintTests.PreviewPrint");
+			Assert.DoesNotContain(lines, l => l.StartsWith("message "));
+			Assert.Contains("progress 0", lines);
+			Assert.Single(Regex.Matches(File.ReadAllText(WaitForPdf(pdfFolder, before), Encoding.ASCII), @"/Type\s*/Page\b"));
+		}
+
+		public static IEnumerable<object> PreviewPrint(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return AppHarness.Click(form, "印刷プレビュー");
+			JalvaTia.Shotoku35.PrintPreviewDialog preview = null;
+			yield return (Func<bool>)(() => (preview = Application.OpenForms.OfType<JalvaTia.Shotoku35.PrintPreviewDialog>().FirstOrDefault(f => f.Visible)) != null);
+			ToolStripItem print = AppHarness.Find<ToolStrip>(preview, t => true).Items.Cast<ToolStripItem>().First(i => i.Name == "ButtonPrintOut");
+			preview.BeginInvoke((Action)(() => print.PerformClick()));
+			PrintKobetsuDialog dialog = null;
+			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintKobetsuDialog>().FirstOrDefault(f => f.Visible)) != null);
+			bool printed = false;
+			dialog.Document.EndPrint += delegate { printed = true; };
+			Button printOut = AppHarness.Find<Button>(dialog, b => b.Name == "buttonPrintOut");
+			dialog.BeginInvoke((Action)(() => printOut.PerformClick()));
+			Func<Form[]> messages = () => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Text.Contains("メッセージID")).ToArray();
+			yield return (Func<bool>)(() => (printed && dialog.Enabled) || messages().Length > 0);
+			foreach (Form message in messages())
+			{
+				Console.WriteLine("message " + message.Text);
+			}
+			Console.WriteLine("progress " + Application.OpenForms.OfType<HandPrintingDialog>().Count(f => f.Visible));
+		}
+
+		/// <summary>
+		/// 印字位置調整：A4印刷の画面の「プリンタの印字位置を調整する」で開く画面は、その調整の欄（用紙の図と調整値）を見せる
+		/// </summary>
+		[Fact]
+		public void PrinterAdjustmentShowsItsFields()
+		{
+			Assert.Contains("adjust panel1", AppHarness.Run("PrintTests.Adjust"));
+		}
+
+		public static IEnumerable<object> Adjust(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return AppHarness.Click(form, "A4印刷");
+			PrintOCRDialog dialog = null;
+			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintOCRDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Button adjust = AppHarness.Find<Button>(dialog, b => b.Name == "buttonAdjust");
+			dialog.BeginInvoke((Action)(() => adjust.PerformClick()));
+			HandPrinterAdjustOldDialog adjustment = null;
+			yield return (Func<bool>)(() => (adjustment = Application.OpenForms.OfType<HandPrinterAdjustOldDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Console.WriteLine("adjust " + adjustment.GetChildAtPoint(new Point(adjustment.ClientSize.Width / 2, adjustment.ClientSize.Height / 2), GetChildAtPointSkip.Invisible).Name);
+		}
+
+		/// <summary>プリンタの設定で帳票の提出用を HandDocument で印刷し、PDF プリンタが書いたファイルを返す</summary>
+		private static string PrintToPdf(PrinterManager printer, DrawClass draw)
+		{
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+			using (HandDocument document = new HandDocument())
+			{
+				document.PrinterSettings = printer.PrinterSettings;
+				document.PrintableRect = printer.PrintableRect;
+				draw.TargetFlags = (int)Targets.提出;
+				document.DrawClassList.Add(draw);
+				document.Print();
+			}
+			return WaitForPdf(pdfFolder, before);
+		}
+
+		/// <summary>PDF プリンタ（cups-pdf）の出力先：設定 Out の ${HOME} は印刷した利用者の（利用者一覧の）ホーム</summary>
+		private static string PdfFolder()
+		{
+			string output = File.ReadLines("/etc/cups/cups-pdf.conf").Where(l => l.StartsWith("Out ")).Select(l => l.Substring(4).Trim()).DefaultIfEmpty("${HOME}/PDF").Last();
+			string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
+			return output.Replace("${HOME}", home);
+		}
+
+		/// <summary>出力先に新しく書き終えられた PDF を待つ（60 秒まで）</summary>
+		private static string WaitForPdf(string pdfFolder, string[] before)
+		{
+			for (int i = 0; i < 120; i++, Thread.Sleep(500))
+			{
+				foreach (string file in Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf").Except(before) : new string[0])
+				{
+					try
+					{
+						if (File.ReadAllText(file, Encoding.ASCII).TrimEnd().EndsWith("%%EOF"))
+						{
+							return file;
+						}
+					}
+					catch (IOException)
+					{
+					}
+				}
+			}
+			throw new TimeoutException("no new PDF in " + pdfFolder);
+		}
+
+		private static string Run(string file, string arguments)
+		{
+			ProcessStartInfo info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+			using (Process process = Process.Start(info))
+			{
+				string output = process.StandardOutput.ReadToEnd();
+				process.WaitForExit();
+				return output;
+			}
 		}
 	}
 }
