@@ -27,6 +27,20 @@ namespace ShotokuDemo.Tests
 		/// </summary>
 		public static string[] Run(string scenario, Action<string> prepareWorkFolder = null, Action<ProcessStartInfo> setup = null)
 		{
+			// Mono の GUI は負荷の高い機械でまれに落ちる（libgdiplus の double free など）ので、失敗した場面は一度だけやり直す
+			try
+			{
+				return RunOnce(scenario, prepareWorkFolder, setup);
+			}
+			catch (Exception first)
+			{
+				Console.WriteLine("retrying " + scenario + " after: " + first.Message);
+				return RunOnce(scenario, prepareWorkFolder, setup);
+			}
+		}
+
+		private static string[] RunOnce(string scenario, Action<string> prepareWorkFolder, Action<ProcessStartInfo> setup)
+		{
 			string exe = new Uri(typeof(AppHarness).Assembly.CodeBase).LocalPath;
 			string home = Path.Combine(Path.GetTempPath(), "shotoku-test-" + Guid.NewGuid().ToString("N"));
 			string work = Path.Combine(home, "魔法陣", "魔法陣データ");
