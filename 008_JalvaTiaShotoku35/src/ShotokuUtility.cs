@@ -16,12 +16,13 @@ namespace JalvaTia.Shotoku35
     public static class ShotokuUtility
     {
         /// <summary>
-        /// 行単位で編集する帳票の行定義（帳票ID → 要素１、要素２の一覧、最初の行、最後の行）
-        /// 基本情報は扶養親族（３～１２行目）の欄
+        /// 行単位で編集する帳票の行定義（帳票ID → 要素１、要素２の一覧、最初の行、最後の行、項目の帳票ID）
+        /// 基本情報は扶養親族（３～１２行目）の欄、KOB073 は KOB072 の明細（１～７８行目）の欄
         /// </summary>
         private static readonly Dictionary<string, RowBlock> rowBlocks = new Dictionary<string, RowBlock>()
         {
             { "KKIHON", new RowBlock(2, 1, 27, 3, 3 + 10 - 1) },
+            { "KOB073", new RowBlock(2, 1, 10, 1, 78, "KOB072") },
         };
 
         /// <summary>
@@ -123,7 +124,7 @@ namespace JalvaTia.Shotoku35
             List<string> list = new List<string>();
             for (int elm2 = block.FirstColumn; elm2 <= block.LastColumn; elm2++)
             {
-                list.Add(string.Format("{0}_T_{1}_{2}_{3}", tableName_, block.Elm1, elm2, elm3_));
+                list.Add(string.Format("{0}_T_{1}_{2}_{3}", block.FieldID ?? tableName_, block.Elm1, elm2, elm3_));
             }
             return list.ToArray();
         }
@@ -340,9 +341,12 @@ namespace JalvaTia.Shotoku35
         private class RowBlock
         {
             public readonly int Elm1, FirstColumn, LastColumn, FirstRow, LastRow;
+            /// <summary>項目番号の帳票ID（帳票と違う場合）</summary>
+            public readonly string FieldID;
 
-            public RowBlock(int elm1_, int firstColumn_, int lastColumn_, int firstRow_, int lastRow_)
+            public RowBlock(int elm1_, int firstColumn_, int lastColumn_, int firstRow_, int lastRow_, string fieldID_ = null)
             {
+                FieldID = fieldID_;
                 Elm1 = elm1_;
                 FirstColumn = firstColumn_;
                 LastColumn = lastColumn_;
