@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
+using JalvaTia.Shotoku35;
+using Xunit;
+
+namespace ShotokuDemo.Tests
+{
+	/// <summary>
+	/// 計算書・明細書の入力画面：見本を開き、帳票メニューの設定で帳票を選ぶと「(4)計算書・明細書」に名前と見出し（その下の頁）で
+	/// 並び、メニューバーから開いた画面が見本の値を見せ、打ち込んだ値でその画面と他の画面の計算欄が変わり、明細の行と
+	/// 行単位の欄（KOB073）を編集でき、頁ごとの帳票（KOC020）は頁を足して切り替えられ、保存して開き直しても残る。
+	/// </summary>
+	public class ViewsKeisanTests
+	{
+		[Fact]
+		public void IncomeBreakdownTakesInputEditsLinesAndKeepsThem()
+		{
+			string[] lines = AppHarness.Run("ViewsKeisanTests.IncomeBreakdown");
+			Assert.Contains("menu 所得の内訳書 給与所得者の特定支出に関する明細書:KOB071,KOB072,KOB073 譲渡所得の内訳書（総合譲渡用）", lines);
+			Assert.Contains("opened 所得の内訳書 給与 5000000 98000", lines);
+			Assert.Contains("typed 120000 total 120000", lines);
+			Assert.Contains("lines 給与,給与,", lines);
+			Assert.Contains("moved ,給与,給与", lines);
+			Assert.Contains("reopened 240000 給与,給与", lines);
+		}
+
+		[Fact]
+		public void SpecificExpenseLinesAndTransferPages()
+		{
+			string[] lines = AppHarness.Run("ViewsKeisanTests.LinesAndPages");
+			Assert.Contains("KOB073 700 line 2 1000 300 700 line 1 0", lines);
+			Assert.Contains("pages 2 土地B page 1 土地A", lines);
+		}
+
+		public static IEnumerable<object> IncomeBreakdown(FormMain form)
+		{
+			foreach (object step in SelectForms(form)) yield return step;
+			Console.WriteLine("menu " + Menu(form));
+
+			yield return MenuItem(form, "所得の内訳書");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB060);
+			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
+			DataManager D = mdi.D;
+			DataRow first = D.T.Tables["KOB0601"].Select("", "VIEWIDX")[0];
+			Console.WriteLine("opened " + mdi.Text + " " + first["C1"] + " " + D["KOB060_T_1_1_1"].C + " " + D["KOB060_T_1_1_3"].C);
+
+			// 源泉徴収税額（C9）を打ち直すと、合計（KOB060）と第二表の所得の内訳（KOA025）が変わる
+			mdi.MoveFieldNo("KOB060_D_1_C9", 0);
+			((Control)mdi.Row.Editor).Text = "120000";
+			mdi.Row.ExecuteLeaveCellEx();
+			yield return (Func<bool>)(() => D["KOB060_T_1_1_3"].C == 120000);
+			Console.WriteLine("typed " + D["KOB060_T_1_1_3"].C + " total " + D["KOA025_T_1_4_1"].C);
+
+			// 先頭の行をコピーして前に挿入した行に貼り付け、下へ移動、空いた先頭の行を削除して前に戻す
+			mdi.MoveFieldNo("KOB060_D_1_C1", 0);
+			foreach (string tool in new[] { "行のコピー", "行の挿入", "行の貼付け" })
+			{
+				yield return AppHarness.Click(form, tool);
+				yield return null;
+			}
+			Console.WriteLine("lines " + Lines(D));
+			mdi.MoveFieldNo("KOB060_D_1_C1", 1);
+			yield return AppHarness.Click(form, "行の挿入");
+			yield return null;
+			mdi.MoveFieldNo("KOB060_D_1_C1", 1);
+			yield return AppHarness.Click(form, "上へ移動");
+			yield return null;
+			Console.WriteLine("moved " + Lines(D));
+			mdi.MoveFieldNo("KOB060_D_1_C1", 0);
+			yield return AppHarness.Click(form, "行の削除");
+			yield return null;
+
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			D = ((FormMDIBase)form.ActiveMdiChild).D;
+			Console.WriteLine("reopened " + D["KOB060_T_1_1_3"].C + " " + Lines(D).TrimEnd(','));
+		}
+
+		public static IEnumerable<object> LinesAndPages(FormMain form)
+		{
+			foreach (object step in SelectForms(form)) yield return step;
+
+			// KOB073 は KOB072 の明細の行：金額を打つと差引（KOB072 の計算）が出て、行の挿入で下の行に下がる
+			yield return MenuItem(form, "給与所得者の特定支出に関する明細書", "KOB073");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB073);
+			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
+			DataManager D = mdi.D;
+			Type(mdi, "KOB072_T_2_7_1", "1000");
+			Type(mdi, "KOB072_T_2_8_1", "300");
+			yield return (Func<bool>)(() => D["KOB072_T_2_9_1"].C == 700);
+			mdi.MoveFieldNo("KOB072_T_2_7_1");
+			yield return AppHarness.Click(form, "行の挿入");
+			yield return (Func<bool>)(() => D["KOB072_T_2_7_2"].C == 1000);
+			Console.WriteLine("KOB073 700 line 2 " + D["KOB072_T_2_7_2"].C + " " + D["KOB072_T_2_8_2"].C + " " + D["KOB072_T_2_9_2"].C + " line 1 " + D["KOB072_T_2_7_1"].C);
+
+			// KOC020 は表（KOC0201）の一行が一頁：頁を足して打ち、一覧で前の頁を選ぶと前の値に戻る
+			yield return MenuItem(form, "譲渡所得の内訳書（総合譲渡用）");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOC020);
+			Table_KOC020 koc020 = (Table_KOC020)form.ActiveMdiChild;
+			koc020.MoveFieldNo(koc020.rowList1, "KOC020_D_1_C1001", true);
+			((Control)koc020.Row.Editor).Text = "土地A";
+			koc020.Row.ExecuteLeaveCellEx();
+			yield return null;
+			koc020.ToolBarDataSelect.buttonNew_Click(null, EventArgs.Empty);
+			yield return (Func<bool>)(() => koc020.ViewIndex == 2);
+			koc020.MoveFieldNo(koc020.rowList1, "KOC020_D_1_C1001", true);
+			((Control)koc020.Row.Editor).Text = "土地B";
+			koc020.Row.ExecuteLeaveCellEx();
+			yield return null;
+			string second = (string)koc020.rowList1.meisai.DataRows[0]["C1001"];
+			koc020.dataGridView1.CurrentCell = koc020.dataGridView1.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+			yield return (Func<bool>)(() => koc020.ViewIndex == 1);
+			Console.WriteLine("pages " + D.T.Tables["KOC0201"].Rows.Count + " " + second + " page " + koc020.ViewIndex + " " + koc020.rowList1.meisai.DataRows[0]["C1001"]);
+		}
+
+		/// <summary>
+		/// 帳票メニューの設定で、給与所得者の特定支出（KOB070 とその頁）と譲渡所得の内訳書（KOC020）を計算書・明細書に加える
+		/// </summary>
+		private static IEnumerable<object> SelectForms(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			// 帳票メニューの「メニュー設定」ボタン
+			Control menuSet = AppHarness.Find<Control>(form, c => c.Name == "ultraButtonMenuSet");
+			form.BeginInvoke((Action)(() => ((Button)menuSet).PerformClick()));
+			FormMenuEdit edit = null;
+			yield return (Func<bool>)(() => (edit = Application.OpenForms.OfType<FormMenuEdit>().FirstOrDefault()) != null && edit.Visible);
+			// 計算書・明細書の頁：表示しない帳票の一覧から選んで「追加 →」（見出しはその下の頁も加わる）
+			MenuEditPanel panel = AppHarness.Find<MenuEditPanel>(edit, p => p.Name == "menuEditPanelKEISAN");
+			((TabControl)panel.Parent.Parent).SelectedTab = (TabPage)panel.Parent;
+			yield return null;
+			ListBox hidden = AppHarness.Find<ListBox>(panel, l => true);
+			Button add = AppHarness.Find<Button>(panel, b => b.Text.StartsWith("追加"));
+			foreach (string name in new[] { "給与所得者の特定支出に関する明細書", "譲渡所得の内訳書（総合譲渡用）" })
+			{
+				hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == name);
+				add.PerformClick();
+			}
+			Button ok = AppHarness.Find<Button>(edit, b => b.Name == "buttonOK");
+			edit.BeginInvoke((Action)(() => ok.PerformClick()));
+			yield return (Func<bool>)(() => !edit.Visible);
+			yield return null;
+		}
+
+		/// <summary>
+		/// 「(4)計算書・明細書」に並ぶ名前（見出しはその下の頁とともに）
+		/// </summary>
+		private static string Menu(FormMain form)
+		{
+			ToolStripDropDownItem top = Open(form.MainMenuStrip.Items, "(&4)計算書・明細書");
+			string menu = string.Join(" ", top.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i =>
+				((ToolStripDropDownItem)i).HasDropDownItems ? i.Text + ":" + string.Join(",", Open(top.DropDownItems, i.Text).DropDownItems
+					.Cast<ToolStripItem>().Where(p => p.Available).Select(p => p.Text)) : i.Text));
+			top.HideDropDown();
+			return menu;
+		}
+
+		/// <summary>
+		/// 利用者が「(4)計算書・明細書」→（見出し→）帳票と選ぶ
+		/// </summary>
+		private static Func<bool> MenuItem(FormMain form, string name, string page = null)
+		{
+			return () =>
+			{
+				ToolStripDropDownItem top = Open(form.MainMenuStrip.Items, "(&4)計算書・明細書");
+				ToolStripItem item = page == null ? top.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == name)
+					: Open(top.DropDownItems, name).DropDownItems.Cast<ToolStripItem>().First(i => i.Text == page);
+				top.HideDropDown();
+				form.BeginInvoke((Action)(() => item.PerformClick()));
+				return true;
+			};
+		}
+
+		private static ToolStripDropDownItem Open(ToolStripItemCollection items, string text)
+		{
+			ToolStripDropDownItem item = items.OfType<ToolStripDropDownItem>().First(i => i.Text == text);
+			item.ShowDropDown();
+			return item;
+		}
+
+		private static void Type(FormMDIBase mdi, string fieldNo, string text)
+		{
+			mdi.MoveFieldNo(fieldNo);
+			((Control)mdi.Row.Editor).Text = text;
+			mdi.Row.ExecuteLeaveCellEx();
+		}
+
+		/// <summary>
+		/// 所得の内訳書の先頭三行の種目（C1）
+		/// </summary>
+		private static string Lines(DataManager D)
+		{
+			return string.Join(",", D.T.Tables["KOB0601"].Select("", "VIEWIDX").Take(3).Select(r => r["C1"]));
+		}
+	}
+}
