@@ -25,6 +25,7 @@ namespace JalvaTia.Lambda
 			MenuEnableSetSub("再計算", isWritable);
 			MenuEnableSetSub("ステータス変更", isDataAlive);
 			MenuEnableSetSub("メモ", isDataAlive);
+			MenuEnableSetSub("帳票メニューの設定", isDataAlive);
 			MenuEnableSetSub("印刷", isDataAlive);
 			MenuEnableSetSub("白紙印刷", isDataAlive);
 			MenuEnableSetSub("出力", isDataAlive);
@@ -82,11 +83,12 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// 再計算の要否が変わった時：再計算が必要な間だけ「再計算」を表示します。
+		/// 再計算の要否が変わった時：再計算が必要な間だけ「再計算」（と再計算ツールバー）を表示します。
 		/// </summary>
 		protected void ChangeRecalcState(bool recalcButtonVisible_)
 		{
 			MenuVisibleSet("再計算", recalcButtonVisible_);
+			this.Toolbars.Toolbars["再計算ツールバー"].Visible = recalcButtonVisible_;
 		}
 
 		/// <summary>
@@ -194,12 +196,13 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// メニュー項目の見出しを初期の文字列に戻し、有効/無効を設定します。
+		/// メニュー項目の有効/無効を設定し、無効（データなし）の時は見出しを初期の文字列に戻します
+		/// （データのある間はデータ情報ツールバーが値を付けた見出しのままです）。
 		/// </summary>
 		protected void MenuTextInitialize(string key_, string caption_, bool enabled_)
 		{
 			ToolBase tool = this.GetTool(key_);
-			if (tool != null)
+			if (tool != null && !enabled_)
 			{
 				tool.SharedProps.Caption = caption_;
 			}
@@ -227,14 +230,18 @@ namespace JalvaTia.Lambda
 		/// <summary>
 		/// 入力画面の上書きの状態を「上書き」ボタンと右クリックメニューに映します。
 		/// </summary>
+		/// <param name="overWrite_">セルが上書きできる（上書計算か上書入力）とき true：ボタンを使えるようにし、上書入力のときチェックします</param>
 		protected void ChangeOverWeiteState(bool overWrite_)
 		{
+			MenuEnableSetSub("上書き", overWrite_ && !_dataManager.IsReadOnly);
+			bool checkedState = overWrite_ && IsOverWriteState();
 			StateButtonTool tool = this.GetTool("上書き") as StateButtonTool;
-			if (tool != null && tool.Checked != overWrite_)
+			if (tool != null && tool.Checked != checkedState)
 			{
-				tool.Checked = overWrite_;
+				tool.Checked = checkedState;
 			}
-			this.上書きToolStripMenuItem.Checked = overWrite_;
+			this.上書きToolStripMenuItem.Checked = checkedState;
+			this.上書きToolStripMenuItem.Enabled = overWrite_ && !_dataManager.IsReadOnly;
 		}
 
 		/// <summary>
@@ -243,11 +250,13 @@ namespace JalvaTia.Lambda
 		protected bool IsSelectComboBox { get; private set; }
 
 		/// <summary>
-		/// 入力中のセルがコンボボックスかどうかが変わった時：状態を覚えます（貼り付けの可否はセルの編集状態が決めます）。
+		/// 入力中のセルがコンボボックスかどうかが変わった時：状態を覚え、選択リストのセルの間だけ「項目の編集」を使えるようにします
+		/// （貼り付けの可否はセルの編集状態が決めます）。
 		/// </summary>
 		protected void ChangeSelectComboBox(bool isComboBox_)
 		{
 			IsSelectComboBox = isComboBox_;
+			MenuEnableSetSub("項目の編集", isComboBox_);
 		}
 
 		/// <summary>
@@ -270,6 +279,8 @@ namespace JalvaTia.Lambda
 			SetRowEditTool("列の貼付け", isSide && rowEditState_.IsPaste);
 			SetRowEditTool("左へ移動", isSide && rowEditState_.IsTop);
 			SetRowEditTool("右へ移動", isSide && rowEditState_.IsBottom);
+			MenuEnableSetSub("行の編集", isLength);
+			MenuEnableSetSub("列の編集", isSide);
 			this.行の編集ToolStripMenuItem.Visible = isLength;
 			this.列の編集toolStripMenuItem.Visible = isSide;
 		}

@@ -30,16 +30,18 @@ namespace ShotokuDemo.Tests
 		}
 
 		[Fact]
-		public void SpecificExpenseLinesAndTransferPages()
+		public void OverwriteSpecificExpenseLinesAndTransferPages()
 		{
 			string[] lines = AppHarness.Run("ViewsKeisanTests.LinesAndPages");
+			Assert.Contains("KOB010 1000 overwritten 400 400 kept 400", lines);
+			Assert.Contains("pasted 2000", lines);
 			Assert.Contains("KOB073 700 line 2 1000 300 700 line 1 0", lines);
 			Assert.Contains("pages 2 土地B page 1 土地A", lines);
 		}
 
 		public static IEnumerable<object> IncomeBreakdown(FormMain form)
 		{
-			foreach (object step in SelectForms(form)) yield return step;
+			foreach (object step in SelectForms(form, "給与所得者の特定支出に関する明細書", "譲渡所得の内訳書（総合譲渡用）")) yield return step;
 			Console.WriteLine("menu " + Menu(form));
 
 			yield return MenuItem(form, "所得の内訳書");
@@ -88,13 +90,41 @@ namespace ShotokuDemo.Tests
 
 		public static IEnumerable<object> LinesAndPages(FormMain form)
 		{
-			foreach (object step in SelectForms(form)) yield return step;
+			foreach (object step in SelectForms(form, "変動所得・臨時所得の平均課税の計算書", "給与所得者の特定支出に関する明細書", "譲渡所得の内訳書（総合譲渡用）")) yield return step;
+
+			// 平均課税の計算書：計算欄（DataFieldInputCheck で守られた差引）を上書き（F9）で打ち直すと、元の欄を変えても残る
+			yield return MenuItem(form, "変動所得・臨時所得の平均課税の計算書");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB010);
+			FormMDIBase kob010 = (FormMDIBase)form.ActiveMdiChild;
+			DataManager D = kob010.D;
+			Type(kob010, "KOB010_T_1_2_1", "1000");
+			yield return (Func<bool>)(() => D["KOB010_T_1_5_3"].C == 1000);
+			string computed = D["KOB010_T_1_5_1"].S;
+			kob010.MoveFieldNo("KOB010_T_1_5_1");
+			yield return AppHarness.Click(form, "上書き");
+			yield return (Func<bool>)(() => D["KOB010_T_1_5_1"].A == FieldAttribute.上書入力);
+			((Control)kob010.Row.Editor).Text = "400";
+			kob010.Row.ExecuteLeaveCellEx();
+			yield return (Func<bool>)(() => D["KOB010_T_1_5_3"].C == 400);
+			Type(kob010, "KOB010_T_1_2_1", "2000");
+			yield return null;
+			Console.WriteLine("KOB010 " + computed + " overwritten " + D["KOB010_T_1_5_1"].C + " " + D["KOB010_T_1_5_3"].C + " kept " + D["KOB010_T_1_5_1"].C);
+
+			// コピー・貼り付け（編集メニュー）：打った欄の値を選んでコピーし、別の欄に貼り付ける
+			kob010.MoveFieldNo("KOB010_T_1_2_1");
+			((TextBoxBase)kob010.Row.Editor).SelectAll();
+			yield return AppHarness.Click(form, "コピー");
+			yield return null;
+			kob010.MoveFieldNo("KOB010_T_1_3_1");
+			yield return AppHarness.Click(form, "貼り付け");
+			yield return null;
+			kob010.Row.ExecuteLeaveCellEx();
+			Console.WriteLine("pasted " + D["KOB010_T_1_3_1"].C);
 
 			// KOB073 は KOB072 の明細の行：金額を打つと差引（KOB072 の計算）が出て、行の挿入で下の行に下がる
 			yield return MenuItem(form, "給与所得者の特定支出に関する明細書", "KOB073");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB073);
 			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
-			DataManager D = mdi.D;
 			Type(mdi, "KOB072_T_2_7_1", "1000");
 			Type(mdi, "KOB072_T_2_8_1", "300");
 			yield return (Func<bool>)(() => D["KOB072_T_2_9_1"].C == 700);
@@ -124,9 +154,9 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 帳票メニューの設定で、給与所得者の特定支出（KOB070 とその頁）と譲渡所得の内訳書（KOC020）を計算書・明細書に加える
+		/// 帳票メニューの設定で、計算書・明細書に帳票（見出しならその頁とともに）を加える
 		/// </summary>
-		private static IEnumerable<object> SelectForms(FormMain form)
+		private static IEnumerable<object> SelectForms(FormMain form, params string[] names)
 		{
 			foreach (object step in AppHarness.Open(form)) yield return step;
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
@@ -141,7 +171,7 @@ namespace ShotokuDemo.Tests
 			yield return null;
 			ListBox hidden = AppHarness.Find<ListBox>(panel, l => true);
 			Button add = AppHarness.Find<Button>(panel, b => b.Text.StartsWith("追加"));
-			foreach (string name in new[] { "給与所得者の特定支出に関する明細書", "譲渡所得の内訳書（総合譲渡用）" })
+			foreach (string name in names)
 			{
 				hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == name);
 				add.PerformClick();
