@@ -1150,7 +1150,9 @@ namespace JalvaTia.Lambda.Controls
 			{
 				return;
 			}
-			string text = c_.ControlType == CellControl.ComboBox
+			// フィールド番号表示（デバッグ）の間は、値の代わりに項目名を描きます（明細の Rows と同じ）
+			string text = this.mdi != null && this.mdi.IsDebugFieldNo ? c_.FieldName
+				: c_.ControlType == CellControl.ComboBox
 				? this.GetComboText(c_)
 				: GetDisplayValue(c_, this.dataManager[c_.FieldName]);
 			if (string.IsNullOrEmpty(text))
