@@ -1,0 +1,396 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using JalvaTia.Lambda;
+using JalvaTia.Shotoku35;
+using Xunit;
+
+namespace ShotokuDemo.Tests
+{
+	/// <summary>
+	/// 開いた申告データに対するコマンド（データ情報ツールバー、メモ、印字設定、帳票メニューの設定、再計算、ウィンドウ、
+	/// 検索、非圧縮・繰越変換モード、デバッグのツール、体験版で使えないデータ連動）：見本を開いて FormMain の
+	/// メニューから選び、開いた画面を操作して見たものを書き出す（AppHarness、別の mono プロセス）。
+	/// デバッグのメニューは DEBUGCHU を付けて起動した時だけ出る。
+	/// </summary>
+	public class CommandTests
+	{
+		private const string Debug = " DEBUGCHU";
+
+		[Fact]
+		public void DataBarShowsTheReturnAndFollowsItsChanges()
+		{
+			string[] lines = AppHarness.Run("CommandTests.DataInfo");
+			Assert.Contains("bar 個人No.：1 氏名：見本　太郎 申告区分：確定 申告の種類：一般 青色･白色区分：青色", lines);
+			Assert.Contains("白色 bar 青色･白色区分：白色 menu 収支内訳書 True 青色決算書 False", lines);
+			Assert.Contains("分離 bar 申告の種類：分離", lines);
+		}
+
+		[Fact]
+		public void MemoKeepsItsTextThroughSave()
+		{
+			Assert.Contains("memo reopened 還付金は口座へ", AppHarness.Run("CommandTests.Memo"));
+		}
+
+		[Fact]
+		public void PrintSettingsOfTheBasicFormOpenForAJunkakuReturnAndAreKept()
+		{
+			string[] lines = AppHarness.Run("CommandTests.PrintSettings");
+			Assert.Equal(new[] { "印字設定 False", "dialog 基本情報 氏名 False", "kept 1", "dialog 基本情報 氏名 True", "kept 0" },
+				lines.Where(l => l.StartsWith("印字設定") || l.StartsWith("dialog") || l.StartsWith("kept")).ToArray());
+		}
+
+		[Fact]
+		public void FormMenuSettingsAddAFormToTheMenuAndTree()
+		{
+			string[] lines = AppHarness.Run("CommandTests.MenuEdit");
+			Assert.Contains("before menu False tree False", lines);
+			Assert.Contains("after menu True tree True", lines);
+		}
+
+		/// <summary>
+		/// 入力時の集計（リアルタイム計算）を止めると入力が計算されず再計算のツールバーが出て、「再計算」で全体が計算される
+		/// </summary>
+		[Fact]
+		public void RecalcComputesWhatWasDeferred()
+		{
+			string[] lines = AppHarness.Run("CommandTests.Recalc");
+			Assert.Contains("deferred 5000000 toolbar True", lines);
+			Assert.Contains("recalculated 7500000 toolbar False", lines);
+		}
+
+		/// <summary>
+		/// タブ表示の切り替え、「閉じる」、「すべて閉じる」（複数の時だけ M70 を聞く）。データは開いたまま
+		/// </summary>
+		[Fact]
+		public void WindowCommandsSwitchTabsAndCloseChildren()
+		{
+			string[] lines = AppHarness.Run("CommandTests.Windows");
+			Assert.Contains("tabbed False Normal children 2", lines);
+			Assert.Contains("tabbed True Maximized children 2", lines);
+			Assert.Contains("closed one, left Table_KKIHON", lines);
+			Assert.Contains("all closed after M70, data open True", lines);
+		}
+
+		/// <summary>
+		/// 開くのフィルタ（FormSearch）：氏名を含む条件の新しい設定で、見本は見つかり、違う名前では何も出ない
+		/// </summary>
+		[Fact]
+		public void SearchFindsTheSampleByNameOnly()
+		{
+			string[] lines = AppHarness.Run("CommandTests.Search");
+			Assert.Contains("search 見本 1", lines);
+			Assert.Contains("search 存在しない名前 0", lines);
+		}
+
+		[Fact]
+		public void UncompressedSaveWritesPlainXmlThatOpensAgain()
+		{
+			string[] lines = AppHarness.Run("CommandTests.SaveModes" + Debug);
+			Assert.Contains("henkan True compress False", lines);
+			Assert.Contains("plain True True", lines);
+			Assert.Contains("reopened 4321", lines);
+		}
+
+		[Fact]
+		public void DebugToolsOpenOnTheReturnsData()
+		{
+			string[] lines = AppHarness.Run("CommandTests.DebugTools" + Debug);
+			Assert.Contains(lines, l => l.StartsWith("ログ "));
+			Assert.Contains(lines, l => l.StartsWith("データウォッチャー ") && l.EndsWith(" with 見本　太郎") && !l.Contains(" 0 with"));
+			Assert.Contains("RowDataMonitor 1 with KKIHON_T_1_5_1", lines);
+			Assert.Contains("ＤＢデータ作成 True", lines);
+			Assert.Contains("MessageTest メッセージの確認", lines);
+		}
+
+		/// <summary>
+		/// 体験版：減価償却データ連動と会計ソフトからの読込は M95 を出し、会計データ連動は連携モジュールがないので出ない
+		/// </summary>
+		[Fact]
+		public void TrialRefusesTheDataLinks()
+		{
+			string[] lines = AppHarness.Run("CommandTests.TrialLinks" + Debug);
+			Assert.Contains("減価償却データ連動 M95", lines);
+			Assert.Contains("魔法陣会計からデータ読込 M95", lines);
+			Assert.Contains("会計データ連動 shown False", lines);
+		}
+
+		#region 場面（別プロセス）
+
+		private static Func<bool> Shown<T>() where T : Form
+		{
+			return () => Application.OpenForms.OfType<T>().Any(f => f.Visible);
+		}
+
+		private static T Get<T>() where T : Form
+		{
+			return Application.OpenForms.OfType<T>().First(f => f.Visible);
+		}
+
+		private static string Caption(FormMain form, string key)
+		{
+			return form.Toolbars.Tools[key].SharedProps.Caption;
+		}
+
+		private static IEnumerable<object> OpenSample(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+		}
+
+		private static DataManager Data(FormMain form)
+		{
+			return ((FormMDIBase)form.ActiveMdiChild).D;
+		}
+
+		/// <summary>
+		/// 帳票メニュー（メニューバーのツール）と帳票ツリーにキーの項目があるか
+		/// </summary>
+		private static string Listed(FormMain form, string key)
+		{
+			return "menu " + form.Toolbars.Tools.Exists(key) + " tree " + (form.TreeTyohyo.GetNodeByKey(key) != null);
+		}
+
+		/// <summary>
+		/// ダイアログのボタン（名前）を押して、ダイアログを開いた処理が終わる（ダイアログが破棄される）のを待つ
+		/// </summary>
+		private static IEnumerable<object> Press(Form dialog, string button)
+		{
+			Button b = AppHarness.Find<Button>(dialog, x => x.Name == button || x.Text == button);
+			dialog.BeginInvoke((Action)(() => b.PerformClick()));
+			yield return (Func<bool>)(() => dialog.IsDisposed);
+		}
+
+		/// <summary>
+		/// データを開く画面のツールバーで、見出しが text で始まるボタンを押す
+		/// </summary>
+		private static void PressTool(Form dialog, string text)
+		{
+			ToolStripItem item = AppHarness.Find<ToolStrip>(dialog, t => t.Items.Cast<ToolStripItem>().Any(i => i.Text.StartsWith(text)))
+				.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(text));
+			dialog.BeginInvoke((Action)(() => item.PerformClick()));
+		}
+
+		public static IEnumerable<object> DataInfo(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			Console.WriteLine("bar " + string.Join(" ", new[] { "法人No", "法人名", "区分", "申告の種類", "青白区分" }.Select(k => Caption(form, k))));
+			// 基本情報の青色・白色の選択は、値を入れた後に入力画面の CalculatedCell を起こす（ラジオボタンの入力と同じ）
+			Table_KKIHON kihon = (Table_KKIHON)form.ActiveMdiChild;
+			kihon.D["X_KKIHON_T_1_23_1"].SC = "1";
+			kihon.FormMDIBase_CalculatedCell("X_KKIHON_T_1_23_1");
+			yield return null;
+			Console.WriteLine("白色 bar " + Caption(form, "青白区分") + " menu 収支内訳書 " + form.Toolbars.Tools.Exists("収支内訳書") + " 青色決算書 " + form.Toolbars.Tools.Exists("青色決算書"));
+			kihon.D["X_KKIHON_T_1_22_1"].SC = "2";
+			kihon.FormMDIBase_CalculatedCell("X_KKIHON_T_1_22_1");
+			yield return null;
+			Console.WriteLine("分離 bar " + Caption(form, "申告の種類"));
+		}
+
+		public static IEnumerable<object> Memo(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			TextBox memo = AppHarness.Find<TextBox>(form.ActiveMdiChild, t => true);
+			memo.Focus();
+			memo.Text = "還付金は口座へ";
+			// 基本情報に戻るとメモの欄からフォーカスが離れて、メモがデータに入る
+			form.MdiChildren.OfType<Table_KKIHON>().First().Activate();
+			yield return null;
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			foreach (object step in OpenSample(form)) yield return step;
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			yield return null;
+			Console.WriteLine("memo reopened " + AppHarness.Find<TextBox>(form.ActiveMdiChild, t => true).Text);
+		}
+
+		public static IEnumerable<object> PrintSettings(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			DataManager D = Data(form);
+			Console.WriteLine("印字設定 " + form.Toolbars.Tools["印字設定"].SharedProps.Enabled);
+			// 基本情報の印字設定は準確定申告の時だけ：申告区分を準確にして、メモから基本情報に戻る（メニューの状態が替わる）
+			D["KKIHON_T_1_21_1"].SC = "準確";
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			form.MdiChildren.OfType<Table_KKIHON>().First().Activate();
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (bool check in new[] { true, false })
+			{
+				yield return AppHarness.Click(form, "印字設定");
+				yield return Shown<Dialog_KIHON>();
+				Dialog_KIHON dialog = Get<Dialog_KIHON>();
+				CheckBox shimei = AppHarness.Find<CheckBox>(dialog, c => c.Name == "checkShimei_Junkaku");
+				Console.WriteLine("dialog " + dialog.Text + " 氏名 " + shimei.Checked);
+				shimei.Checked = check;
+				foreach (object step in Press(dialog, "buttonOK")) yield return step;
+				Console.WriteLine("kept " + D["KOF001_T_1_1_2"].S);
+			}
+		}
+
+		public static IEnumerable<object> MenuEdit(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			Console.WriteLine("before " + Listed(form, "KOB010_KEISAN"));
+			yield return AppHarness.Click(form, "帳票メニューの設定");
+			yield return Shown<FormMenuEdit>();
+			FormMenuEdit f = Get<FormMenuEdit>();
+			// 計算書・明細書のタブで、表示しない帳票の一覧から KOB010 を選び「追加 →」
+			MenuEditPanel keisan = AppHarness.Find<MenuEditPanel>(f, p => p.Name == "menuEditPanelKEISAN");
+			for (Control c = keisan; c != null; c = c.Parent)
+			{
+				if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+			}
+			yield return null;
+			ListBox hidden = keisan.Controls.OfType<ListBox>().First(l => l.Items.Cast<object>().Any(i => i.ToString() == "KOB010"));
+			hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == "KOB010");
+			keisan.Controls.OfType<Button>().First(b => b.Text.Contains("追加")).PerformClick();
+			foreach (object step in Press(f, "buttonOK")) yield return step;
+			yield return null;
+			Console.WriteLine("after " + Listed(form, "KOB010_KEISAN"));
+		}
+
+		public static IEnumerable<object> Recalc(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			DataManager D = Data(form);
+			yield return AppHarness.Click(form, "設定");
+			yield return Shown<FormOptionSetting>();
+			FormOptionSetting options = Get<FormOptionSetting>();
+			CheckBox realTime = null;
+			yield return (Func<bool>)(() => (realTime = AppHarness.Find<CheckBox>(options, c => c.Name == "ultraCheckRealTimeCalc")) != null && realTime.Checked);
+			realTime.Checked = false;
+			foreach (object step in Press(options, "buttonOK")) yield return step;
+			// 給与の収入金額を変える：集計（KOB060 の合計）は再計算まで前のまま
+			D.T.Tables["KOB0601"].Rows[0]["C7"] = 7500000m;
+			yield return null;
+			Console.WriteLine("deferred " + D["KOB060_T_1_1_1"].S + " toolbar " + form.Toolbars.Toolbars["再計算ツールバー"].Visible);
+			ToolStripItem recalc = AppHarness.Find<ToolStrip>(form, t => t.Text == "再計算ツールバー").Items.Cast<ToolStripItem>().First();
+			recalc.PerformClick();
+			yield return null;
+			Console.WriteLine("recalculated " + D["KOB060_T_1_1_1"].S + " toolbar " + form.Toolbars.Toolbars["再計算ツールバー"].Visible);
+		}
+
+		public static IEnumerable<object> Windows(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			foreach (bool tabbed in new[] { false, true })
+			{
+				yield return AppHarness.Click(form, "タブ表示");
+				yield return (Func<bool>)(() => form.ultraTabbedMdiManager1.Enabled == tabbed);
+				yield return null;
+				Console.WriteLine("tabbed " + tabbed + " " + form.ActiveMdiChild.WindowState + " children " + form.MdiChildren.Length);
+			}
+			yield return AppHarness.Click(form, "閉じる");
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 1);
+			Console.WriteLine("closed one, left " + form.ActiveMdiChild.GetType().Name);
+			yield return AppHarness.Click(form, "メモ");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
+			yield return AppHarness.Click(form, "すべて閉じる");
+			foreach (object step in AppHarness.Answer("M70")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			yield return null;
+			Console.WriteLine("all closed after M70, data open " + form.Toolbars.Tools["データを閉じる"].SharedProps.Enabled);
+		}
+
+		public static IEnumerable<object> Search(FormMain form)
+		{
+			foreach (string name in new[] { "見本", "存在しない名前" })
+			{
+				yield return AppHarness.Click(form, "開く");
+				yield return Shown<FormOpen>();
+				FormOpen open = Get<FormOpen>();
+				PressTool(open, "フィルタ");
+				yield return Shown<FormSearch>();
+				FormSearch f = Get<FormSearch>();
+				yield return null;
+				// 「設定の追加」で新しい設定を作り、氏名が name を含む条件にして OK
+				AppHarness.Find<Button>(f, b => b.Name == "buttonFilterAdd").PerformClick();
+				yield return null;
+				AppHarness.Find<CheckBox>(f, c => c.Name == "checkGroupHojinName").Checked = true;
+				AppHarness.Find<ComboBox>(f, c => c.Name == "comboHojinName").SelectedItem = "次の値を含む";
+				AppHarness.Find<TextBox>(f, c => c.Name == "textHojinName").Text = name;
+				foreach (object step in Press(f, "buttonOK")) yield return step;
+				yield return null;
+				Console.WriteLine("search " + name + " " + AppHarness.Find<DataGridView>(open, g => true).Rows.Count);
+				PressTool(open, "キャンセル");
+				yield return (Func<bool>)(() => !open.Visible);
+			}
+		}
+
+		public static IEnumerable<object> SaveModes(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			DataManager D = Data(form);
+			yield return AppHarness.Click(form, "繰越変換モード");
+			yield return AppHarness.Click(form, "非圧縮");
+			yield return null;
+			Console.WriteLine("henkan " + D.IsHenkanMode + " compress " + D.IsCompress);
+			D["KKIHON_T_1_7_3"].SC = "4321";
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			string text = File.ReadAllText(D.FilePath);
+			Console.WriteLine("plain " + text.Contains("<Data compress=\"False\">") + " " + text.Contains(">4321</KKIHON_T_1_7_3>"));
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			foreach (object step in OpenSample(form)) yield return step;
+			Console.WriteLine("reopened " + Data(form)["KKIHON_T_1_7_3"].S);
+		}
+
+		/// <summary>
+		/// デバッグメニューのツールを選び、開いた画面 T を待って中身を書き出し、閉じる
+		/// </summary>
+		private static IEnumerable<object> DebugTool<T>(FormMain form, string key, Func<T, string> show) where T : Form
+		{
+			yield return AppHarness.Click(form, key);
+			yield return Shown<T>();
+			T f = Get<T>();
+			yield return null;
+			Console.WriteLine(key + " " + show(f));
+			f.BeginInvoke((Action)(() => f.Close()));
+			yield return (Func<bool>)(() => !f.Visible);
+		}
+
+		private static string Grid(Form f, string column, string match)
+		{
+			DataGridView grid = AppHarness.Find<DataGridView>(f, g => true);
+			return grid.Rows.Cast<DataGridViewRow>().Count(r => (r.Cells[column].Value ?? "").ToString() == match) + " with " + match;
+		}
+
+		public static IEnumerable<object> DebugTools(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			foreach (object step in DebugTool<FormDebugLog>(form, "ログ", f => AppHarness.Find<DataGridView>(f, g => true).Rows.Count + " rows")) yield return step;
+			foreach (object step in DebugTool<FormDebugDataWatcher>(form, "データウォッチャー", f => Grid(f, "値", "見本　太郎"))) yield return step;
+			foreach (object step in DebugTool<RowDebugForm>(form, "RowDataMonitor", f => Grid(f, "項目", "KKIHON_T_1_5_1"))) yield return step;
+			foreach (object step in DebugTool<DebugDataCreateForm>(form, "ＤＢデータ作成", f => AppHarness.Find<ComboBox>(f, c => true).Items.Contains("KOB0601").ToString())) yield return step;
+			foreach (object step in DebugTool<MessageTester>(form, "MessageTest", f => f.Text)) yield return step;
+		}
+
+		public static IEnumerable<object> TrialLinks(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			foreach (string key in new[] { "減価償却データ連動", "魔法陣会計からデータ読込" })
+			{
+				yield return AppHarness.Click(form, key);
+				Form message = null;
+				yield return (Func<bool>)(() => (message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text.Contains("メッセージID"))) != null);
+				Console.WriteLine(key + " " + message.Text.Substring(message.Text.IndexOf("：") + 1).TrimEnd('）'));
+				foreach (object step in AppHarness.Answer("メッセージID")) yield return step;
+			}
+			Console.WriteLine("会計データ連動 shown " + form.Toolbars.Tools["会計データ連動"].SharedProps.Visible);
+		}
+
+		#endregion
+	}
+}
