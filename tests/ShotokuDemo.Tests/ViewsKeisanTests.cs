@@ -18,6 +18,13 @@ namespace ShotokuDemo.Tests
 	public class ViewsKeisanTests
 	{
 		[Fact]
+		public void EveryFormOpensFromTheMenuBar()
+		{
+			string[] lines = AppHarness.Run("ViewsKeisanTests.EveryForm");
+			Assert.Contains("opened 45 failed  with values 17", lines);
+		}
+
+		[Fact]
 		public void IncomeBreakdownTakesInputEditsLinesAndKeepsThem()
 		{
 			string[] lines = AppHarness.Run("ViewsKeisanTests.IncomeBreakdown");
@@ -154,12 +161,59 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 計算書・明細書の帳票をすべて帳票メニューの設定で選び（対になる帳票は何度かに分けて）、メニューバーから開く
+		/// </summary>
+		public static IEnumerable<object> EveryForm(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			DataManager D = ((FormMDIBase)form.ActiveMdiChild).D;
+			List<string> opened = new List<string>(), failed = new List<string>();
+			int withValues = 0;
+			for (int round = 0; round < 3 && opened.Count < 45; round++)
+			{
+				// まだ開いていない帳票（見出しならその頁）だけを加える
+				string[] hidden = D.T.Tables["MainMenu"].Select("KUBUN = 'KEISAN' AND LEVEL = 1 AND VISIBLE = false")
+					.Where(r => !opened.Contains((string)r["ID"]) && D.T.Tables["MainMenu"].Select("PARENT_ID = '" + r["ID"] + "'").All(c => !opened.Contains((string)c["ID"])))
+					.Select(r => (string)r["MEI"]).ToArray();
+				foreach (object step in MenuSettings(form, hidden)) yield return step;
+				foreach (DataRow row in D.T.Tables["MainMenu"].Select("KUBUN = 'KEISAN' AND VISIBLE = true", "LEVEL, SORT"))
+				{
+					string id = (string)row["ID"];
+					DataRow[] parent = D.T.Tables["MainMenu"].Select("KUBUN = 'KEISAN' AND ID = '" + row["PARENT_ID"] + "'");
+					if (opened.Contains(id) || D.T.Tables["MainMenu"].Select("KUBUN = 'KEISAN' AND PARENT_ID = '" + id + "'").Length > 0) continue;
+					yield return parent.Length == 0 ? MenuItem(form, (string)row["MEI"]) : MenuItem(form, (string)parent[0]["MEI"], (string)row["MEI"]);
+					DateTime start = DateTime.Now;
+					yield return (Func<bool>)(() => form.ActiveMdiChild?.Name == id + "_KEISAN" || (DateTime.Now - start).TotalSeconds > 20);
+					FormMDIBase mdi = form.ActiveMdiChild as FormMDIBase;
+					if (mdi?.Name != id + "_KEISAN") { failed.Add(id); continue; }
+					opened.Add(id);
+					// 見本の値（基本情報から写る名前・住所、所得の内訳の給与、計算した額）を見せる欄がある
+					if (mdi.RowList.Cast<Row>().Any(r => r.Cells.Cast<Cell>().Any(c => c.FieldName != "" && (r is Rows
+						? ((Rows)r).DataRows != null && ((Rows)r).DataRows.Any(dr => dr.Table.Columns.Contains(Utility.GetColumnName(c.FieldName)) && !new[] { "", "0" }.Contains(dr[Utility.GetColumnName(c.FieldName)].ToString()))
+						: !new[] { "", "0" }.Contains(D[c.FieldName].S)))))
+					{
+						withValues++;
+					}
+					mdi.Close();
+					yield return null;
+				}
+			}
+			Console.WriteLine("opened " + opened.Count + " failed " + string.Join(",", failed) + " with values " + withValues);
+		}
+
+		/// <summary>
 		/// 帳票メニューの設定で、計算書・明細書に帳票（見出しならその頁とともに）を加える
 		/// </summary>
 		private static IEnumerable<object> SelectForms(FormMain form, params string[] names)
 		{
 			foreach (object step in AppHarness.Open(form)) yield return step;
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in MenuSettings(form, names)) yield return step;
+		}
+
+		private static IEnumerable<object> MenuSettings(FormMain form, string[] names)
+		{
 			// 帳票メニューの「メニュー設定」ボタン
 			Control menuSet = AppHarness.Find<Control>(form, c => c.Name == "ultraButtonMenuSet");
 			form.BeginInvoke((Action)(() => ((Button)menuSet).PerformClick()));
@@ -173,7 +227,10 @@ namespace ShotokuDemo.Tests
 			Button add = AppHarness.Find<Button>(panel, b => b.Text.StartsWith("追加"));
 			foreach (string name in names)
 			{
-				hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == name);
+				// 対になる帳票（KOC080 と KOC110 など）は、片方を加えるともう片方が外れて一覧に戻る
+				object item = hidden.Items.Cast<object>().FirstOrDefault(i => i.ToString() == name);
+				if (item == null) continue;
+				hidden.SelectedItem = item;
 				add.PerformClick();
 			}
 			Button ok = AppHarness.Find<Button>(edit, b => b.Name == "buttonOK");
