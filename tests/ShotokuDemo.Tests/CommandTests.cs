@@ -243,15 +243,15 @@ namespace ShotokuDemo.Tests
 			yield return AppHarness.Click(form, "帳票メニューの設定");
 			yield return Shown<FormMenuEdit>();
 			FormMenuEdit f = Get<FormMenuEdit>();
-			// 計算書・明細書のタブで、表示しない帳票の一覧から KOB010 を選び「追加 →」
+			// 計算書・明細書のタブで、表示しない帳票の一覧から KOB010（変動所得・臨時所得の平均課税の計算書）を選び「追加 →」
 			MenuEditPanel keisan = AppHarness.Find<MenuEditPanel>(f, p => p.Name == "menuEditPanelKEISAN");
 			for (Control c = keisan; c != null; c = c.Parent)
 			{
 				if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
 			}
 			yield return null;
-			ListBox hidden = keisan.Controls.OfType<ListBox>().First(l => l.Items.Cast<object>().Any(i => i.ToString() == "KOB010"));
-			hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == "KOB010");
+			ListBox hidden = keisan.Controls.OfType<ListBox>().First(l => l.Items.Cast<object>().Any(i => i.ToString() == "変動所得・臨時所得の平均課税の計算書"));
+			hidden.SelectedItem = hidden.Items.Cast<object>().First(i => i.ToString() == "変動所得・臨時所得の平均課税の計算書");
 			keisan.Controls.OfType<Button>().First(b => b.Text.Contains("追加")).PerformClick();
 			foreach (object step in Press(f, "buttonOK")) yield return step;
 			yield return null;
