@@ -17,11 +17,12 @@ namespace JalvaTia.Shotoku35
     {
         /// <summary>
         /// 行単位で編集する帳票の行定義（帳票ID → 要素１、要素２の一覧、最初の行、最後の行、項目の帳票ID）
-        /// 基本情報は扶養親族（３～１２行目）の欄、KOB073 は KOB072 の明細（１～７８行目）の欄
+        /// 基本情報は扶養親族（３～１２行目）の欄、第四表は事業専従者（１～１０行目）の欄、KOB073 は KOB072 の明細（１～７８行目）の欄
         /// </summary>
         private static readonly Dictionary<string, RowBlock> rowBlocks = new Dictionary<string, RowBlock>()
         {
             { "KKIHON", new RowBlock(2, 1, 27, 3, 3 + 10 - 1) },
+            { "KOA025", new RowBlock(3, 1, 14, 1, 10) },
             { "KOB073", new RowBlock(2, 1, 10, 1, 78, "KOB072") },
         };
 
@@ -130,7 +131,7 @@ namespace JalvaTia.Shotoku35
         }
 
         /// <summary>
-        /// 帳票の最後の行に入力があるかを返します
+        /// 帳票の最後の行に入力があるかを返します（入力する項目だけを見る。計算の項目は行が空でも値を持つ）
         /// </summary>
         /// <param name="tableName_">帳票ID</param>
         /// <param name="D">対象データ</param>
@@ -139,7 +140,8 @@ namespace JalvaTia.Shotoku35
             foreach (string fieldNo in GetRowFieldNo(tableName_, GetLastElm3(tableName_)))
             {
                 string value = D[fieldNo].S;
-                if (value != "" && value != "0")
+                FieldAttribute atr = D[fieldNo].A;
+                if ((atr == FieldAttribute.入力 || atr == FieldAttribute.上書入力) && value != "" && value != "0")
                 {
                     return true;
                 }

@@ -1,71 +1,89 @@
 /*
- * Stand-in for the Windows user32.dll SendMessage that the program calls, for running under Mono on Linux
+ * Stand-in for the Windows user32.dll function that the program calls, for running under Mono on Linux
  * (mapped by the <dllmap> in ShotokuDemo.exe.config; built by ShotokuDemo.csproj).
- * The edit messages WM_CUT, WM_COPY and WM_PASTE make the window's own edit control cut, copy or paste, as Windows
- * does: the window is the Windows Forms control of the handle (Control.FromHandle, through the Mono runtime that
- * hosts this library), and its Cut, Copy or Paste method does the work. Any other message is not handled and
- * answers 0.
+ * SendMessage sends a message to one of the program's own Windows Forms controls, found from the window handle
+ * with Control.FromHandle in the Mono runtime the program runs in:
+ *   WM_CUT, WM_COPY, WM_PASTE (the 編集 menu's 切り取り, コピー, 貼り付け on a cell) do the text box's Cut, Copy and
+ *   Paste with the clipboard;
+ *   CB_SETITEMHEIGHT sets a combo box's item height (wParam -1, the selection field, follows the font under Mono).
+ * Other messages are not acted on and return 0.
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
-#include <stddef.h>
 #include <stdint.h>
+#include <stddef.h>
 
 #define WM_CUT 0x0300
 #define WM_COPY 0x0301
 #define WM_PASTE 0x0302
+#define CB_SETITEMHEIGHT 0x0153
 
-typedef void *(*fn0)(void);
-typedef void *(*fn1)(void *);
-typedef void *(*fn2)(void *, void *);
-typedef void *(*fn3)(void *, const void *, const void *);
-typedef void *(*fni)(void *, const char *, int);
-typedef void *(*fninv)(void *, void *, void **, void **);
+typedef void *(*image_loaded_f)(const char *);
+typedef void *(*class_from_name_f)(void *, const char *, const char *);
+typedef void *(*method_from_name_f)(void *, const char *, int);
+typedef void *(*runtime_invoke_f)(void *, void *, void **, void **);
+typedef void *(*object_isinst_f)(void *, void *);
 
 static void *mono(const char *name)
 {
 	return dlsym(RTLD_DEFAULT, name);
 }
 
-/* the method of that name (and number of parameters) of the object's class or of a class it derives from */
-static void *method_of(void *klass, const char *name, int params)
+/* the Windows Forms class of that name, or NULL */
+static void *forms_class(const char *name)
 {
-	fni get = (fni)mono("mono_class_get_method_from_name");
-	fn1 parent = (fn1)mono("mono_class_get_parent");
-	for (; klass != NULL; klass = parent(klass)) {
-		void *m = get(klass, name, params);
-		if (m != NULL)
-			return m;
-	}
-	return NULL;
+	image_loaded_f image_loaded = (image_loaded_f)mono("mono_image_loaded");
+	class_from_name_f class_from_name = (class_from_name_f)mono("mono_class_from_name");
+	void *image;
+
+	if (image_loaded == NULL || class_from_name == NULL)
+		return NULL;
+	image = image_loaded("System.Windows.Forms");
+	return image == NULL ? NULL : class_from_name(image, "System.Windows.Forms", name);
 }
 
-intptr_t SendMessage(intptr_t hwnd, int msg, intptr_t wparam, intptr_t lparam)
+/* calls the method of klass on obj (NULL for a static method); its result, or NULL when it threw or is missing */
+static void *invoke(void *klass, const char *name, int argc, void *obj, void **args, int *ok)
 {
-	const char *name = msg == WM_CUT ? "Cut" : msg == WM_COPY ? "Copy" : msg == WM_PASTE ? "Paste" : NULL;
-	void *aname, *assembly, *control_class, *from_handle, *control, *method, *exc = NULL;
-	void *args[1];
+	method_from_name_f method_from_name = (method_from_name_f)mono("mono_class_get_method_from_name");
+	runtime_invoke_f runtime_invoke = (runtime_invoke_f)mono("mono_runtime_invoke");
+	void *method, *exc = NULL, *result;
 
-	(void)wparam;
-	(void)lparam;
-	if (name == NULL || mono("mono_runtime_invoke") == NULL)
-		return 0;
-	aname = ((fn1)mono("mono_assembly_name_new"))((void *)"System.Windows.Forms");
-	assembly = ((fn1)mono("mono_assembly_loaded"))(aname);
-	((fn1)mono("mono_assembly_name_free"))(aname);
-	if (assembly == NULL)
-		return 0;
-	control_class = ((fn3)mono("mono_class_from_name"))(((fn1)mono("mono_assembly_get_image"))(assembly),
-							  "System.Windows.Forms", "Control");
-	from_handle = control_class == NULL ? NULL : method_of(control_class, "FromHandle", 1);
-	if (from_handle == NULL)
+	*ok = 0;
+	if (klass == NULL || method_from_name == NULL || runtime_invoke == NULL)
+		return NULL;
+	method = method_from_name(klass, name, argc);
+	if (method == NULL)
+		return NULL;
+	result = runtime_invoke(method, obj, args, &exc);
+	*ok = exc == NULL;
+	return exc == NULL ? result : NULL;
+}
+
+intptr_t SendMessage(void *hwnd, int msg, intptr_t wparam, intptr_t lparam)
+{
+	object_isinst_f object_isinst = (object_isinst_f)mono("mono_object_isinst");
+	void *args[1], *control, *klass;
+	int ok, height;
+
+	if (object_isinst == NULL || (msg != WM_CUT && msg != WM_COPY && msg != WM_PASTE && msg != CB_SETITEMHEIGHT))
 		return 0;
 	args[0] = &hwnd;
-	control = ((fninv)mono("mono_runtime_invoke"))(from_handle, NULL, args, &exc);
-	if (control == NULL || exc != NULL)
+	control = invoke(forms_class("Control"), "FromHandle", 1, NULL, args, &ok);
+	if (control == NULL)
 		return 0;
-	method = method_of(((fn1)mono("mono_object_get_class"))(control), name, 0);
-	if (method != NULL)
-		((fninv)mono("mono_runtime_invoke"))(method, control, NULL, &exc);
+	if (msg == CB_SETITEMHEIGHT) {
+		klass = forms_class("ComboBox");
+		if (wparam < 0 || object_isinst(control, klass) == NULL)
+			return 0;
+		height = (int)lparam;
+		args[0] = &height;
+		invoke(klass, "set_ItemHeight", 1, control, args, &ok);
+		return ok ? 0 : -1;
+	}
+	klass = forms_class("TextBoxBase");
+	if (object_isinst(control, klass) == NULL)
+		return 0;
+	invoke(klass, msg == WM_CUT ? "Cut" : msg == WM_COPY ? "Copy" : "Paste", 0, control, NULL, &ok);
 	return 0;
 }

@@ -1146,12 +1146,13 @@ namespace JalvaTia.Lambda.Controls
 			{
 				g_.DrawRectangle(Pens.Black, rect);
 			}
-			if (this.dataManager == null || atr == FieldAttribute.淡色化)
+			// フィールド番号表示(デバッグ)の間は、値の代わりに項目名の略称を描く
+			bool isDebugFieldNo = this.mdi != null && this.mdi.IsDebugFieldNo;
+			if (!isDebugFieldNo && (this.dataManager == null || atr == FieldAttribute.淡色化))
 			{
 				return;
 			}
-			// フィールド番号表示（デバッグ）の間は、値の代わりに項目名を描きます（明細の Rows と同じ）
-			string text = this.mdi != null && this.mdi.IsDebugFieldNo ? c_.FieldName
+			string text = isDebugFieldNo ? this.GetAbbreviationFieldNo(c_.FieldName)
 				: c_.ControlType == CellControl.ComboBox
 				? this.GetComboText(c_)
 				: GetDisplayValue(c_, this.dataManager[c_.FieldName]);
