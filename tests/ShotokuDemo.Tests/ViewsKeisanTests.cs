@@ -42,6 +42,7 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("ViewsKeisanTests.LinesAndPages");
 			Assert.Contains("KOB010 1000 overwritten 400 400 kept 400", lines);
 			Assert.Contains("pasted 2000", lines);
+			Assert.Contains("KOB200 10000 2400", lines);
 			Assert.Contains("KOB073 700 line 2 1000 300 700 line 1 0", lines);
 			Assert.Contains("pages 2 土地B page 1 土地A", lines);
 		}
@@ -97,7 +98,7 @@ namespace ShotokuDemo.Tests
 
 		public static IEnumerable<object> LinesAndPages(FormMain form)
 		{
-			foreach (object step in SelectForms(form, "変動所得・臨時所得の平均課税の計算書", "給与所得者の特定支出に関する明細書", "譲渡所得の内訳書（総合譲渡用）")) yield return step;
+			foreach (object step in SelectForms(form, "変動所得・臨時所得の平均課税の計算書", "給与所得者の特定支出に関する明細書", "譲渡所得の内訳書（総合譲渡用）", "政党等寄附金特別控除額の計算明細書")) yield return step;
 
 			// 平均課税の計算書：計算欄（DataFieldInputCheck で守られた差引）を上書き（F9）で打ち直すと、元の欄を変えても残る
 			yield return MenuItem(form, "変動所得・臨時所得の平均課税の計算書");
@@ -127,6 +128,16 @@ namespace ShotokuDemo.Tests
 			yield return null;
 			kob010.Row.ExecuteLeaveCellEx();
 			Console.WriteLine("pasted " + D["KOB010_T_1_3_1"].C);
+
+			// 政党等寄附金：明細の寄附金の額（C7）を打つと、合計と控除額（KOB200 の計算）が出る
+			yield return MenuItem(form, "政党等寄附金特別控除額の計算明細書");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB200);
+			FormMDIBase kob200 = (FormMDIBase)form.ActiveMdiChild;
+			kob200.MoveFieldNo("KOB200_D_1_C7", 0);
+			((Control)kob200.Row.Editor).Text = "10000";
+			kob200.Row.ExecuteLeaveCellEx();
+			yield return (Func<bool>)(() => D["KOB200_T_3_1_7"].C != 0);
+			Console.WriteLine("KOB200 " + D["KOB200_T_2_1_1"].C + " " + D["KOB200_T_3_1_7"].C);
 
 			// KOB073 は KOB072 の明細の行：金額を打つと差引（KOB072 の計算）が出て、行の挿入で下の行に下がる
 			yield return MenuItem(form, "給与所得者の特定支出に関する明細書", "KOB073");
