@@ -1,5 +1,6 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -115,6 +116,17 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("減価償却データ連動 M95", lines);
 			Assert.Contains("魔法陣会計からデータ読込 M95", lines);
 			Assert.Contains("会計データ連動 shown False", lines);
+		}
+
+		/// <summary>
+		/// 寄附金控除の「一括取込」：年分・区分の合う控除証明書の XML を選んで実行すると、特定寄附金の明細に名称・金額が入る
+		/// </summary>
+		[Fact]
+		public void KifukinXmlImportFillsTheDonationLines()
+		{
+			string[] lines = AppHarness.Run("CommandTests.KifukinImport");
+			Assert.Contains("list 1 [] 見本市 30,000", lines);
+			Assert.Contains("imported 見本市 30000 1", lines);
 		}
 
 		#region 場面（別プロセス）
@@ -389,6 +401,41 @@ namespace ShotokuDemo.Tests
 				foreach (object step in AppHarness.Answer("メッセージID")) yield return step;
 			}
 			Console.WriteLine("会計データ連動 shown " + form.Toolbars.Tools["会計データ連動"].SharedProps.Visible);
+		}
+
+		public static IEnumerable<object> KifukinImport(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			string file = Path.Combine(Path.GetTempPath(), "kifukin-" + Guid.NewGuid().ToString("N") + ".xml");
+			File.WriteAllText(file, "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/kyotsu\" xmlns:gen=\"http://xml.e-tax.nta.go.jp/XSD/general\">"
+				+ "<TEG830 id=\"KF001\"><WMA00000><gen:yy>" + Data(form)["KKIHON_T_1_99_2"].S + "</gen:yy></WMA00000><WMB00000><kubun_CD>2</kubun_CD></WMB00000>"
+				+ "<WMF00000>30000</WMF00000><WMJ00000>見本市</WMJ00000></TEG830><Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\" /></DATA>");
+			// メニューバーの「(2)申告書」を開いて KOA024 を選ぶ
+			((ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "(&2)申告書")).ShowDropDown();
+			yield return null;
+			yield return AppHarness.Click(form, "KOA024_SINKOKU");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA024);
+			Button import = AppHarness.Find<Button>(form.ActiveMdiChild, b => b.Text == "一括取込");
+			// 寄附金のタブ（ボタンのある特定寄附金のタブ）を開く
+			for (Control c = import; c != null; c = c.Parent)
+			{
+				if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+			}
+			yield return null;
+			form.BeginInvoke((Action)(() => import.PerformClick()));
+			yield return Shown<FormKifukinXMLImport>();
+			FormKifukinXMLImport f = Get<FormKifukinXMLImport>();
+			f.FilePath = new[] { file };
+			Button next = AppHarness.Find<Button>(f, b => b.Name == "buttonNext");
+			next.PerformClick();
+			yield return (Func<bool>)(() => f.PageNo == 1);
+			DataGridViewRow row = AppHarness.Find<DataGridView>(f, g => g.Visible).Rows[0];
+			Console.WriteLine("list " + f.ImportItemList.Count + " [" + row.Cells["ErrInfo"].Value + "] " + row.Cells["Name"].Value + " " + row.Cells["Kifugak"].Value);
+			f.BeginInvoke((Action)(() => next.PerformClick()));
+			yield return (Func<bool>)(() => f.PageNo == 2);
+			foreach (object step in Press(f, "buttonCancel")) yield return step;
+			DataRow line = Data(form).T.Tables["KOA0241"].Select("C5 <> ''", "VIEWIDX")[0];
+			Console.WriteLine("imported " + line["C5"] + " " + line["C7"] + " " + Data(form).T.Tables["TEG8301"].Select("C3 = '" + line["C13"] + "'").Length);
 		}
 
 		#endregion
