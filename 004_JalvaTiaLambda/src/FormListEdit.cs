@@ -16,6 +16,8 @@ namespace JalvaTia.Lambda
 		private string fieldName;
 		private MessageManager messageMan;
 		private List<string[]> items = new List<string[]>();
+		/// <summary>ListData の 0 行目（項目の今の値）：編集する項目ではないので、そのまま返す</summary>
+		private string[] current = new string[] { "", "" };
 		private List<string> notDeleteItems = new List<string>();
 		private bool isReadOnly;
 		private bool canDelete;
@@ -27,8 +29,6 @@ namespace JalvaTia.Lambda
 		private Button buttonDelete;
 		private Button buttonUp;
 		private Button buttonDown;
-		private Button buttonOK;
-		private Button buttonCancel;
 
 		public FormListEdit(DataManager dataManager_, string fieldName_)
 		{
@@ -45,20 +45,15 @@ namespace JalvaTia.Lambda
 			this.buttonDelete = NewButton("削除", new Point(288, 76), new EventHandler(this.buttonDelete_Click));
 			this.buttonUp = NewButton("上へ", new Point(288, 112), new EventHandler(this.buttonUp_Click));
 			this.buttonDown = NewButton("下へ", new Point(288, 148), new EventHandler(this.buttonDown_Click));
-			this.buttonOK = NewButton("OK", new Point(196, 312), null);
-			this.buttonCancel = NewButton("キャンセル", new Point(288, 312), null);
 			this.SuspendLayout();
 			this.textBoxNew.Location = new Point(12, 14);
 			this.textBoxNew.Size = new Size(268, 24);
 			this.listBoxItems.Location = new Point(12, 48);
 			this.listBoxItems.Size = new Size(268, 250);
 			this.listBoxItems.IntegralHeight = false;
-			this.buttonOK.DialogResult = DialogResult.OK;
-			this.buttonCancel.DialogResult = DialogResult.Cancel;
-			this.Controls.AddRange(new Control[] { textBoxNew, listBoxItems, buttonAdd, buttonDelete, buttonUp, buttonDown, buttonOK, buttonCancel });
-			this.AcceptButton = this.buttonOK;
-			this.CancelButton = this.buttonCancel;
-			this.ClientSize = new Size(384, 352);
+			// 項目の欄は基底の中身の枠に置き、OK・キャンセルは基底のボタンの帯のものを使う
+			this.ultraGroupBox1.Controls.AddRange(new Control[] { textBoxNew, listBoxItems, buttonAdd, buttonDelete, buttonUp, buttonDown });
+			this.ClientSize = new Size(384, 400);
 			this.Name = "FormListEdit";
 			this.Text = "リストの編集";
 			this.Load += delegate { RefreshList(-1); };
@@ -113,27 +108,30 @@ namespace JalvaTia.Lambda
 			set { notDeleteItems = value ?? new List<string>(); }
 		}
 
-		/// <summary>リスト（[n, 0] 表示, [n, 1] 値）</summary>
+		/// <summary>リスト（[n, 0] 表示, [n, 1] 値。0 行目は項目の今の値）</summary>
 		public string[,] ListData
 		{
 			get
 			{
-				string[,] data = new string[items.Count, 2];
+				string[,] data = new string[items.Count + 1, 2];
+				data[0, 0] = current[0];
+				data[0, 1] = current[1];
 				for (int i = 0; i < items.Count; i++)
 				{
-					data[i, 0] = items[i][0];
-					data[i, 1] = items[i][1];
+					data[i + 1, 0] = items[i][0];
+					data[i + 1, 1] = items[i][1];
 				}
 				return data;
 			}
 			set
 			{
 				items.Clear();
-				if (value == null)
+				if (value == null || value.GetLength(0) == 0)
 				{
 					return;
 				}
-				for (int i = 0; i < value.GetLength(0); i++)
+				current = new string[] { value[0, 0], value[0, 1] };
+				for (int i = 1; i < value.GetLength(0); i++)
 				{
 					items.Add(new string[] { value[i, 0], value[i, 1] });
 				}

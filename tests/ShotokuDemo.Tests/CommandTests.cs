@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku35;
 using Xunit;
 
@@ -116,6 +117,19 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("減価償却データ連動 M95", lines);
 			Assert.Contains("魔法陣会計からデータ読込 M95", lines);
 			Assert.Contains("会計データ連動 shown False", lines);
+		}
+
+		/// <summary>
+		/// 選択リストのセル（申告地）にいる間だけ「項目の編集」が使え、リストの編集画面で足した項目がセルのリストに出る
+		/// </summary>
+		[Fact]
+		public void ListEditorAddsAnItemToTheCellsList()
+		{
+			// 利用者のリスト（プログラムのフォルダの List2.dat）は前の実行で足した項目を持つので、消して List.dat から始める
+			string[] lines = AppHarness.Run("CommandTests.ListEdit", setup: info => File.Delete(Path.Combine(info.WorkingDirectory, "List2.dat")));
+			Assert.Contains("項目の編集 on a text cell False", lines);
+			Assert.Contains("editor 住所地で申告", lines);
+			Assert.Contains("combo has 事業所等で申告 True value 住所地で申告", lines);
 		}
 
 		/// <summary>
@@ -401,6 +415,27 @@ namespace ShotokuDemo.Tests
 				foreach (object step in AppHarness.Answer("メッセージID")) yield return step;
 			}
 			Console.WriteLine("会計データ連動 shown " + form.Toolbars.Tools["会計データ連動"].SharedProps.Visible);
+		}
+
+		public static IEnumerable<object> ListEdit(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			FormMDIBase kihon = (FormMDIBase)form.ActiveMdiChild;
+			kihon.MoveFieldNo("KKIHON_T_1_5_1");
+			yield return null;
+			Console.WriteLine("項目の編集 on a text cell " + form.Toolbars.Tools["項目の編集"].SharedProps.Enabled);
+			kihon.MoveFieldNo("KKIHON_T_1_2_2");
+			yield return AppHarness.Click(form, "項目の編集");
+			yield return Shown<FormListEdit>();
+			FormListEdit f = Get<FormListEdit>();
+			ListBox items = AppHarness.Find<ListBox>(f, l => true);
+			Console.WriteLine("editor " + string.Join(",", items.Items.Cast<string>().Where(i => i != "")));
+			AppHarness.Find<TextBox>(f, t => true).Text = "事業所等で申告";
+			AppHarness.Find<Button>(f, b => b.Text == "追加").PerformClick();
+			foreach (object step in Press(f, "buttonOK")) yield return step;
+			yield return null;
+			laComboBox combo = AppHarness.Find<laComboBox>(kihon, c => c.Visible && c.Cell != null && c.Cell.FieldName == "KKIHON_T_1_2_2");
+			Console.WriteLine("combo has 事業所等で申告 " + combo.Items.Contains("事業所等で申告") + " value " + kihon.D["KKIHON_T_1_2_2"].S);
 		}
 
 		public static IEnumerable<object> KifukinImport(FormMain form)
