@@ -1,9 +1,11 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku35;
 using Xunit;
 
@@ -115,6 +117,30 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("減価償却データ連動 M95", lines);
 			Assert.Contains("魔法陣会計からデータ読込 M95", lines);
 			Assert.Contains("会計データ連動 shown False", lines);
+		}
+
+		/// <summary>
+		/// 選択リストのセル（申告地）にいる間だけ「項目の編集」が使え、リストの編集画面で足した項目がセルのリストに出る
+		/// </summary>
+		[Fact]
+		public void ListEditorAddsAnItemToTheCellsList()
+		{
+			// 利用者のリスト（プログラムのフォルダの List2.dat）は前の実行で足した項目を持つので、消して List.dat から始める
+			string[] lines = AppHarness.Run("CommandTests.ListEdit", setup: info => File.Delete(Path.Combine(info.WorkingDirectory, "List2.dat")));
+			Assert.Contains("項目の編集 on a text cell False", lines);
+			Assert.Contains("editor 住所地で申告", lines);
+			Assert.Contains("combo has 事業所等で申告 True value 住所地で申告", lines);
+		}
+
+		/// <summary>
+		/// 寄附金控除の「一括取込」：年分・区分の合う控除証明書の XML を選んで実行すると、特定寄附金の明細に名称・金額が入る
+		/// </summary>
+		[Fact]
+		public void KifukinXmlImportFillsTheDonationLines()
+		{
+			string[] lines = AppHarness.Run("CommandTests.KifukinImport");
+			Assert.Contains("list 1 [] 見本市 30,000", lines);
+			Assert.Contains("imported 見本市 30000 1", lines);
 		}
 
 		#region 場面（別プロセス）
@@ -389,6 +415,62 @@ namespace ShotokuDemo.Tests
 				foreach (object step in AppHarness.Answer("メッセージID")) yield return step;
 			}
 			Console.WriteLine("会計データ連動 shown " + form.Toolbars.Tools["会計データ連動"].SharedProps.Visible);
+		}
+
+		public static IEnumerable<object> ListEdit(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			FormMDIBase kihon = (FormMDIBase)form.ActiveMdiChild;
+			kihon.MoveFieldNo("KKIHON_T_1_5_1");
+			yield return null;
+			Console.WriteLine("項目の編集 on a text cell " + form.Toolbars.Tools["項目の編集"].SharedProps.Enabled);
+			kihon.MoveFieldNo("KKIHON_T_1_2_2");
+			yield return AppHarness.Click(form, "項目の編集");
+			yield return Shown<FormListEdit>();
+			FormListEdit f = Get<FormListEdit>();
+			ListBox items = AppHarness.Find<ListBox>(f, l => true);
+			Console.WriteLine("editor " + string.Join(",", items.Items.Cast<string>().Where(i => i != "")));
+			AppHarness.Find<TextBox>(f, t => true).Text = "事業所等で申告";
+			AppHarness.Find<Button>(f, b => b.Text == "追加").PerformClick();
+			foreach (object step in Press(f, "buttonOK")) yield return step;
+			yield return null;
+			laComboBox combo = AppHarness.Find<laComboBox>(kihon, c => c.Visible && c.Cell != null && c.Cell.FieldName == "KKIHON_T_1_2_2");
+			Console.WriteLine("combo has 事業所等で申告 " + combo.Items.Contains("事業所等で申告") + " value " + kihon.D["KKIHON_T_1_2_2"].S);
+		}
+
+		public static IEnumerable<object> KifukinImport(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			string file = Path.Combine(Path.GetTempPath(), "kifukin-" + Guid.NewGuid().ToString("N") + ".xml");
+			File.WriteAllText(file, "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/kyotsu\" xmlns:gen=\"http://xml.e-tax.nta.go.jp/XSD/general\">"
+				+ "<TEG830 id=\"KF001\"><WMA00000><gen:yy>" + Data(form)["KKIHON_T_1_99_2"].S + "</gen:yy></WMA00000><WMB00000><kubun_CD>2</kubun_CD></WMB00000>"
+				+ "<WMF00000>30000</WMF00000><WMJ00000>見本市</WMJ00000></TEG830><Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\" /></DATA>");
+			// メニューバーの「(2)申告書」を開いて KOA024 を選ぶ
+			((ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "(&2)申告書")).ShowDropDown();
+			yield return null;
+			yield return AppHarness.Click(form, "KOA024_SINKOKU");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA024);
+			Button import = AppHarness.Find<Button>(form.ActiveMdiChild, b => b.Text == "一括取込");
+			// 寄附金のタブ（ボタンのある特定寄附金のタブ）を開く
+			for (Control c = import; c != null; c = c.Parent)
+			{
+				if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+			}
+			yield return null;
+			form.BeginInvoke((Action)(() => import.PerformClick()));
+			yield return Shown<FormKifukinXMLImport>();
+			FormKifukinXMLImport f = Get<FormKifukinXMLImport>();
+			f.FilePath = new[] { file };
+			Button next = AppHarness.Find<Button>(f, b => b.Name == "buttonNext");
+			next.PerformClick();
+			yield return (Func<bool>)(() => f.PageNo == 1);
+			DataGridViewRow row = AppHarness.Find<DataGridView>(f, g => g.Visible).Rows[0];
+			Console.WriteLine("list " + f.ImportItemList.Count + " [" + row.Cells["ErrInfo"].Value + "] " + row.Cells["Name"].Value + " " + row.Cells["Kifugak"].Value);
+			f.BeginInvoke((Action)(() => next.PerformClick()));
+			yield return (Func<bool>)(() => f.PageNo == 2);
+			foreach (object step in Press(f, "buttonCancel")) yield return step;
+			DataRow line = Data(form).T.Tables["KOA0241"].Select("C5 <> ''", "VIEWIDX")[0];
+			Console.WriteLine("imported " + line["C5"] + " " + line["C7"] + " " + Data(form).T.Tables["TEG8301"].Select("C3 = '" + line["C13"] + "'").Length);
 		}
 
 		#endregion
