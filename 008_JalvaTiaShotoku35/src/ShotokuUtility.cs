@@ -18,10 +18,16 @@ namespace JalvaTia.Shotoku35
         /// <summary>
         /// 行単位で編集する帳票の行定義（帳票ID → 要素１、要素２の一覧、最初の行、最後の行）
         /// 基本情報は扶養親族（３～１２行目）の欄
+        /// 決算書・収支内訳書は氏名の欄から始まる人ごとの行（計の行の前まで）
         /// </summary>
         private static readonly Dictionary<string, RowBlock> rowBlocks = new Dictionary<string, RowBlock>()
         {
             { "KKIHON", new RowBlock(2, 1, 27, 3, 3 + 10 - 1) },
+            { "KOA111", new RowBlock(5, 1, 10, 1, 3) },
+            { "KOA121", new RowBlock(5, 1, 10, 1, 4) },
+            { "KOA131", new RowBlock(5, 1, 10, 1, 2) },
+            { "KOA212", new RowBlock(4, 1, 12, 1, 5) },
+            { "KOA242", new RowBlock(5, 1, 12, 1, 4) },
         };
 
         /// <summary>

@@ -471,6 +471,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public void AddRange(ToolBase[] tools)
         {
+            // root tools are keyed: a key that is already there is refused, as the menu building relies on
+            foreach (ToolBase t in tools) if (Exists(t.Key)) throw new ArgumentException("Key already exists: " + t.Key, nameof(tools));
             foreach (ToolBase t in tools)
             {
                 t.OwnerCollection = this;
