@@ -228,12 +228,16 @@ namespace JalvaTia.Lambda
 		/// </summary>
 		protected void ChangeOverWeiteState(bool overWrite_)
 		{
+			// overWrite_ は上書きできるセル（上書計算・上書入力）か：その間だけ使え、チェックは上書入力の時
+			bool isOverWrite = overWrite_ && IsOverWriteState();
+			MenuEnableSetSub("上書き", overWrite_);
 			StateButtonTool tool = this.GetTool("上書き") as StateButtonTool;
-			if (tool != null && tool.Checked != overWrite_)
+			if (tool != null && tool.Checked != isOverWrite)
 			{
-				tool.Checked = overWrite_;
+				tool.Checked = isOverWrite;
 			}
-			this.上書きToolStripMenuItem.Checked = overWrite_;
+			this.上書きToolStripMenuItem.Enabled = overWrite_;
+			this.上書きToolStripMenuItem.Checked = isOverWrite;
 		}
 
 		/// <summary>

@@ -14,7 +14,7 @@ namespace ShotokuDemo.Tests
 	/// <summary>
 	/// 決算書・収支内訳書の入力画面：見本（青色）を開き、メニューバーの「(3)決算書・収支内訳書」から頁を開いて入力すると、
 	/// その画面と他の画面の計算欄が変わり、明細と人ごとの行を編集でき、保存して開き直しても残る。白色にすると同じ
-	/// メニューに収支内訳書が出て、明細は決算書と共通、医師付表はボタンから開く。
+	/// メニューに収支内訳書が出て、明細は決算書と共通、医師付表はボタンから開き、計算欄は上書き（F9）できる。
 	/// </summary>
 	public class ViewsKessanTests
 	{
@@ -37,6 +37,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("menu 一般用(営業等):一頁,二頁 一般用(雑業務):一頁,二頁 農業所得用:一頁,二頁 不動産所得用:一頁,二頁", lines);
 			Assert.Contains("opened 一般用(営業等)(二頁) 250500", lines);
 			Assert.Contains("schedule 一般用(営業等)(医師付表)", lines);
+			Assert.Contains("overwritten 見本市見本町二丁目 上書入力", lines);
 		}
 
 		public static IEnumerable<object> Blue(FormMain form)
@@ -105,6 +106,17 @@ namespace ShotokuDemo.Tests
 			AppHarness.Find<laButton>(form.ActiveMdiChild, b => b.Name == "laButton1").PerformClick();
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA140);
 			Console.WriteLine("schedule " + form.ActiveMdiChild.Text);
+
+			// 一頁の住所は基本情報から写す計算（上書計算）：上書き（F9）で打ち込んだ値は再計算でも残る
+			form.ActiveMdiChild.Close();
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA111);
+			mdi = (FormMDIBase)form.ActiveMdiChild;
+			mdi.MoveFieldNo("KOA111_T_1_1_1");
+			yield return AppHarness.Click(form, "上書き");
+			yield return (Func<bool>)(() => mdi.D["KOA111_T_1_1_1"].A == FieldAttribute.上書入力);
+			Type(mdi, "KOA111_T_1_1_1", "見本市見本町二丁目");
+			CalculateMain.AllExecute(mdi.D, EventArgs.Empty);
+			Console.WriteLine("overwritten " + mdi.D["KOA111_T_1_1_1"].S + " " + mdi.D["KOA111_T_1_1_1"].A);
 		}
 
 		/// <summary>

@@ -158,6 +158,11 @@ namespace JalvaTia.Lambda.Controls
 					{
 						value[cell.FieldName].A = cell.Attribute;
 					}
+					if (cell != null && (cell.ControlType == CellControl.CheckBox || cell.ControlType == CellControl.RadioButton))
+					{
+						// フォーカスが来る前に、チェックボックス・ラジオボタンに項目を渡しておく
+						this.ShowCheckControl(cell);
+					}
 				}
 			}
 		}
@@ -1121,6 +1126,11 @@ namespace JalvaTia.Lambda.Controls
 		/// </summary>
 		protected virtual void DrawCell(Cell c_, Graphics g_)
 		{
+			if (c_.ControlType == CellControl.CheckBox || c_.ControlType == CellControl.RadioButton)
+			{
+				this.ShowCheckControl(c_);
+				return;
+			}
 			if (c_.ControlType != CellControl.TextBox && c_.ControlType != CellControl.ComboBox && c_.ControlType != CellControl.MultilineTextBox)
 			{
 				return;
@@ -1166,6 +1176,59 @@ namespace JalvaTia.Lambda.Controls
 			finally
 			{
 				fore.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// チェックボックス・ラジオボタンのセルは、その入力コントロールをセルの位置に置き、項目の値
+		/// (チェックは 1、ラジオは選んだボタンの番号)と属性を映します(明細の Rows は自分で描きます)。
+		/// </summary>
+		private void ShowCheckControl(Cell c_)
+		{
+			Control control = this.GetInputControl(c_) as Control;
+			if (control == null || this.dataManager == null)
+			{
+				return;
+			}
+			DataItem item = this.dataManager[c_.FieldName];
+			FieldAttribute atr = this.GetCellAttribute(c_);
+			Rectangle rect = ToPixel(c_.Location, c_.Size);
+			control.Visible = atr != FieldAttribute.非表示;
+			control.Enabled = atr != FieldAttribute.計算 && atr != FieldAttribute.淡色化;
+			if (control is laCheckBox)
+			{
+				laCheckBox box = (laCheckBox)control;
+				box.Cell = c_;
+				box.DataItem = item;
+				box.Location = new Point(rect.X + 4, rect.Y + 3);
+				if (box.Checked != (item.S == "1"))
+				{
+					box.Checked = item.S == "1";
+				}
+			}
+			else if (control is laRadioGroup)
+			{
+				laRadioGroup group = (laRadioGroup)control;
+				group.Cell = c_;
+				group.DataItem = item;
+				group.Location = new Point(rect.X + 4, rect.Y + 1);
+				int index;
+				if (!int.TryParse(item.S, out index))
+				{
+					index = -1;
+				}
+				// 選ぶボタンより先にほかのボタンを外す(外した時点では選んだボタンが無く、値は書かれない)
+				for (int i = 0; i < group.RadioButton.Count; i++)
+				{
+					if (i != index && group.RadioButton[i].Checked)
+					{
+						group.RadioButton[i].Checked = false;
+					}
+				}
+				if (index >= 0 && index < group.RadioButton.Count && !group.RadioButton[index].Checked)
+				{
+					group.RadioButton[index].Checked = true;
+				}
 			}
 		}
 
