@@ -22,7 +22,7 @@ namespace ShotokuDemo.Tests
 		public void BlueReturnPagesTakeInputEditLinesAndKeepThem()
 		{
 			string[] lines = AppHarness.Run("ViewsKessanTests.Blue");
-			Assert.Contains("menu 一般用:一頁,二頁,三頁,四頁 農業所得用:一頁,二頁,三頁,四頁 不動産所得用:一頁,二頁,三頁,四頁 一般用(雑業務):一頁,二頁", lines);
+			Assert.Contains("menu 一般用:一頁,二頁,三頁,四頁 農業所得用:一頁,二頁,三頁,四頁 不動産所得用:一頁,二頁,三頁,四頁 一般用(雑業務):一頁,二頁 医師付表:", lines);
 			Assert.Contains("opened 一般用(二頁) 300000 550000", lines);
 			Assert.Contains("typed 400000 total 650000 page1 650000", lines);
 			Assert.Contains("person line 2 見本　花子 line 1 ", lines);
@@ -38,6 +38,8 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("opened 一般用(営業等)(二頁) 250500", lines);
 			Assert.Contains("schedule 一般用(営業等)(医師付表)", lines);
 			Assert.Contains("overwritten 見本市見本町二丁目 上書入力", lines);
+			Assert.Contains("white total 12", lines);
+			Assert.Contains("schedule 不動産所得用(国外中古建物)", lines);
 		}
 
 		public static IEnumerable<object> Blue(FormMain form)
@@ -117,6 +119,18 @@ namespace ShotokuDemo.Tests
 			Type(mdi, "KOA111_T_1_1_1", "見本市見本町二丁目");
 			CalculateMain.AllExecute(mdi.D, EventArgs.Empty);
 			Console.WriteLine("overwritten " + mdi.D["KOA111_T_1_1_1"].S + " " + mdi.D["KOA111_T_1_1_1"].A);
+
+			// 白色の計算：一頁の内訳に入れると計の欄が変わる
+			Type(mdi, "KOA111_T_3_3_1", "12");
+			yield return (Func<bool>)(() => mdi.D["KOA111_T_3_3_5"].C == 12);
+			Console.WriteLine("white total " + mdi.D["KOA111_T_3_3_5"].C);
+
+			// 不動産所得用の二頁の付表入力ボタンは国外中古建物を開く
+			yield return Page(form, "不動産所得用", "二頁");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA132);
+			AppHarness.Find<laButton>(form.ActiveMdiChild, b => b.Name == "laButton1").PerformClick();
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA270);
+			Console.WriteLine("schedule " + form.ActiveMdiChild.Text);
 		}
 
 		/// <summary>
