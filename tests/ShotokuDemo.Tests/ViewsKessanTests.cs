@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using JalvaTia.Lambda;
@@ -40,6 +41,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("overwritten 見本市見本町二丁目 上書入力", lines);
 			Assert.Contains("white total 12", lines);
 			Assert.Contains("schedule 不動産所得用(国外中古建物)", lines);
+			Assert.Contains("tree click 一般用(雑業務)(一頁)", lines);
 		}
 
 		public static IEnumerable<object> Blue(FormMain form)
@@ -131,6 +133,18 @@ namespace ShotokuDemo.Tests
 			AppHarness.Find<laButton>(form.ActiveMdiChild, b => b.Name == "laButton1").PerformClick();
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA270);
 			Console.WriteLine("schedule " + form.ActiveMdiChild.Text);
+
+			// 帳票メニューのツリーで、選ばれていない頁の名前を１回クリックすると開く（Windows Forms と同じく、
+			// ボタンを押してからクリック、離すのはその後）
+			UltraTreeNode node = form.TreeTyohyo.GetNodeByKey("KOA151_SYUSHI");
+			node.EnsureVisible();
+			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0);
+			foreach (string on in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+			{
+				typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.TreeTyohyo, new object[] { click });
+			}
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA151);
+			Console.WriteLine("tree click " + form.ActiveMdiChild.Text);
 		}
 
 		/// <summary>

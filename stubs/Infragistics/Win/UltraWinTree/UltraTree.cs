@@ -352,6 +352,15 @@ namespace Infragistics.Win.UltraWinTree
             if (e.Node is UltraTreeNode n && !n.Enabled) e.Cancel = true;
         }
 
+        /// <summary>A node is selected as the mouse goes down on its text or image, so a click handler finds it selected.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            TreeViewHitTestInfo hit = HitTest(e.Location);
+            if (e.Button == MouseButtons.Left && hit.Node != null
+                && (hit.Location == TreeViewHitTestLocations.Label || hit.Location == TreeViewHitTestLocations.Image)) SelectedNode = hit.Node;
+            base.OnMouseDown(e);
+        }
+
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
