@@ -148,8 +148,9 @@ namespace ShotokuDemo.Tests
 					opened.Add(key);
 				}
 			}
-			// 年金等の受給者（KOB670）・付表（TEZ310）は、見本の申告ではメニューに出ない：メニューと同じ呼び出しで開く
-			foreach (string key in new[] { "KOB670_SINKOKU", "TEZ310_SINKOKU" })
+			// 電子申告の添付書面等（KZJOHO の下）・年金等の受給者（KOB670）・付表（TEZ310）は、見本の申告ではメニューに出ない：
+			// メニューと同じ呼び出しで開く
+			foreach (string key in Keys.Where(k => !opened.Contains(k)))
 			{
 				form.TyouhyouShow(key, key);
 				yield return (Func<bool>)(() => form.ActiveMdiChild != null && form.ActiveMdiChild.Name == key);
