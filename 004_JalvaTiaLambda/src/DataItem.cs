@@ -78,6 +78,15 @@ namespace JalvaTia.Lambda
 			}
 		}
 
+		/// <summary>
+		/// 選択リストの名前(製品の getListNameProc があればその名前。電子申告のリストなら isDenshi_ が真になります)
+		/// </summary>
+		private string ListName(DataRow row_, ref bool isDenshi_)
+		{
+			if (this.owner == null || this.owner.getListNameProc == null) return this.lName;
+			return this.owner.getListNameProc(this.owner, this.fieldName, row_, ref isDenshi_);
+		}
+
 		private bool IsReadOnly
 		{
 			get { return this.owner != null && this.owner.IsReadOnly; }
@@ -201,7 +210,7 @@ namespace JalvaTia.Lambda
 		}
 
 		/// <summary>
-		/// 選択リスト。L[null] はこの項目の、L[row] は明細行の選択リストです(ListManager 経由)。
+		/// 選択リスト。L[null] はこの項目の、L[row] は明細行の選択リストです(ListManager、電子申告のリストは getDenshiListProc 経由)。
 		/// </summary>
 		public ListAccessor L
 		{
@@ -234,8 +243,17 @@ namespace JalvaTia.Lambda
 
 			public string[,] this[DataRow row_]
 			{
-				get { return ListManager.GetList(this.item.owner, this.item.fieldName, this.item.lName); }
-				set { ListManager.SetList(this.item.owner, this.item.fieldName, this.item.lName, value); }
+				get
+				{
+					bool isDenshi = false;
+					string name = this.item.ListName(row_, ref isDenshi);
+					return isDenshi ? this.item.owner.getDenshiListProc(this.item.owner, this.item.fieldName, row_) : ListManager.GetList(this.item.owner, this.item.fieldName, name);
+				}
+				set
+				{
+					bool isDenshi = false;
+					ListManager.SetList(this.item.owner, this.item.fieldName, this.item.ListName(row_, ref isDenshi), value);
+				}
 			}
 		}
 
@@ -253,7 +271,12 @@ namespace JalvaTia.Lambda
 
 			public string this[DataRow row_]
 			{
-				get { return ListManager.GetValue(this.item.owner, this.item.fieldName, this.item.lName, row_); }
+				get
+				{
+					bool isDenshi = false;
+					string name = this.item.ListName(row_, ref isDenshi);
+					return isDenshi ? this.item.owner.getDenshiListViewProc(this.item.owner, this.item.fieldName, row_) : ListManager.GetValue(this.item.owner, this.item.fieldName, name, row_);
+				}
 			}
 		}
 

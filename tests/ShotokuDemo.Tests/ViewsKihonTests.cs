@@ -53,6 +53,15 @@ namespace ShotokuDemo.Tests
 		}
 
 		[Fact]
+		public void CityComboListsThePrefecturesCitiesAndTheChoiceSurvivesSaveAndReopen()
+		{
+			string[] lines = AppHarness.Run("ViewsKihonTests.ChooseCity");
+			Assert.Contains("cities 62 True", lines);
+			Assert.Contains("chosen 13101：千代田区 code 13101", lines);
+			Assert.Contains("reopened 13101：千代田区", lines);
+		}
+
+		[Fact]
 		public void DependantAndFamilyEmployeeLinesMoveInsertCopyAndDelete()
 		{
 			string[] lines = AppHarness.Run("ViewsKihonTests.EditRows");
@@ -225,6 +234,33 @@ namespace ShotokuDemo.Tests
 			foreach (object step in AppHarness.Open(form)) yield return step;
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
 			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KOA024_T_3_2_1"].C);
+		}
+
+		public static IEnumerable<object> ChooseCity(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			Table_KKIHON kihon = (Table_KKIHON)form.ActiveMdiChild;
+			DataManager D = kihon.D;
+			// 都道府県を入れると、市区町村の欄に電子申告マスタのその都道府県の市区町村が並ぶ
+			Enter(kihon, "KKIHON_T_1_5_2", "東京都");
+			yield return null;
+			kihon.MoveFieldNo("KKIHON_T_1_5_3");
+			yield return null;
+			laComboBox city = (laComboBox)kihon.Row.Editor;
+			Console.WriteLine("cities " + city.Items.Count + " " + city.Items.Contains("13101：千代田区"));
+			city.SelectedIndex = city.Items.IndexOf("13101：千代田区");
+			city.LeaveCell();
+			yield return (Func<bool>)(() => D["KKIHON_T_1_5_4"].S != "");
+			Console.WriteLine("chosen " + D["KKIHON_T_1_5_3"].S + " code " + D["KKIHON_T_1_5_4"].S);
+			yield return AppHarness.Click(form, "保存");
+			foreach (object step in AppHarness.Answer("M13")) yield return step;
+			yield return AppHarness.Click(form, "データを閉じる");
+			foreach (object step in AppHarness.Answer("M120")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KKIHON_T_1_5_3"].S);
 		}
 
 		public static IEnumerable<object> EditRows(FormMain form)

@@ -1,7 +1,7 @@
 // 電子申告マスタ（Master.xml）の読み取りライブラリ（DenshiMaster2）。
 // 元は別アセンブリでしたが、この版には含まれていないため、呼び出し側が使うメンバだけをここに置きます。
 // Master.xml は DataSet の XML で、VERSION_TABLE（MASTER 列にマスタの版）と
-// CITY_TABLE（KEN_CD 都道府県コード, CITY_CD 市区町村コード, CITY_NM 市区町村名）を持ちます。
+// CITY_TABLE（KEN_CD 都道府県コード, KEN_NM 都道府県名, CITY_CD 市区町村コード, CITY_NM 市区町村名）を持ちます。
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,6 +26,7 @@ namespace JalvaTia.Athena.DenshiMaster2
             this.Tables.Add(this.tableVERSION_TABLE);
             this.tableCITY_TABLE = new DataTable("CITY_TABLE");
             this.tableCITY_TABLE.Columns.Add("KEN_CD", typeof(string));
+            this.tableCITY_TABLE.Columns.Add("KEN_NM", typeof(string));
             this.tableCITY_TABLE.Columns.Add("CITY_CD", typeof(string));
             this.tableCITY_TABLE.Columns.Add("CITY_NM", typeof(string));
             this.Tables.Add(this.tableCITY_TABLE);
@@ -119,25 +120,26 @@ namespace JalvaTia.Athena.DenshiMaster2
         }
 
         /// <summary>
-        /// 都道府県の市区町村一覧（[n, 0] コード, [n, 1] 名称）
+        /// 都道府県の市区町村一覧（選択リストの形：0 行目は値の欄、1 行目から [n, 0] "コード：名称"）
         /// </summary>
-        /// <param name="ken_">都道府県（"コード：名称" またはコード）</param>
+        /// <param name="ken_">都道府県（"コード：名称"、コードまたは名称）</param>
         public string[,] GetCityCodeList(string ken_)
         {
             string ken = (ken_ ?? "").Split('：')[0];
             List<DataRow> rows = new List<DataRow>();
             foreach (DataRow row in DB.CITY_TABLE.Rows)
             {
-                if (row["KEN_CD"].ToString() == ken)
+                if (row["KEN_CD"].ToString() == ken || row["KEN_NM"].ToString() == ken)
                 {
                     rows.Add(row);
                 }
             }
-            string[,] list = new string[rows.Count, 2];
+            string[,] list = new string[rows.Count + 1, 2];
+            list[0, 0] = list[0, 1] = string.Empty;
             for (int i = 0; i < rows.Count; i++)
             {
-                list[i, 0] = rows[i]["CITY_CD"].ToString();
-                list[i, 1] = rows[i]["CITY_NM"].ToString();
+                list[i + 1, 0] = rows[i]["CITY_CD"].ToString() + "：" + rows[i]["CITY_NM"].ToString();
+                list[i + 1, 1] = string.Empty;
             }
             return list;
         }
