@@ -179,7 +179,8 @@ namespace ShotokuDemo.Tests
 				List<ToolStripItem> items = new List<ToolStripItem>();
 				Collect(form.MainMenuStrip.Items, items);
 				ToolStripItem item = items.First(i => i.Text == caption);
-				if (!item.Enabled) return false;
+				// 利用者と同じく、ダイアログのモーダルループが終わって主画面が使えるようになってから選ぶ
+				if (!item.Enabled || !form.Enabled) return false;
 				form.BeginInvoke((Action)(() => item.PerformClick()));
 				return true;
 			};

@@ -158,7 +158,7 @@ namespace ShotokuDemo.Tests
 				ToolStripDropDownItem menu = form.MainMenuStrip.Items.OfType<ToolStripDropDownItem>().First(i => i.Text == top);
 				ToolStripItem item = Find(menu, caption);
 				menu.HideDropDown();
-				if (item == null || !item.Enabled) return false;
+				if (item == null || !item.Enabled || !form.Enabled) return false;
 				form.BeginInvoke((Action)(() => item.PerformClick()));
 				return true;
 			};
