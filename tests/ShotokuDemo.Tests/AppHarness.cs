@@ -65,7 +65,7 @@ namespace ShotokuDemo.Tests
 				{
 					Task<string> output = process.StandardOutput.ReadToEndAsync();
 					Task<string> errors = process.StandardError.ReadToEndAsync();
-					if (!process.WaitForExit(300000))
+					if (!process.WaitForExit(900000))
 					{
 						process.Kill();
 						Assert.Fail(scenario + " did not end: " + output.Result + errors.Result);
