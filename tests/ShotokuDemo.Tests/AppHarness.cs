@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using JalvaTia.Lambda;
 using JalvaTia.Shotoku35;
 using Xunit;
 
@@ -239,6 +240,16 @@ namespace ShotokuDemo.Tests
 			Button b = button == null ? (Button)dialog.AcceptButton : Find<Button>(dialog, x => x.Visible && (x.Text.StartsWith(button) || x.Name == button));
 			dialog.BeginInvoke((Action)(() => b.PerformClick()));
 			yield return (Func<bool>)(() => !dialog.Visible);
+		}
+
+		/// <summary>
+		/// セルに移って打ち込み、確定する（Enter と同じく入力コントロールの値を格納する）
+		/// </summary>
+		public static void Type(FormMDIBase mdi, string fieldNo, string text)
+		{
+			mdi.MoveFieldNo(fieldNo);
+			((Control)mdi.Row.Editor).Text = text;
+			mdi.Row.ExecuteLeaveCellEx();
 		}
 
 		private static void Collect(ToolStripItemCollection list, List<ToolStripItem> into)

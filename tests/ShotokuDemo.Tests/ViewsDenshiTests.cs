@@ -60,7 +60,7 @@ namespace ShotokuDemo.Tests
 			mdi.MoveFieldNo("KOE040_T_3_2_1");
 			yield return AppHarness.Click(form, "上書き");
 			yield return (Func<bool>)(() => D["KOE040_T_3_2_1"].A == FieldAttribute.上書入力);
-			Type(mdi, "KOE040_T_3_2_1", "5000");
+			AppHarness.Type(mdi, "KOE040_T_3_2_1", "5000");
 			yield return (Func<bool>)(() => D["KOE040_T_3_2_6"].C == 5000);
 			Console.WriteLine("overwrite " + D["KOE040_T_3_2_1"].A + " " + D["KOE040_T_3_2_1"].C + " total " + D["KOE040_T_3_2_6"].C + " 上書き " + form.Toolbars.Tools["上書き"].SharedProps.Enabled);
 			// F9 で戻した欄は（IsAtrCalc で）その場では計算せず、次の計算で申告書の額に戻る
@@ -184,14 +184,5 @@ namespace ShotokuDemo.Tests
 			return string.Join(",", D.T.Tables[table].Select("", "VIEWIDX").Take(count).Select(r => Convert.ToString(r[column])));
 		}
 
-		/// <summary>
-		/// セルに移って打ち込み、確定する（Enter と同じく入力コントロールの値を格納する）
-		/// </summary>
-		private static void Type(FormMDIBase mdi, string fieldNo, string text)
-		{
-			mdi.MoveFieldNo(fieldNo);
-			((Control)mdi.Row.Editor).Text = text;
-			mdi.Row.ExecuteLeaveCellEx();
-		}
 	}
 }

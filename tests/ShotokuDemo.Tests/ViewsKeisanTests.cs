@@ -105,7 +105,7 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB010);
 			FormMDIBase kob010 = (FormMDIBase)form.ActiveMdiChild;
 			DataManager D = kob010.D;
-			Type(kob010, "KOB010_T_1_2_1", "1000");
+			AppHarness.Type(kob010, "KOB010_T_1_2_1", "1000");
 			yield return (Func<bool>)(() => D["KOB010_T_1_5_3"].C == 1000);
 			string computed = D["KOB010_T_1_5_1"].S;
 			kob010.MoveFieldNo("KOB010_T_1_5_1");
@@ -114,7 +114,7 @@ namespace ShotokuDemo.Tests
 			((Control)kob010.Row.Editor).Text = "400";
 			kob010.Row.ExecuteLeaveCellEx();
 			yield return (Func<bool>)(() => D["KOB010_T_1_5_3"].C == 400);
-			Type(kob010, "KOB010_T_1_2_1", "2000");
+			AppHarness.Type(kob010, "KOB010_T_1_2_1", "2000");
 			yield return null;
 			Console.WriteLine("KOB010 " + computed + " overwritten " + D["KOB010_T_1_5_1"].C + " " + D["KOB010_T_1_5_3"].C + " kept " + D["KOB010_T_1_5_1"].C);
 
@@ -143,8 +143,8 @@ namespace ShotokuDemo.Tests
 			yield return MenuItem(form, "給与所得者の特定支出に関する明細書", "KOB073");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB073);
 			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
-			Type(mdi, "KOB072_T_2_7_1", "1000");
-			Type(mdi, "KOB072_T_2_8_1", "300");
+			AppHarness.Type(mdi, "KOB072_T_2_7_1", "1000");
+			AppHarness.Type(mdi, "KOB072_T_2_8_1", "300");
 			yield return (Func<bool>)(() => D["KOB072_T_2_9_1"].C == 700);
 			mdi.MoveFieldNo("KOB072_T_2_7_1");
 			yield return AppHarness.Click(form, "行の挿入");
@@ -286,12 +286,6 @@ namespace ShotokuDemo.Tests
 			return item;
 		}
 
-		private static void Type(FormMDIBase mdi, string fieldNo, string text)
-		{
-			mdi.MoveFieldNo(fieldNo);
-			((Control)mdi.Row.Editor).Text = text;
-			mdi.Row.ExecuteLeaveCellEx();
-		}
 
 		/// <summary>
 		/// 所得の内訳書の先頭三行の種目（C1）

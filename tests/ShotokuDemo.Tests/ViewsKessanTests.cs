@@ -56,12 +56,12 @@ namespace ShotokuDemo.Tests
 			Console.WriteLine("opened " + mdi.Text + " " + D["KOA212_T_1_1_1"].S + " " + D["KOA212_T_1_1_15"].S);
 
 			// 月別売上の１月を打ち直すと、合計と一頁の売上（KOA211）が変わる
-			Type(mdi, "KOA212_T_1_1_1", "400000");
+			AppHarness.Type(mdi, "KOA212_T_1_1_1", "400000");
 			yield return (Func<bool>)(() => D["KOA212_T_1_1_15"].C == 650000);
 			Console.WriteLine("typed " + D["KOA212_T_1_1_1"].C + " total " + D["KOA212_T_1_1_15"].S + " page1 " + D["KOA211_T_2_1_2"].S);
 
 			// 人ごとの行（ShotokuUtility の行定義）：１行目に入れて行の挿入をすると２行目に下がる
-			Type(mdi, "KOA212_T_4_1_1", "見本　花子");
+			AppHarness.Type(mdi, "KOA212_T_4_1_1", "見本　花子");
 			yield return null;
 			mdi.MoveFieldNo("KOA212_T_4_1_1");
 			yield return AppHarness.Click(form, "行の挿入");
@@ -118,12 +118,12 @@ namespace ShotokuDemo.Tests
 			mdi.MoveFieldNo("KOA111_T_1_1_1");
 			yield return AppHarness.Click(form, "上書き");
 			yield return (Func<bool>)(() => mdi.D["KOA111_T_1_1_1"].A == FieldAttribute.上書入力);
-			Type(mdi, "KOA111_T_1_1_1", "見本市見本町二丁目");
+			AppHarness.Type(mdi, "KOA111_T_1_1_1", "見本市見本町二丁目");
 			CalculateMain.AllExecute(mdi.D, EventArgs.Empty);
 			Console.WriteLine("overwritten " + mdi.D["KOA111_T_1_1_1"].S + " " + mdi.D["KOA111_T_1_1_1"].A);
 
 			// 白色の計算：一頁の内訳に入れると計の欄が変わる
-			Type(mdi, "KOA111_T_3_3_1", "12");
+			AppHarness.Type(mdi, "KOA111_T_3_3_1", "12");
 			yield return (Func<bool>)(() => mdi.D["KOA111_T_3_3_5"].C == 12);
 			Console.WriteLine("white total " + mdi.D["KOA111_T_3_3_5"].C);
 
@@ -181,14 +181,5 @@ namespace ShotokuDemo.Tests
 			return item;
 		}
 
-		/// <summary>
-		/// セルに移って打ち込み、確定する（Enter と同じく入力コントロールの値を格納する）
-		/// </summary>
-		private static void Type(FormMDIBase mdi, string fieldNo, string text)
-		{
-			mdi.MoveFieldNo(fieldNo);
-			((Control)mdi.Row.Editor).Text = text;
-			mdi.Row.ExecuteLeaveCellEx();
-		}
 	}
 }
