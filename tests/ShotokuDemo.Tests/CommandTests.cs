@@ -108,6 +108,19 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 明細が１ページ（横明細は 100 件）を超えると、ページ変更ツールバーの「次の1000件」「前の1000件」でページが替わる
+		/// （農業所得用三頁の明細に、デバッグの「ＤＢデータ作成」で 150 行を足す）
+		/// </summary>
+		[Fact]
+		public void PageButtonsTurnTheDetailPagesOfALongList()
+		{
+			string[] lines = AppHarness.Run("CommandTests.Paging" + Debug);
+			Assert.Contains("opened 1 / 2 rows 100 prev False next True", lines);
+			Assert.Contains("DBNext 2 / 2 rows 50 prev True next False", lines);
+			Assert.Contains("DBPrev 1 / 2 rows 100 prev False next True", lines);
+		}
+
+		/// <summary>
 		/// 体験版：減価償却データ連動と会計ソフトからの読込は M95 を出し、会計データ連動は連携モジュールがないので出ない
 		/// </summary>
 		[Fact]
@@ -401,6 +414,41 @@ namespace ShotokuDemo.Tests
 			foreach (object step in DebugTool<RowDebugForm>(form, "RowDataMonitor", f => Grid(f, "項目", "KKIHON_T_1_5_1"))) yield return step;
 			foreach (object step in DebugTool<DebugDataCreateForm>(form, "ＤＢデータ作成", f => AppHarness.Find<ComboBox>(f, c => true).Items.Contains("KOB0601").ToString())) yield return step;
 			foreach (object step in DebugTool<MessageTester>(form, "MessageTest", f => f.Text)) yield return step;
+		}
+
+		private static string Page(FormMain form, string step)
+		{
+			return step + " " + Caption(form, "DBPageNo") + " rows " + ((Rows)((FormMDIBase)form.ActiveMdiChild).Row).DataRows.Length
+				+ " prev " + form.Toolbars.Tools["DBPrev"].SharedProps.Enabled + " next " + form.Toolbars.Tools["DBNext"].SharedProps.Enabled;
+		}
+
+		public static IEnumerable<object> Paging(FormMain form)
+		{
+			foreach (object step in OpenSample(form)) yield return step;
+			yield return AppHarness.Click(form, "ＤＢデータ作成");
+			yield return Shown<DebugDataCreateForm>();
+			DebugDataCreateForm create = Get<DebugDataCreateForm>();
+			AppHarness.Find<ComboBox>(create, c => true).SelectedItem = "KOA2431";
+			AppHarness.Find<NumericUpDown>(create, c => true).Value = 150;
+			Button make = AppHarness.Find<Button>(create, b => b.Text == "作成");
+			create.BeginInvoke((Action)(() => make.PerformClick()));
+			Form done = null;
+			yield return (Func<bool>)(() => (done = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != create && f.Visible && f.Text == create.Text)) != null);
+			done.BeginInvoke((Action)(() => ((Button)done.AcceptButton).PerformClick()));
+			yield return (Func<bool>)(() => !done.Visible);
+			create.BeginInvoke((Action)(() => create.Close()));
+			yield return (Func<bool>)(() => !create.Visible);
+			yield return ViewsKessanTests.Page(form, "農業所得用", "三頁");
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA243);
+			yield return null;
+			Console.WriteLine(Page(form, "opened"));
+			ToolStrip bar = AppHarness.Find<ToolStrip>(form, t => t.Text == "ページ変更ツールバー");
+			foreach (string key in new[] { "DBNext", "DBPrev" })
+			{
+				bar.Items.Cast<ToolStripItem>().First(i => i.Text == Caption(form, key)).PerformClick();
+				yield return null;
+				Console.WriteLine(Page(form, key));
+			}
 		}
 
 		public static IEnumerable<object> TrialLinks(FormMain form)

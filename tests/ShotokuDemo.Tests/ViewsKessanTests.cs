@@ -162,7 +162,7 @@ namespace ShotokuDemo.Tests
 		/// <summary>
 		/// 利用者が「(3)決算書・収支内訳書」→見出し→頁と選ぶ
 		/// </summary>
-		private static Func<bool> Page(FormMain form, string heading, string page)
+		internal static Func<bool> Page(FormMain form, string heading, string page)
 		{
 			return () =>
 			{
