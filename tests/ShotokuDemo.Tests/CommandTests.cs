@@ -116,6 +116,7 @@ namespace ShotokuDemo.Tests
 		{
 			string[] lines = AppHarness.Run("CommandTests.Paging" + Debug);
 			Assert.Contains("opened 1 / 2 rows 100 prev False next True", lines);
+			Assert.Contains("records shown True", lines);
 			Assert.Contains("DBNext 2 / 2 rows 50 prev True next False", lines);
 			Assert.Contains("DBPrev 1 / 2 rows 100 prev False next True", lines);
 		}
@@ -442,6 +443,8 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA243);
 			yield return null;
 			Console.WriteLine(Page(form, "opened"));
+			// 横明細のヘッダーは左、フッターは右に付き、その間に明細（1 件 80 ピクセルの列）が見える
+			Console.WriteLine("records shown " + (((FormMDIBase)form.ActiveMdiChild).Row.Parent.Width / 80 >= 4));
 			ToolStrip bar = AppHarness.Find<ToolStrip>(form, t => t.Text == "ページ変更ツールバー");
 			foreach (string key in new[] { "DBNext", "DBPrev" })
 			{
