@@ -231,6 +231,20 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 「保存」(M13) して「データを閉じる」(M120)、見本を開き直して基本情報が出るまで待つ
+		/// </summary>
+		public static IEnumerable<object> SaveAndReopen(FormMain form)
+		{
+			yield return Click(form, "保存");
+			foreach (object step in Answer("M13")) yield return step;
+			yield return Click(form, "データを閉じる");
+			foreach (object step in Answer("M120")) yield return step;
+			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
+			foreach (object step in Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+		}
+
+		/// <summary>
 		/// 題名に text を含むダイアログが出るのを待ち、button で始まる (名前がそれの) ボタン、null なら既定のボタンを押す
 		/// </summary>
 		public static IEnumerable<object> Answer(string text, string button = null)

@@ -240,12 +240,7 @@ namespace ShotokuDemo.Tests
 			// 基本情報に戻るとメモの欄からフォーカスが離れて、メモがデータに入る
 			form.MdiChildren.OfType<Table_KKIHON>().First().Activate();
 			yield return null;
-			yield return AppHarness.Click(form, "保存");
-			foreach (object step in AppHarness.Answer("M13")) yield return step;
-			yield return AppHarness.Click(form, "データを閉じる");
-			foreach (object step in AppHarness.Answer("M120")) yield return step;
-			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			foreach (object step in OpenSample(form)) yield return step;
+			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
 			yield return AppHarness.Click(form, "メモ");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
 			yield return null;

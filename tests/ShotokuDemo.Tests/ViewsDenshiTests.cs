@@ -83,13 +83,7 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => Column(D, "KOE0701", 2) == "0,3000");
 			Console.WriteLine("inserted " + Column(D, "KOE0701", 2) + " total " + D["KOE070_T_1_1_1"].C);
 
-			yield return AppHarness.Click(form, "保存");
-			foreach (object step in AppHarness.Answer("M13")) yield return step;
-			yield return AppHarness.Click(form, "データを閉じる");
-			foreach (object step in AppHarness.Answer("M120")) yield return step;
-			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			foreach (object step in AppHarness.Open(form)) yield return step;
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
 			Console.WriteLine("reopened " + Column(((FormMDIBase)form.ActiveMdiChild).D, "KOE0701", 2));
 
 			// 電子申告データエラーチェックは入力画面でなくチェックの画面を開く

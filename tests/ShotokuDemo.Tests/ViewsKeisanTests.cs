@@ -85,13 +85,7 @@ namespace ShotokuDemo.Tests
 			yield return AppHarness.Click(form, "行の削除");
 			yield return null;
 
-			yield return AppHarness.Click(form, "保存");
-			foreach (object step in AppHarness.Answer("M13")) yield return step;
-			yield return AppHarness.Click(form, "データを閉じる");
-			foreach (object step in AppHarness.Answer("M120")) yield return step;
-			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			foreach (object step in AppHarness.Open(form)) yield return step;
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
 			D = ((FormMDIBase)form.ActiveMdiChild).D;
 			Console.WriteLine("reopened " + D["KOB060_T_1_1_3"].C + " " + Lines(D).TrimEnd(','));
 		}

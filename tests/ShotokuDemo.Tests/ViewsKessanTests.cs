@@ -81,13 +81,7 @@ namespace ShotokuDemo.Tests
 			}
 			Console.WriteLine("detail " + string.Join(",", D.T.Tables["KOA2131"].Select("", "VIEWIDX").Take(3).Select(r => r["C1"])));
 
-			yield return AppHarness.Click(form, "保存");
-			foreach (object step in AppHarness.Answer("M13")) yield return step;
-			yield return AppHarness.Click(form, "データを閉じる");
-			foreach (object step in AppHarness.Answer("M120")) yield return step;
-			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			foreach (object step in AppHarness.Open(form)) yield return step;
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
 			D = ((FormMDIBase)form.ActiveMdiChild).D;
 			Console.WriteLine("reopened " + D["KOA212_T_1_1_1"].C + " " + D["KOA212_T_4_1_2"].S);
 		}

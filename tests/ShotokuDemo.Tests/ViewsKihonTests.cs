@@ -227,13 +227,7 @@ namespace ShotokuDemo.Tests
 			Enter(koa025, "KOA025_T_6_1_3", "12345");
 			CalcCommon.CalculateKIHONStart(D);
 			Console.WriteLine("overwritten " + D["KOA025_T_6_1_3"].C + " " + D["KOA025_T_6_1_3"].A);
-			yield return AppHarness.Click(form, "保存");
-			foreach (object step in AppHarness.Answer("M13")) yield return step;
-			yield return AppHarness.Click(form, "データを閉じる");
-			foreach (object step in AppHarness.Answer("M120")) yield return step;
-			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			foreach (object step in AppHarness.Open(form)) yield return step;
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
 			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KOA024_T_3_2_1"].C);
 		}
 
@@ -254,13 +248,7 @@ namespace ShotokuDemo.Tests
 			city.LeaveCell();
 			yield return (Func<bool>)(() => D["KKIHON_T_1_5_4"].S != "");
 			Console.WriteLine("chosen " + D["KKIHON_T_1_5_3"].S + " code " + D["KKIHON_T_1_5_4"].S);
-			yield return AppHarness.Click(form, "保存");
-			foreach (object step in AppHarness.Answer("M13")) yield return step;
-			yield return AppHarness.Click(form, "データを閉じる");
-			foreach (object step in AppHarness.Answer("M120")) yield return step;
-			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			foreach (object step in AppHarness.Open(form)) yield return step;
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
 			Console.WriteLine("reopened " + ((FormMDIBase)form.ActiveMdiChild).D["KKIHON_T_1_5_3"].S);
 		}
 
