@@ -57,7 +57,7 @@ namespace JalvaTia.Lambda
         private ColumnSetting check = NewColumn("Check", "選択", "", 3);
         private ColumnSetting hojinNo = NewColumn("HojinNo", LambdaMainProperty.NumberCaption, "<X_Number>", 6);
         private ColumnSetting hojinName = NewColumn("HojinName", LambdaMainProperty.NameCaption, "<" + LambdaMainProperty.NameField + ">", 16);
-        private ColumnSetting kubun = NewColumn("Kubun", LambdaMainProperty.SinkokuKubunCaption, "<X_SHINKOKUKBNkubunCD>", 6);
+        private ColumnSetting kubun = NewColumn("Kubun", LambdaMainProperty.SinkokuKubunCaption, "X_SHINKOKUKBNkubunCD", 6);
         private ColumnSetting jigyoNendo = NewColumn("JigyoNendo", LambdaMainProperty.JigyoNendoCaption, "JigyoNendo", 12);
         private ColumnSetting nendo = NewColumn("Nendo", "版", "<X_Ban>", 4);
         private ColumnSetting dataVersion = NewColumn("DataVersion", "バージョン", "<X_Version>", 6);
@@ -713,6 +713,7 @@ namespace JalvaTia.Lambda
             if (this.propertyPanelVisible && this.ultraGridDataList.Selected.Rows.Count > 0)
             {
                 this.userControlDataProperty1.FileName = RowFileName(this.ultraGridDataList.Selected.Rows[0]);
+                this.userControlDataProperty1.PropertySet();
             }
         }
 

@@ -367,9 +367,8 @@ namespace JalvaTia.Lambda
                     catch (Exception)
                     {
                     }
-                    // This keeps only the part after the last backslash. If there is no backslash,
-                    // LastIndexOf gives -1 and nothing is removed.
-                    dispFileName = dispFileName.Remove(0, dispFileName.LastIndexOf("\\") + 1);
+                    // This keeps only the part after the last folder separator.
+                    dispFileName = Path.GetFileName(dispFileName);
                 }
 
                 ListViewItemAdd("版", CommonUtility.GetBanShortString(fendevioData.ItItem("X_Ban"), ConfigManager.GetInstance().ProductType), "File");

@@ -212,9 +212,9 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 「開く」で作業フォルダの name のデータを選び、「データを開く」を押す（開いたら基本情報が出るまで待つ）
+		/// 「開く」で作業フォルダの name のデータを選ぶ（ダイアログは開いたまま）
 		/// </summary>
-		public static IEnumerable<object> Open(FormMain form, string name = "見本")
+		public static IEnumerable<object> Choose(FormMain form, string name = "見本")
 		{
 			yield return Click(form, "開く");
 			FormOpen open = null;
@@ -225,6 +225,15 @@ namespace ShotokuDemo.Tests
 			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			row.Selected = true;
 			yield return null;
+		}
+
+		/// <summary>
+		/// 「開く」で作業フォルダの name のデータを選び、「データを開く」を押す（開いたら基本情報が出るまで待つ）
+		/// </summary>
+		public static IEnumerable<object> Open(FormMain form, string name = "見本")
+		{
+			foreach (object step in Choose(form, name)) yield return step;
+			FormOpen open = Application.OpenForms.OfType<FormOpen>().First(f => f.Visible);
 			ToolStripItem openItem = Find<ToolStrip>(open, t => true).Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith("データを開く"));
 			open.BeginInvoke((Action)(() => openItem.PerformClick()));
 			yield return (Func<bool>)(() => !open.Visible);

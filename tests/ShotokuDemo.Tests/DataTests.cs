@@ -40,6 +40,35 @@ namespace ShotokuDemo.Tests
 			Assert.Contains(lines, l => l.StartsWith("asked "));
 		}
 
+		/// <summary>
+		/// 「開く」の一覧でデータを選ぶと、右のプロパティにそのデータ（ファイル名・ステータス・メモ）が出て、申告区分の列は名前で出る
+		/// </summary>
+		[Fact]
+		public void OpenDialogShowsTheChosenReturn()
+		{
+			// 見本は起動のたびに置き直されるので、メモのあるデータは別の名前で置く
+			string[] lines = AppHarness.Run("DataTests.OpenDialogProperties", work => File.WriteAllText(Path.Combine(work, "メモ付.shotok"),
+				File.ReadAllText(Path.Combine(work, "見本.shotok")).Replace("見本　太郎", "見本　花子").Replace("<X_STATUS>", "<X_MEMO>控えは郵送</X_MEMO><X_STATUS>")));
+			Assert.Contains("申告区分 確定", lines);
+			Assert.Contains("ファイル名 メモ付.shotok", lines);
+			Assert.Contains("ステータス 編集可", lines);
+			Assert.Contains("メモ 控えは郵送", lines);
+		}
+
+		public static IEnumerable<object> OpenDialogProperties(FormMain form)
+		{
+			foreach (object step in AppHarness.Choose(form, "見本　花子")) yield return step;
+			FormOpen open = Application.OpenForms.OfType<FormOpen>().First(f => f.Visible);
+			DataGridView grid = AppHarness.Find<DataGridView>(open, g => true);
+			DataGridViewColumn kubun = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "申告区分");
+			Console.WriteLine("申告区分 " + grid.SelectedRows[0].Cells[kubun.Index].FormattedValue);
+			ListView pane = AppHarness.Find<ListView>(AppHarness.Find<UserControlDataProperty>(open, p => true), l => true);
+			foreach (ListViewItem item in pane.Items)
+			{
+				Console.WriteLine(item.Text + " " + item.SubItems[1].Text);
+			}
+		}
+
 		public static IEnumerable<object> BadFileRecentExit(FormMain form)
 		{
 			foreach (object step in AppHarness.Open(form, "壊れた")) yield return step;
