@@ -30,6 +30,11 @@ namespace JalvaTia.Lambda
 			MenuEnableSetSub("白紙印刷", isDataAlive);
 			MenuEnableSetSub("出力", isDataAlive);
 			MenuEnableSetSub("すべて閉じる", this.MdiChildren.Length > 0);
+			// データ情報ツールバー：データを閉じた後は閉じたデータの値を残さない
+			MenuTextInitialize("法人No", LambdaMainProperty.NumberCaption, isDataAlive);
+			MenuTextInitialize("法人名", LambdaMainProperty.NameCaption, isDataAlive);
+			MenuTextInitialize("区分", LambdaMainProperty.SinkokuKubunCaption, isDataAlive);
+			MenuTextInitialize("事業年度", LambdaMainProperty.JigyoNendoCaption, isDataAlive);
 			ChangeSaveState();
 		}
 

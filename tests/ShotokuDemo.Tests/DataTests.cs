@@ -22,7 +22,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("kihon 見本　太郎 確定", lines);
 			Assert.Contains("menu 申告書 True", lines);
 			Assert.Contains("reopened 03-1234-5678", lines);
-			Assert.Contains("closed 0", lines);
+			Assert.Contains("closed 0 bar 個人No. 氏名 提出日", lines);
 		}
 
 		/// <summary>
@@ -116,7 +116,8 @@ namespace ShotokuDemo.Tests
 			yield return AppHarness.Click(form, "データを閉じる");
 			foreach (object step in AppHarness.Answer("M120")) yield return step;
 			yield return (Func<bool>)(() => form.MdiChildren.Length == 0);
-			Console.WriteLine("closed " + form.MdiChildren.Length);
+			// データ情報ツールバーは閉じたデータの値を残さず、見出しだけになる
+			Console.WriteLine("closed " + form.MdiChildren.Length + " bar " + string.Join(" ", new[] { "法人No", "法人名", "事業年度" }.Select(k => form.Toolbars.Tools[k].SharedProps.Caption)));
 		}
 	}
 }
