@@ -161,7 +161,8 @@ namespace JalvaTia.Lambda
 			{
 				return;
 			}
-			items.Add(new string[] { text, text });
+			// 足した項目は値を持たない（ListManager.ValAddList が足す項目と同じ）。値を持つ項目があると、リストは値で引かれて表示だけの項目の値が消える
+			items.Add(new string[] { text, string.Empty });
 			this.textBoxNew.Text = "";
 			RefreshList(items.Count - 1);
 		}

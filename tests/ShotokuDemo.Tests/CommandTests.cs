@@ -134,7 +134,7 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 選択リストのセル（申告地）にいる間だけ「項目の編集」が使え、リストの編集画面で足した項目がセルのリストに出る
+		/// 選択リストのセル（申告地）にいる間だけ「項目の編集」が使え、リストの編集画面で足して上へ移した項目がセルのリストに出て、セルの値（住所地で申告）は表示も中身もそのまま
 		/// </summary>
 		[Fact]
 		public void ListEditorAddsAnItemToTheCellsList()
@@ -143,7 +143,8 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("CommandTests.ListEdit", setup: info => File.Delete(Path.Combine(info.WorkingDirectory, "List2.dat")));
 			Assert.Contains("項目の編集 on a text cell False", lines);
 			Assert.Contains("editor 住所地で申告", lines);
-			Assert.Contains("combo has 事業所等で申告 True value 住所地で申告", lines);
+			Assert.Contains("combo has 事業所等で申告 1 shows 住所地で申告", lines);
+			Assert.Contains("value after leaving the cell 住所地で申告", lines);
 		}
 
 		/// <summary>
@@ -478,10 +479,15 @@ namespace ShotokuDemo.Tests
 			Console.WriteLine("editor " + string.Join(",", items.Items.Cast<string>().Where(i => i != "")));
 			AppHarness.Find<TextBox>(f, t => true).Text = "事業所等で申告";
 			AppHarness.Find<Button>(f, b => b.Text == "追加").PerformClick();
+			// 足した項目を今の値（住所地で申告）の上へ
+			AppHarness.Find<Button>(f, b => b.Text == "上へ").PerformClick();
 			foreach (object step in Press(f, "buttonOK")) yield return step;
 			yield return null;
 			laComboBox combo = AppHarness.Find<laComboBox>(kihon, c => c.Visible && c.Cell != null && c.Cell.FieldName == "KKIHON_T_1_2_2");
-			Console.WriteLine("combo has 事業所等で申告 " + combo.Items.Contains("事業所等で申告") + " value " + kihon.D["KKIHON_T_1_2_2"].S);
+			Console.WriteLine("combo has 事業所等で申告 " + combo.Items.IndexOf("事業所等で申告") + " shows " + combo.Text);
+			kihon.MoveFieldNo("KKIHON_T_1_5_1");
+			yield return null;
+			Console.WriteLine("value after leaving the cell " + kihon.D["KKIHON_T_1_2_2"].S);
 		}
 
 		public static IEnumerable<object> KifukinImport(FormMain form)
