@@ -409,11 +409,11 @@ namespace JalvaTia.Shotoku35
 			{
 				// GetShinkokuKubun is read four times. The "Check" flags select the taxpayer's
 				// entries and the "Fix" flags select the spouse's entries.
-				Boolean bCheck = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.一般);
-				Boolean bSpecialCheck = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.特別);
+				Boolean bCheck = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.確定);
+				Boolean bSpecialCheck = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.修正);
 
-				Boolean bFix = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.法人税額加算);
-				Boolean bSpecialFix = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.法人税額加算特別);
+				Boolean bFix = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.準確);
+				Boolean bSpecialFix = (Table_KKIHON.GetShinkokuKubun( _dataManager ) == ShinkokuKubunCD.準確修正);
 
 				// The same field value picks the representative entries when 0 and the agent
 				// entries when 1. Any other value hides both.

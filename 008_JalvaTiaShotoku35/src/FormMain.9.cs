@@ -512,7 +512,7 @@ namespace JalvaTia.Shotoku35
 				SetMynumberKeySub(string.Format("KOA025_T_4_11_{0}", i), "", _dataManager[string.Format("KOA025_T_4_10_{0}", i)].S, isClear_, isAllClear_, true);
 			}
 			ShinkokuKubunCD shinkokuKubunCD = LambdaMainProperty.ShinkokuKubun(_dataManager["KKIHON_T_1_21_1"].S);
-			if (shinkokuKubunCD == ShinkokuKubunCD.認定NPO_特例 || shinkokuKubunCD == ShinkokuKubunCD.特定公益増進_特例)
+			if (shinkokuKubunCD == ShinkokuKubunCD.準確 || shinkokuKubunCD == ShinkokuKubunCD.準確修正)
 			{
 				foreach (DataRow r in _dataManager.T.Tables["TEZ3101"].Rows)
 				{

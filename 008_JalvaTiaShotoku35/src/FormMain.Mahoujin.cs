@@ -878,7 +878,7 @@ namespace JalvaTia.Shotoku35
 					return (sinkokuKind == Table_KKIHON.SinkokuKind.損失震災);
 
 				case "TEZ310":		// 所得税の確定申告書付表　
-					return (skkbn == ShinkokuKubunCD.浅井博達ｺﾝｻﾙﾃｨﾝｸﾞ || skkbn == ShinkokuKubunCD.浅井会計事務所);
+					return (skkbn == ShinkokuKubunCD.準確 || skkbn == ShinkokuKubunCD.準確修正);
 				case "KOA211":  // 所得税の確定申告書B　
 				case "KOA212":  // 所得税の確定申告書B表２　
 				case "KOA213":  // 所得税の確定申告書B表３　

@@ -61,7 +61,7 @@ namespace JalvaTia.Shotoku35
             this.checkBoxInput.Checked = false;
 
             //申告区分が準確のときのみ「準確（相続人）」タブを有効にする
-            this.ultraTabControl1.Tabs["準確(相続人)"].Enabled = (_shinkokuKubunCD == ShinkokuKubunCD.準確申告 || _shinkokuKubunCD == ShinkokuKubunCD.準確相続人申告);
+            this.ultraTabControl1.Tabs["準確(相続人)"].Enabled = (_shinkokuKubunCD == ShinkokuKubunCD.準確 || _shinkokuKubunCD == ShinkokuKubunCD.準確修正);
         }
 
         private void GridInitKihon()
@@ -1034,8 +1034,8 @@ namespace JalvaTia.Shotoku35
                         dataTable.Rows.Add(dataRow);
                     }
                 }
-                if (_shinkokuKubunCD == ShinkokuKubunCD.準確申告 ||
-                    _shinkokuKubunCD == ShinkokuKubunCD.準確相続人申告)
+                if (_shinkokuKubunCD == ShinkokuKubunCD.準確 ||
+                    _shinkokuKubunCD == ShinkokuKubunCD.準確修正)
                 {
                     dataTable = dataSet_.Tables["CFMLST"].Clone();
                     dataTable.TableName = "CFMLST_1";

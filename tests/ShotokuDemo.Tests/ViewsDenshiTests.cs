@@ -118,10 +118,8 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => D["HSZ900_T_1_1_1"].C == 1000);
 			Console.WriteLine("HSZ901 " + Column(D, "HSZ9011", 1, "C11") + " " + Column(D, "HSZ9011", 1, "C8") + " HSZ900 " + D["HSZ900_T_1_1_1"].C);
 
-			// その他帳票は申告区分が一般（か特別）の時だけメニューに出て計算される（FormMain.SetMenuList、CalculateMain）。
+			// その他帳票は申告区分が確定（か修正）の時だけメニューに出て計算される（FormMain.SetMenuList、CalculateMain）：見本は確定。
 			// 住民税(概算)の「政令指定都市に該当」で税率が変わり、ボタンはふるさと納税限度額の画面を開く
-			D["X_SHINKOKUKBNkubunCD"].I = (int)ShinkokuKubunCD.一般;
-			form.SetMenuList("SONOTA", "その他帳票");
 			yield return Entry(form, "(&6)その他帳票", "KOF010_SONOTA");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOF010);
 			mdi = (FormMDIBase)form.ActiveMdiChild;

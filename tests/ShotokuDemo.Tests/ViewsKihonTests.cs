@@ -43,6 +43,15 @@ namespace ShotokuDemo.Tests
 		}
 
 		[Fact]
+		public void TheSampleListsTheOtherFormsAndAJunkakuReturnListsItsAttachedSheet()
+		{
+			string[] lines = AppHarness.Run("ViewsKihonTests.ReturnKinds");
+			Assert.Contains("その他帳票 HSZ900_SONOTA HSZ901_SONOTA HSZ910_SONOTA HSZ911_SONOTA KOF010_SONOTA KOF020_SONOTA KOF030_SONOTA", lines);
+			Assert.Contains("確定 TEZ310_SINKOKU False", lines);
+			Assert.Contains("準確 TEZ310_SINKOKU True", lines);
+		}
+
+		[Fact]
 		public void TypedAmountsReachTheTotalsStayOverwrittenWithF9AndSurviveSaveAndReopen()
 		{
 			string[] lines = AppHarness.Run("ViewsKihonTests.TypeSaveReopen");
@@ -81,13 +90,14 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => AllNodes(form.TreeTyohyo.Nodes).Any(n => n.Key == key));
 			if (form.Toolbars.Tools[key].SharedProps.Visible)
 			{
-				// メニューバーの「(1)基本情報」「(2)申告書」を開いて、帳票の名前を選ぶ
+				// メニューバーの「(1)基本情報」「(2)申告書」を開いて、帳票の名前（見出しの下のものはその子メニューで）を選ぶ
 				ToolStripDropDownItem menu = (ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>()
 					.First(i => i.Text == (key.EndsWith("_KIHON") ? "(&1)基本情報" : "(&2)申告書"));
 				menu.ShowDropDown();
 				yield return null;
 				string caption = form.Toolbars.Tools[key].SharedProps.Caption;
-				ToolStripItem item = menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == caption);
+				ToolStripItem item = menu.DropDownItems.OfType<ToolStripDropDownItem>()
+					.SelectMany(i => new ToolStripItem[] { i }.Concat(i.DropDownItems.Cast<ToolStripItem>())).First(i => i.Text == caption);
 				form.BeginInvoke((Action)(() => item.PerformClick()));
 			}
 			else
@@ -157,8 +167,8 @@ namespace ShotokuDemo.Tests
 					opened.Add(key);
 				}
 			}
-			// 電子申告の添付書面等（KZJOHO の下）・年金等の受給者（KOB670）・付表（TEZ310）は、見本の申告ではメニューに出ない：
-			// メニューと同じ呼び出しで開く
+			// 電子申告の添付書面等のうち配偶者・代理人の分（KZJOHO の下）・年金等の受給者（KOB670）・付表（TEZ310）は、見本の申告では
+			// メニューに出ない：メニューと同じ呼び出しで開く
 			foreach (string key in Keys.Where(k => !opened.Contains(k)))
 			{
 				form.TyouhyouShow(key, key);
@@ -204,6 +214,33 @@ namespace ShotokuDemo.Tests
 
 			foreach (object step in Show(form, "KOA025_SINKOKU")) yield return step;
 			Console.WriteLine("KOA025_SINKOKU " + ((FormMDIBase)form.ActiveMdiChild).D["KOA025_T_1_3_1"].S);
+		}
+
+		/// <summary>
+		/// 帳票メニュー（ツリーとメニューバー）に出ている key
+		/// </summary>
+		private static bool Listed(FormMain form, string key)
+		{
+			return form.Toolbars.Tools[key].SharedProps.Visible && AllNodes(form.TreeTyohyo.Nodes).First(n => n.Key == key).Visible;
+		}
+
+		public static IEnumerable<object> ReturnKinds(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			Table_KKIHON kihon = (Table_KKIHON)form.ActiveMdiChild;
+			// 見本（申告区分 確定）：その他帳票はメニューに並び、準確定申告書の付表（TEZ310）は並ばない
+			Console.WriteLine("その他帳票 " + string.Join(" ", AllNodes(form.TreeTyohyo.Nodes["その他帳票"].Nodes).Select(n => n.Key).Where(k => Listed(form, k))));
+			Console.WriteLine("確定 TEZ310_SINKOKU " + Listed(form, "TEZ310_SINKOKU"));
+			// 基本情報の申告区分を準確にすると、申告書のメニューに付表が並ぶ
+			kihon.MoveFieldNo("KKIHON_T_1_21_1");
+			yield return null;
+			laComboBox kubun = (laComboBox)kihon.Row.Editor;
+			kubun.SelectedIndex = kubun.Items.IndexOf("準確");
+			kubun.LeaveCell();
+			yield return (Func<bool>)(() => kihon.D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKubunCD.準確);
+			yield return null;
+			Console.WriteLine("準確 TEZ310_SINKOKU " + Listed(form, "TEZ310_SINKOKU"));
 		}
 
 		public static IEnumerable<object> TypeSaveReopen(FormMain form)
