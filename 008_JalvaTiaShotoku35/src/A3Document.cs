@@ -56,7 +56,9 @@ namespace JalvaTia.Shotoku35 {
 			this.IsAbort = false;
 			// A fresh dialog for each job, since OnEndPrint closes the previous one.
 			PrintingDlg = new HandPrintingDialog();
-			PrintingDlg.PrintAction = e.PrintAction;
+			// Mono's PrintEventArgs says PrintToFile for a print and a preview alike: the controller tells.
+			PrintAction printAction = PrintController.IsPreview ? PrintAction.PrintToPreview : PrintAction.PrintToPrinter;
+			PrintingDlg.PrintAction = printAction;
 
 			PrintingDlg.StartValue = 0;
 			PrintingDlg.EndValue = 2;
@@ -74,7 +76,7 @@ namespace JalvaTia.Shotoku35 {
 					((DrawClass)this.DrawClassList[i]).Config.PrinterAdjust
 						= ((DrawClass)this.DrawClassList[i]).Config.PrinterAdjust2;
 				}
-				((DrawClass)this.DrawClassList[i]).PrintAction = e.PrintAction;
+				((DrawClass)this.DrawClassList[i]).PrintAction = printAction;
 				((DrawClass)this.DrawClassList[i]).TargetFlags = (short)0;
 			}
 		}

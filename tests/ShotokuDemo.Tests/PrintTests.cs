@@ -145,8 +145,8 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 印刷プレビューの「印刷」：個別印刷の画面で「現在のページ」を印刷すると、プログラムのメッセージなしに PDF プリンタへ
-		/// その1頁が書かれ、印刷中の画面は閉じる
+		/// 印刷プレビューの「印刷」：数頁ある申告書第一表のプレビューから、個別印刷の画面で「現在のページ」を印刷すると、
+		/// プログラムのメッセージなしに PDF プリンタへその1頁だけが（提出用と控用の2枚）書かれ、印刷中の画面は閉じる
 		/// </summary>
 		[Fact]
 		public void PreviewPrintsTheCurrentPageAndClosesItsProgress()
@@ -156,12 +156,21 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("PrintTests.PreviewPrint");
 			Assert.DoesNotContain(lines, l => l.StartsWith("message "));
 			Assert.Contains("progress 0", lines);
-			Assert.Single(Regex.Matches(File.ReadAllText(WaitForPdf(pdfFolder, before), Encoding.ASCII), @"/Type\s*/Page\b"));
+			Assert.True(int.Parse(lines.First(l => l.StartsWith("pages ")).Substring(6)) > 2, string.Join("\n", lines));
+			Assert.Equal(2, Regex.Matches(File.ReadAllText(WaitForPdf(pdfFolder, before), Encoding.ASCII), @"/Type\s*/Page\b").Count);
 		}
 
 		public static IEnumerable<object> PreviewPrint(FormMain form)
 		{
 			foreach (object step in AppHarness.Open(form)) yield return step;
+			// メニューバーの「(2)申告書」から第一表を開く
+			yield return (Func<bool>)(() => form.Toolbars.Tools.Exists("KOA021_SINKOKU"));
+			ToolStripDropDownItem menu = (ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "(&2)申告書");
+			menu.ShowDropDown();
+			yield return null;
+			ToolStripItem first = menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == form.Toolbars.Tools["KOA021_SINKOKU"].SharedProps.Caption);
+			form.BeginInvoke((Action)(() => first.PerformClick()));
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA021);
 			yield return AppHarness.Click(form, "印刷プレビュー");
 			JalvaTia.Shotoku35.PrintPreviewDialog preview = null;
 			yield return (Func<bool>)(() => (preview = Application.OpenForms.OfType<JalvaTia.Shotoku35.PrintPreviewDialog>().FirstOrDefault(f => f.Visible)) != null);
@@ -169,6 +178,7 @@ namespace ShotokuDemo.Tests
 			preview.BeginInvoke((Action)(() => print.PerformClick()));
 			PrintKobetsuDialog dialog = null;
 			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintKobetsuDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Console.WriteLine("pages " + dialog.Document.MaxPageNo);
 			bool printed = false;
 			dialog.Document.EndPrint += delegate { printed = true; };
 			Button printOut = AppHarness.Find<Button>(dialog, b => b.Name == "buttonPrintOut");

@@ -184,10 +184,13 @@ namespace JalvaTia.Lambda.Print
 
             IsAbort = false;
             CurrentPageNo = 1;
+            // Mono's PrintEventArgs says PrintToFile both when printing and when previewing, so the
+            // action comes from the controller, as .NET's own PrintEventArgs does.
+            PrintAction printAction = PrintController.IsPreview ? PrintAction.PrintToPreview : PrintAction.PrintToPrinter;
             // By default the whole document prints. A page range is honoured only for real
             // printing; preview always starts at page 1.
             EndPageNo = MaxPageNo;
-            if (e.PrintAction == PrintAction.PrintToPrinter)
+            if (printAction == PrintAction.PrintToPrinter)
             {
                 switch (PrinterSettings.PrintRange)
                 {
@@ -202,7 +205,7 @@ namespace JalvaTia.Lambda.Print
                 }
             }
             PrintingDlg = new HandPrintingDialog();
-            PrintingDlg.PrintAction = e.PrintAction;
+            PrintingDlg.PrintAction = printAction;
             PrintingDlg.StartValue = 0;
             // Number of logical pages to print, e.g. FromPage 3 and ToPage 5 give 3.
             PrintingDlg.EndValue = EndPageNo - CurrentPageNo + 1;
@@ -214,7 +217,7 @@ namespace JalvaTia.Lambda.Print
             int before = 0, after = 0, i = 0;
             foreach (DrawClass cp in DrawClassList)
             {
-                cp.PrintAction = e.PrintAction;
+                cp.PrintAction = printAction;
                 cp.Config = new PrinterConfig(pmPrintMode);
                 // Landscape forms get the document rectangles with width and height swapped; the X
                 // and Y offsets are kept as they are.
