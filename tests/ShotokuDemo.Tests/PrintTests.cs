@@ -56,11 +56,11 @@ namespace ShotokuDemo.Tests
 			}
 		}
 
-		/// <summary>頁を描き、描いた項目（フィールド名または固定文字）と文字を返す</summary>
+		/// <summary>頁を描き、描いた項目（フィールド名または固定文字）と文字を返す（印刷クラスの判定の後に）</summary>
 		private static Dictionary<string, string> Draw(DrawClass draw)
 		{
 			Dictionary<string, string> drawn = new Dictionary<string, string>();
-			draw.onProcessData = delegate(ref OutRecClass item)
+			draw.onProcessData += delegate(ref OutRecClass item)
 			{
 				string key = item.FieldName.ToString() == string.Empty ? item.Text[0] : item.FieldName.ToString();
 				if (item.IsPrint && key != null)
@@ -95,6 +95,19 @@ namespace ShotokuDemo.Tests
 			Assert.NotEqual(string.Empty, dm["KKIHON_T_1_5_1"].S);
 			Assert.Equal(dm["KKIHON_T_1_5_1"].S, drawn["KKIHON_T_1_5_1"]);
 			Assert.Equal("男", drawn["KKIHON_T_1_15_1"]);
+		}
+
+		/// <summary>
+		/// 申告書第一表の氏名：印字設定の「氏名」に印があれば（KOF001_T_1_1_2 が 1）見本データの氏名をその欄に描き、なければ描かない
+		/// </summary>
+		[Fact]
+		public void FirstTableNameFollowsItsTick()
+		{
+			DataManager dm = Sample();
+			dm["KOF001_T_1_1_2"].I = 1;
+			Assert.Equal(dm["X_NOZEISHANM"].S, Draw((DrawClass)Load("KOA021", dm).DrawClasses[0])["X_NOZEISHANM"]);
+			dm["KOF001_T_1_1_2"].I = 0;
+			Assert.DoesNotContain(dm["X_NOZEISHANM"].S, Draw((DrawClass)Load("KOA021", dm).DrawClasses[0]).Values);
 		}
 
 		/// <summary>
