@@ -206,6 +206,45 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// A3印刷：決算書（一般用）の一頁二頁を A3 の PDF プリンタに印刷すると、二頁（A3 の 210.82mm から）はその題名が
+		/// 一頁の最後の項目より下から始まる
+		/// </summary>
+		[Fact]
+		public void A3SheetStartsTheSecondPageBelowTheFirst()
+		{
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+			string[] lines = AppHarness.Run("PrintTests.A3Print");
+			Assert.DoesNotContain(lines, l => l.StartsWith("message "));
+			// 描いた順の文字の基線と大きさ（ポイント、上から）を Ghostscript で読む：大きさ 6mm の題名が各頁の最初の項目
+			string text = Run("gs", "-q -sDEVICE=txtwrite -dTextFormat=0 -o - \"" + WaitForPdf(pdfFolder, before) + "\"");
+			List<float[]> spans = Regex.Matches(text, "<span bbox=\"[0-9.]+ ([0-9.]+) [0-9.]+ [0-9.]+\" font=\"[^\"]*\" size=\"([0-9.]+)\">").Cast<Match>()
+				.Select(m => new[] { float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), float.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) }).ToList();
+			int first = spans.FindIndex(s => s[1] > 15);
+			int second = spans.FindIndex(spans.FindIndex(first, s => s[1] <= 15), s => s[1] > 15);
+			Assert.True(second > 0, text);
+			Assert.True(spans.Take(second).Max(s => s[0]) < spans[second][0] - spans[second][1],
+				spans.Take(second).Max(s => s[0]) + " not above " + (spans[second][0] - spans[second][1]));
+		}
+
+		public static IEnumerable<object> A3Print(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return AppHarness.Click(form, "A3印刷");
+			PrintOCRDialog dialog = null;
+			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintOCRDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Button printOut = AppHarness.Find<Button>(dialog, b => b.Name == "buttonPrintOut");
+			dialog.BeginInvoke((Action)(() => printOut.PerformClick()));
+			yield return null;
+			// 印刷の間は画面が使えない
+			yield return (Func<bool>)(() => dialog.Enabled);
+			foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Text.Contains("メッセージID")))
+			{
+				Console.WriteLine("message " + message.Text);
+			}
+		}
+
+		/// <summary>
 		/// 印字位置調整：A4印刷の画面の「プリンタの印字位置を調整する」で開く画面は、その調整の欄（用紙の図と調整値）を見せる
 		/// </summary>
 		[Fact]
