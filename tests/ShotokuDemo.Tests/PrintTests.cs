@@ -56,11 +56,11 @@ namespace ShotokuDemo.Tests
 			}
 		}
 
-		/// <summary>頁を描き、描いた項目（フィールド名または固定文字）と文字を返す</summary>
+		/// <summary>頁を描き、描いた項目（フィールド名または固定文字）と文字を返す（印刷クラスの判定の後に）</summary>
 		private static Dictionary<string, string> Draw(DrawClass draw)
 		{
 			Dictionary<string, string> drawn = new Dictionary<string, string>();
-			draw.onProcessData = delegate(ref OutRecClass item)
+			draw.onProcessData += delegate(ref OutRecClass item)
 			{
 				string key = item.FieldName.ToString() == string.Empty ? item.Text[0] : item.FieldName.ToString();
 				if (item.IsPrint && key != null)
@@ -95,6 +95,19 @@ namespace ShotokuDemo.Tests
 			Assert.NotEqual(string.Empty, dm["KKIHON_T_1_5_1"].S);
 			Assert.Equal(dm["KKIHON_T_1_5_1"].S, drawn["KKIHON_T_1_5_1"]);
 			Assert.Equal("男", drawn["KKIHON_T_1_15_1"]);
+		}
+
+		/// <summary>
+		/// 申告書第一表の氏名：印字設定の「氏名」に印があれば（KOF001_T_1_1_2 が 1）見本データの氏名をその欄に描き、なければ描かない
+		/// </summary>
+		[Fact]
+		public void FirstTableNameFollowsItsTick()
+		{
+			DataManager dm = Sample();
+			dm["KOF001_T_1_1_2"].I = 1;
+			Assert.Equal(dm["X_NOZEISHANM"].S, Draw((DrawClass)Load("KOA021", dm).DrawClasses[0])["X_NOZEISHANM"]);
+			dm["KOF001_T_1_1_2"].I = 0;
+			Assert.DoesNotContain(dm["X_NOZEISHANM"].S, Draw((DrawClass)Load("KOA021", dm).DrawClasses[0]).Values);
 		}
 
 		/// <summary>
@@ -145,8 +158,8 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 印刷プレビューの「印刷」：個別印刷の画面で「現在のページ」を印刷すると、プログラムのメッセージなしに PDF プリンタへ
-		/// その1頁が書かれ、印刷中の画面は閉じる
+		/// 印刷プレビューの「印刷」：数頁ある申告書第一表のプレビューから、個別印刷の画面で「現在のページ」を印刷すると、
+		/// プログラムのメッセージなしに PDF プリンタへその1頁だけが（提出用と控用の2枚）書かれ、印刷中の画面は閉じる
 		/// </summary>
 		[Fact]
 		public void PreviewPrintsTheCurrentPageAndClosesItsProgress()
@@ -156,12 +169,21 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("PrintTests.PreviewPrint");
 			Assert.DoesNotContain(lines, l => l.StartsWith("message "));
 			Assert.Contains("progress 0", lines);
-			Assert.Single(Regex.Matches(File.ReadAllText(WaitForPdf(pdfFolder, before), Encoding.ASCII), @"/Type\s*/Page\b"));
+			Assert.True(int.Parse(lines.First(l => l.StartsWith("pages ")).Substring(6)) > 2, string.Join("\n", lines));
+			Assert.Equal(2, Regex.Matches(File.ReadAllText(WaitForPdf(pdfFolder, before), Encoding.ASCII), @"/Type\s*/Page\b").Count);
 		}
 
 		public static IEnumerable<object> PreviewPrint(FormMain form)
 		{
 			foreach (object step in AppHarness.Open(form)) yield return step;
+			// メニューバーの「(2)申告書」から第一表を開く
+			yield return (Func<bool>)(() => form.Toolbars.Tools.Exists("KOA021_SINKOKU"));
+			ToolStripDropDownItem menu = (ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "(&2)申告書");
+			menu.ShowDropDown();
+			yield return null;
+			ToolStripItem first = menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == form.Toolbars.Tools["KOA021_SINKOKU"].SharedProps.Caption);
+			form.BeginInvoke((Action)(() => first.PerformClick()));
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA021);
 			yield return AppHarness.Click(form, "印刷プレビュー");
 			JalvaTia.Shotoku35.PrintPreviewDialog preview = null;
 			yield return (Func<bool>)(() => (preview = Application.OpenForms.OfType<JalvaTia.Shotoku35.PrintPreviewDialog>().FirstOrDefault(f => f.Visible)) != null);
@@ -169,6 +191,7 @@ namespace ShotokuDemo.Tests
 			preview.BeginInvoke((Action)(() => print.PerformClick()));
 			PrintKobetsuDialog dialog = null;
 			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintKobetsuDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Console.WriteLine("pages " + dialog.Document.MaxPageNo);
 			bool printed = false;
 			dialog.Document.EndPrint += delegate { printed = true; };
 			Button printOut = AppHarness.Find<Button>(dialog, b => b.Name == "buttonPrintOut");
@@ -180,6 +203,45 @@ namespace ShotokuDemo.Tests
 				Console.WriteLine("message " + message.Text);
 			}
 			Console.WriteLine("progress " + Application.OpenForms.OfType<HandPrintingDialog>().Count(f => f.Visible));
+		}
+
+		/// <summary>
+		/// A3印刷：決算書（一般用）の一頁二頁を A3 の PDF プリンタに印刷すると、二頁（A3 の 210.82mm から）はその題名が
+		/// 一頁の最後の項目より下から始まる
+		/// </summary>
+		[Fact]
+		public void A3SheetStartsTheSecondPageBelowTheFirst()
+		{
+			string pdfFolder = PdfFolder();
+			string[] before = Directory.Exists(pdfFolder) ? Directory.GetFiles(pdfFolder, "*.pdf") : new string[0];
+			string[] lines = AppHarness.Run("PrintTests.A3Print");
+			Assert.DoesNotContain(lines, l => l.StartsWith("message "));
+			// 描いた順の文字の基線と大きさ（ポイント、上から）を Ghostscript で読む：大きさ 6mm の題名が各頁の最初の項目
+			string text = Run("gs", "-q -sDEVICE=txtwrite -dTextFormat=0 -o - \"" + WaitForPdf(pdfFolder, before) + "\"");
+			List<float[]> spans = Regex.Matches(text, "<span bbox=\"[0-9.]+ ([0-9.]+) [0-9.]+ [0-9.]+\" font=\"[^\"]*\" size=\"([0-9.]+)\">").Cast<Match>()
+				.Select(m => new[] { float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), float.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) }).ToList();
+			int first = spans.FindIndex(s => s[1] > 15);
+			int second = spans.FindIndex(spans.FindIndex(first, s => s[1] <= 15), s => s[1] > 15);
+			Assert.True(second > 0, text);
+			Assert.True(spans.Take(second).Max(s => s[0]) < spans[second][0] - spans[second][1],
+				spans.Take(second).Max(s => s[0]) + " not above " + (spans[second][0] - spans[second][1]));
+		}
+
+		public static IEnumerable<object> A3Print(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return AppHarness.Click(form, "A3印刷");
+			PrintOCRDialog dialog = null;
+			yield return (Func<bool>)(() => (dialog = Application.OpenForms.OfType<PrintOCRDialog>().FirstOrDefault(f => f.Visible)) != null);
+			Button printOut = AppHarness.Find<Button>(dialog, b => b.Name == "buttonPrintOut");
+			dialog.BeginInvoke((Action)(() => printOut.PerformClick()));
+			yield return null;
+			// 印刷の間は画面が使えない
+			yield return (Func<bool>)(() => dialog.Enabled);
+			foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Text.Contains("メッセージID")))
+			{
+				Console.WriteLine("message " + message.Text);
+			}
 		}
 
 		/// <summary>
