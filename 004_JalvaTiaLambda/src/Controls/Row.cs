@@ -111,6 +111,9 @@ namespace JalvaTia.Lambda.Controls
 		/// <summary>ChangeButtonFont を起こし済みのボタン</summary>
 		private List<laButton> fontChangedButtons = new List<laButton>();
 
+		/// <summary>描き直しを受ける帳票(OnHandleCreated)</summary>
+		private Form invalidatingForm;
+
 		/// <summary>フィールド番号メモリ(デバッグ用に最後にクリックしたセル)</summary>
 		private static string debugFieldNo = string.Empty;
 
@@ -984,6 +987,22 @@ namespace JalvaTia.Lambda.Controls
 				height = Math.Max(height, r.Bottom);
 			}
 			return new Size(width, height);
+		}
+
+		/// <summary>
+		/// 帳票の再描画(Refresh)で、この行も描き直します。
+		/// </summary>
+		/// <remarks>
+		/// Windows の Invalidate(true) は孫のコントロールまで描き直させますが、Mono は子までなので、
+		/// RowList の中の明細など帳票の孫にあたる行は、帳票の Invalidated で描き直します。
+		/// </remarks>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (this.invalidatingForm == null && (this.invalidatingForm = this.FindForm()) != null)
+			{
+				this.invalidatingForm.Invalidated += (sender_, e_) => this.Invalidate();
+			}
 		}
 
 		protected override void OnPaint(PaintEventArgs pe)
