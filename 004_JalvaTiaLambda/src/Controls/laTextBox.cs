@@ -947,6 +947,12 @@ namespace JalvaTia.Lambda.Controls
                         // Escape undoes the last edit inside the box; it does not reload the
                         // stored value.
                         this.Undo();
+                        // Mono の TextBox は選択範囲への入力を「選択範囲の削除」と「入力」の二つに分けて戻すので、
+                        // Windows と同じく一度で入力前に戻るよう、入力を戻して空になった時は削除も戻す
+                        if (this.Text.Length == 0 && this.CanUndo)
+                        {
+                            this.Undo();
+                        }
                         break;
 
                     case Keys.Delete:
