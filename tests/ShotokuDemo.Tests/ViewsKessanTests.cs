@@ -25,6 +25,8 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("ViewsKessanTests.Blue");
 			Assert.Contains("menu 一般用:一頁,二頁,三頁,四頁 農業所得用:一頁,二頁,三頁,四頁 不動産所得用:一頁,二頁,三頁,四頁 一般用(雑業務):一頁,二頁 医師付表:", lines);
 			Assert.Contains("opened 一般用(二頁) 300000 550000", lines);
+			Assert.Contains("page1 income 299500 depreciation 250500", lines);
+			Assert.Contains("page3 含める list 含める/含めない", lines);
 			Assert.Contains("typed 400000 total 650000 page1 650000", lines);
 			Assert.Contains("person line 2 見本　花子 line 1 ", lines);
 			Assert.Contains("detail ,車両運搬具,", lines);
@@ -54,6 +56,8 @@ namespace ShotokuDemo.Tests
 			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
 			DataManager D = mdi.D;
 			Console.WriteLine("opened " + mdi.Text + " " + D["KOA212_T_1_1_1"].S + " " + D["KOA212_T_1_1_15"].S);
+			// 三頁の車両の償却費は「含める」（既定）で一頁の減価償却費に入り、所得はその後の額
+			Console.WriteLine("page1 income " + D["KOA211_T_2_5_12"].S + " depreciation " + D["KOA211_T_2_3_2"].S);
 
 			// 月別売上の１月を打ち直すと、合計と一頁の売上（KOA211）が変わる
 			AppHarness.Type(mdi, "KOA212_T_1_1_1", "400000");
@@ -73,6 +77,9 @@ namespace ShotokuDemo.Tests
 			yield return Page(form, "一般用", "三頁");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOA213);
 			FormMDIBase page3 = (FormMDIBase)form.ActiveMdiChild;
+			page3.MoveFieldNo("KOA213_T_1_3_5");
+			ComboBox include = (ComboBox)page3.Row.Editor;
+			Console.WriteLine("page3 " + include.Text + " list " + string.Join("/", include.Items.Cast<object>()));
 			page3.MoveFieldNo("KOA213_D_1_C7", 0);
 			foreach (string tool in new[] { "行のコピー", "下へ移動", "行の挿入", "行の貼付け", "上へ移動", "行の削除" })
 			{
