@@ -62,20 +62,21 @@ namespace JalvaTia.VelsaLia
                 DataColumn columnKubun = new DataColumn("Kubun", typeof(int));  // 0:税理士 それ以外:税理士法人
                 columnKubun.DefaultValue = 0;
                 this.Columns.Add(columnKubun);
-                this.Columns.Add(new DataColumn("KubunString", typeof(string)));
-                this.Columns.Add(new DataColumn("Name", typeof(string)));        // 税理士名
-                this.Columns.Add(new DataColumn("Address", typeof(string)));     // 所在地
-                this.Columns.Add(new DataColumn("Katagaki", typeof(string)));    // 肩書き
-                this.Columns.Add(new DataColumn("CorpName", typeof(string)));    // 事務所名
+                // Caption は一覧の見出し（税理士情報マスターの登録内容と同じ語）
+                this.Columns.Add(new DataColumn("KubunString", typeof(string)) { Caption = "区分" });
+                this.Columns.Add(new DataColumn("Name", typeof(string)) { Caption = "税理士氏名" });
+                this.Columns.Add(new DataColumn("Address", typeof(string)) { Caption = "事務所所在地" });
+                this.Columns.Add(new DataColumn("Katagaki", typeof(string)) { Caption = "肩書" });
+                this.Columns.Add(new DataColumn("CorpName", typeof(string)) { Caption = "事務所名又は税理士法人名" });
                 this.Columns.Add(new DataColumn("Tel1", typeof(string)));
                 this.Columns.Add(new DataColumn("Tel2", typeof(string)));
                 this.Columns.Add(new DataColumn("Tel3", typeof(string)));
-                this.Columns.Add(new DataColumn("Tel", typeof(string)));
-                this.Columns.Add(new DataColumn("Syozoku", typeof(string)));     // 所属
-                this.Columns.Add(new DataColumn("Shibu", typeof(string)));       // 支部
-                this.Columns.Add(new DataColumn("ZeirishiNo", typeof(string)));  // 登録番号
-                this.Columns.Add(new DataColumn("HojinNo", typeof(string)));     // 法人番号
-                this.Columns.Add(new DataColumn("Fuki", typeof(string)));        // 直接受任
+                this.Columns.Add(new DataColumn("Tel", typeof(string)) { Caption = "電話番号" });
+                this.Columns.Add(new DataColumn("Syozoku", typeof(string)) { Caption = "所属税理士会" });
+                this.Columns.Add(new DataColumn("Shibu", typeof(string)) { Caption = "支部" });
+                this.Columns.Add(new DataColumn("ZeirishiNo", typeof(string)) { Caption = "税理士番号" });
+                this.Columns.Add(new DataColumn("HojinNo", typeof(string)) { Caption = "税理士法人番号" });
+                this.Columns.Add(new DataColumn("Fuki", typeof(string)) { Caption = "付記" });
                 this.PrimaryKey = new DataColumn[] { columnid };
             }
 

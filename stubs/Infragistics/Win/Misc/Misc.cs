@@ -83,7 +83,10 @@ namespace Infragistics.Win.Misc
                 Size size = ImageSize.Width > 0 && ImageSize.Height > 0 ? ImageSize : img.Size;
                 base.Image = size == img.Size ? img : new Bitmap(img, size);
                 ImageAlign = a.GetImageAlign(ContentAlignment.MiddleLeft);
-                TextImageRelation = TextImageRelation.ImageBeforeText;
+                // A centred image at the top or bottom stands above or below the text, otherwise before it.
+                TextImageRelation = a.ImageHAlign != HAlign.Center ? TextImageRelation.ImageBeforeText
+                    : a.ImageVAlign == VAlign.Top ? TextImageRelation.ImageAboveText
+                    : a.ImageVAlign == VAlign.Bottom ? TextImageRelation.TextAboveImage : TextImageRelation.ImageBeforeText;
             }
             TextAlign = a.GetTextAlign(ContentAlignment.MiddleCenter);
         }

@@ -411,7 +411,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Caption
         {
-            get => caption ?? Column.Key;
+            get => caption ?? Column.BoundCaption ?? Column.Key;
             set { caption = value; Column.Apply(); }
         }
 
@@ -514,6 +514,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridBand Band { get; set; }
         public ColumnHeader Header { get; }
         internal bool IsBound { get; set; } = true;
+        /// <summary>The Caption of the DataColumn that the column shows, when its data source is a DataTable.</summary>
+        internal string BoundCaption { get; set; }
         internal DataGridViewColumn GridColumn { get; set; }
 
         internal int Index => Band != null ? Band.Columns.IndexOf(this) : -1;
