@@ -46,7 +46,7 @@ namespace ShotokuDemo.Tests
 			SchemaClass sc = SchemaUtility.ReadSchemaFile(FindShippedFile("SchemaShotoku体験V10.xml"));
 			DataManager dm = new DataManager();
 			dm["X_KokuzeiCheck"].SS = "1";
-			dm["KKIHON_T_1_4_1"].SS = "山田太郎";
+			dm["X_NOZEISHANM"].SS = "山田太郎";   // 氏名（郵便番号 KKIHON_T_1_4_1 は空でよい）
 			dm["KKIHON_T_1_5_1"].SS = "東京都千代田区";
 			dm["KKIHON_T_1_5_3"].SS = "千代田区";
 			dm["KKIHON_T_1_9_1"].SS = "東京都千代田区";
@@ -66,6 +66,16 @@ namespace ShotokuDemo.Tests
 			Assert.Equal("KKIHON_T_1_9_3", error.FieldNo);
 			Assert.Equal("基本情報", error.TyohyoMei);
 			Assert.Equal(new[] { "この項目は必ず入力してください。" }, error.Errors);
+
+			// 氏名が空なら、氏名の欄（X_NOZEISHANM）が「氏名」として挙がる
+			dm["X_NOZEISHANM"].SS = "";
+			dm["KKIHON_T_1_9_3"].SS = "千代田区";
+			check = new SchemaIkkatsuCheck(sc, dm, tree);
+			check.AfterExecute = (reCalc, list) => errors = list;
+			check.Execute();
+			error = Assert.Single(errors);
+			Assert.Equal("X_NOZEISHANM", error.FieldNo);
+			Assert.Equal("氏名", error.Mei);
 		}
 
 		/// <summary>利用可能文字：入力項目の使えない文字を一度ずつ挙げ、入力項目でない値は見ない</summary>
