@@ -63,9 +63,9 @@ namespace JalvaTia.Shotoku35
 	}
 	#endregion
 
-	#region 準確定申告書の付表
+	#region 準確定申告書付表
 	/// <summary>
-	/// 死亡した者の準確定申告書の付表（TEZ310）の印刷です。
+	/// 準確定申告書付表（TEZ310）の印刷です。
 	/// </summary>
 	class PrintShinkokuJunkaku : PrintClass
 	{
