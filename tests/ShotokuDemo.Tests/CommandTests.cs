@@ -155,6 +155,7 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("CommandTests.KifukinImport");
 			Assert.Contains("list 1 [] 見本市 30,000", lines);
 			Assert.Contains("imported 見本市 30000 1", lines);
+			Assert.Contains(lines, l => l.StartsWith("preview PrintPreviewDialog "));
 		}
 
 		#region 場面（別プロセス）
@@ -517,6 +518,15 @@ namespace ShotokuDemo.Tests
 			foreach (object step in Press(f, "buttonCancel")) yield return step;
 			DataRow line = Data(form).T.Tables["KOA0241"].Select("C5 <> ''", "VIEWIDX")[0];
 			Console.WriteLine("imported " + line["C5"] + " " + line["C7"] + " " + Data(form).T.Tables["TEG8301"].Select("C3 = '" + line["C13"] + "'").Length);
+			// その行の「表示」で証明書の確認用（KOP006）のプレビューが開く
+			Table_KOA024 kifukin = (Table_KOA024)form.ActiveMdiChild;
+			kifukin.MoveFieldNo("KOA024_D_1_C12", Array.IndexOf(Data(form).T.Tables["KOA0241"].Select("", "VIEWIDX"), line));
+			yield return null;
+			laButton show = AppHarness.Find<laButton>(kifukin, b => b.Text == "表示");
+			kifukin.BeginInvoke((Action)(() => show.PerformClick()));
+			Func<Form> preview = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is JalvaTia.Shotoku35.PrintPreviewDialog || f.Text.Contains("エラー")));
+			yield return (Func<bool>)(() => preview() != null);
+			Console.WriteLine("preview " + preview().GetType().Name + " " + preview().Text);
 		}
 
 		#endregion
