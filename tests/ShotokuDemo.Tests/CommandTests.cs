@@ -40,7 +40,7 @@ namespace ShotokuDemo.Tests
 		public void PrintSettingsOfTheBasicFormOpenForAJunkakuReturnAndAreKept()
 		{
 			string[] lines = AppHarness.Run("CommandTests.PrintSettings");
-			Assert.Equal(new[] { "印字設定 False", "dialog 基本情報 氏名 False", "kept 1", "dialog 基本情報 氏名 True", "kept 0" },
+			Assert.Equal(new[] { "印字設定 False", "dialog 基本情報 氏名 True", "kept 0", "dialog 基本情報 氏名 False", "kept 1" },
 				lines.Where(l => l.StartsWith("印字設定") || l.StartsWith("dialog") || l.StartsWith("kept")).ToArray());
 		}
 
@@ -260,7 +260,7 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_MEMO);
 			form.MdiChildren.OfType<Table_KKIHON>().First().Activate();
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
-			foreach (bool check in new[] { true, false })
+			foreach (bool check in new[] { false, true })
 			{
 				yield return AppHarness.Click(form, "印字設定");
 				yield return Shown<Dialog_KIHON>();
