@@ -21,7 +21,7 @@ namespace ShotokuDemo.Tests
 		public void EveryFormOpensFromTheMenuBar()
 		{
 			string[] lines = AppHarness.Run("ViewsKeisanTests.EveryForm");
-			Assert.Contains("opened 45 failed  with values 17", lines);
+			Assert.Contains("opened 45 failed  with values 19", lines);
 		}
 
 		[Fact]
