@@ -20,7 +20,7 @@ namespace ShotokuDemo.Tests
 		public void DenshiFormsTakeInputOverwriteAndDetailLinesAndKeepThem()
 		{
 			string[] lines = AppHarness.Run("ViewsDenshiTests.Denshi");
-			Assert.Contains("提出書類 見本　太郎", lines);
+			Assert.Contains("電子申告の基本情報 見本　太郎", lines);
 			Assert.Contains("KOE040 650000 上書き False", lines);
 			Assert.Contains("overwrite 上書入力 5000 total 5000 上書き True", lines);
 			Assert.Contains("back 上書計算 700 total 700", lines);

@@ -28,7 +28,7 @@ namespace ShotokuDemo.Tests
 		public void IncomeBreakdownTakesInputEditsLinesAndKeepsThem()
 		{
 			string[] lines = AppHarness.Run("ViewsKeisanTests.IncomeBreakdown");
-			Assert.Contains("menu 所得の内訳書 給与所得者の特定支出に関する明細書:KOB071,KOB072,KOB073 譲渡所得の内訳書（総合譲渡用）", lines);
+			Assert.Contains("menu 所得の内訳書 給与所得者の特定支出に関する明細書:給与所得者の特定支出に関する明細書（一頁）,給与所得者の特定支出に関する明細書（二頁）,給与所得者の特定支出に関する明細書（三頁） 譲渡所得の内訳書（総合譲渡用）", lines);
 			Assert.Contains("opened 所得の内訳書 給与 5000000 98000", lines);
 			Assert.Contains("typed 120000 total 120000", lines);
 			Assert.Contains("lines 給与,給与,", lines);
@@ -134,7 +134,7 @@ namespace ShotokuDemo.Tests
 			Console.WriteLine("KOB200 " + D["KOB200_T_2_1_1"].C + " " + D["KOB200_T_3_1_7"].C);
 
 			// KOB073 は KOB072 の明細の行：金額を打つと差引（KOB072 の計算）が出て、行の挿入で下の行に下がる
-			yield return MenuItem(form, "給与所得者の特定支出に関する明細書", "KOB073");
+			yield return MenuItem(form, "給与所得者の特定支出に関する明細書", "給与所得者の特定支出に関する明細書（三頁）");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KOB073);
 			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
 			AppHarness.Type(mdi, "KOB072_T_2_7_1", "1000");

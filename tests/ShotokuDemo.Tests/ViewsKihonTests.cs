@@ -97,7 +97,7 @@ namespace ShotokuDemo.Tests
 				yield return null;
 				string caption = form.Toolbars.Tools[key].SharedProps.Caption;
 				ToolStripItem item = menu.DropDownItems.OfType<ToolStripDropDownItem>()
-					.SelectMany(i => new ToolStripItem[] { i }.Concat(i.DropDownItems.Cast<ToolStripItem>())).First(i => i.Text == caption);
+					.SelectMany(i => new ToolStripItem[] { i }.Concat(i.DropDownItems.Cast<ToolStripItem>())).First(i => i.Text == caption && i.Available);
 				form.BeginInvoke((Action)(() => item.PerformClick()));
 			}
 			else
