@@ -13,7 +13,8 @@ namespace ShotokuDemo.Tests
 {
 	/// <summary>
 	/// マイナンバー入力（メニュー マイナンバー > MNUMIN）：見本を開き、納税者と家族の行に番号を入れる（区切りの - は除かれる）。
-	/// 検査用数字の誤りは断られ（M135）、体験版では保存できない（M95）。
+	/// 検査用数字の誤りは断られ（M135）、体験版では保存できない（M95）。存在しない削除予定日は消される（M158）。
+	/// 「マイナンバーが未入力のデータのみ表示」は番号のある行を（今の行でも）隠す。
 	/// </summary>
 	public class MyNumberInputTests
 	{
@@ -28,6 +29,13 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("number /番号誤り", lines);
 			Assert.Contains("message M135", lines);
 			Assert.Contains("message M95", lines);
+			Assert.Contains("message M158", lines);
+			Assert.Contains("exit False ''", lines);
+			Assert.Contains("deleteday 見本　太郎 2030/02/28", lines);
+			Assert.Contains("deleteday 見本　花子 none", lines);
+			Assert.Contains("filtered 見本　太郎 True", lines);
+			Assert.Contains("filtered 見本　花子 False", lines);
+			Assert.Contains("unfiltered False False", lines);
 		}
 
 		public static IEnumerable<object> EnterNumbers(FormMain form)
@@ -63,6 +71,35 @@ namespace ShotokuDemo.Tests
 			input.BeginInvoke((Action)((Button)input.Controls.Find("buttonSave", true)[0]).PerformClick);
 			foreach (object step in Messages()) yield return step;
 			foreach (string number in grid.Uds.Rows.Select(r => r["Number"] + "/" + r["Bikou"])) Console.WriteLine("number " + number);
+			// 削除予定日：入力のまま BeforeExitEditMode が見る。番号のある行の存在しない日付は M158 で消されて入力中に残り、
+			// 番号のない行の日付は残らない（二人目の誤った番号は消して抜ける）
+			Action<int, string, string> type = (index, column, text) => input.BeginInvoke((Action)(() =>
+			{
+				grid.Rows[index].Cells[column].Activate();
+				grid.PerformAction(UltraGridAction.EnterEditMode);
+				grid.EditingControl.Text = text;
+				Console.WriteLine("exit " + grid.PerformAction(UltraGridAction.ExitEditMode) + " '" + grid.ActiveCell.Text + "'");
+			}));
+			type(1, "Number", "");
+			yield return null;
+			type(0, "DeleteDay", "2030/02/30");
+			foreach (object step in Messages()) yield return step;
+			type(0, "DeleteDay", "2030/02/28");
+			yield return null;
+			type(1, "DeleteDay", "2030/02/28");
+			yield return null;
+			foreach (UltraGridRow row in grid.Rows) Console.WriteLine("deleteday " + row.Cells["shimei"].Text + " " + (row.Cells["DeleteDay"].Value is DateTime d ? d.ToString("yyyy/MM/dd") : "none"));
+			// 未入力のみ表示：番号のある今の行も隠れ、外すと戻る
+			CheckBox filter = (CheckBox)input.Controls.Find("checkBoxInput", true)[0];
+			input.BeginInvoke((Action)(() =>
+			{
+				grid.Rows[0].Cells["Number"].Activate();
+				filter.Checked = true;
+				foreach (UltraGridRow row in grid.Rows) Console.WriteLine("filtered " + row.Cells["shimei"].Text + " " + row.Hidden);
+				filter.Checked = false;
+				Console.WriteLine("unfiltered " + string.Join(" ", grid.Rows.Select(r => r.Hidden)));
+			}));
+			yield return null;
 			input.BeginInvoke((Action)input.Close);
 			yield return (Func<bool>)(() => !input.Visible);
 		}

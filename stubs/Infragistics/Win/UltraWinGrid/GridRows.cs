@@ -67,7 +67,15 @@ namespace Infragistics.Win.UltraWinGrid
             get => Grid.CurrentRowInternal == GridRow;
             set { if (value) Activate(); }
         }
-        public bool Hidden { get => !GridRow.Visible; set { if (!(value && GridRow.IsNewRow)) GridRow.Visible = !value; } }
+        public bool Hidden
+        {
+            get => !GridRow.Visible;
+            set
+            {
+                if (!value) GridRow.Visible = true;
+                else if (!GridRow.IsNewRow && GridRow.Visible) Grid.HideRow(GridRow);
+            }
+        }
 
         /// <summary>Makes this the active row (its first visible cell becomes the current cell).</summary>
         public bool Activate()
