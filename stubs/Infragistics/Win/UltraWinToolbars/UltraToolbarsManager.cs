@@ -548,10 +548,15 @@ namespace Infragistics.Win.UltraWinToolbars
             if (hasMdiList) AddMdiWindowList(target);
         }
 
-        /// <summary>Lists the container's MDI child windows; clicking one activates it.</summary>
+        /// <summary>The commands that arrange the container's MDI child windows (cascade, tile horizontally, tile
+        /// vertically), then the list of the windows; clicking one activates it.</summary>
         private void AddMdiWindowList(ToolStripItemCollection target)
         {
             if (!(dockWithinContainer is Form form) || !form.IsMdiContainer) return;
+            if (target.Count > 0) target.Add(new ToolStripSeparator());
+            target.Add(new ToolStripMenuItem("重ねて表示(&C)", null, (s, e) => form.LayoutMdi(MdiLayout.Cascade)));
+            target.Add(new ToolStripMenuItem("上下に並べて表示(&H)", null, (s, e) => form.LayoutMdi(MdiLayout.TileHorizontal)));
+            target.Add(new ToolStripMenuItem("左右に並べて表示(&V)", null, (s, e) => form.LayoutMdi(MdiLayout.TileVertical)));
             Form[] children = form.MdiChildren;
             if (children.Length > 0 && target.Count > 0) target.Add(new ToolStripSeparator());
             for (int i = 0; i < children.Length; i++)
