@@ -223,7 +223,22 @@ namespace Infragistics.Win.UltraWinToolbars
         public DefaultableBoolean AlwaysShowMenusExpanded { get; set; }
         public DefaultableBoolean ShowMenuShadows { get; set; }
         public bool ShowShortcutsInToolTips { get; set; }
-        public bool ShowToolTips { get; set; } = true;
+        /// <summary>Whether the tool bars and menus show their tools' tool tips.</summary>
+        public bool ShowToolTips
+        {
+            get => showToolTips;
+            set
+            {
+                showToolTips = value;
+                foreach (UltraToolbar tb in Toolbars) if (tb.Strip != null) tb.Strip.ShowItemToolTips = ShowsToolTips(tb.Settings.ShowToolTips);
+                foreach (var list in items.Values)
+                    foreach (var (tool, item, _) in list)
+                        if (tool is PopupMenuTool p && item is ToolStripDropDownItem d) d.DropDown.ShowItemToolTips = ShowsToolTips(p.Settings.ShowToolTips);
+            }
+        }
+        private bool showToolTips = true;
+
+        private bool ShowsToolTips(DefaultableBoolean setting) => showToolTips && ToolbarSettings.ShowToolTips != DefaultableBoolean.False && setting != DefaultableBoolean.False;
         public int ShowFullMenusDelay { get; set; }
         public int DesignerFlags { get; set; }
         public Type DockWithinContainerBaseType { get; set; }
@@ -265,6 +280,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 BeforeToolDropdown?.Invoke(this, args);
                 if (args.Cancel) { e.Cancel = true; return; }
                 FillMenu(menu.Items, p, 0);
+                menu.ShowItemToolTips = ShowsToolTips(p.Settings.ShowToolTips);
                 e.Cancel = menu.Items.Count == 0;
             };
             control.ContextMenuStrip = menu;
@@ -442,7 +458,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolStrip strip = tb.IsMainMenuBar ? new MenuStrip() : new ToolStrip();
                 strip.Text = tb.Text;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
-                strip.ShowItemToolTips = ToolbarSettings.ShowToolTips != DefaultableBoolean.False && tb.Settings.ShowToolTips != DefaultableBoolean.False;
+                strip.ShowItemToolTips = ShowsToolTips(tb.Settings.ShowToolTips);
                 strip.ImageList = null;
                 if (tb.Settings.Appearance != null && !tb.Settings.Appearance.BackColor.IsEmpty) strip.BackColor = tb.Settings.Appearance.BackColor;
                 FillStrip(strip.Items, tb.Tools, tb.IsMainMenuBar, 0);
@@ -574,6 +590,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 case PopupMenuTool popup:
                     var dd = (ToolStripDropDownItem)item;
+                    dd.DropDown.ShowItemToolTips = ShowsToolTips(popup.Settings.ShowToolTips);
                     // The menu is filled now (so that its tools' shortcut keys work) and again each time it
                     // opens, after BeforeToolDropdown, so that it shows the tools as they are then.
                     FillMenu(dd.DropDownItems, popup, depth);
