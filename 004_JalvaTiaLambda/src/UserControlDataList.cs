@@ -171,6 +171,9 @@ namespace JalvaTia.Lambda
             this.ultraGridDataList.DoubleClickRow += new DoubleClickRowEventHandler(this.ultraGridDataList_DoubleClickRow);
             this.ultraGridDataList.KeyDown += new KeyEventHandler(this.ultraGridDataList_KeyDown);
             this.ultraGridDataList.AfterSelectChange += new AfterSelectChangeEventHandler(this.ultraGridDataList_AfterSelectChange);
+            // 一覧のクリックとキーはこのコントロールのもの（MouseClick / KeyDown、位置は一覧の中）
+            this.ultraGridDataList.MouseClick += delegate(object sender, MouseEventArgs e) { this.OnMouseClick(e); };
+            this.ultraGridDataList.KeyDown += delegate(object sender, KeyEventArgs e) { this.OnKeyDown(e); };
             //
             // ultraGridColumnChooser1
             //

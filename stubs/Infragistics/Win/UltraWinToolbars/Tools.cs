@@ -320,10 +320,26 @@ namespace Infragistics.Win.UltraWinToolbars
         public PopupControlContainerTool(string key) : base(key) { }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
 
+        /// <summary>The item drops down a plain drop-down, which takes the control's size (a drop-down menu would lay the
+        /// control out as one of its menu items, at a menu item's size).</summary>
         internal override ToolStripItem CreateItem(bool inMenu)
         {
-            return inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem item = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            var dropDown = new ToolStripDropDown();
+            item.DropDown = dropDown;
+            // The holder leaves the drop-down as it closes (a menu that is disposed disposes its items), for a placeholder
+            dropDown.Closed += (s, e) =>
+            {
+                if (holder == null || !dropDown.Items.Contains(holder)) return;
+                dropDown.Items.Remove(holder);
+                dropDown.Items.Add(new ToolStripMenuItem());
+            };
+            return item;
         }
+
+        /// <summary>The tool's holder of the control in the drop-down: a box of the control's size, that the control shows
+        /// in (and fills when it is docked so). One for the tool: a holder that is let go disposes its control.</summary>
+        private ToolStripControlHost holder;
 
         /// <summary>Puts the control into the item's drop-down (when it opens).</summary>
         internal void FillDropDown(ToolStripDropDownItem item)
@@ -332,8 +348,11 @@ namespace Infragistics.Win.UltraWinToolbars
             item.DropDownItems.Clear();
             if (c == null) return;
             Size size = c.Size.Width > 0 && c.Size.Height > 0 ? c.Size : new Size(300, 200);
-            var host = new ToolStripControlHost(c) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty };
-            item.DropDownItems.Add(host);
+            if (holder == null || holder.IsDisposed) holder = new ToolStripControlHost(new Panel()) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            holder.Size = holder.Control.Size = size;
+            if (c.Parent != holder.Control) holder.Control.Controls.Add(c);
+            c.Visible = true;
+            item.DropDownItems.Add(holder);
         }
     }
 

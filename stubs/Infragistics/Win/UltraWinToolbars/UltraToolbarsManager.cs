@@ -297,6 +297,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     shortcutFilter = new ShortcutFilter(this);
                     Application.AddMessageFilter(shortcutFilter);
+                    // A window that activates closes the open menus (as a return opened from 最近開いたデータ)
+                    if (value is Form form) form.MdiChildActivate += (s, e) => { foreach (UltraToolbar tb in Toolbars) CloseDropDowns(tb.Strip); };
                 }
                 RequestRebuild();
             }
@@ -419,6 +421,12 @@ namespace Infragistics.Win.UltraWinToolbars
         private static void RemoveFrom(ToolsCollection tools, string key)
         {
             for (int i = tools.Count - 1; i >= 0; i--) if (tools[i].Key == key) tools.RemoveAt(i);
+        }
+
+        private static void CloseDropDowns(ToolStrip strip)
+        {
+            if (strip != null)
+                foreach (ToolStripItem item in strip.Items) if (item is ToolStripDropDownItem d && d.DropDown.Visible) d.HideDropDown();
         }
 
         internal void ClosePopups(string key)
