@@ -223,7 +223,22 @@ namespace Infragistics.Win.UltraWinToolbars
         public DefaultableBoolean AlwaysShowMenusExpanded { get; set; }
         public DefaultableBoolean ShowMenuShadows { get; set; }
         public bool ShowShortcutsInToolTips { get; set; }
-        public bool ShowToolTips { get; set; } = true;
+        /// <summary>Whether the tool bars and menus show their tools' tool tips.</summary>
+        public bool ShowToolTips
+        {
+            get => showToolTips;
+            set
+            {
+                showToolTips = value;
+                foreach (UltraToolbar tb in Toolbars) if (tb.Strip != null) tb.Strip.ShowItemToolTips = ShowsToolTips(tb.Settings.ShowToolTips);
+                foreach (var list in items.Values)
+                    foreach (var (tool, item, _) in list)
+                        if (tool is PopupMenuTool p && item is ToolStripDropDownItem d) d.DropDown.ShowItemToolTips = ShowsToolTips(p.Settings.ShowToolTips);
+            }
+        }
+        private bool showToolTips = true;
+
+        private bool ShowsToolTips(DefaultableBoolean setting) => showToolTips && ToolbarSettings.ShowToolTips != DefaultableBoolean.False && setting != DefaultableBoolean.False;
         public int ShowFullMenusDelay { get; set; }
         public int DesignerFlags { get; set; }
         public Type DockWithinContainerBaseType { get; set; }
@@ -265,6 +280,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 BeforeToolDropdown?.Invoke(this, args);
                 if (args.Cancel) { e.Cancel = true; return; }
                 FillMenu(menu.Items, p, 0);
+                menu.ShowItemToolTips = ShowsToolTips(p.Settings.ShowToolTips);
                 e.Cancel = menu.Items.Count == 0;
             };
             control.ContextMenuStrip = menu;
@@ -281,6 +297,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     shortcutFilter = new ShortcutFilter(this);
                     Application.AddMessageFilter(shortcutFilter);
+                    // A window that activates closes the open menus (as a return opened from 最近開いたデータ)
+                    if (value is Form form) form.MdiChildActivate += (s, e) => { foreach (UltraToolbar tb in Toolbars) CloseDropDowns(tb.Strip); };
                 }
                 RequestRebuild();
             }
@@ -405,6 +423,12 @@ namespace Infragistics.Win.UltraWinToolbars
             for (int i = tools.Count - 1; i >= 0; i--) if (tools[i].Key == key) tools.RemoveAt(i);
         }
 
+        private static void CloseDropDowns(ToolStrip strip)
+        {
+            if (strip != null)
+                foreach (ToolStripItem item in strip.Items) if (item is ToolStripDropDownItem d && d.DropDown.Visible) d.HideDropDown();
+        }
+
         internal void ClosePopups(string key)
         {
             if (key != null && items.TryGetValue(key, out var list))
@@ -442,7 +466,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolStrip strip = tb.IsMainMenuBar ? new MenuStrip() : new ToolStrip();
                 strip.Text = tb.Text;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
-                strip.ShowItemToolTips = ToolbarSettings.ShowToolTips != DefaultableBoolean.False && tb.Settings.ShowToolTips != DefaultableBoolean.False;
+                strip.ShowItemToolTips = ShowsToolTips(tb.Settings.ShowToolTips);
                 strip.ImageList = null;
                 if (tb.Settings.Appearance != null && !tb.Settings.Appearance.BackColor.IsEmpty) strip.BackColor = tb.Settings.Appearance.BackColor;
                 FillStrip(strip.Items, tb.Tools, tb.IsMainMenuBar, 0);
@@ -548,10 +572,15 @@ namespace Infragistics.Win.UltraWinToolbars
             if (hasMdiList) AddMdiWindowList(target);
         }
 
-        /// <summary>Lists the container's MDI child windows; clicking one activates it.</summary>
+        /// <summary>The commands that arrange the container's MDI child windows (cascade, tile horizontally, tile
+        /// vertically), then the list of the windows; clicking one activates it.</summary>
         private void AddMdiWindowList(ToolStripItemCollection target)
         {
             if (!(dockWithinContainer is Form form) || !form.IsMdiContainer) return;
+            if (target.Count > 0) target.Add(new ToolStripSeparator());
+            target.Add(new ToolStripMenuItem("重ねて表示(&C)", null, (s, e) => form.LayoutMdi(MdiLayout.Cascade)));
+            target.Add(new ToolStripMenuItem("上下に並べて表示(&H)", null, (s, e) => form.LayoutMdi(MdiLayout.TileHorizontal)));
+            target.Add(new ToolStripMenuItem("左右に並べて表示(&V)", null, (s, e) => form.LayoutMdi(MdiLayout.TileVertical)));
             Form[] children = form.MdiChildren;
             if (children.Length > 0 && target.Count > 0) target.Add(new ToolStripSeparator());
             for (int i = 0; i < children.Length; i++)
@@ -569,6 +598,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 case PopupMenuTool popup:
                     var dd = (ToolStripDropDownItem)item;
+                    dd.DropDown.ShowItemToolTips = ShowsToolTips(popup.Settings.ShowToolTips);
                     // The menu is filled now (so that its tools' shortcut keys work) and again each time it
                     // opens, after BeforeToolDropdown, so that it shows the tools as they are then.
                     FillMenu(dd.DropDownItems, popup, depth);
