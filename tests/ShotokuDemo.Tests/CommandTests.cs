@@ -206,6 +206,15 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// マウスのボタンの押し（WM_LBUTTONDOWN）・離し（WM_LBUTTONUP）を、位置 at（control の座標）でコントロールに渡す
+		/// </summary>
+		private static void Mouse(Control control, int msg, System.Drawing.Point at)
+		{
+			Message m = Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((at.Y << 16) | at.X));
+			typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { m });
+		}
+
+		/// <summary>
 		/// データを開く画面のツールバーで、見出しが text で始まるボタンを押す
 		/// </summary>
 		private static void PressTool(Form dialog, string text)
@@ -524,12 +533,24 @@ namespace ShotokuDemo.Tests
 			foreach (object step in Press(f, "buttonCancel")) yield return step;
 			DataRow line = Data(form).T.Tables["KOA0241"].Select("C5 <> ''", "VIEWIDX")[0];
 			Console.WriteLine("imported " + line["C5"] + " " + line["C7"] + " " + Data(form).T.Tables["TEG8301"].Select("C3 = '" + line["C13"] + "'").Length);
-			// その行の「表示」で証明書の確認用（KOP006）のプレビューが開く
+			// その行の「表示」を一度クリックすると、証明書の確認用（KOP006）のプレビューが開く。押しは明細（Rows）が受けて
+			// その行のボタンにキャプチャと押しを渡し、離しはキャプチャしたボタンに届く。Mono は押しを処理する前に来ていた
+			// 離しを、明細の座標のまま渡す（ポインタはボタンの上）
 			Table_KOA024 kifukin = (Table_KOA024)form.ActiveMdiChild;
-			kifukin.MoveFieldNo("KOA024_D_1_C12", Array.IndexOf(Data(form).T.Tables["KOA0241"].Select("", "VIEWIDX"), line));
+			int index = Array.IndexOf(Data(form).T.Tables["KOA0241"].Select("", "VIEWIDX"), line);
+			kifukin.MoveFieldNo("KOA024_D_1_C12", index);
 			yield return null;
 			laButton show = AppHarness.Find<laButton>(kifukin, b => b.Text == "表示");
-			kifukin.BeginInvoke((Action)(() => show.PerformClick()));
+			Rows rows = (Rows)show.Parent;
+			System.Drawing.Point at = new System.Drawing.Point(show.Left + show.Width / 2, show.Top + show.Height / 2);
+			kifukin.MoveFieldNo("KOA024_D_1_C5", index);
+			yield return null;
+			Cursor.Position = rows.PointToScreen(at);
+			kifukin.BeginInvoke((Action)(() =>
+			{
+				Mouse(rows, 0x201, at);
+				Mouse(show, 0x202, at);
+			}));
 			Func<Form> preview = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is JalvaTia.Shotoku35.PrintPreviewDialog || f.Text.Contains("エラー")));
 			yield return (Func<bool>)(() => preview() != null);
 			Console.WriteLine("preview " + preview().GetType().Name + " " + preview().Text);

@@ -405,6 +405,17 @@ namespace JalvaTia.Lambda.Controls
             return ret;
         }
         /// <summary>
+        /// マウスアップイベント
+        /// </summary>
+        /// <param name="mevent"></param>
+        protected override void OnMouseUp(MouseEventArgs mevent)
+        {
+            // 離した位置はポインタの位置で見る。明細(Rows)が押しとキャプチャを渡す前に離しが来ていると、
+            // Mono はそれを Rows の座標のまま渡すので、そのままではこのコントロールの外になりクリックにならない
+            System.Drawing.Point p = this.PointToClient(Control.MousePosition);
+            base.OnMouseUp(new MouseEventArgs(mevent.Button, mevent.Clicks, p.X, p.Y, mevent.Delta));
+        }
+        /// <summary>
         /// マウスダウンイベント
         /// </summary>
         /// <param name="e"></param>
