@@ -248,6 +248,11 @@ namespace JalvaTia.Lambda
         /// </summary>
         public void InitializeProc()
         {
+            // 製品ごとの見出しは製品の種類が決まった後のここで取る（最近開いたデータの一覧は主画面の基底と一緒に、種類より先に作られる）
+            this.hojinNo.Caption = LambdaMainProperty.NumberCaption;
+            this.hojinName.Caption = LambdaMainProperty.NameCaption;
+            this.kubun.Caption = LambdaMainProperty.SinkokuKubunCaption;
+            this.jigyoNendo.Caption = LambdaMainProperty.JigyoNendoCaption;
             this.dataListColumnSettings1.Grid = this.ultraGridDataList;
             this.ultraGridColumnChooser1.SourceGrid = this.ultraGridDataList;
             this.ultraGridDataList.DisplayLayout.Override.SelectTypeRow = this.MultiSelect ? SelectType.Extended : SelectType.Single;
