@@ -44,6 +44,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("pasted 2000", lines);
 			Assert.Contains("KOB200 10000 2400", lines);
 			Assert.Contains("KOB073 700 line 2 1000 300 700 line 1 0", lines);
+			Assert.Contains("bar Maximized True", lines);
 			Assert.Contains("pages 2 土地B page 1 土地A", lines);
 		}
 
@@ -153,6 +154,9 @@ namespace ShotokuDemo.Tests
 			((Control)koc020.Row.Editor).Text = "土地A";
 			koc020.Row.ExecuteLeaveCellEx();
 			yield return null;
+			// 欄に入った後も、新規の並ぶバーは最大化（タブ表示）した画面の中に見える
+			Control bar = koc020.ToolBarDataSelect;
+			Console.WriteLine("bar " + koc020.WindowState + " " + koc020.ClientRectangle.Contains(koc020.RectangleToClient(bar.RectangleToScreen(bar.ClientRectangle))));
 			koc020.ToolBarDataSelect.buttonNew_Click(null, EventArgs.Empty);
 			yield return (Func<bool>)(() => koc020.ViewIndex == 2);
 			koc020.MoveFieldNo(koc020.rowList1, "KOC020_D_1_C1001", true);

@@ -283,14 +283,18 @@ namespace JalvaTia.Lambda.Controls
 		}
 
 		/// <summary>
-		/// 親コントロールを近い順に返します。
+		/// 親コントロールを近い順に返します。スクロールしない ScrollableControl (AutoScroll が false の帳票や
+		/// SplitContainer)は含めません：呼び出し側は止めたスクロールを AutoScroll = true で戻すためです。
 		/// </summary>
 		protected ArrayList GetParentList()
 		{
 			ArrayList list = new ArrayList();
 			for (Control c = this.Parent; c != null; c = c.Parent)
 			{
-				list.Add(c);
+				if (!(c is ScrollableControl) || ((ScrollableControl)c).AutoScroll)
+				{
+					list.Add(c);
+				}
 			}
 			return list;
 		}
