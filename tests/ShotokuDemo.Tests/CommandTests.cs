@@ -156,6 +156,7 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("CommandTests.KifukinImport");
 			Assert.Contains("list 1 [] 見本市 30,000", lines);
 			Assert.Contains("imported 見本市 30000 1", lines);
+			Assert.Contains("second 見本町 12000 on line 2 of the 9 shown", lines);
 			Assert.Contains(lines, l => l.StartsWith("preview PrintPreviewDialog "));
 		}
 
@@ -503,10 +504,15 @@ namespace ShotokuDemo.Tests
 		public static IEnumerable<object> KifukinImport(FormMain form)
 		{
 			foreach (object step in OpenSample(form)) yield return step;
-			string file = Path.Combine(Path.GetTempPath(), "kifukin-" + Guid.NewGuid().ToString("N") + ".xml");
-			File.WriteAllText(file, "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/kyotsu\" xmlns:gen=\"http://xml.e-tax.nta.go.jp/XSD/general\">"
-				+ "<TEG830 id=\"KF001\"><WMA00000><gen:yy>" + Data(form)["KKIHON_T_1_99_2"].S + "</gen:yy></WMA00000><WMB00000><kubun_CD>2</kubun_CD></WMB00000>"
-				+ "<WMF00000>30000</WMF00000><WMJ00000>見本市</WMJ00000></TEG830><Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\" /></DATA>");
+			// 控除証明書（id・名称・年間寄附額）の XML を書いて、そのパスを返す
+			Func<string, string, int, string> certificate = (id, name, amount) =>
+			{
+				string file = Path.Combine(Path.GetTempPath(), "kifukin-" + Guid.NewGuid().ToString("N") + ".xml");
+				File.WriteAllText(file, "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/kyotsu\" xmlns:gen=\"http://xml.e-tax.nta.go.jp/XSD/general\">"
+					+ "<TEG830 id=\"" + id + "\"><WMA00000><gen:yy>" + Data(form)["KKIHON_T_1_99_2"].S + "</gen:yy></WMA00000><WMB00000><kubun_CD>2</kubun_CD></WMB00000>"
+					+ "<WMF00000>" + amount + "</WMF00000><WMJ00000>" + name + "</WMJ00000></TEG830><Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\" /></DATA>");
+				return file;
+			};
 			// メニューバーの「(2)申告書」を開いて KOA024 を選ぶ
 			((ToolStripDropDownItem)form.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "(&2)申告書")).ShowDropDown();
 			yield return null;
@@ -519,19 +525,24 @@ namespace ShotokuDemo.Tests
 				if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
 			}
 			yield return null;
-			form.BeginInvoke((Action)(() => import.PerformClick()));
-			yield return Shown<FormKifukinXMLImport>();
-			FormKifukinXMLImport f = Get<FormKifukinXMLImport>();
-			f.FilePath = new[] { file };
-			Button next = AppHarness.Find<Button>(f, b => b.Name == "buttonNext");
-			next.PerformClick();
-			yield return (Func<bool>)(() => f.PageNo == 1);
-			DataGridViewRow row = AppHarness.Find<DataGridView>(f, g => g.Visible).Rows[0];
-			Console.WriteLine("list " + f.ImportItemList.Count + " [" + row.Cells["ErrInfo"].Value + "] " + row.Cells["Name"].Value + " " + row.Cells["Kifugak"].Value);
-			f.BeginInvoke((Action)(() => next.PerformClick()));
-			yield return (Func<bool>)(() => f.PageNo == 2);
-			foreach (object step in Press(f, "buttonCancel")) yield return step;
+			// 一度目の取込、再計算のあとの二度目の取込
+			foreach (string file in new[] { certificate("KF001", "見本市", 30000), certificate("KF002", "見本町", 12000) })
+			{
+				form.BeginInvoke((Action)(() => import.PerformClick()));
+				yield return Shown<FormKifukinXMLImport>();
+				FormKifukinXMLImport f = Get<FormKifukinXMLImport>();
+				f.FilePath = new[] { file };
+				Button next = AppHarness.Find<Button>(f, b => b.Name == "buttonNext");
+				next.PerformClick();
+				yield return (Func<bool>)(() => f.PageNo == 1);
+				DataGridViewRow row = AppHarness.Find<DataGridView>(f, g => g.Visible).Rows[0];
+				Console.WriteLine("list " + f.ImportItemList.Count + " [" + row.Cells["ErrInfo"].Value + "] " + row.Cells["Name"].Value + " " + row.Cells["Kifugak"].Value);
+				f.BeginInvoke((Action)(() => next.PerformClick()));
+				yield return (Func<bool>)(() => f.PageNo == 2);
+				foreach (object step in Press(f, "buttonCancel")) yield return step;
+			}
 			DataRow line = Data(form).T.Tables["KOA0241"].Select("C5 <> ''", "VIEWIDX")[0];
+			DataRow second = Data(form).T.Tables["KOA0241"].Select("C5 = '見本町'")[0];
 			Console.WriteLine("imported " + line["C5"] + " " + line["C7"] + " " + Data(form).T.Tables["TEG8301"].Select("C3 = '" + line["C13"] + "'").Length);
 			// その行の「表示」を一度クリックすると、証明書の確認用（KOP006）のプレビューが開く。押しは明細（Rows）が受けて
 			// その行のボタンにキャプチャと押しを渡し、離しはキャプチャしたボタンに届く。Mono は押しを処理する前に来ていた
@@ -542,6 +553,7 @@ namespace ShotokuDemo.Tests
 			yield return null;
 			laButton show = AppHarness.Find<laButton>(kifukin, b => b.Text == "表示");
 			Rows rows = (Rows)show.Parent;
+			Console.WriteLine("second " + second["C5"] + " " + second["C7"] + " on line " + (Array.IndexOf(rows.DataRows, second) + 1) + " of the " + rows.DesignRowCount + " shown");
 			System.Drawing.Point at = new System.Drawing.Point(show.Left + show.Width / 2, show.Top + show.Height / 2);
 			kifukin.MoveFieldNo("KOA024_D_1_C5", index);
 			yield return null;
