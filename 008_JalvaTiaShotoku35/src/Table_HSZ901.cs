@@ -9,9 +9,9 @@ namespace JalvaTia.Shotoku35 {
   using JalvaTia.Lambda.Controls;
 
   /// <summary>
-  /// Input sheet for held assets: picking a category in the detail rows switches C13 and C8 between
-  /// manual entry and automatic calculation, and keyboard moves are steered between the detail rows
-  /// and the totals.
+  /// Input sheet for held assets: picking a category in the detail rows opens C8 (and C13 for the
+  /// securities kinds) for entry, emptying it clears and locks them, and keyboard moves are steered
+  /// between the detail rows and the totals.
   /// </summary>
   public class Table_HSZ901 : FormMDIBase {
     private IContainer components;
@@ -62,23 +62,23 @@ namespace JalvaTia.Shotoku35 {
           // change silently.
           DataRow dataRow = base.D.T.Tables["HSZ9011"].Select("VIEWIDX = " + (object) (currentRowNum + 1))[0];
           dataRow.BeginEdit();
-          // C13 goes to automatic calculation only for the securities and contract categories in
-          // flag1. Leaving those for another category returns it to manual entry.
+          // C13 is opened for entry only for the securities and contract categories in flag1.
+          // Leaving those for another category locks it again.
           switch ((FieldAttribute) dataRow["A_C13"]) {
-            case FieldAttribute.入力:
+            case FieldAttribute.淡色化:
               if (flag1) {
-                dataRow["A_C13"] = (object) FieldAttribute.計算;
+                dataRow["A_C13"] = (object) FieldAttribute.入力;
                 break;
               }
               break;
-            case FieldAttribute.計算:
+            case FieldAttribute.入力:
               if (!flag1) {
                 // When category is cleared while C8 still holds an amount, switching C13 is put
                 // off (flag4) until the C8 prompt below is answered. Then one refusal undoes
                 // nothing.
                 if ((Decimal) dataRow["C13"] == Decimal.Zero) {
                   if (!flag2 || !((Decimal) dataRow["C8"] != Decimal.Zero)) {
-                    dataRow["A_C13"] = (object) FieldAttribute.入力;
+                    dataRow["A_C13"] = (object) FieldAttribute.淡色化;
                     break;
                   }
                   flag4 = true;
@@ -90,7 +90,7 @@ namespace JalvaTia.Shotoku35 {
                     case "SHOTOKU017Yes":
                       if (!flag2 || !((Decimal) dataRow["C8"] != Decimal.Zero)) {
                         dataRow["C13"] = (object) 0;
-                        dataRow["A_C13"] = (object) FieldAttribute.入力;
+                        dataRow["A_C13"] = (object) FieldAttribute.淡色化;
                         break;
                       }
                       flag3 = true;
@@ -106,18 +106,18 @@ namespace JalvaTia.Shotoku35 {
               break;
           }
           if (!e.Handled) {
-            // C8 stays automatic for every non-empty category. Only clearing the category returns
-            // it to manual entry, asking first if it holds an amount.
+            // C8 is opened for entry by any non-empty category. Only clearing the category clears
+            // and locks it again, asking first if it holds an amount.
             switch ((FieldAttribute) dataRow["A_C8"]) {
-              case FieldAttribute.入力:
+              case FieldAttribute.淡色化:
                 if (flag2)
                   break;
-                dataRow["A_C8"] = (object) FieldAttribute.計算;
+                dataRow["A_C8"] = (object) FieldAttribute.入力;
                 break;
-              case FieldAttribute.計算:
+              case FieldAttribute.入力:
                 if (flag2) {
                   if ((Decimal) dataRow["C8"] == Decimal.Zero) {
-                    dataRow["A_C8"] = (object) FieldAttribute.入力;
+                    dataRow["A_C8"] = (object) FieldAttribute.淡色化;
                     break;
                   } else {
                     switch (base.MessageMan.MessageShow("SHOTOKU018")) {
@@ -125,13 +125,13 @@ namespace JalvaTia.Shotoku35 {
                         // Applies the C13 changes deferred above, so that C13 and C8 change
                         // together or not at all.
                         if (flag4)
-                          dataRow["A_C13"] = (object) FieldAttribute.入力;
+                          dataRow["A_C13"] = (object) FieldAttribute.淡色化;
                         if (flag3) {
                           dataRow["C13"] = (object) 0;
-                          dataRow["A_C13"] = (object) FieldAttribute.入力;
+                          dataRow["A_C13"] = (object) FieldAttribute.淡色化;
                         }
                         dataRow["C8"] = (object) 0;
-                        dataRow["A_C8"] = (object) FieldAttribute.入力;
+                        dataRow["A_C8"] = (object) FieldAttribute.淡色化;
                         break;
                       case "SHOTOKU005No":
                       default:

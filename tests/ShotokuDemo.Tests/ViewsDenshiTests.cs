@@ -105,12 +105,15 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KODE04);
 			Console.WriteLine("KODE04 " + form.ActiveMdiChild.Text + " " + (((FormMDIBase)form.ActiveMdiChild).GetCell("KODE04_T_1_1_1") != null));
 
-			// 国外財産調書の明細の種類と価額は合計表（HSZ900）の種類ごとの額になる
+			// 国外財産調書の明細の種類と価額は合計表（HSZ900）の種類ごとの額になる。利用者と同じく、行が描かれて（A_ 列に
+			// 設計の属性が入って）から種類を一覧から選び、開いた価額に打つ
 			yield return Entry(form, "デバッグ", "国外財産調書(HSZ901)");
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_HSZ901);
 			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
+			yield return (Func<bool>)(() => mdi.Visible && D.T.Tables["HSZ9011"].Select("VIEWIDX = 1 AND A_C8 <> 0").Length == 1);
 			mdi.MoveFieldNo("HSZ901_D_1_C11", 0);
-			((Control)mdi.Row.Editor).Text = "土地";
+			ComboBox kind = (ComboBox)mdi.Row.Editor;
+			kind.SelectedIndex = kind.Items.IndexOf("土地");
 			mdi.Row.ExecuteLeaveCellEx();
 			mdi.MoveFieldNo("HSZ901_D_1_C8", 0);
 			((Control)mdi.Row.Editor).Text = "1000";
