@@ -36,6 +36,7 @@ namespace ShotokuDemo.Tests
 			string[] lines = AppHarness.Run("ViewsDenshiTests.Tools", null, info => info.Arguments += " DEBUGCHU");
 			Assert.Contains("KODE04 第二表(KODE04) True", lines);
 			Assert.Contains("HSZ901 土地 1000 HSZ900 1000", lines);
+			Assert.Contains("HSZ911 土地 1000 HSZ910 1000", lines);
 			Assert.Contains("KOF010 rate 6 city 8", lines);
 			Assert.Contains("sub ふるさと納税限度額(概算)", lines);
 		}
@@ -105,21 +106,25 @@ namespace ShotokuDemo.Tests
 			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KODE04);
 			Console.WriteLine("KODE04 " + form.ActiveMdiChild.Text + " " + (((FormMDIBase)form.ActiveMdiChild).GetCell("KODE04_T_1_1_1") != null));
 
-			// 国外財産調書の明細の種類と価額は合計表（HSZ900）の種類ごとの額になる。利用者と同じく、行が描かれて（A_ 列に
-			// 設計の属性が入って）から種類を一覧から選び、開いた価額に打つ
-			yield return Entry(form, "デバッグ", "国外財産調書(HSZ901)");
-			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_HSZ901);
-			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
-			yield return (Func<bool>)(() => mdi.Visible && D.T.Tables["HSZ9011"].Select("VIEWIDX = 1 AND A_C8 <> 0").Length == 1);
-			mdi.MoveFieldNo("HSZ901_D_1_C11", 0);
-			ComboBox kind = (ComboBox)mdi.Row.Editor;
-			kind.SelectedIndex = kind.Items.IndexOf("土地");
-			mdi.Row.ExecuteLeaveCellEx();
-			mdi.MoveFieldNo("HSZ901_D_1_C8", 0);
-			((Control)mdi.Row.Editor).Text = "1000";
-			mdi.Row.ExecuteLeaveCellEx();
-			yield return (Func<bool>)(() => D["HSZ900_T_1_1_1"].C == 1000);
-			Console.WriteLine("HSZ901 " + Column(D, "HSZ9011", 1, "C11") + " " + Column(D, "HSZ9011", 1, "C8") + " HSZ900 " + D["HSZ900_T_1_1_1"].C);
+			// 国外財産調書・財産債務調書の明細の種類と価額は合計表（HSZ900・HSZ910）の種類ごとの額になる。利用者と同じく、
+			// 行が描かれて（A_ 列に設計の属性が入って）から種類を一覧から選び、開いた価額に打つ
+			FormMDIBase mdi;
+			foreach (string[] f in new[] { new[] { "国外財産調書(HSZ901)", "HSZ901", "HSZ900" }, new[] { "財産債務調書(HSZ911)", "HSZ911", "HSZ910" } })
+			{
+				yield return Entry(form, "デバッグ", f[0]);
+				yield return (Func<bool>)(() => form.ActiveMdiChild is FormMDIBase m && m.Text == f[0]);
+				mdi = (FormMDIBase)form.ActiveMdiChild;
+				yield return (Func<bool>)(() => mdi.Visible && D.T.Tables[f[1] + "1"].Select("VIEWIDX = 1 AND A_C8 <> 0").Length == 1);
+				mdi.MoveFieldNo(f[1] + "_D_1_C11", 0);
+				ComboBox kind = (ComboBox)mdi.Row.Editor;
+				kind.SelectedIndex = kind.Items.IndexOf("土地");
+				mdi.Row.ExecuteLeaveCellEx();
+				mdi.MoveFieldNo(f[1] + "_D_1_C8", 0);
+				((Control)mdi.Row.Editor).Text = "1000";
+				mdi.Row.ExecuteLeaveCellEx();
+				yield return (Func<bool>)(() => D[f[2] + "_T_1_1_1"].C == 1000);
+				Console.WriteLine(f[1] + " " + Column(D, f[1] + "1", 1, "C11") + " " + Column(D, f[1] + "1", 1, "C8") + " " + f[2] + " " + D[f[2] + "_T_1_1_1"].C);
+			}
 
 			// その他帳票は申告区分が確定（か修正）の時だけメニューに出て計算される（FormMain.SetMenuList、CalculateMain）：見本は確定。
 			// 住民税(概算)の「政令指定都市に該当」で税率が変わり、ボタンはふるさと納税限度額の画面を開く
