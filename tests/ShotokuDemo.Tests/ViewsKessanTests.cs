@@ -27,6 +27,8 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("opened 一般用(二頁) 300000 550000", lines);
 			Assert.Contains("page1 income 299500 depreciation 250500", lines);
 			Assert.Contains("page3 含める list 含める/含めない", lines);
+			Assert.Contains("escaped 50", lines);
+			Assert.Contains("escaped amount 2,000,000", lines);
 			Assert.Contains("typed 400000 total 650000 page1 650000", lines);
 			Assert.Contains("person line 2 見本　花子 line 1 ", lines);
 			Assert.Contains("detail ,車両運搬具,", lines);
@@ -80,6 +82,17 @@ namespace ShotokuDemo.Tests
 			page3.MoveFieldNo("KOA213_T_1_3_5");
 			ComboBox include = (ComboBox)page3.Row.Editor;
 			Console.WriteLine("page3 " + include.Text + " list " + string.Join("/", include.Items.Cast<object>()));
+			// 事業専用割合（100）に 50 と打って確定し、また 80 と打ち替えて Esc を押すと打つ前の 50 に戻る（前の打ち込みまで戻さない）。
+			// 取得価額を打ち替えて Esc を押しても、桁区切りを付け直した値のまま（Windows と同じく Text を入れた所で履歴が新しくなる）
+			page3.MoveFieldNo("KOA213_D_1_C21", 0);
+			TypeKeys(page3, "50");
+			page3.Row.ExecuteLeaveCellEx();
+			page3.MoveFieldNo("KOA213_D_1_C21", 0);
+			TypeKeys(page3, "80\x1b");
+			Console.WriteLine("escaped " + ((Control)page3.Row.Editor).Text);
+			page3.MoveFieldNo("KOA213_D_1_C7", 0);
+			TypeKeys(page3, "2000000\x1b");
+			Console.WriteLine("escaped amount " + ((Control)page3.Row.Editor).Text);
 			page3.MoveFieldNo("KOA213_D_1_C7", 0);
 			foreach (string tool in new[] { "行のコピー", "下へ移動", "行の挿入", "行の貼付け", "上へ移動", "行の削除" })
 			{
@@ -173,6 +186,19 @@ namespace ShotokuDemo.Tests
 				form.BeginInvoke((Action)(() => item.PerformClick()));
 				return true;
 			};
+		}
+
+		/// <summary>
+		/// 入力中のセルに利用者が打つようにキーを送る（文字は WM_CHAR、\x1b は Esc の WM_KEYDOWN）
+		/// </summary>
+		private static void TypeKeys(FormMDIBase mdi, string keys)
+		{
+			Control editor = (Control)mdi.Row.Editor;
+			foreach (char k in keys)
+			{
+				typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor,
+					new object[] { Message.Create(editor.Handle, k == '\x1b' ? 0x100 : 0x102, (IntPtr)k, IntPtr.Zero) });
+			}
 		}
 
 		private static ToolStripDropDownItem Open(ToolStripItemCollection items, string text)

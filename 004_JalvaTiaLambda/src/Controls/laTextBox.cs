@@ -432,6 +432,26 @@ namespace JalvaTia.Lambda.Controls
         }
 
         /// <summary>
+        /// テキスト（Windows の TextBox と同じく、変わった時は元に戻す履歴を新しくする。Mono の TextBox は残す）
+        /// </summary>
+        public override string Text
+        {
+            get
+            {
+                return base.Text;
+            }
+            set
+            {
+                bool changed = value != base.Text;
+                base.Text = value;
+                if (changed)
+                {
+                    this.ClearUndo();
+                }
+            }
+        }
+
+        /// <summary>
         /// セルに入った時の処理 (private)
         /// </summary>
         private void LoadCell()
@@ -550,6 +570,8 @@ namespace JalvaTia.Lambda.Controls
                 #region End
 
                 this.LoadTextAndAttribute();
+                // 前のセルでの打ち込みを Esc で戻さないよう、セルの値を取った所で元に戻す履歴を消す（値が同じ文字列だと Text では消えない）
+                this.ClearUndo();
 
                 this.WordWrap = false;
                 #endregion
