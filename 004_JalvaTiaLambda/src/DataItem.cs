@@ -247,7 +247,11 @@ namespace JalvaTia.Lambda
 				{
 					bool isDenshi = false;
 					string name = this.item.ListName(row_, ref isDenshi);
-					return isDenshi ? this.item.owner.getDenshiListProc(this.item.owner, this.item.fieldName, row_) : ListManager.GetList(this.item.owner, this.item.fieldName, name);
+					if (!isDenshi) return ListManager.GetList(this.item.owner, this.item.fieldName, name);
+					// 電子申告のリストも ListManager.GetList と同じく 0 行目に項目の値を持つ(SetList が値として書き戻す)
+					string[,] list = this.item.owner.getDenshiListProc(this.item.owner, this.item.fieldName, row_);
+					if (list.Length > 0) list[0, 0] = this.item.S;
+					return list;
 				}
 				set
 				{

@@ -134,7 +134,8 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
-		/// 選択リストのセル（申告地）にいる間だけ「項目の編集」が使え、リストの編集画面で足して上へ移した項目がセルのリストに出て、セルの値（住所地で申告）は表示も中身もそのまま
+		/// 選択リストのセル（申告地）にいる間だけ「項目の編集」が使え、リストの編集画面で足して上へ移した項目がセルのリストに出て、セルの値（住所地で申告）は表示も中身もそのまま。
+		/// 市区町村（電子申告マスタのリスト）で追加して OK としても値（13101：千代田区）はそのまま
 		/// </summary>
 		[Fact]
 		public void ListEditorAddsAnItemToTheCellsList()
@@ -145,6 +146,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("editor 住所地で申告", lines);
 			Assert.Contains("combo has 事業所等で申告 1 shows 住所地で申告", lines);
 			Assert.Contains("value after leaving the cell 住所地で申告", lines);
+			Assert.Contains("city after the list editor 13101：千代田区", lines);
 		}
 
 		/// <summary>
@@ -498,6 +500,18 @@ namespace ShotokuDemo.Tests
 			kihon.MoveFieldNo("KKIHON_T_1_5_1");
 			yield return null;
 			Console.WriteLine("value after leaving the cell " + kihon.D["KKIHON_T_1_2_2"].S);
+			// 電子申告マスタの市区町村のリストでも、追加して OK とした後もセルの値はそのまま
+			kihon.D["KKIHON_T_1_5_2"].SS = "東京都";
+			kihon.D["KKIHON_T_1_5_3"].SS = "13101：千代田区";
+			kihon.MoveFieldNo("KKIHON_T_1_5_3");
+			yield return AppHarness.Click(form, "項目の編集");
+			yield return Shown<FormListEdit>();
+			f = Get<FormListEdit>();
+			AppHarness.Find<TextBox>(f, t => true).Text = "見本区";
+			AppHarness.Find<Button>(f, b => b.Text == "追加").PerformClick();
+			foreach (object step in Press(f, "buttonOK")) yield return step;
+			yield return null;
+			Console.WriteLine("city after the list editor " + kihon.D["KKIHON_T_1_5_3"].S);
 		}
 
 		public static IEnumerable<object> KifukinImport(FormMain form)
