@@ -275,6 +275,14 @@ namespace ShotokuDemo.Tests
 			mdi.Row.ExecuteLeaveCellEx();
 		}
 
+		/// <summary>
+		/// ウィンドウメッセージ（キー・マウス）を、利用者の操作と同じくコントロールの WndProc に渡す
+		/// </summary>
+		public static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
+		{
+			typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, msg, wParam, lParam) });
+		}
+
 		private static void Collect(ToolStripItemCollection list, List<ToolStripItem> into)
 		{
 			foreach (ToolStripItem item in list)

@@ -213,8 +213,7 @@ namespace ShotokuDemo.Tests
 		/// </summary>
 		private static void Mouse(Control control, int msg, System.Drawing.Point at)
 		{
-			Message m = Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((at.Y << 16) | at.X));
-			typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { m });
+			AppHarness.Send(control, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((at.Y << 16) | at.X));
 		}
 
 		/// <summary>

@@ -196,8 +196,7 @@ namespace ShotokuDemo.Tests
 			Control editor = (Control)mdi.Row.Editor;
 			foreach (char k in keys)
 			{
-				typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor,
-					new object[] { Message.Create(editor.Handle, k == '\x1b' ? 0x100 : 0x102, (IntPtr)k, IntPtr.Zero) });
+				AppHarness.Send(editor, k == '\x1b' ? 0x100 : 0x102, (IntPtr)k, IntPtr.Zero);
 			}
 		}
 
