@@ -46,6 +46,7 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("KOB073 700 line 2 1000 300 700 line 1 0", lines);
 			Assert.Contains("bar Maximized True", lines);
 			Assert.Contains("pages 2 土地B page 1 土地A", lines);
+			Assert.Contains("短期 3000000 3000000 第一表 3000000", lines);
 		}
 
 		public static IEnumerable<object> IncomeBreakdown(FormMain form)
@@ -167,6 +168,16 @@ namespace ShotokuDemo.Tests
 			koc020.dataGridView1.CurrentCell = koc020.dataGridView1.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			yield return (Func<bool>)(() => koc020.ViewIndex == 1);
 			Console.WriteLine("pages " + D.T.Tables["KOC0201"].Rows.Count + " " + second + " page " + koc020.ViewIndex + " " + koc020.rowList1.meisai.DataRows[0]["C1001"]);
+
+			// 収入の一行目に打った額は、短期の印を付けると短期の行の収入金額・差引金額と第一表の総合譲渡（短期）になる
+			koc020.MoveFieldNo(koc020.rowList1, "KOC020_D_1_C1056", true);
+			((Control)koc020.Row.Editor).Text = "3000000";
+			koc020.Row.ExecuteLeaveCellEx();
+			koc020.MoveFieldNo(koc020.rowList2, "KOC020_D_2_C98", true);
+			((laCheckBox)koc020.Row.Editor).Checked = true;
+			DataRow shortTerm = koc020.rowList2.meisai.DataRows[0];
+			yield return (Func<bool>)(() => (decimal)shortTerm["C120"] != 0);
+			Console.WriteLine("短期 " + shortTerm["C120"] + " " + shortTerm["C160"] + " 第一表 " + D["KOA021_T_2_1_9"].C);
 		}
 
 		/// <summary>
