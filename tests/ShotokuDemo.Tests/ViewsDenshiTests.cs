@@ -26,8 +26,9 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("back 上書計算 700 total 700", lines);
 			Assert.Contains("detail 3000 total 3000", lines);
 			Assert.Contains("inserted 0,3000 total 3000", lines);
+			Assert.Contains("fourth 5 2000 total 2000", lines);
 			Assert.Contains("check 電子申告データエラーチェック", lines);
-			Assert.Contains("reopened 0,3000", lines);
+			Assert.Contains("reopened 0,3000 2000", lines);
 		}
 
 		[Fact]
@@ -83,9 +84,18 @@ namespace ShotokuDemo.Tests
 			yield return AppHarness.Click(form, "行の挿入");
 			yield return (Func<bool>)(() => Column(D, "KOE0701", 2) == "0,3000");
 			Console.WriteLine("inserted " + Column(D, "KOE0701", 2) + " total " + D["KOE070_T_1_1_1"].C);
+			// 四つ目の一覧（KOE0706）も年と金額を受け、その合計になる
+			mdi.MoveFieldNo("KOE070_D_6_C2", 0);
+			((Control)mdi.Row.Editor).Text = "5";
+			mdi.Row.ExecuteLeaveCellEx();
+			mdi.MoveFieldNo("KOE070_D_6_C7", 0);
+			((Control)mdi.Row.Editor).Text = "2000";
+			mdi.Row.ExecuteLeaveCellEx();
+			yield return (Func<bool>)(() => D["KOE070_T_6_1_1"].C == 2000);
+			Console.WriteLine("fourth " + Column(D, "KOE0706", 1, "C2") + " " + Column(D, "KOE0706", 1) + " total " + D["KOE070_T_6_1_1"].C);
 
 			foreach (object step in AppHarness.SaveAndReopen(form)) yield return step;
-			Console.WriteLine("reopened " + Column(((FormMDIBase)form.ActiveMdiChild).D, "KOE0701", 2));
+			Console.WriteLine("reopened " + Column(((FormMDIBase)form.ActiveMdiChild).D, "KOE0701", 2) + " " + Column(((FormMDIBase)form.ActiveMdiChild).D, "KOE0706", 1));
 
 			// 電子申告データエラーチェックは入力画面でなくチェックの画面を開く
 			yield return Entry(form, "(&5)電子申告", "DCHECK_DENSHI");
