@@ -105,13 +105,19 @@ namespace Infragistics.Win.UltraWinStatusBar
             base.OnParentChanged(e);
             Form f = FindForm();
             if (f == mdiForm) return;
-            if (mdiForm != null) mdiForm.MdiChildActivate -= OnMdiChildActivate;
+            if (mdiForm != null) { mdiForm.MdiChildActivate -= OnMdiChildActivate; mdiForm.ControlAdded -= OnFormControlAdded; }
             mdiForm = f;
-            if (mdiForm != null) mdiForm.MdiChildActivate += OnMdiChildActivate;
+            if (mdiForm != null) { mdiForm.MdiChildActivate += OnMdiChildActivate; mdiForm.ControlAdded += OnFormControlAdded; }
             UpdateCounts();
         }
 
         private void OnMdiChildActivate(object sender, EventArgs e) { UpdateCounts(); }
+
+        // A closed child leaves the MdiClient (and MdiChildren) after its last MdiChildActivate: count again then.
+        private void OnFormControlAdded(object sender, ControlEventArgs e)
+        {
+            if (e.Control is MdiClient) e.Control.ControlRemoved += (s, a) => UpdateCounts();
+        }
 
         public void BeginInit() { }
         public void EndInit() { UpdateCounts(); }
