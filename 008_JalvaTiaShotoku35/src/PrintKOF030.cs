@@ -6,7 +6,7 @@ using JalvaTia.Lambda;
 namespace JalvaTia.Shotoku35
 {
     /// <summary>
-    /// 【所得税】　扶養控除申告書（年調以外）
+    /// 【所得税】　所得税申告税額等比較表
     /// </summary>
     class PrintKOF030 : PrintClass
     {

@@ -111,6 +111,24 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 所得税申告税額等比較表：修正申告と給与の修正後 100,000 を打ち込むと（画面と同じく、打ち込んだ欄の帳票から CalculateMain が計算する）、印刷はその
+		/// 修正後と差額（見本の修正前 3,560,000 から 3,460,000）を描き、題名はその帳票の名前
+		/// </summary>
+		[Fact]
+		public void ComparisonTablePrintsTheAmendedAndDifferenceColumns()
+		{
+			DataManager dm = Sample();
+			new CalculateMain(dm);
+			dm["KOF030_T_1_2_0"].SC = "修正申告";
+			dm["KOF030_T_1_2_6"].SC = "100000";
+			PrintClass print = Load("KOF030", dm);
+			Dictionary<string, string> drawn = Draw((DrawClass)print.DrawClasses[0]);
+			Assert.Equal("所得税申告税額等比較表", print.DocumentName);
+			Assert.Equal("100,000", drawn["KOF030_T_1_2_6"]);
+			Assert.Equal("3,460,000", drawn["KOF030_T_1_3_6"]);
+		}
+
+		/// <summary>
 		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
 		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
 		/// </summary>
