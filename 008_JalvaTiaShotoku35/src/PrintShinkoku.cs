@@ -66,6 +66,7 @@ namespace JalvaTia.Shotoku35
 	#region 準確定申告書付表
 	/// <summary>
 	/// 準確定申告書付表（TEZ310）の印刷です。
+	/// 相続人（TEZ3101 の行、VIEWIDX 順）を明細の行に印字し、行数で頁を送ります。
 	/// </summary>
 	class PrintShinkokuJunkaku : PrintClass
 	{
@@ -77,7 +78,51 @@ namespace JalvaTia.Shotoku35
 		public PrintShinkokuJunkaku(string id_, DataManager dm_)
 			: base(id_, dm_)
 		{
-			this.drawClasses.Add(new DrawClassShinkoku(id_, "ShotokuPrn35.dll", dm_));
+			this.drawClasses.Add(new DrawTEZ310(id_, "ShotokuPrn35.dll", dm_));
+		}
+
+		/// <summary>
+		/// 準確定申告書付表の描画です（被相続人の項目は DrawClassShinkoku のとおり、相続人は明細の行）。
+		/// </summary>
+		private class DrawTEZ310 : DrawClassShinkoku
+		{
+			/// <summary>
+			/// 1頁の相続人の行数（入力画面の明細の行数）
+			/// </summary>
+			private int rowCount = 5;
+
+			public DrawTEZ310(string id_, string printdll_, DataManager dm_)
+				: base(id_, printdll_, dm_)
+			{
+				System.Data.DataTable dt = dm_.T.Tables["TEZ3101"];
+				DataRows = new System.Data.DataRow[1][];
+				DataRows[0] = dt.Select("", "VIEWIDX");
+				int num = JalvaTia.DalreVik.FendevioShared.RecordCount(dt, string.Empty);
+				if (num > 0)
+				{
+					MaxPageNo = (num + (rowCount - 1)) / rowCount;
+				}
+				this.onJudgeJyoken += new judgeJyoken(this.JyokenPrint);
+			}
+
+			private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
+			{
+				switch (outrec_.FieldName.ToString())
+				{
+					case "TEZ310_D_1_C6":   // 相続人氏名：一緒に申告する相続人は KOF001_T_1_1_24、申告しない相続人（C38 が 1）は KOF001_T_1_1_26 の印字設定
+						if (recno_ < DataRows[0].Length)
+						{
+							outrec_.IsPrint = dm_[(byte)DataRows[0][recno_]["C38"] == 1 ? "KOF001_T_1_1_26" : "KOF001_T_1_1_24"].I == 1;
+						}
+						break;
+					case "TEZ310_D_1_C21":  // 相続分の分母
+						if (outrec_.Text[0] != string.Empty)
+						{
+							outrec_.Text[0] = "／" + outrec_.Text[0];
+						}
+						break;
+				}
+			}
 		}
 	}
 	#endregion

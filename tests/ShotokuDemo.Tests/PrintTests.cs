@@ -111,6 +111,45 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 準確定申告書付表：準確の見本に相続人を1人（妻、相続分 1/2）入れて計算すると、明細の行にその氏名・続柄・相続分と
+		/// 納付税額（81,000 の半分）を描き、印字設定の「一緒に申告する相続人」の氏名（KOF001_T_1_1_24）が 0 なら氏名は描かない
+		/// </summary>
+		[Fact]
+		public void JunkakuAppendixDrawsTheHeirAndHidesTheNameByItsTick()
+		{
+			DataManager dm = Sample();
+			dm["KKIHON_T_1_21_1"].S = "準確";
+			dm["KOA025_T_6_1_16"].C = 81000m;
+			dm.CreateInitDBRows("TEZ3101", 1);
+			System.Data.DataRow heir = dm.T.Tables["TEZ3101"].Rows[0];
+			heir["C6"] = "見本　花子";
+			heir["C9"] = "妻";
+			heir["C20"] = 1;
+			heir["C21"] = 2;
+			((ICalculate)Activator.CreateInstance(typeof(PrintClass).Assembly.GetType("JalvaTia.Shotoku35.CalculateTEZ310", true), true)).Calculate(dm, EventArgs.Empty);
+			// 相続人の行は明細の行ごとに描かれるので、描いた値のある行を読む
+			Func<Dictionary<string, string>> draw = () =>
+			{
+				Dictionary<string, string> drawn = new Dictionary<string, string>();
+				DrawClass page = (DrawClass)Load("TEZ310", dm).DrawClasses[0];
+				page.onProcessData += delegate(ref OutRecClass item)
+				{
+					if (item.IsPrint && item.FieldName.ToString().StartsWith("TEZ310_D_") && item.Text[0] != string.Empty) drawn[item.FieldName.ToString()] = item.Text[0];
+				};
+				Draw(page);
+				return drawn;
+			};
+			dm["KOF001_T_1_1_24"].I = 1;
+			Dictionary<string, string> heirs = draw();
+			Assert.Equal("見本　花子", heirs["TEZ310_D_1_C6"]);
+			Assert.Equal("妻", heirs["TEZ310_D_1_C9"]);
+			Assert.Equal("1／2", heirs["TEZ310_D_1_C20"] + heirs["TEZ310_D_1_C21"]);
+			Assert.Equal("40,500", heirs["TEZ310_D_1_C23"]);
+			dm["KOF001_T_1_1_24"].I = 0;
+			Assert.False(draw().ContainsKey("TEZ310_D_1_C6"));
+		}
+
+		/// <summary>
 		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
 		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
 		/// </summary>
