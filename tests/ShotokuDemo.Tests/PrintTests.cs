@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -108,6 +109,37 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(dm["X_NOZEISHANM"].S, Draw((DrawClass)Load("KOA021", dm).DrawClasses[0])["X_NOZEISHANM"]);
 			dm["KOF001_T_1_1_2"].I = 0;
 			Assert.DoesNotContain(dm["X_NOZEISHANM"].S, Draw((DrawClass)Load("KOA021", dm).DrawClasses[0]).Values);
+		}
+
+		/// <summary>
+		/// 寄附金の受領証等：一つ目と四つ目の一覧の行（令和5年 1,000、4,000 と 500）を VIEWIDX の順にその一覧の行に描き、
+		/// 一覧の合計はそれぞれ一度だけ描く
+		/// </summary>
+		[Fact]
+		public void DonationReceiptsDrawTheRowsOfTheirLists()
+		{
+			DataManager dm = Sample();
+			dm.CreateInitDBRows("KOE0701", 4);
+			dm.CreateInitDBRows("KOE0706", 4);
+			DataRow[] first = dm.T.Tables["KOE0701"].Select("", "VIEWIDX"), fourth = dm.T.Tables["KOE0706"].Select("", "VIEWIDX");
+			first[0]["C2"] = fourth[0]["C2"] = fourth[1]["C2"] = 5;
+			first[0]["C7"] = 1000m;
+			fourth[0]["C7"] = 4000m;
+			fourth[1]["C7"] = 500m;
+			new CalculateKOE070().Calculate(dm, EventArgs.Empty);
+			DrawClass draw = Assert.IsAssignableFrom<DrawClass>(Assert.Single(Load("KOE070", dm).DrawClasses));
+			List<string> drawn = new List<string>();
+			draw.onProcessData += delegate(ref OutRecClass item)
+			{
+				if (item.IsPrint && item.FieldName.ToString().StartsWith("KOE070_") && !string.IsNullOrEmpty(item.Text[0]))
+				{
+					drawn.Add(item.FieldName + " " + item.Text[0]);
+				}
+			};
+			Draw(draw);
+
+			Assert.Equal(new[] { "KOE070_D_1_C2 5", "KOE070_D_1_C7 1,000", "KOE070_T_1_1_1 1,000",
+				"KOE070_D_6_C2 5", "KOE070_D_6_C7 4,000", "KOE070_D_6_C2 5", "KOE070_D_6_C7 500", "KOE070_T_6_1_1 4,500" }, drawn);
 		}
 
 		/// <summary>
