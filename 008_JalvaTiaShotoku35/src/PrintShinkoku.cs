@@ -11,6 +11,8 @@ namespace JalvaTia.Shotoku35
 	/// 申告書（KOA021）は、申告書の OCR 用紙（第一表 KOP011・第二表 KOP012、申告の種類により第三表・第四表）の後に
 	/// 給与支払者等別表（KOP003）・寄附金明細（KOP004・KOP005）・KOA080 を持ちます（申告書印刷は OCR 用紙を頁の順に、
 	/// 白紙印刷はそれぞれの帳票を選びます）。震災損失の第四表（KOA028）は KOA029F を続けます。
+	/// 第二表（KOP012）も給与支払者等別表と寄附金明細を持ちます（白紙印刷の第二表の「別表」「寄附金明細」は
+	/// KOP012 の印刷クラスからその頁を取ります）。寄附金明細は、その明細に行があるときだけ持ちます（DrawKifukinMeisai）。
 	/// </summary>
 	class PrintShinkoku : PrintClass
 	{
@@ -46,10 +48,6 @@ namespace JalvaTia.Shotoku35
 						}
 						break;
 				}
-				foreach (string id in new string[] { "KOP003", "KOP004", "KOP005", "KOA080" })
-				{
-					this.drawClasses.Add(new DrawClassShinkoku(id, "ShotokuPrn35.dll", dm_));
-				}
 			}
 			else
 			{
@@ -59,6 +57,64 @@ namespace JalvaTia.Shotoku35
 					this.drawClasses.Add(new DrawClassShinkoku("KOA029F", "ShotokuPrn35.dll", dm_));
 				}
 			}
+			// 第二表の別表と寄附金明細：申告書と第二表が持ちます
+			if (id_ == "KOA021" || id_ == "KOP012")
+			{
+				this.drawClasses.Add(new DrawClassShinkoku("KOP003", "ShotokuPrn35.dll", dm_));
+				foreach (string id in new string[] { "KOP004", "KOP005" })
+				{
+					DrawKifukinMeisai meisai = new DrawKifukinMeisai(id, "ShotokuPrn35.dll", dm_);
+					if (meisai.RowCount > 0)
+					{
+						this.drawClasses.Add(meisai);
+					}
+				}
+			}
+			if (id_ == "KOA021")
+			{
+				this.drawClasses.Add(new DrawClassShinkoku("KOA080", "ShotokuPrn35.dll", dm_));
+			}
+		}
+	}
+
+	/// <summary>
+	/// 寄附金明細（KOP004・KOP005）の描画です。第二表の寄附金の明細（KOP004 は特定寄附金 KOA0241、KOP005 は政党等寄附金・
+	/// 認定NPO法人・公益社団法人 KOA0242～KOA0244）の行を VIEWIDX の順に、様式の行ループ（#LS/#LE、1頁に明細ごと rowCount 行）で
+	/// 描きます。頁は行の最も多い明細に合わせます。
+	/// </summary>
+	class DrawKifukinMeisai : DrawClassShinkoku
+	{
+		/// <summary>
+		/// 1頁に描く明細ごとの行数（様式の行ループの繰返し数）
+		/// </summary>
+		private const int rowCount = 10;
+
+		/// <summary>
+		/// 描く明細の行数（行の最も多い明細の、入力のある最後の行まで）
+		/// </summary>
+		public int RowCount { get; private set; }
+
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		/// <param name="id_">帳票ID（KOP004・KOP005）</param>
+		/// <param name="printdll_">印刷データ</param>
+		/// <param name="dm_">データマネージャ</param>
+		public DrawKifukinMeisai(string id_, string printdll_, DataManager dm_)
+			: base(id_, printdll_, dm_)
+		{
+			// 様式の項目 KOA024_D_n_Cx は n 番目の明細（KOA024n）の行を読みます
+			this.DataRows = new System.Data.DataRow[4][];
+			for (int n = 1; n <= this.DataRows.Length; n++)
+			{
+				System.Data.DataTable table = dm_.T.Tables["KOA024" + n];
+				this.DataRows[n - 1] = table.Select("", "VIEWIDX");
+				if ((n == 1) == (id_ == "KOP004"))
+				{
+					this.RowCount = Math.Max(this.RowCount, JalvaTia.DalreVik.FendevioShared.RecordCount(table, string.Empty));
+				}
+			}
+			this.MaxPageNo = Math.Max(1, (this.RowCount + rowCount - 1) / rowCount);
 		}
 	}
 	#endregion

@@ -111,6 +111,29 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 白紙印刷の第二表の寄附金明細：第二表の寄附金の明細に行（見本市 10,000）があれば、第二表（KOP012）の印刷クラスが
+		/// 寄附金明細（KOP004）の頁を持ち、その行を描く。行がなければ持たない
+		/// </summary>
+		[Fact]
+		public void SecondTableHoldsTheDonationPageWithItsRow()
+		{
+			DataManager dm = Sample();
+			Assert.DoesNotContain(Load("KOP012", dm).DrawClasses.Cast<DrawClass>(), d => d.ID == "KOP004");
+			System.Data.DataRow row = dm.T.Tables["KOA0241"].NewRow();
+			row["VIEWIDX"] = 1;
+			row["C5"] = "見本市";
+			row["C7"] = 10000m;
+			dm.T.Tables["KOA0241"].Rows.Add(row);
+			DrawClass page = Load("KOP012", dm).DrawClasses.Cast<DrawClass>().Single(d => d.ID == "KOP004");
+			// 明細の行ループは同じ項目を行ごとに描くので、描いた順に集める
+			List<string> drawn = new List<string>();
+			page.onProcessData += delegate(ref OutRecClass item) { drawn.Add(item.FieldName + " " + item.Text[0]); };
+			Draw(page);
+			Assert.Contains("KOA024_D_1_C5 見本市", drawn);
+			Assert.Contains("KOA024_D_1_C7 10,000", drawn);
+		}
+
+		/// <summary>
 		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
 		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
 		/// </summary>
