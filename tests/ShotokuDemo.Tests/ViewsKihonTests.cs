@@ -82,6 +82,14 @@ namespace ShotokuDemo.Tests
 			Assert.Contains("KOA025 下へ移動 /専従　花子/", lines);
 		}
 
+		[Fact]
+		public void DimmedDeductionLineShowsItsFigureAndTakesNoTyping()
+		{
+			string[] lines = AppHarness.Run("ViewsKihonTests.DimmedLine");
+			Assert.Contains("dimmed 淡色化 8000 drawn True", lines);
+			Assert.Contains("entered KOA024_T_10_1_7 False", lines);
+		}
+
 		/// <summary>
 		/// メニューバーにある帳票はそこから、ない帳票は帳票メニューのツリーから開く
 		/// </summary>
@@ -318,6 +326,49 @@ namespace ShotokuDemo.Tests
 			yield return AppHarness.Click(form, "下へ移動");
 			for (int i = 0; i < 5; i++) yield return null;
 			Console.WriteLine("KOA025 下へ移動 " + string.Join("/", Enumerable.Range(1, 3).Select(l => D["KOA025_T_3_1_" + l].S)));
+		}
+
+		/// <summary>
+		/// 第二表の寄附金に見本市 10,000 を入れると、確定申告で淡色化の寄附金控除の欄に 8,000 が
+		/// 計算色の上の GrayText で描かれ（同じ欄に同じ色で描いた 8,000 と同じ画素）、その欄には入れない
+		/// </summary>
+		public static IEnumerable<object> DimmedLine(FormMain form)
+		{
+			foreach (object step in AppHarness.Open(form)) yield return step;
+			yield return (Func<bool>)(() => form.ActiveMdiChild is Table_KKIHON);
+			foreach (object step in Show(form, "KOA024_SINKOKU")) yield return step;
+			FormMDIBase mdi = (FormMDIBase)form.ActiveMdiChild;
+			DataManager D = mdi.D;
+			AppHarness.Type(mdi, "KOA024_D_1_C5", "見本市");
+			AppHarness.Type(mdi, "KOA024_D_1_C7", "10000");
+			yield return (Func<bool>)(() => D["KOA024_T_10_1_7"].C == 8000m);
+			Row row = mdi.RowList.Cast<Row>().First(r => r.GetCell("KOA024_T_10_1_7") != null);
+			Cell cell = row.GetCell("KOA024_T_10_1_7");
+			ControlsManager cm = ControlsManager.GetInstance();
+			System.Drawing.Rectangle rect = System.Drawing.Rectangle.Round(new System.Drawing.RectangleF(cell.Location.X * cm.AdjustmentWidth,
+				cell.Location.Y * cm.AdjustmentHeight, cell.Size.Width * cm.AdjustmentWidth, cell.Size.Height * cm.AdjustmentHeight));
+			using (System.Drawing.Bitmap drawn = new System.Drawing.Bitmap(row.Width, row.Height))
+			using (System.Drawing.Bitmap expected = new System.Drawing.Bitmap(row.Width, row.Height))
+			{
+				row.DrawToBitmap(drawn, new System.Drawing.Rectangle(0, 0, row.Width, row.Height));
+				using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(expected))
+				using (System.Drawing.Brush back = new System.Drawing.SolidBrush(Row.LaColor[(int)row.CalcColor]))
+				using (System.Drawing.Brush gray = new System.Drawing.SolidBrush(Row.LaColor[(int)LaColorIndex.GrayText]))
+				using (System.Drawing.StringFormat sf = (System.Drawing.StringFormat)typeof(Row).GetMethod("CreateStringFormat", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { cell.Alignment }))
+				{
+					g.FillRectangle(back, rect.X + 1, rect.Y + 1, rect.Width - 1, rect.Height - 1);
+					sf.FormatFlags |= System.Drawing.StringFormatFlags.NoWrap;
+					g.DrawString("8,000", row.Font, gray, rect, sf);
+				}
+				bool same = true;
+				for (int x = rect.X + 1; x < rect.Right; x++)
+					for (int y = rect.Y + 1; y < rect.Bottom; y++)
+						same &= drawn.GetPixel(x, y) == expected.GetPixel(x, y);
+				Console.WriteLine("dimmed " + D["KOA024_T_10_1_7"].A + " " + D["KOA024_T_10_1_7"].C + " drawn " + same);
+			}
+			mdi.MoveFieldNo("KOA024_T_10_1_7");
+			yield return null;
+			Console.WriteLine("entered KOA024_T_10_1_7 " + (mdi.GetActiveFldNo() == "KOA024_T_10_1_7"));
 		}
 	}
 }

@@ -1171,7 +1171,7 @@ namespace JalvaTia.Lambda.Controls
 			}
 			// フィールド番号表示(デバッグ)の間は、値の代わりに項目名の略称を描く
 			bool isDebugFieldNo = this.mdi != null && this.mdi.IsDebugFieldNo;
-			if (!isDebugFieldNo && (this.dataManager == null || atr == FieldAttribute.淡色化))
+			if (!isDebugFieldNo && this.dataManager == null)
 			{
 				return;
 			}
@@ -1183,7 +1183,9 @@ namespace JalvaTia.Lambda.Controls
 			{
 				return;
 			}
-			Brush fore = new SolidBrush(this.ForeColor);
+			// 淡色化の値は計算色の上に GrayText で(計算色が GrayText なら LightGray で)薄く描く
+			Brush fore = new SolidBrush(atr != FieldAttribute.淡色化 ? this.ForeColor
+				: LaColor[(int)(this.calcColor == LaColorIndex.GrayText ? LaColorIndex.LightGray : LaColorIndex.GrayText)]);
 			try
 			{
 				if (this.ChangeBrushColor != null)
@@ -1260,7 +1262,7 @@ namespace JalvaTia.Lambda.Controls
 
 		/// <summary>
 		/// セルの枠の内側を属性の色で塗ります(入力は白、上書入力・上書計算は専用の色、
-		/// 淡色化は GrayText、ほかは行の計算色)。
+		/// ほかは行の計算色)。
 		/// </summary>
 		protected void SetAttr(Graphics g_, Rectangle rect_, FieldAttribute atr_)
 		{
@@ -1270,7 +1272,6 @@ namespace JalvaTia.Lambda.Controls
 				case FieldAttribute.入力: back = LaColor[(int)Atr.入力]; break;
 				case FieldAttribute.上書入力: back = LaColor[(int)Atr.上書入力]; break;
 				case FieldAttribute.上書計算: back = LaColor[(int)Atr.上書計算]; break;
-				case FieldAttribute.淡色化: back = LaColor[(int)LaColorIndex.GrayText]; break;
 				default: back = LaColor[(int)this.calcColor]; break;
 			}
 			using (SolidBrush brush = new SolidBrush(back))
