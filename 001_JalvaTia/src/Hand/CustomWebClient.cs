@@ -52,7 +52,7 @@ namespace Hand
         public string GetCookies()
         {
             cookies = request.CookieContainer.GetCookies(request.RequestUri);
-            if (cookies.Count > 0)
+            if (cookies.Count > 0 && cookies["paid"] != null)
             {
                 return cookies["paid"].Value;
             }
