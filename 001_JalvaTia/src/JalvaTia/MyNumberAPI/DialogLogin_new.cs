@@ -350,6 +350,7 @@ namespace JalvaTia.MyNumberAPI
 			else
 			{
 				// Any response other than "NG" or "error" is taken as the customer ID.
+				this.IsPageLoginErr = false;
 				this.linkD.CustomerID = this.camelResponse;
 				if (this.myNumberL.onEvent_PasswordLog != null)
 				{
