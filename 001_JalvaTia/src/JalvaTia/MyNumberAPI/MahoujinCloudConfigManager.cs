@@ -271,6 +271,7 @@ namespace JalvaTia.MyNumberAPI
                 // The XML could not be parsed. The file is recreated as an empty skeleton and the
                 // save is retried, so entries stored earlier for any user are lost.
                 this.Create();
+                new XmlDocument().Load(this._fileName);
                 this.Save();
             }
             catch (Exception)
@@ -390,7 +391,7 @@ namespace JalvaTia.MyNumberAPI
             {
                 setting.CloudUserSetting.Settings.Clear();
                 isReset = true;
-                this.Save();
+                this.Save(flg);
             }
             catch { }
         }
