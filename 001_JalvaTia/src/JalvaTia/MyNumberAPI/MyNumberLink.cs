@@ -341,7 +341,7 @@ namespace JalvaTia.MyNumberAPI
                             linkD.ProxyUserName = dialog.UserName;
                             linkD.ProxyPassword = dialog.Password;
                             CreateWebclient(linkD.PaID);
-                            return UploadValues(page_);
+                            return UploadValues(page_, makeXmlData_, IsDummy_);
                         }
                         else if (res != DialogResult.Cancel)
                         {
