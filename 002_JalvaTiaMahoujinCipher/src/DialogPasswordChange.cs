@@ -151,6 +151,12 @@ namespace JalvaTia.MahoujinCipher
                     return;
                 }
 
+                if (_dialog.DialogResult != DialogResult.OK)
+                {
+                    DialogResult = DialogResult.Cancel;
+                    return;
+                }
+
                 if (onEvent_PasswordLog != null) onEvent_PasswordLog(true, true, cipherD);
 
                 MessageMan.MessageShow("P07");
