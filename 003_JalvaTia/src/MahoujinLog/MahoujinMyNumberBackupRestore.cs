@@ -382,22 +382,27 @@ namespace JalvaTia.MahoujinLog
                                         if (File.Exists(InFilePath))
                                         {
                                             // When the target exists and camelSameFile is set, the
-                                            // plain copy below throws because File.Copy does not
-                                            // overwrite, and the file is marked not complete.
+                                            // copy below overwrites the existing file.
                                             if (File.Exists(ReStoreFilePath)&&(!camelSameFile))
                                             {
                                                 //同じファイルを移動しない場合はファイル名を変えて名前だけをかえてコピー
                                                 ReStoreFilePath = GetFileName(ReStoreFolder.FullName, ReStoreFilePath);
+                                                try
                                                 {
                                                 File.Copy(InFilePath, ReStoreFilePath);
                                                     loc.camelLogUserFileList[i].camelComplete = true;
+                                                }
+                                                catch
+                                                {
+                                                    //コピー失敗
+                                                    loc.camelLogUserFileList[i].camelComplete = false;
                                                 }
                                             }
                                             else
                                             {
                                                     try
                                                     {
-                                                        File.Copy(InFilePath, ReStoreFilePath);
+                                                        File.Copy(InFilePath, ReStoreFilePath, true);
                                                         loc.camelLogUserFileList[i].camelComplete = true;
                                                     }
                                                     catch
