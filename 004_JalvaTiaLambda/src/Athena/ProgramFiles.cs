@@ -212,7 +212,7 @@ namespace JalvaTia.Lambda.Athena
 				{
 					int targetNo = programs[j].GroupNo;
 
-					int i = j + 1;
+					int i = j;
 					bool allSuccess = true;
 					for (; i < programs.Count; i++)
 					{
