@@ -105,10 +105,10 @@ namespace JalvaTia.Lambda
 
         private HAlign _textHAlign = HAlign.Default;
         /// <summary>
-        /// The declared default is Left but the field starts at Default, so the designer will write
-        /// Left values out.
+        /// The declared default matches the field's starting value of Default, so the designer will
+        /// write Left values out.
         /// </summary>
-        [DefaultValue(HAlign.Left)]
+        [DefaultValue(HAlign.Default)]
         public HAlign TextHAlign
         {
             get { return _textHAlign; }
