@@ -791,8 +791,11 @@ namespace JalvaTia.Lambda.Controls
                 // are converted at 1440 twips per inch. For example, an AdjustmentHeight of 12.5
                 // at 96 DPI gives (int)187.5 = 187 twips. This is the same pitch the ruled lines
                 // in WndProc use, so each text line sits between two dashes.
-                pf.dyLineSpacing = (int)(ControlsManager.GetInstance().AdjustmentHeight
-                    * 1440F / Graphics.FromHwnd(this.Handle).DpiX);
+                using (Graphics g = Graphics.FromHwnd(this.Handle))
+                {
+                    pf.dyLineSpacing = (int)(ControlsManager.GetInstance().AdjustmentHeight
+                        * 1440F / g.DpiX);
+                }
 
                 /* PARAFORMAT2 の構造体を外部からの参照を出来るようにできなかったので一部ライブラリを内部に埋め込んで利用している。*/
                 SendMessage(this.Handle, EM_SETPARAFORMAT, SCF_DEFAULT, ref pf);
