@@ -60,9 +60,9 @@ namespace JalvaTia.Lambda.Controls
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // Only Enter with no modifier keys raises the event. ActiveNode is read as it is,
-                // so a tree with no active node throws here.
-                if ((e.Modifiers == Keys.None) && this.ActiveNode.Selected)
+                // Only Enter with no modifier keys raises the event. A tree with no active node
+                // raises nothing.
+                if ((e.Modifiers == Keys.None) && (this.ActiveNode != null) && this.ActiveNode.Selected)
                 {
                     if (AfterNodeSelect != null)
                     {
