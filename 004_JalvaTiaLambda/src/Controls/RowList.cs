@@ -1018,13 +1018,16 @@ namespace JalvaTia.Lambda.Controls
 
                 if (keepInputControlFocus_)
                 {
-                    c.Visible = true;
-                    c.Focus();
+                    if (c != null)
+                    {
+                        c.Visible = true;
+                        c.Focus();
+                    }
                 }
                 else
                 {
                     // Hiding the editor also clears the editor of all three areas.
-                    c.Visible = false;
+                    if (c != null) c.Visible = false;
                     this.header.Editor = null;
                     this.meisai.Editor = null;
                     this.footer.Editor = null;
