@@ -160,8 +160,8 @@ namespace JalvaTia.Lambda.Controls
 								// A page index left over from an earlier, longer data set is reset
 								// to the first page when the new set no longer reaches that page.
 								// For example, with 1000 rows per page and CurrentPage 2, any set
-								// shorter than 1999 rows sends the view back to page 0.
-								if( value.Length < (CurrentPage * MaxMeisaiCount) - 1 )
+								// of 2000 rows or fewer sends the view back to page 0.
+								if( value.Length <= CurrentPage * MaxMeisaiCount )
 									CurrentPage = 0;
 
 								// 総ページ数 設定
@@ -216,7 +216,7 @@ namespace JalvaTia.Lambda.Controls
 								// 1ページの最大明細数を決める
 								MaxMeisaiCount = (maxCnt > MEISAIYOKO_COUNT) ? MEISAIYOKO_COUNT : maxCnt;
 
-								if ( value.Length < (CurrentPage * MaxMeisaiCount) - 1 )
+								if ( value.Length <= CurrentPage * MaxMeisaiCount )
 									CurrentPage = 0;
 
 								// 総ページ数 設定
@@ -797,7 +797,7 @@ namespace JalvaTia.Lambda.Controls
 							// セルがどんなモードであろうと、Cellのモードが
 							// 入力以外(計算、淡色化、非表示)の場合移動しない
 
-							if (cellMode == 0 && (cell.Attribute == FieldAttribute.計算
+							if (cellMode == 0 && (cell == null || cell.Attribute == FieldAttribute.計算
 													|| cell.Attribute == FieldAttribute.淡色化
 													|| cell.Attribute == 0
 													|| cell.Attribute == FieldAttribute.非表示))
@@ -852,7 +852,7 @@ namespace JalvaTia.Lambda.Controls
 							// セルがどんなモードであろうと、Cellのモードが
 							// 入力以外(計算、淡色化、非表示)の場合移動しない
 
-							if (cellMode == 0 && (cell.Attribute == FieldAttribute.計算
+							if (cellMode == 0 && (cell == null || cell.Attribute == FieldAttribute.計算
 													|| cell.Attribute == FieldAttribute.淡色化
 													|| cell.Attribute == 0
 													|| cell.Attribute == FieldAttribute.非表示))
