@@ -195,7 +195,7 @@ namespace JalvaTia.Lambda.Controls
         /// <param name="e"></param>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            // Any exception in navigation is swallowed, and base.OnKeyDown is never called.
+            // Any exception in navigation is swallowed; base.OnKeyDown is called afterwards.
             try
             {
                 switch (e.KeyCode)
@@ -270,6 +270,7 @@ namespace JalvaTia.Lambda.Controls
             catch
             {
             }
+            base.OnKeyDown(e);
         }
         /// <summary>
         /// セルをダウンさせたようなマウスダウンイベントを作る
