@@ -28,6 +28,7 @@ namespace JalvaTia.Lambda
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			this.ultraGridLayoutA = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.ultraDataSourceA = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
 			this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
