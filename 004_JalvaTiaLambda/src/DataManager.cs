@@ -375,7 +375,7 @@ namespace JalvaTia.Lambda {
 				if (delFormIDs_.Equals(pair.Key.Split('_')[0])) {
 					// With element1_ empty, every field of the form is cleared. Otherwise only
 					// keys whose third underscore part equals it are cleared.
-					if (string.IsNullOrEmpty(element1_) || element1_.Equals(pair.Key.Split('_')[2])) {
+					if (string.IsNullOrEmpty(element1_) || (pair.Key.Split('_').Length > 2 && element1_.Equals(pair.Key.Split('_')[2]))) {
 						ClearField(pair.Key);
 					}
 				}
@@ -455,7 +455,7 @@ namespace JalvaTia.Lambda {
 						foreach (DataColumn col in tbl.Columns) {
 							if (col.ColumnName[0] == 'C') {
 								if (col.DataType.Equals(typeof(Int16)) || col.DataType.Equals(typeof(Int32)) || col.DataType.Equals(typeof(Int64))) {
-									if (!rows[ii - 1][col.ColumnName].Equals(0)) {
+									if (!rows[ii - 1][col.ColumnName].Equals(System.Convert.ChangeType(0, col.DataType))) {
 										return true;
 									}
 								} else if (col.DataType.Equals(typeof(Decimal))) {
@@ -499,7 +499,7 @@ namespace JalvaTia.Lambda {
 									&& !excludeKey_.Contains(col.ColumnName)
 									) {//入力不可能な場合はスキップ
 									if (col.DataType.Equals(typeof(Int16)) || col.DataType.Equals(typeof(Int32)) || col.DataType.Equals(typeof(Int64))) {
-										if (!rows[ii - 1][col.ColumnName].Equals(0)) {
+										if (!rows[ii - 1][col.ColumnName].Equals(System.Convert.ChangeType(0, col.DataType))) {
 											return true;
 										}
 									}
@@ -1473,6 +1473,7 @@ namespace JalvaTia.Lambda {
 				// 保存するファイル名を記録する
 				this["X_FileName"].SS = filePath;
 				this["X_Version"].SS = Version;
+				this["X_Ban"].SS = Ban;
 				this["K01000_T_99_99_99991"].SS = Version;
 				this["K01000_T_99_99_99992"].SS = Ban;
 
@@ -1532,6 +1533,9 @@ namespace JalvaTia.Lambda {
 			InitialShinkokuKubun = this["X_SHINKOKUKBNkubunCD"].S;
 			// The temp file is removed on both success and failure. TemporaryFileDelete also
 			// re-locks the file when no lock is held.
+			if (e != null) {
+				UnLock();
+			}
 			TemporaryFileDelete();
 			if (e != null) {
 				throw e;
