@@ -452,8 +452,13 @@ namespace JalvaTia.Lambda
                    this.configManager.Setting.OpenFileLogDataListControl = this.UCDataListRecentOpen;
 
                }
-               catch (Exception)
+               catch (Exception ex)
                {
+                   _isStartCheckOK = false;
+                   //エラーメッセージ表示
+                   this.messageManagerLambda.MessageShow("M85", new string[] { ex.Message });
+                   Close();
+                   return;
                }
 
                this.DataRecoveryProc();        //データ復旧
@@ -510,10 +515,10 @@ namespace JalvaTia.Lambda
                    Close();
                    return false;
                }
-               // This relies on the singleton having been assigned before the exception was
-               // thrown. If the constructor itself threw, this line sees whatever value was there
-               // before.
-               FendevioLogControl.IsFendevioLogControl.IsLogWrite = false;
+               // When the constructor itself threw and no instance exists, there is nothing to
+               // turn off.
+               if (FendevioLogControl.IsFendevioLogControl != null)
+                   FendevioLogControl.IsFendevioLogControl.IsLogWrite = false;
            }
 
            return true;
