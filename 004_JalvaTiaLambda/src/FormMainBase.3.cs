@@ -981,8 +981,7 @@ namespace JalvaTia.Lambda
                                     {
                                         // A ThreadAbort wrapped in a LambdaException is a normal
                                         // cancel. Other errors are stored with the result set to
-                                        // OK, so they are not rethrown below, which rethrows only
-                                        // on Cancel.
+                                        // OK, and are rethrown below once the dialog closes.
                                         _dialog.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                                     }
                                     else
@@ -1003,12 +1002,10 @@ namespace JalvaTia.Lambda
                                 }
                             };
 
-                            if (_dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+                            _dialog.ShowDialog();
+                            if (_dialog.Threadexception != null)
                             {
-                                if (_dialog.Threadexception != null)
-                                {
-                                    throw _dialog.Threadexception;
-                                }
+                                throw _dialog.Threadexception;
                             }
                         }
                     }
