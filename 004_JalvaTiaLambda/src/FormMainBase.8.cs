@@ -90,9 +90,9 @@ namespace JalvaTia.Lambda
                     _dataManager.CipherD.LoadIT(MyNumberFilePath_);
                 }
                 catch { }
-                // A load failure is ignored above; only a file that is both read-only and in use
-                // stops the reset, and it is reported with message M213 naming the path.
-                if (_dataManager.CipherD.IsReadOnly  && _dataManager.CipherD.IsInUse )
+                // A load failure is ignored above; a file in use stops the reset, and it is
+                // reported with message M213 naming the path.
+                if (_dataManager.CipherD.IsInUse )
                 {
                     messageManagerLambda.MessageShow("M213", new string[] { MyNumberFilePath_ });
                     _dataManager.CipherD.Clear();
@@ -823,11 +823,9 @@ namespace JalvaTia.Lambda
                                 _dataManager.ListAuthorityErr.Clear();
                                 _dataManager.ListNotExistMynumber.Clear();
                                 this._menuType = menuType.PRINT;
-                                // After a successful sign-in the check runs again and its return
-                                // value is thrown away; the result is then reset to "" so the
-                                // caller simply goes on.
-                                this.MessageShowCautionPrint(id_, tyohyoN_, rangeItems_, rangeItemsTeisei_);
-                                result_ = "";
+                                // After a successful sign-in the check runs again and its result
+                                // code is passed on to the caller.
+                                result_ = this.MessageShowCautionPrint(id_, tyohyoN_, rangeItems_, rangeItemsTeisei_);
                             }
                             break;
                         case "M219No":
