@@ -154,9 +154,9 @@ namespace JalvaTia.Lambda
                     // ｘｘｘの個人データファイルが使われていないか
                     string myNumberPath = GetMyNumberFilePath(mConfig);
 
-                    // The upload is refused only when the file exists and is both read-only and in
-                    // use, so a file merely present is overwritten by the New call below.
-                    if (myNumberPath != "" && _dataManager.CipherD.IsReadOnly && _dataManager.CipherD.IsInUse)
+                    // The upload is refused when the file exists and is in use, so a file merely
+                    // present is overwritten by the New call below.
+                    if (myNumberPath != "" && _dataManager.CipherD.IsInUse)
                     {
                         messageManagerLambda.MessageShow("M213", myNumberPath);
                         _dataManager.CipherD.Clear();
