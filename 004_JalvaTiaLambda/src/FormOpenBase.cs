@@ -534,7 +534,7 @@ namespace JalvaTia.Lambda {
                         break;
                     case "Open":
                         // Data shown from the trash box cannot be opened.
-                        if (this.IsTrashBoxVisible) {
+                        if (this.userControlFolderTree.IsTrashBox()) {
                             return;
                         }
                         if (this.userControlDataList1.SelectDatas.Count <= 0) {
