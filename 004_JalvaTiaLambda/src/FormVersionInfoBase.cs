@@ -86,7 +86,7 @@ namespace JalvaTia.Lambda
 		/// </summary>
 		public string ProductVersion
 		{
-			set{productVersion=" ";}
+			set{productVersion=value;}
 		}
 
 		/// <summary>
