@@ -246,7 +246,9 @@ namespace JalvaTia.Lambda {
                 this.ZeirishiDBLoad();
                 this.ZeirishiRowSelect(selectID);
             } catch (Exception ex) {
-                this.MessageMan.MessageShow("M123", "保存", "保存する", ex.Data["FileName"].ToString(), ex.Message);
+                this.MessageMan.MessageShow("M123", "保存", "保存する", ex.Data["FileName"] == null
+                    ? ZeirishiManager.IsConvertOldFile ? ZeirishiManager.ZeirishiFileName : ZeirishiManager.NewZeirishiFileName : ex.Data["FileName"].ToString(),
+                    ex.Message);
             }
         }
 
@@ -326,7 +328,9 @@ namespace JalvaTia.Lambda {
                 }
                 this.ultraGrid1_AfterSelectChange(null, null);
             } catch (Exception ex) {
-                this.MessageMan.MessageShow("M123", "保存", "保存する", ex.Data["FileName"].ToString(), ex.Message);
+                this.MessageMan.MessageShow("M123", "保存", "保存する", ex.Data["FileName"] == null
+                    ? ZeirishiManager.IsConvertOldFile ? ZeirishiManager.ZeirishiFileName : ZeirishiManager.NewZeirishiFileName : ex.Data["FileName"].ToString(),
+                    ex.Message);
             }
         }
 
@@ -589,7 +593,9 @@ namespace JalvaTia.Lambda {
                 ZeirishiManager.Save();
                 messageManagerLambda_.MessageShow("M122");
             } catch (Exception ex) {
-                messageManagerLambda_.MessageShow("M123", "保存", "保存する", ex.Data["FileName"].ToString(), ex.Message);
+                messageManagerLambda_.MessageShow("M123", "保存", "保存する", ex.Data["FileName"] == null
+                    ? ZeirishiManager.IsConvertOldFile ? ZeirishiManager.ZeirishiFileName : ZeirishiManager.NewZeirishiFileName : ex.Data["FileName"].ToString(),
+                    ex.Message);
             }
         }
 
