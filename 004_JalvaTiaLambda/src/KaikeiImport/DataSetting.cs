@@ -239,9 +239,9 @@ namespace JalvaTia.Lambda.KaikeiImport
         // The pattern is "*" plus the extension, so a null or empty extension lists every file.
         string[] selectFiles = Directory.GetFiles(CurrentDirectory, "*" + fileExtention, dirOp);
 
-        // selectDatas must already be set, or Clear throws and this is rethrown as
-        // LambdaException.
-        selectDatas.Clear();
+        // A new list is made for the folder search results, so a list set through SelectDatas is
+        // left untouched.
+        selectDatas = new List<string>();
 
         foreach (string filePath in selectFiles)
         {
