@@ -385,8 +385,8 @@ namespace JalvaTia.Lambda.Legacy
                     foreach (var line in File.ReadAllLines(rec + "\\Genka.txt", Encoding.GetEncoding("Shift_JIS")))
                     {
                         string lKey = line.Split(':')[0].Trim();
-                        // A line with no ':' throws there, and the general catch then leaves a
-                        // partial dictionary in the slot without advancing i.
+                        // A line with no ':' throws there, and the general catch then drops the
+                        // case the same way as a folder without Genka.txt.
                         string lValue = line.Split(':')[1].Trim();
                         switch (lKey)
                         {
@@ -443,7 +443,9 @@ namespace JalvaTia.Lambda.Legacy
                     Array.Resize(ref metaList, metaList.Length - 1);
                 }
                 catch (Exception)
-                { }
+                {
+                    Array.Resize(ref metaList, metaList.Length - 1);
+                }
             }
             return metaList;
         }
