@@ -221,7 +221,7 @@ namespace JalvaTia.Lambda.Legacy
 								dt.Rows.Add(row);
 							}
 							// A table is added only if its CSV exists. A parse error stops the
-							// loop silently and leaves later tables unread.
+							// loop and is reported to the caller.
 							dataManager_.OldT.Tables.Add(dt);
 						}
 					}
@@ -237,10 +237,10 @@ namespace JalvaTia.Lambda.Legacy
 				//操作は継続して良し
 				//ログの残しようも無い
 			}
-			catch
+			catch (Exception e_)
 			{
 				//そのほかのエラーが出た時
-				//ログの残しようも無い
+				throw new LambdaException(e_.Message, e_);
 			}
 			finally
 			{
@@ -424,7 +424,7 @@ namespace JalvaTia.Lambda.Legacy
 				}
 				catch (Exception)
 				{
-
+					Array.Resize(ref dataFileMetaDataHash, dataFileMetaDataHash.Length-1);
 				}
 			}
 			
