@@ -154,7 +154,7 @@ namespace JalvaTia.Lambda.Legacy
 				}
 				catch (Exception)
 				{
-
+					Array.Resize(ref dataFileMetaDataHash, dataFileMetaDataHash.Length-1);
 				}
 			}
 			
