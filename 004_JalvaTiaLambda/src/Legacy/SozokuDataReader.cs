@@ -544,8 +544,8 @@ namespace JalvaTia.Lambda.Legacy
         }
 
         /// <summary>
-        /// Puts value_ into row 0 of the two-column list, with an empty second column, and returns
-        /// the same array. Blank values are ignored. So is a value already present in the first
+        /// Moves existing rows down one and puts value_ into row 0 of the two-column list, with an
+        /// empty second column, and returns the same array. Blank values are ignored. So is a value already present in the first
         /// column of any row.
         /// </summary>
         static public string[,] ListAdd(string[,] list_, string value_)
@@ -561,6 +561,12 @@ namespace JalvaTia.Lambda.Legacy
                 {
                     return list_;
                 }
+            }
+
+            for (var i = list_.Length / 2 - 1; i > 0; i--)
+            {
+                list_[i, 0] = list_[i - 1, 0];
+                list_[i, 1] = list_[i - 1, 1];
             }
 
             list_[0, 0] = value_;
