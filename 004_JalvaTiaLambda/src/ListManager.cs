@@ -249,9 +249,9 @@ namespace JalvaTia.Lambda {
                             // The record's own list wins when it is present and was saved under
                             // the same list name, or when no list name is asked for; otherwise the
                             // definition list is used.
-                            if ((!string.IsNullOrEmpty(dataManager_[fieldName_].LItems) && string.IsNullOrEmpty(listName_)) ||
-                                (!string.IsNullOrEmpty(dataManager_[fieldName_].LItems) && (listName_ == dataManager_[fieldName_].LName)))
-                                cmbData = StrToArray(dataManager_[fieldName_].LItems);
+                            if ((!string.IsNullOrEmpty(dataManager_[targetRow.FIELDNAME].LItems) && string.IsNullOrEmpty(listName_)) ||
+                                (!string.IsNullOrEmpty(dataManager_[targetRow.FIELDNAME].LItems) && (listName_ == dataManager_[targetRow.FIELDNAME].LName)))
+                                cmbData = StrToArray(dataManager_[targetRow.FIELDNAME].LItems);
                             else
                                 cmbData = StrToArray(targetRow.ITEMS);
                         }
@@ -735,9 +735,10 @@ namespace JalvaTia.Lambda {
 
                 listDB = tmpDef;
 
-                // Saving updates the working copy's write time, so the times differ again and a
-                // later call merges again.
+                // The working copy then takes the definition file's write time, so a later call
+                // finds the times equal and skips the merge.
                 Save();
+                File.SetLastWriteTime(Path.Combine(Application.StartupPath, EDIT_FILENAME), defList.LastWriteTime);
             }
             catch {
                 // On failure the definitions are used as they stand, with no user edits, and the
@@ -781,6 +782,7 @@ namespace JalvaTia.Lambda {
                 listDB = tmpDef;
 
                 Save();
+                File.SetLastWriteTime(Path.Combine(Application.StartupPath, EDIT_FILENAME), defList.LastWriteTime);
 
             }
             catch {
@@ -848,6 +850,7 @@ namespace JalvaTia.Lambda {
                 listDB = tmpDef;
 
                 Save();
+                File.SetLastWriteTime(Path.Combine(Application.StartupPath, EDIT_FILENAME), defList.LastWriteTime);
             }
             catch {
                 listDB = ReadListFile(DEF_FILENAME);
