@@ -49,8 +49,9 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetOperation(string operation_)
         {
-            // sl must already hold a row, because this and the other setters write to it without
-            // checking.
+            // CheckRow creates the row first if none is pending, so this and the other setters can
+            // write to it.
+            CheckRow();
             sl.OPERATION = operation_;
             operationName = operation_;
         }
@@ -58,6 +59,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetSrc(string fileName_, string no_, string name_, string kubun_, string nendo_, string version_)
         {
+            CheckRow();
             sl.SRC_FILENAME = fileName_;
             sl.SRC_NO = no_;
             sl.SRC_NAME = name_;
@@ -72,6 +74,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetSrc(DataManager d_)
         {
+            CheckRow();
             sl.SRC_FILENAME = d_["X_FileName"].S;
             sl.SRC_NO = d_["X_Number"].S;
             sl.SRC_NAME = d_["X_NOZEISHANM"].S;
@@ -86,6 +89,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetSrc(string fileName_)
         {
+            CheckRow();
             try
             {
                 MahoujinData md = new MahoujinData();
@@ -120,6 +124,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetDst(string fileName_, string no_, string name_, string kubun_, string nendo_, string version_)
         {
+            CheckRow();
             sl.DST_FILENAME = fileName_;
             sl.DST_NO = no_;
             sl.DST_NAME = name_;
@@ -134,6 +139,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetDst(DataManager d_)
         {
+            CheckRow();
             sl.DST_FILENAME = d_["X_FileName"].S;
             sl.DST_NO = d_["X_Number"].S;
             sl.DST_NAME = d_["X_NOZEISHANM"].S;
@@ -145,6 +151,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetDst(string fileName_)
         {
+            CheckRow();
             try
             {
                 MahoujinData md = new MahoujinData();
@@ -181,6 +188,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetResult(string result_)
         {
+            CheckRow();
             sl.RESULT = result_;
         }
 
@@ -191,6 +199,7 @@ namespace JalvaTia.Lambda
         [Conditional("DEBUGMODE")]
         public static void SetResult(Exception e_)
         {
+            CheckRow();
             // ToString records the exception type, its message and the stack trace.
             sl.RESULT = e_.ToString();
         }
