@@ -154,6 +154,19 @@ namespace JalvaTia.Lambda.MyNumberAPI
                                 //会員サイトから設定データの受取りを行います
                                 if (formMainBase_.MyNumberLink(modeType.setteiRead, "", "", null, -1) == false)
                                 {
+                                    try
+                                    {
+                                        if (System.IO.File.Exists(filePath) == false)
+                                        {
+                                            System.IO.File.Move(fnReName, filePath);
+                                        }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        messageManager_.MessageShow("M00", ex.Message, new LambdaException("", ex).GetExceptionDetailString());
+                                        return;
+                                    }
+
                                     return;
                                 }
 
