@@ -169,6 +169,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
             }
             catch 
             {
+                result = false;
             }
             return result;
         }
@@ -329,6 +330,7 @@ namespace JalvaTia.Lambda.MyNumberAPI
             }
             catch
             {
+                result = false;
             }
             return result;
         }
