@@ -910,7 +910,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                 if (((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.V) ||
                     ((keyData & Keys.Shift) == Keys.Shift && (keyData & Keys.KeyCode) == Keys.Insert))
                 {
-                    if (!contextMenuMN.MenuItems["Paste"].Enabled)
+                    if (contextMenuMN.MenuItems["Paste"].Enabled)
                     {
                         contextMenuMN.MenuItems["Paste"].PerformClick();
                     }
@@ -918,7 +918,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                 }
                 else if ((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.C)
                 {
-                    if (!contextMenuMN.MenuItems["Copy"].Enabled && ActiveCell.SelText != "")
+                    if (contextMenuMN.MenuItems["Copy"].Enabled && ActiveCell.SelText != "")
                     {
                         contextMenuMN.MenuItems["Copy"].PerformClick();
                     }
@@ -926,7 +926,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                 }
                 else if ((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.X)
                 {
-                    if (!contextMenuMN.MenuItems["Cut"].Enabled && ActiveCell.SelText != "")
+                    if (contextMenuMN.MenuItems["Cut"].Enabled && ActiveCell.SelText != "")
                     {
                         contextMenuMN.MenuItems["Cut"].PerformClick();
                     }
