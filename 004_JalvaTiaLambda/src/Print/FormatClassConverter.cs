@@ -23,9 +23,9 @@ namespace JalvaTia.Lambda.Print
 			if ((destinationType == typeof(string)) && (value is FormatClass))
 			{       // Stringに変換可能ならプロパティグリッド上に同オブジェクトのプロパティが表示され、
 				FormatClass item = (FormatClass)value;
-				// The text shows four fields only, so a 文字列変換 setting is not shown and is lost if
+				// The text shows all five fields, so a 文字列変換 setting is kept when
 				// this text is converted back.
-				return string.Format("{0},{1},{2},{3}", item.固定桁数, item.小数以下桁数, item.ゼロ補完, item.切捨単位);
+				return string.Format("{0},{1},{2},{3},{4}", item.固定桁数, item.小数以下桁数, item.ゼロ補完, item.切捨単位, item.文字列変換);
 			}
 			else
 			{
