@@ -181,6 +181,7 @@ namespace JalvaTia.Lambda.Print
             base.OnBeginPrint(e);
 
             DrawMyNumberDictionary = new Dictionary<int, DrawMyNumberCls>();
+            LogWrittenIDs.Clear();
 
             IsAbort = false;
             CurrentPageNo = 1;
@@ -303,12 +304,18 @@ namespace JalvaTia.Lambda.Print
                             }
                         }
                         // The bit is cleared even when the current form does not request that copy
-                        // type, so a skipped type takes no page and the next call moves to the
-                        // next type.
+                        // type, so a skipped type takes no page and the loop moves on to the
+                        // next type in the same call.
                         targetflags &= ~target;
-                        break;
+                        if ((CurrentDrawClass.Target.Target & target) != 0)
+                        {
+                            break;
+                        }
                     }
                 }
+                // Copy types that the current form does not request are dropped, so no blank
+                // sheet follows for them.
+                targetflags &= CurrentDrawClass.Target.Target;
                 // While copy-type bits remain, the same form page is printed again for the next
                 // copy type before the form advances its own page.
                 if (!targetflags.Equals(0))
