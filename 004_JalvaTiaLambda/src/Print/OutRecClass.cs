@@ -996,15 +996,15 @@ namespace JalvaTia.Lambda.Print {
                             Font = new Font(array[21], ConvertTo(array[22], 1.5F), (FontStyle)ConvertTo(array[23], 0), GraphicsUnit.Millimeter);
                             Rotate = ConvertTo(array[24], 0);
                             OutFormat = new FormatClass(array[25], Code);
-                            // Unlike the other constructor, there is no minimum of one slot here.
-                            // A line with exactly 26 columns gives an empty array.
-                            Text = new string[array.Length - 26];
+                            // As in the other constructor, the array always has at least one slot.
+                            // A line with exactly 26 columns gives one null slot.
+                            Text = new string[array.Length - 26 > 0 ? array.Length - 26 : 1];
                             for (int i = 26; i < array.Length; i++) {
                                 Text[i - 26] = array[i];
                             }
 
                             Repeat = 1;
-                            _Count = Text[0].Length;
+                            _Count = Text[0] == null ? 0 : Text[0].Length;
                         } else {
                             Pen.太さ = ConvertTo(array[18], 0F);
                             Pen.線種 = (System.Drawing.Drawing2D.DashStyle)ConvertTo(array[19], 0);
