@@ -116,7 +116,7 @@ namespace JalvaTia.Lambda.Print
 				}
 				// float.Parse uses the current culture and throws on empty or non-numeric width
 				// text.
-				PenClass item = new PenClass(stl, float.Parse(Pen_Ele[1]));
+				PenClass item = new PenClass(stl, float.Parse(Pen_Ele[1].Split('(')[0]));
 				return item;
 			}
 			return (base.ConvertFrom(context, culture, value));
