@@ -428,7 +428,7 @@ namespace JalvaTia.Lambda.Print
                     if (fAry.Length > 2)
                         nc.要素１ = fAry[2];
                 }
-                else if (fAry.Length > 1 && fAry[0][0].Equals('<'))
+                else if (fAry[0].Length > 0 && fAry[0][0].Equals('<'))
                 {
                     nc._データ種類 = DataKind.XML;
                     nc.タグ名 = value.ToString().TrimStart('<').TrimEnd('>');
@@ -448,7 +448,9 @@ namespace JalvaTia.Lambda.Print
 						else
 							nc._データ種類 = DataKind.DataSet;
 					}
-                    if (fAry.Length > 2)
+                    if (fAry.Length > 1 && nc._データ種類 == DataKind.DataSet)
+                        nc.要素１ = fAry[1];
+                    else if (fAry.Length > 2)
                         nc.要素１ = fAry[2];
                     if (nc._データ種類 == DataKind.非データベース)
                     {
