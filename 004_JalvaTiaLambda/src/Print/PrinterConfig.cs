@@ -149,10 +149,10 @@ namespace JalvaTia.Lambda.Print
 					this.PaperFeed = cm.Setting.AddressPaperFeed;
 					this.Orientation = cm.Setting.AddressOrientation;
 					this.PaperSize = cm.Setting.AddressPaperSize;
-					// The address mode always starts from an empty rectangle rather than a stored
-					// value. Save still writes whatever PrinterAdjust holds at that time to
+					// The address mode starts from the stored value. Save writes whatever
+					// PrinterAdjust holds at that time to
 					// PrinterAdjustAddr.
-					this.PrinterAdjust = new RectangleF();
+					this.PrinterAdjust = cm.Setting.PrinterAdjustAddr;
 					this.PageScale = cm.Setting.PageScaleAddr;
 					this.PageLocation = cm.Setting.PageLocationAddr;
 					break;
