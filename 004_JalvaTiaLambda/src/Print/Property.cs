@@ -895,9 +895,9 @@ namespace JalvaTia.Lambda.Print
 				this._Common = new Common(OutRec_);
 				this._Pen = new PenClass(OutRec_.Pen.線種, OutRec_.Pen.太さ);
 				this._IsBrush = OutRec_.IsBrush;
-				// The radius is read from Size.Width alone; when written, the radius goes to both
-				// width and height.
-				this._Radius = OutRec_.Size.Width;
+				// The radius is read from Size.Width, or 0 when Size matches the drawing range
+				// (fit to range); when written, the radius goes to both width and height.
+				this._Radius = (OutRec_.Size.Width == OutRec_.Range.Width && OutRec_.Size.Height == OutRec_.Range.Height) ? 0 : OutRec_.Size.Width;
 			}
 
 			[Category("1.全般"),
