@@ -110,9 +110,9 @@ namespace JalvaTia.Lambda
         {
             if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
             {
-                // Enter opens the file only when the active row is also selected. ActiveRow is
-                // assumed to be non-null here.
-                if (UCDataListRecentOpen.ultraGridDataList.ActiveRow.Selected)
+                // Enter opens the file only when there is an active row and it is also selected.
+                if (UCDataListRecentOpen.ultraGridDataList.ActiveRow != null
+                    && UCDataListRecentOpen.ultraGridDataList.ActiveRow.Selected)
                 {
                     //actionメソッド
                     ActionMethodByGridSelected();
