@@ -42,6 +42,21 @@ namespace JalvaTia.Lambda {
 		}
 
 		/// <summary>
+		/// 有効状態が変わった時
+		/// </summary>
+		/// <param name="e"></param>
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			base.OnEnabledChanged(e);
+
+			this.state = this.Checked ? (this.Enabled ? VisualStyles.RadioButtonState.CheckedNormal : VisualStyles.RadioButtonState.CheckedDisabled) :
+				(this.Enabled ? VisualStyles.RadioButtonState.UncheckedNormal : VisualStyles.RadioButtonState.UncheckedDisabled);
+
+			// Invalidate()でPaintイベントを発生させると最終的にOnPaint()が実行される
+			this.Invalidate();
+		}
+
+		/// <summary>
 		/// RadioButton.OnPaint()をオーバーライドして描画ルーチンを書く
 		/// </summary>
 		/// <param name="pe">イベントデータを格納するPaintEventArgs</param>
