@@ -182,14 +182,17 @@ namespace JalvaTia.Lambda
                     ySb.Remove(0, 3);
                     Utility.ConvertGYYToInt(y.Substring(0, 3), out num);
                     ySb.Insert(0, num);
-                    // Only x is checked for the range mark, yet both strings are rewritten at
-                    // index 12 under the same rule. The indices refer to the original text, so
+                    // Each string is rewritten at index 12 only when it carries the range
+                    // mark. The indices refer to the original text, so
                     // this assumes the prefix rewrite above left the length unchanged.
                     if (x.Contains("～"))
                     {
                         xSb.Remove(12, 3);
                         Utility.ConvertGYYToInt(x.Substring(12, 3), out num);
                         xSb.Insert(12, num);
+                    }
+                    if (y.Contains("～"))
+                    {
                         ySb.Remove(12, 3);
                         Utility.ConvertGYYToInt(y.Substring(12, 3), out num);
                         ySb.Insert(12, num);
