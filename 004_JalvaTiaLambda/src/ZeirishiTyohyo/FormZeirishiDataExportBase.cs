@@ -211,11 +211,13 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo {
 			}
 			catch (LambdaException le) {
 				MessageMan.MessageShow("M254", new string[] { le.GetExceptionDetailString() });
+				this.DialogResult = DialogResult.None;
 			}
 			catch (Exception ex) {
 				// Errors raised before writing, such as in DataMapping or MakeFileName, are
 				// reported here, and no file is written.
 				MessageMan.MessageShow("M254", new string[] { new LambdaException("", ex).GetExceptionDetailString() });
+				this.DialogResult = DialogResult.None;
 			}
 		}
 
