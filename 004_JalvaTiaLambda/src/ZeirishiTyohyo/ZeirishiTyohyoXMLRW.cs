@@ -56,7 +56,7 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo
 
         public void Read(ZeirishiTyohyoDataManager zDataManager_, DataManager dataManager_, string path_) {
 
-            using (XmlReader reader = XmlReader.Create(dataManager_.DataFile, GetXmlReaderSettings())) {
+            using (XmlReader reader = XmlReader.Create(path_, GetXmlReaderSettings())) {
 
                 try {
                     // ファイルエディション＆バージョン情報の読出
@@ -95,7 +95,8 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo
                         while (reader.Read()) {
 
                             #region データの読出
-                            if (reader.NodeType == XmlNodeType.Element && reader.LocalName.Equals("DB")) {
+                            if (reader.NodeType == XmlNodeType.Element && (reader.LocalName.Equals("DB")
+                                || (!zDataManager_.IsCommon && reader.LocalName.Equals("Tree")))) {
                                 if (compress) {
                                     if (!zDataManager_.IsCommon) {  //扶養情報（Sozok）BOXの場合は帳票のデータも読込む
                                         if (reader.LocalName.Equals("Tree")) {       //扶養情報
@@ -114,7 +115,14 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo
                                 } else {
                                     if (!zDataManager_.IsCommon) {  //扶養情報BOXの場合は帳票のデータも読込む
                                         if (reader.LocalName.Equals("Tree")) {       //扶養情報
-                                            ReadTreeData(dataManager_, reader);
+                                            // As with IT, each child up to the </Tree> end tag is one data item.
+                                            if (!reader.IsEmptyElement) {
+                                                reader.Read();
+                                                while (!(reader.LocalName.Equals("Tree"))) {
+                                                    ReadTreeData(dataManager_, reader);
+                                                    reader.Read();
+                                                }
+                                            }
                                         }
                                         if (reader.LocalName.Equals("DB")) {         //帳票データ
                                             zDataManager_.T.ReadXml(reader, XmlReadMode.ReadSchema);
@@ -200,7 +208,7 @@ namespace JalvaTia.Lambda.ZeirishiTyohyo
                         if (xreader.NodeType == XmlNodeType.Element
                             && !xreader.LocalName.Equals(TEMP_TAG_NAME)      //データ（仮データ格納用）の場合は処理しない
                             && dataType_ == DataType.dtTree) {                  //Tree=扶養情報
-                            ReadTreeData(D_, reader_);
+                            ReadTreeData(D_, xreader);
                         }
 
 
