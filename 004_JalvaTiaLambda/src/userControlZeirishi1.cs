@@ -109,6 +109,7 @@ namespace JalvaTia.Lambda
             }
             catch(Exception ex)
             {
+                MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
             }
         }
