@@ -313,7 +313,11 @@ namespace JalvaTia.VelsaLia {
 				Point[] highLightPoints = this.GetHighLightPoints(isAscending, dpi);
 
 				//描画位置を調整
-				float currentZoom = (float)System.Drawing.Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle).DpiX/96;
+				float currentZoom;
+				using (Process currentProcess = Process.GetCurrentProcess())
+				using (System.Drawing.Graphics screenGraphics = System.Drawing.Graphics.FromHwnd(currentProcess.MainWindowHandle)) {
+					currentZoom = (float)screenGraphics.DpiX/96;
+				}
 				// The mark is centered in the element. At 120 dpi the zoom is 1.25, so the mark is
 				// 10 pixels wide, and a 16-pixel element gives a left of Rect.Left + 3.
 				int left = sortUIElement.Rect.Left + ((sortUIElement.Rect.Width - (int)(SORTING_WIDTH * currentZoom)) / 2);
