@@ -88,7 +88,11 @@ namespace JalvaTia.VelsaLia {
 		private void HandUltraTree_Layout(object sender, LayoutEventArgs e) {
 			// The zoom comes from the main window's DPI. At 144 dpi it is 1.5, so the indicator is
 			// 13 pixels square.
-			float currentZoom = (float)Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle).DpiX/96;
+			float currentZoom;
+			using (Process currentProcess = Process.GetCurrentProcess())
+			using (Graphics graphics = Graphics.FromHwnd(currentProcess.MainWindowHandle)) {
+				currentZoom = (float)graphics.DpiX/96;
+			}
 			int arenaSize = (int)(9 * currentZoom);
 			// This runs on every layout pass, so the size follows the current DPI.
 			this.ExpansionIndicatorSize = new Size(arenaSize, arenaSize);
