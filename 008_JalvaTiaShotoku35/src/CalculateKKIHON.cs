@@ -326,7 +326,7 @@ namespace JalvaTia.Shotoku35
 									D[String.Format("KKIHON_T_2_8_{0}", i)].S = "年少";
 								else if (VanHikiAge >= kn1st && kn1st >= TokuteiKojoJitsugakuTaishosha2nd)
 									D[String.Format("KKIHON_T_2_8_{0}", i)].S = "特定";
-								else
+								else if (kn1st > dtFurikaeJigen)
 									D[String.Format("KKIHON_T_2_8_{0}", i)].S = "一般";
 							}
 						}
