@@ -714,9 +714,12 @@ namespace JalvaTia.Shotoku35
 
                 // This total leaves out the casualty, medical and donation deductions. Those three
                 // are added only into 10_1_16 on the next statement.
-                D["KOA012_T_1_1_13"].C = D["KOA024_T_10_1_3"].C + D["KOA024_T_10_1_4"].C + D["KOA024_T_10_1_5"].C
-                    + D["KOA024_T_10_1_6"].C + D["KOA024_T_10_1_8"].C + D["KOA024_T_10_1_11"].C + D["KOA024_T_10_2_13"].C
-                    + D["KOA024_T_10_1_14"].C + D["KOA024_T_10_1_15"].C;
+                if (D["KOA012_T_1_1_14"].I != 1)
+                {
+                    D["KOA012_T_1_1_13"].C = D["KOA024_T_10_1_3"].C + D["KOA024_T_10_1_4"].C + D["KOA024_T_10_1_5"].C
+                        + D["KOA024_T_10_1_6"].C + D["KOA024_T_10_1_8"].C + D["KOA024_T_10_1_11"].C + D["KOA024_T_10_2_13"].C
+                        + D["KOA024_T_10_1_14"].C + D["KOA024_T_10_1_15"].C;
+                }
 
                 D["KOA024_T_10_1_16"].C = D["KOA012_T_1_1_13"].C + D["KOA024_T_10_1_1"].C + D["KOA024_T_10_1_2"].C + D["KOA024_T_10_1_7"].C;
             }
