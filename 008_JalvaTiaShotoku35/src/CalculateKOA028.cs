@@ -1461,9 +1461,9 @@ namespace JalvaTia.Shotoku35
                 // v20 is reused here as the larger of v31 and -KOA128_T_1_4_1. It no longer holds
                 // the life insurance amount.
                 v20 = Math.Max(v31, -D["KOA128_T_1_4_1"].C);
-                // Fields _2_1_27 to _2_1_36 get non-zero values only for a 損失震災 filing on a 白色
-                // return. In every other case they are reset to zero on each run.
-                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun == Table_KKIHON.AoSiro.白色))
+                // Fields _2_1_27 to _2_1_36 get non-zero values only for a 損失震災 filing on a
+                // return that is not 白色. In every other case they are reset to zero on each run.
+                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun != Table_KKIHON.AoSiro.白色))
                 {
                     if (D["KOA128_T_1_1_1"].C != 0)
                     {
@@ -1494,8 +1494,8 @@ namespace JalvaTia.Shotoku35
                 }
 
                 // The short-term and long-term parts are copied with the sign reversed, only for
-                // 白色 returns with a 損失震災 filing.
-                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun == Table_KKIHON.AoSiro.白色))
+                // returns that are not 白色 with a 損失震災 filing.
+                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun != Table_KKIHON.AoSiro.白色))
                 {
                     D["KOA028_T_2_1_28"].C = -D["KOA128_T_1_6_1"].C;
                     D["KOA028_T_2_1_29"].C = -D["KOA128_T_1_5_1"].C;
@@ -1509,7 +1509,7 @@ namespace JalvaTia.Shotoku35
                 // v20 is set again, this time from KOA128_T_1_4_2, for the _31 and _34 pair. This
                 // pair follows the same rule as _27 and _30.
                 v20 = Math.Max(v31, -D["KOA128_T_1_4_2"].C);
-                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun == Table_KKIHON.AoSiro.白色))
+                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun != Table_KKIHON.AoSiro.白色))
                 {
                     if (D["KOA128_T_1_1_3"].C != 0)
                     {
@@ -1536,7 +1536,7 @@ namespace JalvaTia.Shotoku35
                     D["KOA028_T_2_1_34"].C = 0;
                 }
 
-                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun == Table_KKIHON.AoSiro.白色))
+                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun != Table_KKIHON.AoSiro.白色))
                 {
                     D["KOA028_T_2_1_32"].C = -D["KOA128_T_1_6_3"].C;
                     D["KOA028_T_2_1_33"].C = -D["KOA128_T_1_5_3"].C;
@@ -1550,7 +1550,7 @@ namespace JalvaTia.Shotoku35
                 // This branch also needs KOA128_T_1_1_4 to be non-zero. Inside it, the
                 // KOA028_T_1_6_1 result and the sign of KOA027_T_2_7_8 decide which pair of values
                 // goes to _35 and _36.
-                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun == Table_KKIHON.AoSiro.白色 && D["KOA128_T_1_1_4"].C != 0))
+                if ((sinkokuKind == Table_KKIHON.SinkokuKind.損失震災 && aoSiroKubun != Table_KKIHON.AoSiro.白色 && D["KOA128_T_1_1_4"].C != 0))
                 {
                     if (D["KOA028_T_1_6_1"].C == 0)
                     {
