@@ -177,9 +177,12 @@ namespace JalvaTia.Shotoku35
                 if (Utility.DataFieldInputCheck(D, "KOB132_T_2_3_1"))
                     D["KOB132_T_2_3_1"].C = Utility.NegativeToZero(D["KOB132_T_1_3_10"].C - D["KOB132_T_1_3_11"].C - D["KOB132_T_1_3_12"].C);
 
-                // Unlike the first two rows, this percentage is written without an input check.
-                D["KOB132_T_2_3_2"].C = D["KOB132_T_1_4_14"].C == 0 ? 0 :
-                    Utility.RoundDown(D["KOB132_T_2_3_1"].C / D["KOB132_T_1_4_14"].C * 100, -3);
+                // As in the first two rows, this percentage is written only when its input check passes.
+                if (Utility.DataFieldInputCheck(D, "KOB132_T_2_3_2"))
+                {
+                    D["KOB132_T_2_3_2"].C = D["KOB132_T_1_4_14"].C == 0 ? 0 :
+                        Utility.RoundDown(D["KOB132_T_2_3_1"].C / D["KOB132_T_1_4_14"].C * 100, -3);
+                }
 
                 if (Utility.DataFieldInputCheck(D, "KOB132_T_2_3_3"))
                 {
