@@ -55,7 +55,7 @@ namespace JalvaTia.Shotoku35
 
                 // 16.03.29 No.22-6 13号改正対応 ---ココカラ↓---
                 D["KOB992_T_1_4_1"].C = D["KOB992_T_1_2_6"].C > D["KOB992_T_1_2_7"].C 
-                                       ? D["KOB992_T_1_2_11"].C * 10 / 100 
+                                       ? Lambda.Utility.RoundDown(D["KOB992_T_1_2_11"].C * 10 / 100, 0)
                                        : decimal.Zero;
                 // Not clamped, so a negative difference can flow into the next steps; the later
                 // NegativeToZero calls limit their results to zero or more.
