@@ -36,8 +36,8 @@ namespace JalvaTia.Shotoku35
                     // is "その他"; otherwise they are display-only.
                     D["KOC113_T_1_13_" + Convert.ToString(i)].A = D["KOC113_T_1_12_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.入力 : FieldAttribute.淡色化;
                     D["KOC113_T_1_15_" + Convert.ToString(i)].A = D["KOC113_T_1_14_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.入力 : FieldAttribute.淡色化;
-                    D["KOC113_T_1_13_" + Convert.ToString(i)].S = "";
-                    D["KOC113_T_1_15_" + Convert.ToString(i)].S = "";
+                    if (D["KOC113_T_1_12_" + Convert.ToString(i)].S != "その他") D["KOC113_T_1_13_" + Convert.ToString(i)].S = "";
+                    if (D["KOC113_T_1_14_" + Convert.ToString(i)].S != "その他") D["KOC113_T_1_15_" + Convert.ToString(i)].S = "";
                     if (Utility.DataFieldInputCheck(D, "KOC113_T_1_4_" + Convert.ToString(i)))
                     {
                         // Column 4 is column 2 minus column 3. It is recomputed only when
