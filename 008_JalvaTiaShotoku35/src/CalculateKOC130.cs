@@ -46,10 +46,10 @@ namespace JalvaTia.Shotoku35
                 D["KOC130_T_1_1_4"].C = (D["KOC070_T_1_3_4"].C > 500 ? D["KOC070_T_1_3_4"].C : 0.0M);
                 D["KOC130_T_1_1_5"].C = (D["KOC070_T_1_3_4"].C > 500 ? D["KOC070_T_1_3_4"].C : 0.0M);
 
-                // calc1 = T_1_1_2 / T_1_1_3 × (T_1_1_4 − 500), divided next by T_1_1_5. For
+                // calc1 = T_1_2_2 / T_1_1_3 × (T_1_1_4 − 500), divided next by T_1_1_5. For
                 // example, with 100, 200 and 1000: 100/200×500 = 250, then 250/1000 = 0.25. A zero
                 // divisor gives 0 instead of an error.
-                decimal calc1 = ((D["KOC130_T_1_1_3"].C) == 0 ? 0.0M : (D["KOC130_T_1_1_2"].C) / (D["KOC130_T_1_1_3"].C) * ((D["KOC130_T_1_1_4"].C) - 500));
+                decimal calc1 = ((D["KOC130_T_1_1_3"].C) == 0 ? 0.0M : (D["KOC130_T_1_2_2"].C) / (D["KOC130_T_1_1_3"].C) * ((D["KOC130_T_1_1_4"].C) - 500));
                 calc1 = ((D["KOC130_T_1_1_5"].C) == 0 ? 0.0M : (calc1) / (D["KOC130_T_1_1_5"].C));
 
                 // Keeps the remaining share (1 − calc1) of T_1_1_1, truncated to a whole number.
