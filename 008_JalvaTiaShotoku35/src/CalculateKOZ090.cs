@@ -44,17 +44,23 @@ namespace JalvaTia.Shotoku35
 
 				D["KOZ090_T_5_5_1"].A = x;
 
-				// All nine fields are emptied on every run whichever way the flag is set, so
-				// entered values do not survive a recalculation.
-				D["KOZ090_T_5_1_1"].S = "";
-				D["KOZ090_T_5_1_2"].S = "";
-				D["KOZ090_T_5_2_1"].S = "";
-				D["KOZ090_T_5_2_2"].S = "";
-				D["KOZ090_T_5_3_1"].S = "";
-				D["KOZ090_T_5_4_1"].S = "";
-				D["KOZ090_T_5_6_1"].S = "";
-				D["KOZ090_T_5_6_2"].S = "";
-				D["KOZ090_T_5_5_1"].S = "";
+				// Only the fields locked by the flag are emptied; the open fields keep their
+				// entered values across a recalculation.
+				if (D["KOZ090_T_5_0_1"].I == 0)
+				{
+					D["KOZ090_T_5_1_1"].S = "";
+					D["KOZ090_T_5_1_2"].S = "";
+					D["KOZ090_T_5_2_1"].S = "";
+					D["KOZ090_T_5_2_2"].S = "";
+					D["KOZ090_T_5_3_1"].S = "";
+					D["KOZ090_T_5_4_1"].S = "";
+				}
+				else
+				{
+					D["KOZ090_T_5_6_1"].S = "";
+					D["KOZ090_T_5_6_2"].S = "";
+					D["KOZ090_T_5_5_1"].S = "";
+				}
 
 				#endregion
 				//----------------------------------
