@@ -58,6 +58,14 @@ namespace JalvaTia.Shotoku35
         {
             try
             {
+                calculateOrder.Clear();
+                singleCalculateOrder.Clear();
+                CalculateOrderHSZ.Clear();
+                calculateOrderZeirishi.Clear();
+                ippanIDList.Clear();
+                ippanZatuIDList.Clear();
+                nogyoIDList.Clear();
+                fudosanIDList.Clear();
                 calculateOrder.Add(new CalculateKKIHON());
                 calculateOrder.Add(new CalculateKODE09());
                 calculateOrder.Add(new CalculateKODE91());
