@@ -378,7 +378,7 @@ namespace JalvaTia.Shotoku35
                     {
                         if (dataColumn.DataType.Equals(typeof(short)) || dataColumn.DataType.Equals(typeof(int)) || dataColumn.DataType.Equals(typeof(long)))
                         {
-                            if (row[dataColumn.ColumnName].Equals(0))
+                            if (row[dataColumn.ColumnName].Equals(Convert.ChangeType(0, dataColumn.DataType)))
                             {
                                 continue;
                             }
@@ -434,7 +434,7 @@ namespace JalvaTia.Shotoku35
                     {
                         if (dataColumn.DataType.Equals(typeof(short)) || dataColumn.DataType.Equals(typeof(int)) || dataColumn.DataType.Equals(typeof(long)))
                         {
-                            if (row[dataColumn.ColumnName].Equals(0))
+                            if (row[dataColumn.ColumnName].Equals(Convert.ChangeType(0, dataColumn.DataType)))
                             {
                                 continue;
                             }
