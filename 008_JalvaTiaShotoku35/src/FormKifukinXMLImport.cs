@@ -768,8 +768,9 @@ namespace JalvaTia.Shotoku35
 		{
 			int maxLinkId1 = 0;
 			int maxLinkId2 = 0;
-			// Unlike the TEG8301 branch, this path has no empty-table fallback.
-			maxLinkId1 = (int)this.dataManager.T.Tables["KOA0241"].Compute("MAX(C13)", "") + 1;
+			// When no C13 value is set yet, this path starts from 1.
+			object maxC13 = this.dataManager.T.Tables["KOA0241"].Compute("MAX(C13)", "");
+			maxLinkId1 = (maxC13 == DBNull.Value) ? 1 : (int)maxC13 + 1;
 			maxLinkId2 = (this.dataManager.T.Tables["TEG8301"].Rows.Count == 0) ? 1 :
 				(int)this.dataManager.T.Tables["TEG8301"].Compute("MAX(C3)", "") + 1;
 
