@@ -652,9 +652,9 @@ namespace JalvaTia.Shotoku35
             {
                 // グリッド行
                 int row = this.dataGridView1.CurrentRow.Index;
-                // The source record is found as grid position plus one, which relies on VIEWIDX
-                // being numbered 1..n in grid order.
-                DataRow[] copyRows = this.D.T.Tables[tableName].Select(string.Format("VIEWIDX = '{0}'", row + 1));
+                // The source record is found by the VIEWIDX value held in the current grid row,
+                // so it matches the selection in any sort order.
+                DataRow[] copyRows = this.D.T.Tables[tableName].Select(string.Format("VIEWIDX = '{0}'", GetViewIndexCurrentRow(false)));
                 DataRow[] currentsRows = this.D.T.Tables[tableName].Select("", "VIEWIDX DESC");
                 // 追加行ビューインデックス
                 int newViewIndex = currentsRows.Length == 0 ? 1 : (int)currentsRows[0]["VIEWIDX"] + 1;
