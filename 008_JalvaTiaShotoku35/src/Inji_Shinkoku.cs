@@ -311,6 +311,7 @@ namespace JalvaTia.Shotoku35
                     if (DataManager_["KOF001_T_1_1_11"].I != num)
                     {
                         DataManager_["KOF001_T_1_1_11"].I = num;
+                        flag = true;
                         DataManager_["KODE91_T_A_A_A"].SS = "";
                         DataManager_["KODE91_T_A_A_A"].SC = "1";
                         DataManager_.DeleteField("KODE91_T_A_A_A");
@@ -453,6 +454,7 @@ namespace JalvaTia.Shotoku35
                     if (DataManager_["KOF001_T_1_1_11"].I != num)
                     {
                         DataManager_["KOF001_T_1_1_11"].I = num;
+                        flag = true;
                         DataManager_["KODE91_T_A_A_A"].SS = "";
                         DataManager_["KODE91_T_A_A_A"].SC = "1";
                         DataManager_.DeleteField("KODE91_T_A_A_A");
