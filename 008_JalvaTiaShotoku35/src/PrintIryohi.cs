@@ -63,9 +63,10 @@ namespace JalvaTia.Shotoku35
                             case "C6":
                             case "C7":
                                 string N_Table = outrec_.FieldName.タグ名 + outrec_.FieldName.要素１;
-                                // Compute gives DBNull when no row matches, and Convert.ToDecimal
-                                // turns that into 0.
-                                decimal r = Convert.ToDecimal(dm_.T.Tables[N_Table].Compute(string.Format("Sum({0})", outrec_.FieldName.Column), "VIEWIDX > 15"));
+                                // Compute gives DBNull when no row matches, and that is
+                                // treated as 0.
+                                object sum = dm_.T.Tables[N_Table].Compute(string.Format("Sum({0})", outrec_.FieldName.Column), "VIEWIDX > 15");
+                                decimal r = (sum is DBNull) ? 0m : Convert.ToDecimal(sum);
                                 outrec_.IsMinus = (r < 0);
                                 // Prints the absolute value and marks the sign with IsMinus; the
                                 // "#,###" format prints zero as an empty string.
@@ -131,8 +132,9 @@ namespace JalvaTia.Shotoku35
                         int row = _row1 + (this.CurPageNo - 1) * _rowJiyo;
                         // Column 要素３ + 5 is summed, so element 1 sums C6 and element 2 sums C7,
                         // the same columns as the main sheet's subtotal.
-                        decimal r = Convert.ToDecimal(dm_.T.Tables[N_Table].Compute(string.Format("Sum(C{0})", int.Parse(outrec_.FieldName.要素３) + 5),
-                            string.Format("(VIEWIDX > {0}) and (VIEWIDX <= {1})", row, row + _rowJiyo)));
+                        object sum = dm_.T.Tables[N_Table].Compute(string.Format("Sum(C{0})", int.Parse(outrec_.FieldName.要素３) + 5),
+                            string.Format("(VIEWIDX > {0}) and (VIEWIDX <= {1})", row, row + _rowJiyo));
+                        decimal r = (sum is DBNull) ? 0m : Convert.ToDecimal(sum);
                         outrec_.IsMinus = (r < 0);
                         outrec_.Text[0] = string.Format("{0:#,###}", Math.Abs(r));
                         break;
