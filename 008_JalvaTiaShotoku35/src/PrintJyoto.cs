@@ -131,7 +131,9 @@ namespace JalvaTia.Shotoku35
                         || column.DataType.Equals(typeof(Int32))
                         || column.DataType.Equals(typeof(Int64)))
                     {
-                        if (!row_[column.ColumnName].Equals((int)0)) return true;
+                        if (!row_[column.ColumnName].Equals((int)0)
+                            && !row_[column.ColumnName].Equals((short)0)
+                            && !row_[column.ColumnName].Equals((long)0)) return true;
                     }
                     else if (column.DataType.Equals(typeof(Decimal)))
                     {
@@ -165,7 +167,9 @@ namespace JalvaTia.Shotoku35
                             || column.DataType.Equals(typeof(Int32))
                             || column.DataType.Equals(typeof(Int64)))
                         {
-                            if (!row[column.ColumnName].Equals((int)0)) return true;
+                            if (!row[column.ColumnName].Equals((int)0)
+                                && !row[column.ColumnName].Equals((short)0)
+                                && !row[column.ColumnName].Equals((long)0)) return true;
                         }
                         else if (column.DataType.Equals(typeof(Decimal)))
                         {
