@@ -110,7 +110,7 @@ namespace JalvaTia.Shotoku35
                         int ckindex = int.TryParse(outrec_.Jyoken.個別判定要素, out ckindex) ? ckindex : int.MaxValue;
                         // Hidden when the text is shorter than the index, meaning the value has no
                         // digit at this box.
-                        if (outrec_.Text[0].Length >= (ckindex + 1))
+                        if (outrec_.Text[0].Length > ckindex)
                         {
                             var target = outrec_.Text[0][ckindex];
                             outrec_.Text[0] = target.ToString();
@@ -254,7 +254,7 @@ namespace JalvaTia.Shotoku35
                         // The same per-character placement is used as on KOB131, with the element
                         // giving the character index.
                         int ckindex = int.TryParse(outrec_.Jyoken.個別判定要素, out ckindex) ? ckindex : int.MaxValue;
-                        if (outrec_.Text[0].Length >= (ckindex + 1))
+                        if (outrec_.Text[0].Length > ckindex)
                         {
                             var target = outrec_.Text[0][ckindex];
                             outrec_.Text[0] = target.ToString();
