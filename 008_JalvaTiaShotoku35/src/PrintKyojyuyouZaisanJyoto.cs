@@ -66,41 +66,41 @@ namespace JalvaTia.Shotoku35
                         // any other length prints in neither.
                         if (outrec_.Jyoken.個別判定要素 == "1")
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 1);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 1);
                         }
                         else
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 2);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 2);
                         }
                         break;
                     case "KOC070_T_1_3_14": //令和
                         if (outrec_.Jyoken.個別判定要素 == "1")
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 1);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 1);
                         }
                         else
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 2);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 2);
                         }
                         break;
                     case "KOC070_T_2_2_17": //令和
                         if (outrec_.Jyoken.個別判定要素 == "1")
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 1);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 1);
                         }
                         else
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 2);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 2);
                         }
                         break;
                     case "KOC070_T_2_3_17": //令和
                         if (outrec_.Jyoken.個別判定要素 == "1")
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 1);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 1);
                         }
                         else
                         {
-                            outrec_.IsPrint = (outrec_.Text.Length == 2);
+                            outrec_.IsPrint = (outrec_.Text[0].Length == 2);
                         }
                         break;
                     case "KZKIHO_T_1_1_5": // 税理士署名押印欄
