@@ -78,7 +78,8 @@ namespace JalvaTia.Shotoku35
                                 // Sums every row past VIEWIDX 17, meaning all rows printed on the
                                 // continuation sheet, for the same column. A DBNull from an empty
                                 // range converts to 0.
-                                var sum = Convert.ToDecimal(dm_.T.Tables[tagName].Compute(string.Format("Sum({0})", fn.Column), "VIEWIDX > 17"));
+                                var computed = dm_.T.Tables[tagName].Compute(string.Format("Sum({0})", fn.Column), "VIEWIDX > 17");
+                                var sum = computed is DBNull ? 0m : Convert.ToDecimal(computed);
                                 outrec_.IsMinus = sum < 0;
                                 // The sign is carried by IsMinus and the text shows the absolute
                                 // value; with "#,###" a zero sum prints as an empty string.
@@ -166,7 +167,8 @@ namespace JalvaTia.Shotoku35
                         // to C4.
                         var elemName = string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) + 2);
                         var query = string.Format("(VIEWIDX > {0}) and (VIEWIDX <= {1})", max, max + _rowJiyo);
-                        var sum = Convert.ToDecimal(dm_.T.Tables[tagName].Compute(string.Format("Sum({0})", elemName), query));
+                        var computed = dm_.T.Tables[tagName].Compute(string.Format("Sum({0})", elemName), query);
+                        var sum = computed is DBNull ? 0m : Convert.ToDecimal(computed);
                         outrec_.IsMinus = sum < 0;
                         // Zero prints blank and negatives use IsMinus, as on the main sheet.
                         outrec_.Text[0] = string.Format("{0:#,###}", Math.Abs(sum));
