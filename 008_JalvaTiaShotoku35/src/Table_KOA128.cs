@@ -30,10 +30,9 @@ namespace JalvaTia.Shotoku35
 
                 switch(fNo) {
 
-                    // Matching uses the field number the box reports, so fields with another
-                    // table's prefix are stripped too.
-                    case "KOA028_T_1_6_2":
-                    case "KOA028_T_3_1_2":
+                    // Matching uses the field number the box reports.
+                    case "KOA128_T_1_6_2":
+                    case "KOA128_T_3_1_2":
                     case "KOA128_T_1_2_3":
                     case "KOA128_T_1_2_4":
                     case "KOA128_T_1_2_1":
