@@ -19,6 +19,7 @@ namespace JalvaTia.Shotoku35
         public static int KOA244_SIHON_KISYU_ROWCOUNT = 23;
         public static int KOA244_SIHON_KIMATU_ROWCOUNT = 24;
         private const int PointY = 3;
+        private bool prevNotMoved_ = false;
 
         private System.ComponentModel.IContainer components;
         private JalvaTia.Lambda.Controls.Row row1;
@@ -123,6 +124,10 @@ namespace JalvaTia.Shotoku35
                 {
                     this.MoveFieldNo(Table_KOA025.GetCell(row1, "KOA244_T_4_0_3", 14, PointY));
                 }
+                else
+                {
+                    prevNotMoved_ = true;
+                }
             }
             else
             {
@@ -205,7 +210,9 @@ namespace JalvaTia.Shotoku35
                                         PrevMoveFieldNo(left, 4);
                                         break;
                                 }
-                                e_.Handled = true;
+                                // When no earlier asset cell takes focus, the default movement applies.
+                                e_.Handled = !prevNotMoved_;
+                                prevNotMoved_ = false;
                             }
                         }
                         break;
