@@ -118,7 +118,7 @@ namespace JalvaTia.Shotoku35
 			             {
 			                 // Up from this column goes to the row above; the first row is left to
 			                 // the default handler.
-			                 MoveFieldNo("KOB240_D_1_C24",GetActiveRowIndex() - 1);
+			                 MoveFieldNo("KOB240_D_1_C30",GetActiveRowIndex() - 1);
 			                 e_.Handled = true;
 			             }
 			             else if (e_.KeyEventArgs.KeyCode ==  Keys.Right)
