@@ -42,9 +42,8 @@ namespace JalvaTia.Shotoku35
             {
                 DataRow drV = this.GetActiveRow();
                 // Only a changed code value clears the dependent field. Re-entering the same value
-                // keeps C102. The cast assumes C101 holds a string, so a DBNull value would make
-                // this cast throw.
-                if ((string)drV["C101"] != e.Value)
+                // keeps C102. A DBNull value in C101 is treated as null and compared as such.
+                if ((drV["C101"] as string) != e.Value)
                 {
                     // Save the current flag so the caller's setting is restored, not forced back
                     // to true.
