@@ -12,6 +12,9 @@ namespace JalvaTia.Shotoku35 {
     /// </summary>
     public partial class Table_TEZ310 : FormMDIBase {
 
+        // 明細の元の幅(DPI調整前)
+        private int meisaiBaseWidth = -1;
+
         #region コンストラクタ
 
         /// <summary>
@@ -52,8 +55,11 @@ namespace JalvaTia.Shotoku35 {
                 // it is 1, giving 10. At 192 DPI it is 3, giving 20. The int cast truncates toward
                 // zero. At exactly 96 DPI the width is left unchanged.
                 int GridAdjustment = (int)( 5 * ( dpiXSys / 96 * 4.0F - 5 ) + 5 );
-                // The width is added to the current width each time this method runs.
-                this.rowList1.meisai.Width += GridAdjustment;
+                // The width is added to the original width, so repeated runs give the same size.
+                if ( meisaiBaseWidth < 0 ) {
+                    meisaiBaseWidth = this.rowList1.meisai.Width;
+                }
+                this.rowList1.meisai.Width = meisaiBaseWidth + GridAdjustment;
             }
         }
 
