@@ -968,6 +968,10 @@ namespace JalvaTia.Lambda
                     messageManagerLambda.MessageShow("M00", new string[] { _dialog.Threadexception.Message, _dialog.Threadexception.StackTrace });
                     return (false);
                 }
+                else if (_dialog.DialogResult != DialogResult.OK)
+                {
+                    return (false);
+                }
                 else
                 {
                     messageManagerLambda.MessageShow(_dataManager.Product == ProductType.ptSozok ? "M181" : "M148");
@@ -1050,6 +1054,10 @@ namespace JalvaTia.Lambda
                 if (_dialog.Threadexception != null)
                 {
                     messageManagerLambda.MessageShow("M00", new string[] { _dialog.Threadexception.Message, _dialog.Threadexception.StackTrace });
+                    return (false);
+                }
+                else if (_dialog.DialogResult != DialogResult.OK)
+                {
                     return (false);
                 }
                 else
