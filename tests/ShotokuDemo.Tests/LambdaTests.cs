@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
@@ -139,6 +140,36 @@ namespace ShotokuDemo.Tests
 				Assert.Equal(123, columns["Name"].Width);
 				// "No" was moved behind "Name" (position 2 of 3, "Memo" hidden)
 				Assert.True(columns["No"].Header.VisiblePosition > columns["Name"].Header.VisiblePosition);
+			}
+		}
+
+		/// <summary>
+		/// A detail grid showing its third page (1000 rows a page) gets a shorter set of 1999 rows:
+		/// the view goes back to the first page instead of failing.
+		/// </summary>
+		[Fact]
+		public void Rows_ShorterSetOnLaterPageGoesBackToFirstPage()
+		{
+			DataTable table = new DataTable("KOB200");
+			table.Columns.Add("C1", typeof(string));
+			for (int i = 0; i < 2500; i++)
+			{
+				table.Rows.Add(i.ToString());
+			}
+			using (JalvaTia.Lambda.Controls.Rows rows = new JalvaTia.Lambda.Controls.Rows())
+			{
+				rows.UnitHeight = 1;
+				rows.UnitWidth = 10;
+				DataRow[] all = table.Select();
+				rows.DataRows = all;
+				rows.CurrentPage = 2;
+				rows.DataRows = all;
+				Assert.Equal("2000", rows.DataRows[0]["C1"]);
+
+				rows.DataRows = all.Take(1999).ToArray();
+				Assert.Equal(0, rows.CurrentPage);
+				Assert.Equal(1000, rows.DataRows.Length);
+				Assert.Equal("0", rows.DataRows[0]["C1"]);
 			}
 		}
 
