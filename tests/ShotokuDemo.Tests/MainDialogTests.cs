@@ -128,6 +128,18 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// バージョン情報：製品名の下に製品のバージョンが出る
+		/// </summary>
+		[Fact]
+		public async Task VersionInfoShowsTheProductVersion()
+		{
+			string[] lines = await Run("versionname", NewHome());
+
+			Assert.Contains("product 魔法陣 所得税 体験版 1.0", lines);
+			Assert.Contains("closed", lines);
+		}
+
+		/// <summary>
 		/// 目次：メニューバーは画面の幅に収まり（ヘルプ(H)に届く）、ヘルプファイルをシェル（ここでは PATH の先頭に置いた
 		/// xdg-open の代わり）に渡す
 		/// </summary>
@@ -168,6 +180,7 @@ namespace ShotokuDemo.Tests
 				case "master": Master(form, steps); break;
 				case "menuedit": MenuEdit(form, steps); break;
 				case "version": Version(form, steps); break;
+				case "versionname": VersionName(form, steps); break;
 				case "help": Help(form, steps); break;
 			}
 			steps.Add((() => Application.OpenForms.Count == 1, () => Tool(form, "終了")));
@@ -410,6 +423,21 @@ namespace ShotokuDemo.Tests
 				{
 					Console.WriteLine("version " + item.Text + " " + item.SubItems[1].Text);
 				}
+				f.Close();
+			}));
+		}
+
+		/// <summary>
+		/// バージョン情報：製品名のラベルを書き出して閉じる
+		/// </summary>
+		private static void VersionName(FormMain form, List<(Func<bool>, Action)> steps)
+		{
+			steps.Add((() => true, () => Tool(form, "バージョン情報")));
+			// 製品名のラベルは表示の後（Shown）で埋まる
+			steps.Add((() => Open<FormVersionInfo>() != null && Find<Infragistics.Win.Misc.UltraLabel>(Open<FormVersionInfo>(), "ultraLabelProductName").Text.StartsWith("魔法陣 所得税"), () =>
+			{
+				FormVersionInfo f = Open<FormVersionInfo>();
+				Console.WriteLine("product " + Find<Infragistics.Win.Misc.UltraLabel>(f, "ultraLabelProductName").Text.Replace(Environment.NewLine, " "));
 				f.Close();
 			}));
 		}
