@@ -541,15 +541,17 @@ namespace JalvaTia.Lambda
                         Utility.ConvertGYYToInt(strY.Substring(0, 3), out val);
                         sY.Insert(0, val);
 
-                        // Only strX is checked for the range mark; strY is assumed to have the
-                        // same layout, and any index error falls back to plain string order.
+                        // Each text is checked for the range mark on its own; any index error
+                        // falls back to plain string order.
                         if (strX.Contains("～"))
                         {
                             // The second date of a range starts at character 12 of the text.
                             sX.Remove(12, 3);
                             Utility.ConvertGYYToInt(strX.Substring(12, 3), out val);
                             sX.Insert(12, val);
-
+                        }
+                        if (strY.Contains("～"))
+                        {
                             sY.Remove(12, 3);
                             Utility.ConvertGYYToInt(strY.Substring(12, 3), out val);
                             sY.Insert(12, val);
