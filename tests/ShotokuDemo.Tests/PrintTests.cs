@@ -270,6 +270,28 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 白紙印刷の部数：提出用と控用に印を付けても、提出用だけの基本情報は1頁だけで、控用の白紙の頁はない
+		/// </summary>
+		[Fact]
+		public void CopyTypeTheFormDoesNotTakePrintsNoBlankSheet()
+		{
+			DrawClass draw = (DrawClass)Load("KKIHON", Sample()).DrawClasses[0];
+			Assert.Equal((int)Targets.提出, draw.Target.Target);
+			PreviewPrintController preview = new PreviewPrintController();
+			using (HandDocument document = new HandDocument())
+			{
+				PrinterManager printer = new PrinterManager(PrintMode.白紙);
+				document.PrinterSettings = printer.PrinterSettings;
+				document.PrintableRect = printer.PrintableRect;
+				document.PrintController = preview;
+				draw.TargetFlags = (int)(Targets.提出 | Targets.控);
+				document.DrawClassList.Add(draw);
+				document.Print();
+			}
+			Assert.Equal(draw.MaxPageNo, preview.GetPreviewPageInfo().Length);
+		}
+
+		/// <summary>
 		/// 印刷プレビューの「印刷」：数頁ある申告書第一表のプレビューから、個別印刷の画面で「現在のページ」を印刷すると、
 		/// プログラムのメッセージなしに PDF プリンタへその1頁だけが（提出用と控用の2枚）書かれ、印刷中の画面は閉じる
 		/// </summary>
