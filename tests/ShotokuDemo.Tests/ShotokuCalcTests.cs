@@ -39,6 +39,22 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(1322800m, CalcCommon.CalcKyuyoShotokuHyo(2004000m));
 		}
 
+		[Fact]
+		public void ElderlyDependantKeepsTheElderlyDeduction()
+		{
+			// A parent born 昭和20 (on or before the 昭和29 cut-off) living together is 老親等: 580,000, not 一般 380,000.
+			DataManager d = new DataManager();
+			d["KKIHON_T_2_1_3"].S = "見本　花子";
+			d["KKIHON_T_2_3_3"].S = "昭和";
+			d["KKIHON_T_2_4_3"].S = "20";
+			d["KKIHON_T_2_5_3"].S = "4";
+			d["KKIHON_T_2_6_3"].S = "1";
+			d["KKIHON_T_2_7_3"].S = "同居";
+			new CalculateKKIHON().Calculate(d, EventArgs.Empty);
+			Assert.Equal("老親等", d["KKIHON_T_2_8_3"].S);
+			Assert.Equal(580000m, d["KKIHON_T_2_10_3"].C);
+		}
+
 		private static DataManager RealEstate(decimal rent_, decimal expenses_, string flag_)
 		{
 			DataManager d = new DataManager();
