@@ -55,6 +55,20 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(580000m, d["KKIHON_T_2_10_3"].C);
 		}
 
+		[Fact]
+		public void DeductionTotalTypedFromTheWithholdingSlipIsKept()
+		{
+			// With the direct-entry flag the total of deductions is typed in (源泉徴収票の合計金額) and must survive the calculation.
+			DataManager d = new DataManager();
+			// The deduction detail tables come from the program's schema, as FormMain loads it.
+			d.T.ReadXmlSchema(typeof(CalculateKOA024).Assembly.GetManifestResourceStream("JalvaTia.Shotoku35.Shotoku2023.xsd"));
+			d["KOA012_T_1_1_14"].I = 1;
+			d["KOA012_T_1_1_13"].C = 1500000m;
+			new CalculateKOA024().Calculate(d, EventArgs.Empty);
+			Assert.Equal(1500000m, d["KOA012_T_1_1_13"].C);
+			Assert.Equal(1500000m, d["KOA024_T_10_1_16"].C);
+		}
+
 		private static DataManager RealEstate(decimal rent_, decimal expenses_, string flag_)
 		{
 			DataManager d = new DataManager();
