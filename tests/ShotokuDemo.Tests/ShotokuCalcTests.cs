@@ -69,6 +69,23 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(1500000m, d["KOA024_T_10_1_16"].C);
 		}
 
+		[Fact]
+		public void PayableTaxAbove500IsReducedByTheShareOver500()
+		{
+			// CalculateKOC130 is internal: it is reached as CalculateMain reaches it, as an ICalculate.
+			ICalculate koc130 = (ICalculate)Activator.CreateInstance(
+				typeof(CalculateKOA221).Assembly.GetType("JalvaTia.Shotoku35.CalculateKOC130", true), true);
+			DataManager d = new DataManager();
+			d["KOC070_T_1_1_6"].C = 300000m;
+			d["KOC070_T_1_3_4"].C = 1000m;
+			d["KOC130_T_1_2_2"].C = 200000m;
+			d["KOC130_T_1_2_4"].C = 500000m;
+			koc130.Calculate(d, EventArgs.Empty);
+			// 200,000 / 200,000 * (1,000 - 500) / 1,000 = 0.5 of 200,000 comes off: 100,000 is payable.
+			Assert.Equal(200000m, d["KOC130_T_1_1_1"].C);
+			Assert.Equal(100000m, d["KOC130_T_1_2_8"].C);
+		}
+
 		private static DataManager RealEstate(decimal rent_, decimal expenses_, string flag_)
 		{
 			DataManager d = new DataManager();
