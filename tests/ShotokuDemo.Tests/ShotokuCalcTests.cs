@@ -86,6 +86,19 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(100000m, d["KOC130_T_1_2_8"].C);
 		}
 
+		[Fact]
+		public void PayerTypedUnderOtherIsKeptAndJoinedToTheName()
+		{
+			// Payer type その他 opens field 13 for the user's own suffix; a recalculation must not erase it.
+			DataManager d = new DataManager();
+			d["KOC113_T_1_1_1"].S = "見本";
+			d["KOC113_T_1_12_1"].S = "その他";
+			d["KOC113_T_1_13_1"].S = "信用金庫";
+			new CalculateKOC113().Calculate(d, EventArgs.Empty);
+			Assert.Equal("信用金庫", d["KOC113_T_1_13_1"].S);
+			Assert.Equal("見本信用金庫", d["KOC113_T_1_17_1"].S);
+		}
+
 		private static DataManager RealEstate(decimal rent_, decimal expenses_, string flag_)
 		{
 			DataManager d = new DataManager();
