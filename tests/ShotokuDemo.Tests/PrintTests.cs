@@ -223,6 +223,17 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 居住用財産の譲渡損失の計算明細書：二桁の令和の年（10）はその年の欄に描く
+		/// </summary>
+		[Fact]
+		public void ResidentialPropertyLossDrawsATwoDigitEraYear()
+		{
+			DataManager dm = Sample();
+			dm["KOC070_T_1_2_14"].S = "10";
+			Assert.Equal("10", Draw((DrawClass)Load("KOC160", dm).DrawClasses[0])["KOC070_T_1_2_14"]);
+		}
+
+		/// <summary>
 		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
 		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
 		/// </summary>
