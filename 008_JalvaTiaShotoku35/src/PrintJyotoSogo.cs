@@ -112,7 +112,7 @@ namespace JalvaTia.Shotoku35
                 // 数値型の判定
                 if (col.DataType.Equals(typeof(short)) || col.DataType.Equals(typeof(int)) || col.DataType.Equals(typeof(long)))
                 {
-                    if (!row_[col.ColumnName].Equals(0)) return true;
+                    if (!row_[col.ColumnName].Equals(Convert.ChangeType(0, col.DataType))) return true;
                 }
                 // 10進型の判定
                 else if (col.DataType.Equals(typeof(decimal)))
@@ -146,7 +146,7 @@ namespace JalvaTia.Shotoku35
                     // 数値型の判定
                     if (col.DataType.Equals(typeof(short)) || col.DataType.Equals(typeof(int)) || col.DataType.Equals(typeof(long)))
                     {
-                        if (!rowwork[col.ColumnName].Equals(0)) return true;
+                        if (!rowwork[col.ColumnName].Equals(Convert.ChangeType(0, col.DataType))) return true;
                     }
                     // 10進型の判定
                     else if (col.DataType.Equals(typeof(decimal)))
