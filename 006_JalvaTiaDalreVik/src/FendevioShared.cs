@@ -3989,7 +3989,7 @@ namespace JalvaTia.DalreVik
                         //int型
                         if (dc.DataType.Equals(typeof(System.Int16)) || dc.DataType.Equals(typeof(System.Int32)) || dc.DataType.Equals(typeof(System.Int64)))
                         {
-                            if (tableRows[i - 1][dc.ColumnName].Equals(0))
+                            if (tableRows[i - 1][dc.ColumnName].Equals(Convert.ChangeType(0, dc.DataType)))
                             {
                                 Empty = false;
                             }
