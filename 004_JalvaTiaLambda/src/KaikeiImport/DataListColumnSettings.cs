@@ -555,6 +555,9 @@ namespace JalvaTia.Lambda.KaikeiImport
                             sb_s1.Remove(12, 3);
                             Utility.ConvertGYYToInt(s1.Substring(12, 3), out year);
                             sb_s1.Insert(12, year);
+                        }
+                        if (s2.Contains("～"))
+                        {
                             sb_s2.Remove(12, 3);
                             Utility.ConvertGYYToInt(s2.Substring(12, 3), out year);
                             sb_s2.Insert(12, year);
