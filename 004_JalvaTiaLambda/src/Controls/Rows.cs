@@ -1085,7 +1085,11 @@ namespace JalvaTia.Lambda.Controls
 							rectF.Y += 2;
 
 							// 2007/07/13現在、コントロール比では４ピクセル以上の高さを合わせる必要があることが、1024*768のみ位置合わせ条件(3ピクセル)にて確認した範囲内での記述（次行）
-							int heightPx = Graphics.FromHwnd(Handle).DpiX != 96 ? 4 : 2;
+							int heightPx;
+							using (Graphics screenGraphics = Graphics.FromHwnd(Handle))
+							{
+								heightPx = screenGraphics.DpiX != 96 ? 4 : 2;
+							}
 
 							
 							for (int i = 0; i < arrStrVal.Count; i++ )
