@@ -633,6 +633,7 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    Array.Resize<Dictionary<string, string>>(ref result, result.Length - 1);
                 }
             }
             return result;

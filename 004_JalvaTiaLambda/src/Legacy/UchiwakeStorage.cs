@@ -511,8 +511,8 @@ namespace JalvaTia.Lambda.Legacy
                 throw new LambdaException(e.Message, e);
             }
 
-            // The array is sized to every matching folder. Folders whose BDT cannot be opened
-            // leave trailing null slots, because i only advances on success.
+            // The array is sized to every matching folder. A folder whose BDT cannot be opened
+            // or read drops one slot from the end, because i only advances on success.
             var metas = new Dictionary<string, string>[dirs.Length];
             foreach (string dir in dirs)
             {
@@ -522,6 +522,7 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    Array.Resize(ref metas, metas.Length - 1);
                     continue;
                 }
 
@@ -559,8 +560,9 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (Exception)
                 {
-                    // Other errors also leave i unchanged, so the partial entry is overwritten by
-                    // the next folder or remains in the result.
+                    // Other errors also drop one slot, and the partial entry is overwritten by the
+                    // next folder or dropped with that slot.
+                    Array.Resize(ref metas, metas.Length - 1);
                     continue;
                 }
                 finally
