@@ -257,8 +257,8 @@ namespace JalvaTia.Shotoku35
                         break;
                 }//outrec_.FieldName
                 // On an overflowing return, the last visible row of the main form (recno RowJiyou
-                // - 1) is replaced by a total of every row with VIEWIDX above RowJiyou - 1. This
-                // assumes VIEWIDX counts from zero, in the same order as the row index.
+                // - 1) is replaced by a total of every row with VIEWIDX above RowJiyou - 1. VIEWIDX
+                // counts from one, so that row (VIEWIDX RowJiyou) and every row after it are summed.
                 if ((outrec_.FieldName._データ種類 == DataKind.データベース) && (IsJiyou) && (recno_ == (RowJiyou - 1)))
                 {
                     switch (outrec_.FieldName.Column)

@@ -613,7 +613,7 @@ namespace JalvaTia.Shotoku35
             try
             {
                 // The prefix of the form name before the first underscore is the key for the row
-                // helpers. For example, "Table_KKIHON" gives "Table".
+                // helpers. FormMain names the open form "ID_KUBUN", so "KKIHON_KIHON" gives "KKIHON".
                 string myself = this.Name.Split('_')[0];
                 string fldNo = GetActiveFldNo();
 

@@ -149,8 +149,8 @@ namespace JalvaTia.Shotoku35
         {
             try
             {
-                // The form-name prefix before the first underscore, e.g. "Table_KOA111" gives
-                // "Table".
+                // The form-name prefix before the first underscore, e.g. "KOA111_KESSAN" (the name
+                // FormMain gives the open form) gives "KOA111".
                 string name = this.Name.Split(new char[] { '_' })[0];
                 string fldNo = this.GetActiveFldNo();
 

@@ -204,8 +204,8 @@ namespace JalvaTia.Shotoku35 {
             try {
                 RowEditState state = new RowEditState();
 
-                // Name is "Table_KOA131", so this yields "Table"; renaming the form changes the
-                // key passed to ShotokuUtility.
+                // FormMain names the open form "ID_KUBUN", so this yields the form ID "KOA131",
+                // the key passed to ShotokuUtility.
                 String tableName = Name.Split('_')[0];
                 String[] strs = GetActiveFldNo().Split('_');
                 // Header and footer field numbers have five parts ("KOA131_T_2_1_2"); detail cells
