@@ -30,7 +30,7 @@ namespace JalvaTia.MyNumberAPI
 
 		private bool IsPageLoginErr;
 
-		private string camelResponse = string.Empty;
+		private string response = string.Empty;
 
 		private bool IsErr = true;
 
@@ -128,9 +128,9 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY:
-				// Gets the response from the PAGE_VERIFY_START request, so camelResponse must be
+				// Gets the response from the PAGE_VERIFY_START request, so response must be
 				// set before switching to this page.
-				this.camelUserControlVerify = new UserControlVerify(base.messageManager, this.linkD, this.camelResponse);
+				this.camelUserControlVerify = new UserControlVerify(base.messageManager, this.linkD, this.response);
 				this.camelUserControlVerify.Parent = this.panel1;
 				this.camelUserControlVerify.Dock = DockStyle.Fill;
 				this.camelUserControlVerify.Show();
@@ -143,14 +143,14 @@ namespace JalvaTia.MyNumberAPI
 			// closes with OK, "error" closes with Cancel, and any other response restarts two-step
 			// authentication.
 			case CLOUD_PAGE.PAGE_SEND_CHECK:
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
-				if (this.camelResponse == "OK")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
+				if (this.response == "OK")
 				{
 					base.DialogResult = DialogResult.OK;
 					this.IsErr = false;
 					base.Close();
 				}
-				else if (this.camelResponse == "error")
+				else if (this.response == "error")
 				{
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
@@ -238,13 +238,13 @@ namespace JalvaTia.MyNumberAPI
 				this.UploadValues_PageLogin();
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY_START:
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY_START, "", false);
-				if (this.camelResponse == "error")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY_START, "", false);
+				if (this.response == "error")
 				{
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
 				}
-				else if (this.camelResponse == "LOGIN")
+				else if (this.response == "LOGIN")
 				{
 					// Marks the failure as a login failure, so the retry button repeats the login
 					// instead of restarting two-step authentication.
@@ -252,7 +252,7 @@ namespace JalvaTia.MyNumberAPI
 					this.SetPage(CLOUD_PAGE.PAGE_ERROR);
 					break;
 				}
-				if (this.IsEnableElmentCheck(this.camelResponse))
+				if (this.IsEnableElmentCheck(this.response))
 				{
 					this.SetPage(CLOUD_PAGE.PAGE_VERIFY);
 				}
@@ -264,17 +264,17 @@ namespace JalvaTia.MyNumberAPI
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY:
 				this.linkD.VerifyKey = this.camelUserControlVerify.Getkey;
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, "", false);
-				if (this.camelResponse == "OK")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, "", false);
+				if (this.response == "OK")
 				{
 					this.SetPage(CLOUD_PAGE.PAGE_SEND_CHECK);
 				}
-				else if (this.camelResponse == "error")
+				else if (this.response == "error")
 				{
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
 				}
-				else if (this.camelResponse == "LOGIN")
+				else if (this.response == "LOGIN")
 				{
 					this.IsLoginErr = true;
 					this.SetPage(CLOUD_PAGE.PAGE_ERROR);
@@ -285,8 +285,8 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_SEND_CHECK:
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
-				if (this.camelResponse != "OK")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
+				if (this.response != "OK")
 				{
 					this.SetPage(CLOUD_PAGE.PAGE_VERIFY_START);
 				}
@@ -321,8 +321,8 @@ namespace JalvaTia.MyNumberAPI
 
 		private void UploadValues_PageLogin()
 		{
-			this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_LOGIN, "", false);
-			if (this.camelResponse == "NG")
+			this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_LOGIN, "", false);
+			if (this.response == "NG")
 			{
 				this.IsPageLoginErr = true;
 				// The dialog stays open after "NG", so the user can correct the ID or password and
@@ -337,7 +337,7 @@ namespace JalvaTia.MyNumberAPI
 					this.myNumberL.onEvent_PasswordLog(false);
 				}
 			}
-			else if (this.camelResponse == "error")
+			else if (this.response == "error")
 			{
 				this.IsPageLoginErr = true;
 				if (this.myNumberL.onEvent_PasswordLog != null)
@@ -351,7 +351,7 @@ namespace JalvaTia.MyNumberAPI
 			{
 				// Any response other than "NG" or "error" is taken as the customer ID.
 				this.IsPageLoginErr = false;
-				this.linkD.CustomerID = this.camelResponse;
+				this.linkD.CustomerID = this.response;
 				if (this.myNumberL.onEvent_PasswordLog != null)
 				{
 					this.myNumberL.onEvent_PasswordLog(true);
