@@ -20,7 +20,7 @@ namespace JalvaTia.MyNumberAPI
 
 		private CLOUD_PAGE _page;
 
-		private UserControlLogin camelUserControlLogin;
+		private UserControlLogin userControlLogin;
 
 		private UserControlVerify camelUserControlVerify;
 
@@ -79,10 +79,10 @@ namespace JalvaTia.MyNumberAPI
 			this.buttonPasswordForget.Visible = false;
 			// Only one page control lives in panel1 at a time, so the previous one is disposed
 			// before the next is built.
-			if (this.camelUserControlLogin != null)
+			if (this.userControlLogin != null)
 			{
-				this.camelUserControlLogin.Dispose();
-				this.camelUserControlLogin = null;
+				this.userControlLogin.Dispose();
+				this.userControlLogin = null;
 			}
 			if (this.camelUserControlMessageForm != null)
 			{
@@ -97,10 +97,10 @@ namespace JalvaTia.MyNumberAPI
 			switch (page_)
 			{
 			case CLOUD_PAGE.PAGE_LOGIN:
-				this.camelUserControlLogin = new UserControlLogin(this.myNumberL, this.linkD, base.messageManager);
-				this.camelUserControlLogin.Parent = this.panel1;
-				this.camelUserControlLogin.Dock = DockStyle.Fill;
-				this.camelUserControlLogin.Show();
+				this.userControlLogin = new UserControlLogin(this.myNumberL, this.linkD, base.messageManager);
+				this.userControlLogin.Parent = this.panel1;
+				this.userControlLogin.Dock = DockStyle.Fill;
+				this.userControlLogin.Show();
 				this.buttonOK.Text = "&OK";
 				this.buttonCancel.Text = "キャンセル";
 				this.buttonPasswordForget.Visible = this.linkD.IsMenuSignIn;
@@ -111,8 +111,8 @@ namespace JalvaTia.MyNumberAPI
 				{
 					base.Size = new Size((int)(650f * base.BaseDPISize), 458);
 				}
-				this.camelUserControlLogin.Focus();
-				this.camelUserControlLogin.UserControlLogin_FocusSetting();
+				this.userControlLogin.Focus();
+				this.userControlLogin.UserControlLogin_FocusSetting();
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY_START:
 				this.camelUserControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine + "防止するために、ユーザーIDとパスワードに加えて、こちらから送信するメールに記載されたパスワード" + Environment.NewLine + "(認証キー)の入力が必要です。" + Environment.NewLine + Environment.NewLine + "「開始」ボタンを押すと、ご登録のメールアドレスに認証用メールが送信されます。");
@@ -225,12 +225,12 @@ namespace JalvaTia.MyNumberAPI
 			switch (this._page)
 			{
 			case CLOUD_PAGE.PAGE_LOGIN:
-				if (!this.camelUserControlLogin.textBoxInputCheck())
+				if (!this.userControlLogin.textBoxInputCheck())
 				{
 					break;
 				}
-				this.linkD.UserID = this.camelUserControlLogin.GetID.Trim();
-				this.linkD.Password = this.camelUserControlLogin.GetPassword;
+				this.linkD.UserID = this.userControlLogin.GetID.Trim();
+				this.linkD.Password = this.userControlLogin.GetPassword;
 				MahoujinCloudConfigManager.GetInstance().Load(false);
 				// A new web client is created on every attempt, because a "NG" login disposes the
 				// old one.
