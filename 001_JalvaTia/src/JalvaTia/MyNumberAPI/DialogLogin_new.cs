@@ -22,7 +22,7 @@ namespace JalvaTia.MyNumberAPI
 
 		private UserControlLogin userControlLogin;
 
-		private UserControlVerify camelUserControlVerify;
+		private UserControlVerify userControlVerify;
 
 		private UserControlError camelUserControlMessageForm;
 
@@ -89,10 +89,10 @@ namespace JalvaTia.MyNumberAPI
 				this.camelUserControlMessageForm.Dispose();
 				this.camelUserControlMessageForm = null;
 			}
-			if (this.camelUserControlVerify != null)
+			if (this.userControlVerify != null)
 			{
-				this.camelUserControlVerify.Dispose();
-				this.camelUserControlVerify = null;
+				this.userControlVerify.Dispose();
+				this.userControlVerify = null;
 			}
 			switch (page_)
 			{
@@ -130,14 +130,14 @@ namespace JalvaTia.MyNumberAPI
 			case CLOUD_PAGE.PAGE_VERIFY:
 				// Gets the response from the PAGE_VERIFY_START request, so response must be
 				// set before switching to this page.
-				this.camelUserControlVerify = new UserControlVerify(base.messageManager, this.linkD, this.response);
-				this.camelUserControlVerify.Parent = this.panel1;
-				this.camelUserControlVerify.Dock = DockStyle.Fill;
-				this.camelUserControlVerify.Show();
+				this.userControlVerify = new UserControlVerify(base.messageManager, this.linkD, this.response);
+				this.userControlVerify.Parent = this.panel1;
+				this.userControlVerify.Dock = DockStyle.Fill;
+				this.userControlVerify.Show();
 				this.buttonOK.Text = "&OK";
 				this.buttonCancel.Text = "キャンセル";
 				this.Text = (this.titleLabel.Text = "二段階認証");
-				this.camelUserControlVerify.Focus();
+				this.userControlVerify.Focus();
 				break;
 			// This page has no view of its own; the request runs as soon as the page is set. "OK"
 			// closes with OK, "error" closes with Cancel, and any other response restarts two-step
@@ -263,7 +263,7 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY:
-				this.linkD.VerifyKey = this.camelUserControlVerify.Getkey;
+				this.linkD.VerifyKey = this.userControlVerify.Getkey;
 				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, "", false);
 				if (this.response == "OK")
 				{
