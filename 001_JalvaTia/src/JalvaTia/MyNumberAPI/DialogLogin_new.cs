@@ -24,7 +24,7 @@ namespace JalvaTia.MyNumberAPI
 
 		private UserControlVerify userControlVerify;
 
-		private UserControlError camelUserControlMessageForm;
+		private UserControlError userControlMessageForm;
 
 		private bool IsLoginErr;
 
@@ -84,10 +84,10 @@ namespace JalvaTia.MyNumberAPI
 				this.userControlLogin.Dispose();
 				this.userControlLogin = null;
 			}
-			if (this.camelUserControlMessageForm != null)
+			if (this.userControlMessageForm != null)
 			{
-				this.camelUserControlMessageForm.Dispose();
-				this.camelUserControlMessageForm = null;
+				this.userControlMessageForm.Dispose();
+				this.userControlMessageForm = null;
 			}
 			if (this.userControlVerify != null)
 			{
@@ -115,10 +115,10 @@ namespace JalvaTia.MyNumberAPI
 				this.userControlLogin.UserControlLogin_FocusSetting();
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY_START:
-				this.camelUserControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine + "防止するために、ユーザーIDとパスワードに加えて、こちらから送信するメールに記載されたパスワード" + Environment.NewLine + "(認証キー)の入力が必要です。" + Environment.NewLine + Environment.NewLine + "「開始」ボタンを押すと、ご登録のメールアドレスに認証用メールが送信されます。");
-				this.camelUserControlMessageForm.Parent = this.panel1;
-				this.camelUserControlMessageForm.Dock = DockStyle.Fill;
-				this.camelUserControlMessageForm.Show();
+				this.userControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine + "防止するために、ユーザーIDとパスワードに加えて、こちらから送信するメールに記載されたパスワード" + Environment.NewLine + "(認証キー)の入力が必要です。" + Environment.NewLine + Environment.NewLine + "「開始」ボタンを押すと、ご登録のメールアドレスに認証用メールが送信されます。");
+				this.userControlMessageForm.Parent = this.panel1;
+				this.userControlMessageForm.Dock = DockStyle.Fill;
+				this.userControlMessageForm.Show();
 				this.buttonOK.Text = "開始";
 				this.buttonCancel.Text = "キャンセル";
 				this.Text = (this.titleLabel.Text = "二段階認証");
@@ -161,10 +161,10 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_ERROR:
-				this.camelUserControlMessageForm = new UserControlError("認証に失敗しました。" + Environment.NewLine + "もう一度、認証をやり直してください。");
-				this.camelUserControlMessageForm.Parent = this.panel1;
-				this.camelUserControlMessageForm.Dock = DockStyle.Fill;
-				this.camelUserControlMessageForm.Show();
+				this.userControlMessageForm = new UserControlError("認証に失敗しました。" + Environment.NewLine + "もう一度、認証をやり直してください。");
+				this.userControlMessageForm.Parent = this.panel1;
+				this.userControlMessageForm.Dock = DockStyle.Fill;
+				this.userControlMessageForm.Show();
 				this.buttonOK.Text = "再認証";
 				this.buttonCancel.Text = "閉じる";
 				this.Text = (this.titleLabel.Text = "二段階認証");
