@@ -31,25 +31,25 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         private const long FREE_SPACE_MIN = 1024 * 1024;
 
-        private FendevioMyNumberLog camelMyNumberLog;
+        private FendevioMyNumberLog myNumberLog;
         private string camelMyNumberConfigFilePath = string.Empty;
         private bool camelStopped = false;
 
         public FendevioLogControl(bool UserControl_, int ZeihoType_, string Ban_)
         {
-            camelMyNumberLog = new FendevioMyNumberLog(UserControl_, ZeihoType_, Ban_);
+            myNumberLog = new FendevioMyNumberLog(UserControl_, ZeihoType_, Ban_);
         }
 
         public bool IsLogWrite
         {
-            get { return camelMyNumberLog.IsLogWrite; }
-            set { camelMyNumberLog.IsLogWrite = value; }
+            get { return myNumberLog.IsLogWrite; }
+            set { myNumberLog.IsLogWrite = value; }
         }
 
         public bool IsDebug
         {
-            get { return camelMyNumberLog.IsDebug; }
-            set { camelMyNumberLog.IsDebug = value; }
+            get { return myNumberLog.IsDebug; }
+            set { myNumberLog.IsDebug = value; }
         }
 
         /// <summary>
@@ -65,8 +65,8 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public string IsMyNumberFolderPath
         {
-            get { return camelMyNumberLog.IsMyNumberFolderPath; }
-            set { camelMyNumberLog.IsMyNumberFolderPath = value; }
+            get { return myNumberLog.IsMyNumberFolderPath; }
+            set { myNumberLog.IsMyNumberFolderPath = value; }
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace JalvaTia.FendevioLog
         {
             try
             {
-                camelMyNumberLog.SetUserMyNumberFolderPath(IsFirst_);
+                myNumberLog.SetUserMyNumberFolderPath(IsFirst_);
             }
             catch (LambdaException ex)
             {
@@ -103,10 +103,10 @@ namespace JalvaTia.FendevioLog
 
             try
             {
-                DriveInfo drive_ = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(camelMyNumberLog.IsMyNumberUserFolderPath)));
+                DriveInfo drive_ = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(myNumberLog.IsMyNumberUserFolderPath)));
                 if (drive_.IsReady && drive_.AvailableFreeSpace < FREE_SPACE_MIN)
                 {
-                    Stop(new string[] { camelMyNumberLog.IsMyNumberFolderPath, drive_.AvailableFreeSpace.ToString("#,0") }, 1);
+                    Stop(new string[] { myNumberLog.IsMyNumberFolderPath, drive_.AvailableFreeSpace.ToString("#,0") }, 1);
                     return;
                 }
             }
@@ -123,7 +123,7 @@ namespace JalvaTia.FendevioLog
 
             try
             {
-                camelMyNumberLog.WriteMyNumberLog(new List<CsvLogMyNumberObjctClass>() { item_ });
+                myNumberLog.WriteMyNumberLog(new List<CsvLogMyNumberObjctClass>() { item_ });
             }
             catch (LambdaException ex)
             {
@@ -159,7 +159,7 @@ namespace JalvaTia.FendevioLog
         {
             try
             {
-                camelMyNumberLog.SetUserMyNumberFolderPath(false);
+                myNumberLog.SetUserMyNumberFolderPath(false);
                 return true;
             }
             catch
