@@ -32,7 +32,7 @@ namespace JalvaTia.FendevioLog
         private const long FREE_SPACE_MIN = 1024 * 1024;
 
         private FendevioMyNumberLog myNumberLog;
-        private string camelMyNumberConfigFilePath = string.Empty;
+        private string myNumberConfigFilePath = string.Empty;
         private bool camelStopped = false;
 
         public FendevioLogControl(bool UserControl_, int ZeihoType_, string Ban_)
@@ -57,7 +57,7 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public string SetMyNumberConfigFilePath
         {
-            set { camelMyNumberConfigFilePath = value; }
+            set { myNumberConfigFilePath = value; }
         }
 
         /// <summary>
