@@ -33,7 +33,7 @@ namespace JalvaTia.FendevioLog
 
         private FendevioMyNumberLog myNumberLog;
         private string myNumberConfigFilePath = string.Empty;
-        private bool camelStopped = false;
+        private bool stopped = false;
 
         public FendevioLogControl(bool UserControl_, int ZeihoType_, string Ban_)
         {
@@ -92,11 +92,11 @@ namespace JalvaTia.FendevioLog
             if (!IsLogWrite)
             {
                 // 呼び出し元が止めた場合はそのまま。アクセスエラーで止めた場合は再開できるか確かめる
-                if (!camelStopped || !CanResume())
+                if (!stopped || !CanResume())
                 {
                     return;
                 }
-                camelStopped = false;
+                stopped = false;
                 IsLogWrite = true;
                 Notify(null, 0);
             }
@@ -171,7 +171,7 @@ namespace JalvaTia.FendevioLog
         private void Stop(string[] Message_, int ErrorType_)
         {
             IsLogWrite = false;
-            camelStopped = true;
+            stopped = true;
             Notify(Message_, ErrorType_);
         }
 
