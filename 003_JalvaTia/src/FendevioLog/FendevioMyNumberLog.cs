@@ -11,7 +11,7 @@ namespace JalvaTia.FendevioLog
 {
     public class FendevioMyNumberLog
     {
-        bool camelUserControl;
+        bool userControl;
         int camelZeihoType;
         string camelMyNumberFolderPath = string.Empty;
         string camelMyNumberUserFolderPath = string.Empty;
@@ -31,7 +31,7 @@ namespace JalvaTia.FendevioLog
         public FendevioMyNumberLog() { }
         public FendevioMyNumberLog(bool UserControl_, int ZeihoType_, string Ban_)
         {
-            this.camelUserControl = UserControl_;
+            this.userControl = UserControl_;
             this.camelPCName = Environment.MachineName;
             this.camelPCUserName = Environment.UserName;
             this.camelZeihoType = ZeihoType_;
@@ -769,7 +769,7 @@ namespace JalvaTia.FendevioLog
         private string MyNumberStringFormat(CsvLogMyNumberObjctClass InDataClass_)
         {
             string InMessage_ = string.Empty;
-            if (camelUserControl)
+            if (userControl)
             {
                 //個人指定パス設定時
                 InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
