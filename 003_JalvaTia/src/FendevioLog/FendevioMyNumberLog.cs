@@ -12,7 +12,7 @@ namespace JalvaTia.FendevioLog
     public class FendevioMyNumberLog
     {
         bool userControl;
-        int camelZeihoType;
+        int zeihoType;
         string camelMyNumberFolderPath = string.Empty;
         string camelMyNumberUserFolderPath = string.Empty;
         string camelMyNumberLogFilePath = string.Empty;
@@ -34,7 +34,7 @@ namespace JalvaTia.FendevioLog
             this.userControl = UserControl_;
             this.camelPCName = Environment.MachineName;
             this.camelPCUserName = Environment.UserName;
-            this.camelZeihoType = ZeihoType_;
+            this.zeihoType = ZeihoType_;
             this.SetBan = Ban_;
         }
 
@@ -66,7 +66,7 @@ namespace JalvaTia.FendevioLog
         }
         public string IsMyNumberUserFolderPath
         {
-            get { return camelMyNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(camelZeihoType); }
+            get { return camelMyNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
         }
         public string IsUserName
         {
@@ -87,10 +87,10 @@ namespace JalvaTia.FendevioLog
         }
         public int IsZeihoType
         {
-            get { return camelZeihoType; }
+            get { return zeihoType; }
             set
             {
-                camelZeihoType = value;
+                zeihoType = value;
                 try
                 {
                     //ログファイルパスセット
@@ -787,7 +787,7 @@ namespace JalvaTia.FendevioLog
                 return InMessage_;
             }
             InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
-            InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + camelZeihoType + "\t" + camelBan;
+            InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + camelBan;
             if (InDataClass_.camelDatails != null)
             {
                 for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
