@@ -13,7 +13,7 @@ namespace JalvaTia.FendevioLog
     {
         bool userControl;
         int zeihoType;
-        string camelMyNumberFolderPath = string.Empty;
+        string myNumberFolderPath = string.Empty;
         string camelMyNumberUserFolderPath = string.Empty;
         string camelMyNumberLogFilePath = string.Empty;
         string camelBan = string.Empty;
@@ -40,10 +40,10 @@ namespace JalvaTia.FendevioLog
 
         public string IsMyNumberFolderPath
         {
-            get { return camelMyNumberFolderPath; }
+            get { return myNumberFolderPath; }
             set
             {
-                camelMyNumberFolderPath = value;
+                myNumberFolderPath = value;
 
                 FileSystemError Error_ = FSManager.FolderCheck(value);
                 if (Error_ != FileSystemError.Empty)
@@ -66,7 +66,7 @@ namespace JalvaTia.FendevioLog
         }
         public string IsMyNumberUserFolderPath
         {
-            get { return camelMyNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
+            get { return myNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
         }
         public string IsUserName
         {
@@ -641,7 +641,7 @@ namespace JalvaTia.FendevioLog
                     //アクセス権が無い場合ここに来る
 
                     //大元のフォルダの権限を確認する
-                    if (FSManager.FolderCheck(camelMyNumberFolderPath) != FileSystemError.Empty)
+                    if (FSManager.FolderCheck(myNumberFolderPath) != FileSystemError.Empty)
                         throw new LambdaException(ioex.Message);
 
                     //個人のフォルダの権限を確認する(指定していない場合)
@@ -657,7 +657,7 @@ namespace JalvaTia.FendevioLog
                     //アクセス権が無い場合ここに来る
 
                     //大元のフォルダの権限を確認する
-                    if (FSManager.FolderCheck(camelMyNumberFolderPath) != FileSystemError.Empty)
+                    if (FSManager.FolderCheck(myNumberFolderPath) != FileSystemError.Empty)
                         throw new LambdaException(uex.Message);
 
                     //個人のフォルダの権限を確認する(指定していない場合)
