@@ -14,7 +14,7 @@ namespace JalvaTia.FendevioLog
         bool userControl;
         int zeihoType;
         string myNumberFolderPath = string.Empty;
-        string camelMyNumberUserFolderPath = string.Empty;
+        string myNumberUserFolderPath = string.Empty;
         string camelMyNumberLogFilePath = string.Empty;
         string camelBan = string.Empty;
         string camelPCUserName = string.Empty;
