@@ -15,7 +15,7 @@ namespace JalvaTia.FendevioLog
         int zeihoType;
         string myNumberFolderPath = string.Empty;
         string myNumberUserFolderPath = string.Empty;
-        string camelMyNumberLogFilePath = string.Empty;
+        string myNumberLogFilePath = string.Empty;
         string camelBan = string.Empty;
         string camelPCUserName = string.Empty;
         string camelPCName = string.Empty;
@@ -149,7 +149,7 @@ namespace JalvaTia.FendevioLog
                 if (IsChangeMonthHantei())
                 {
                     //1カ月過ぎているので新しいファイルを作成する
-                    camelMyNumberLogFilePath = GetLogFileFullPath(false);
+                    myNumberLogFilePath = GetLogFileFullPath(false);
                 }
 
                 //----------保管用キーの取得
@@ -172,15 +172,15 @@ namespace JalvaTia.FendevioLog
                         }
 
                         //リネームのキャンセルができないので既存のファイルをdelete
-                        File.Delete(camelMyNumberLogFilePath);
+                        File.Delete(myNumberLogFilePath);
                         
                         //書き込んだファイルをパスのファイル名でリネーム
-                        File.Move(sTempFile2_, camelMyNumberLogFilePath);
+                        File.Move(sTempFile2_, myNumberLogFilePath);
 
                         if (IsMeisaiOver_)
                         {
                             //1カ月分のログに対して明細数が500以上になった場合
-                            camelMyNumberLogFilePath = GetLogFileFullPath(IsMeisaiOver_); //新しいファイルを作成する
+                            myNumberLogFilePath = GetLogFileFullPath(IsMeisaiOver_); //新しいファイルを作成する
                         }
                     }
                     catch  //ログ出力が行われなかった場合
@@ -198,10 +198,10 @@ namespace JalvaTia.FendevioLog
                             try
                             {
                                 //既存のファイルをdelete
-                                File.Delete(camelMyNumberLogFilePath);
+                                File.Delete(myNumberLogFilePath);
 
                                 //書き込んだファイルをパスのファイル名でリネーム
-                                File.Move(sTempFile2_, camelMyNumberLogFilePath);
+                                File.Move(sTempFile2_, myNumberLogFilePath);
                             }
                             catch 
                             {
@@ -288,7 +288,7 @@ namespace JalvaTia.FendevioLog
                         strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog";
                     }
                     WriteLog(System.IO.Path.GetFileName(GetType().Assembly.Location), GetType().FullName, MethodBase.GetCurrentMethod().Name, "明細数OVERファイル名：" + strReturn_);
-                    camelMyNumberLogFilePath = strReturn_;
+                    myNumberLogFilePath = strReturn_;
                     SetOrGetKeyString();
                 }
                 else
@@ -323,7 +323,7 @@ namespace JalvaTia.FendevioLog
         {
             try
             {
-                string sFileName_ = Path.GetFileName(camelMyNumberLogFilePath).Replace(".mlog", string.Empty);
+                string sFileName_ = Path.GetFileName(myNumberLogFilePath).Replace(".mlog", string.Empty);
                 if (sFileName_.Length == 9)
                 {
                     //年月が一致したらOK
@@ -426,11 +426,11 @@ namespace JalvaTia.FendevioLog
             try
             {
                 CheckUserMyNumberFolderPath();
-                camelMyNumberLogFilePath = GetLogFileFullPath(false);
+                myNumberLogFilePath = GetLogFileFullPath(false);
 
                 if (IsFirst_) //ログチェック
                 {
-                    LogFileCheck(camelMyNumberLogFilePath);
+                    LogFileCheck(myNumberLogFilePath);
                 }
 
                 //----------保管用キーの取得
@@ -524,9 +524,9 @@ namespace JalvaTia.FendevioLog
 
             try
             {
-                if (File.Exists(camelMyNumberLogFilePath))
+                if (File.Exists(myNumberLogFilePath))
                 {
-                    using (XmlTextReader _reader_ = new XmlTextReader(camelMyNumberLogFilePath))
+                    using (XmlTextReader _reader_ = new XmlTextReader(myNumberLogFilePath))
                     {
                         _reader_.DtdProcessing = DtdProcessing.Prohibit;
                         while (_reader_.Read())
@@ -561,7 +561,7 @@ namespace JalvaTia.FendevioLog
                     camelStartDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo);
 
                     //---------キーが取得できなかったので新しく作って保存
-                    using (XmlTextWriter _writer_ = new XmlTextWriter(camelMyNumberLogFilePath, System.Text.Encoding.UTF8))
+                    using (XmlTextWriter _writer_ = new XmlTextWriter(myNumberLogFilePath, System.Text.Encoding.UTF8))
                     {
                         _writer_.WriteStartDocument(true);
                         _writer_.WriteWhitespace(Environment.NewLine);
@@ -625,7 +625,7 @@ namespace JalvaTia.FendevioLog
 
                         throw new Exception();
                     }
-                    StreamFCS_ = File.Open(camelMyNumberLogFilePath, FileMode.Open, FileAccess.ReadWrite, FileShare.Read);
+                    StreamFCS_ = File.Open(myNumberLogFilePath, FileMode.Open, FileAccess.ReadWrite, FileShare.Read);
 
                     IsOpenFlag_ = false;
                 }
@@ -649,7 +649,7 @@ namespace JalvaTia.FendevioLog
                         throw new LambdaException(ioex.Message);
 
                     //ファイルを作成する
-                    camelMyNumberLogFilePath = GetLogFileFullPath(true);
+                    myNumberLogFilePath = GetLogFileFullPath(true);
                 }
                 catch (UnauthorizedAccessException uex)
                 {
@@ -665,7 +665,7 @@ namespace JalvaTia.FendevioLog
                         throw new LambdaException(uex.Message);
 
                     //ファイルを作成する
-                    camelMyNumberLogFilePath = GetLogFileFullPath(true);
+                    myNumberLogFilePath = GetLogFileFullPath(true);
 
                 }
                 catch (Exception ex)
