@@ -16,7 +16,7 @@ namespace JalvaTia.FendevioLog
         string myNumberFolderPath = string.Empty;
         string myNumberUserFolderPath = string.Empty;
         string myNumberLogFilePath = string.Empty;
-        string camelBan = string.Empty;
+        string ban = string.Empty;
         string camelPCUserName = string.Empty;
         string camelPCName = string.Empty;
         string camelUserName = string.Empty;
@@ -118,10 +118,10 @@ namespace JalvaTia.FendevioLog
                         case ProductType.HoujinZei:
                         case ProductType.Chihozei:
                         case ProductType.GouseiTokyo:
-                            this.camelBan = value;
+                            this.ban = value;
                             break;
                         default:
-                            this.camelBan = CommonUtility.GetBanShortString(value, Type_);
+                            this.ban = CommonUtility.GetBanShortString(value, Type_);
                             break;
                     }
                 }
@@ -775,7 +775,7 @@ namespace JalvaTia.FendevioLog
                 InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
 
                 InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
-                InMessage_ += camelUserName + "\t" + camelBan;
+                InMessage_ += camelUserName + "\t" + ban;
                 if (InDataClass_.camelDatails != null)
                 {
                     for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
@@ -787,7 +787,7 @@ namespace JalvaTia.FendevioLog
                 return InMessage_;
             }
             InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
-            InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + camelBan;
+            InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + ban;
             if (InDataClass_.camelDatails != null)
             {
                 for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
