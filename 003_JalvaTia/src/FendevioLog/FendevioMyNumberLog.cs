@@ -17,7 +17,7 @@ namespace JalvaTia.FendevioLog
         string myNumberUserFolderPath = string.Empty;
         string myNumberLogFilePath = string.Empty;
         string ban = string.Empty;
-        string camelPCUserName = string.Empty;
+        string pcUserName = string.Empty;
         string camelPCName = string.Empty;
         string camelUserName = string.Empty;
         string camelStartDateTime = string.Empty;
@@ -33,7 +33,7 @@ namespace JalvaTia.FendevioLog
         {
             this.userControl = UserControl_;
             this.camelPCName = Environment.MachineName;
-            this.camelPCUserName = Environment.UserName;
+            this.pcUserName = Environment.UserName;
             this.zeihoType = ZeihoType_;
             this.SetBan = Ban_;
         }
@@ -66,7 +66,7 @@ namespace JalvaTia.FendevioLog
         }
         public string IsMyNumberUserFolderPath
         {
-            get { return myNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
+            get { return myNumberFolderPath + @"\" + pcUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
         }
         public string IsUserName
         {
