@@ -18,7 +18,7 @@ namespace JalvaTia.FendevioLog
         string myNumberLogFilePath = string.Empty;
         string ban = string.Empty;
         string pcUserName = string.Empty;
-        string camelPCName = string.Empty;
+        string pcName = string.Empty;
         string camelUserName = string.Empty;
         string camelStartDateTime = string.Empty;
         byte[] camelfendevioMyNumberKey;
@@ -32,7 +32,7 @@ namespace JalvaTia.FendevioLog
         public FendevioMyNumberLog(bool UserControl_, int ZeihoType_, string Ban_)
         {
             this.userControl = UserControl_;
-            this.camelPCName = Environment.MachineName;
+            this.pcName = Environment.MachineName;
             this.pcUserName = Environment.UserName;
             this.zeihoType = ZeihoType_;
             this.SetBan = Ban_;
@@ -66,7 +66,7 @@ namespace JalvaTia.FendevioLog
         }
         public string IsMyNumberUserFolderPath
         {
-            get { return myNumberFolderPath + @"\" + pcUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
+            get { return myNumberFolderPath + @"\" + pcUserName + @"\" + pcName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
         }
         public string IsUserName
         {
