@@ -19,7 +19,7 @@ namespace JalvaTia.FendevioLog
         string ban = string.Empty;
         string pcUserName = string.Empty;
         string pcName = string.Empty;
-        string camelUserName = string.Empty;
+        string userName = string.Empty;
         string camelStartDateTime = string.Empty;
         byte[] camelfendevioMyNumberKey;
         const string FENDEVIO_MYNUMBERFILEPATTERN = @"Fendevio_MLog*.log";
@@ -70,10 +70,10 @@ namespace JalvaTia.FendevioLog
         }
         public string IsUserName
         {
-            get { return camelUserName; }
+            get { return userName; }
             set
             {
-                camelUserName = value;
+                userName = value;
                 try {
                     //ログファイルパスセット
                     SetUserMyNumberFolderPath(true);
@@ -775,7 +775,7 @@ namespace JalvaTia.FendevioLog
                 InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
 
                 InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
-                InMessage_ += camelUserName + "\t" + ban;
+                InMessage_ += userName + "\t" + ban;
                 if (InDataClass_.camelDatails != null)
                 {
                     for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
