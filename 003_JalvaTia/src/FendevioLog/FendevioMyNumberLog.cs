@@ -20,7 +20,7 @@ namespace JalvaTia.FendevioLog
         string pcUserName = string.Empty;
         string pcName = string.Empty;
         string userName = string.Empty;
-        string camelStartDateTime = string.Empty;
+        string startDateTime = string.Empty;
         byte[] camelfendevioMyNumberKey;
         const string FENDEVIO_MYNUMBERFILEPATTERN = @"Fendevio_MLog*.log";
         const MahoujinCipherType logCipherType = MahoujinCipherType.DES;
@@ -545,7 +545,7 @@ namespace JalvaTia.FendevioLog
                                     if (MemberName == "Keys")
                                         camelfendevioMyNumberKey = CipherUtility.DecryptKey(_reader_.Value, "<KEY_PASSPHRASE>");
                                     else if (MemberName == "StartDateTime")
-                                        camelStartDateTime = _reader_.Value;
+                                        startDateTime = _reader_.Value;
                                     break;
                             }
                             if (IsKeyFlag_)
@@ -558,7 +558,7 @@ namespace JalvaTia.FendevioLog
                 else
                 {
                     camelfendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
-                    camelStartDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo);
+                    startDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo);
 
                     //---------キーが取得できなかったので新しく作って保存
                     using (XmlTextWriter _writer_ = new XmlTextWriter(myNumberLogFilePath, System.Text.Encoding.UTF8))
@@ -570,7 +570,7 @@ namespace JalvaTia.FendevioLog
                         _writer_.WriteAttributeString("xmlns", "http://www.taxlog.example/XSD/taxLog");
                         _writer_.WriteWhitespace(Environment.NewLine);
                         _writer_.WriteStartElement("StartDateTime");
-                        _writer_.WriteValue(camelStartDateTime);
+                        _writer_.WriteValue(startDateTime);
                         _writer_.WriteEndElement();
 
                         _writer_.WriteWhitespace(Environment.NewLine);
@@ -707,7 +707,7 @@ namespace JalvaTia.FendevioLog
                     xtw_.WriteAttributeString("xmlns", "http://www.taxlog.example/XSD/taxLog");
                     xtw_.WriteWhitespace(Environment.NewLine);
                     xtw_.WriteStartElement("StartDateTime");
-                    xtw_.WriteValue(camelStartDateTime);
+                    xtw_.WriteValue(startDateTime);
                     xtw_.WriteEndElement();
 
                     xtw_.WriteWhitespace(Environment.NewLine);
