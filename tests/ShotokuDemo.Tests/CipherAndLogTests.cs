@@ -93,7 +93,7 @@ namespace ShotokuDemo.Tests
 			// A second log on the same folder takes the key stored in the file.
 			FendevioMyNumberLog reader = new FendevioMyNumberLog(false, 3, "");
 			reader.IsMyNumberFolderPath = dir;
-			byte[] key = (byte[])typeof(FendevioMyNumberLog).GetField("camelfendevioMyNumberKey", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reader);
+			byte[] key = (byte[])typeof(FendevioMyNumberLog).GetField("fendevioMyNumberKey", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reader);
 
 			string file = Directory.GetFiles(dir, "*.mlog", SearchOption.AllDirectories).Single();
 			XElement[] logs = XDocument.Load(file).Descendants().Where(e => e.Name.LocalName == "Log").ToArray();

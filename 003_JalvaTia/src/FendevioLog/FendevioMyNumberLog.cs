@@ -21,7 +21,7 @@ namespace JalvaTia.FendevioLog
         string pcName = string.Empty;
         string userName = string.Empty;
         string startDateTime = string.Empty;
-        byte[] camelfendevioMyNumberKey;
+        byte[] fendevioMyNumberKey;
         const string FENDEVIO_MYNUMBERFILEPATTERN = @"Fendevio_MLog*.log";
         const MahoujinCipherType logCipherType = MahoujinCipherType.DES;
         bool camelLogWrite = true;
@@ -543,7 +543,7 @@ namespace JalvaTia.FendevioLog
                                 case XmlNodeType.Text:
 
                                     if (MemberName == "Keys")
-                                        camelfendevioMyNumberKey = CipherUtility.DecryptKey(_reader_.Value, "<KEY_PASSPHRASE>");
+                                        fendevioMyNumberKey = CipherUtility.DecryptKey(_reader_.Value, "<KEY_PASSPHRASE>");
                                     else if (MemberName == "StartDateTime")
                                         startDateTime = _reader_.Value;
                                     break;
@@ -557,7 +557,7 @@ namespace JalvaTia.FendevioLog
                 }
                 else
                 {
-                    camelfendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
+                    fendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
                     startDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo);
 
                     //---------キーが取得できなかったので新しく作って保存
@@ -585,7 +585,7 @@ namespace JalvaTia.FendevioLog
 
                         _writer_.WriteWhitespace(Environment.NewLine);
                         _writer_.WriteStartElement("Keys");
-                        _writer_.WriteValue(CipherUtility.EncryptKey(camelfendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
+                        _writer_.WriteValue(CipherUtility.EncryptKey(fendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
                         _writer_.WriteEndElement();
 
                         _writer_.WriteStartElement("Logs");
@@ -722,7 +722,7 @@ namespace JalvaTia.FendevioLog
 
                     xtw_.WriteWhitespace(Environment.NewLine);
                     xtw_.WriteStartElement("Keys");
-                    xtw_.WriteValue(CipherUtility.EncryptKey(camelfendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
+                    xtw_.WriteValue(CipherUtility.EncryptKey(fendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
                     xtw_.WriteEndElement();
 
                     xtw_.WriteWhitespace(Environment.NewLine);
@@ -737,7 +737,7 @@ namespace JalvaTia.FendevioLog
                         xtw_.WriteWhitespace(Environment.NewLine);
                         xtw_.WriteElementString("dataid", Prm_.camelDataID == string.Empty ? "" : Prm_.camelDataID);
                         xtw_.WriteWhitespace(Environment.NewLine);
-                        xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(Prm_), camelfendevioMyNumberKey, logCipherType));
+                        xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(Prm_), fendevioMyNumberKey, logCipherType));
                         xtw_.WriteWhitespace(Environment.NewLine);
                         xtw_.WriteEndElement();
                         xtw_.WriteWhitespace(Environment.NewLine);
