@@ -24,8 +24,8 @@ namespace JalvaTia.FendevioLog
         byte[] fendevioMyNumberKey;
         const string FENDEVIO_MYNUMBERFILEPATTERN = @"Fendevio_MLog*.log";
         const MahoujinCipherType logCipherType = MahoujinCipherType.DES;
-        bool camelLogWrite = true;
-        public bool IsLogWrite { get { return camelLogWrite; } set { camelLogWrite = value; } }
+        bool logWrite = true;
+        public bool IsLogWrite { get { return logWrite; } set { logWrite = value; } }
         bool camelDebug = false;
         public bool IsDebug { get { return camelDebug; } set { camelDebug = value; } }
         public FendevioMyNumberLog() { }
