@@ -26,8 +26,8 @@ namespace JalvaTia.FendevioLog
         const MahoujinCipherType logCipherType = MahoujinCipherType.DES;
         bool logWrite = true;
         public bool IsLogWrite { get { return logWrite; } set { logWrite = value; } }
-        bool camelDebug = false;
-        public bool IsDebug { get { return camelDebug; } set { camelDebug = value; } }
+        bool debug = false;
+        public bool IsDebug { get { return debug; } set { debug = value; } }
         public FendevioMyNumberLog() { }
         public FendevioMyNumberLog(bool UserControl_, int ZeihoType_, string Ban_)
         {
