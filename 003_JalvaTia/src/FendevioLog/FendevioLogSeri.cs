@@ -176,7 +176,7 @@ namespace JalvaTia.FendevioLog
     }
     public class CsvLogMyNumberObjctClass
     {
-        public int camelThredCount;
+        public int ThredCount;
         public int camelFendevioMyNumberLogType;
         public string camelDataID;
         public DateTime camelExecDateTime;

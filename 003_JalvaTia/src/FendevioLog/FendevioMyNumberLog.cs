@@ -157,7 +157,7 @@ namespace JalvaTia.FendevioLog
 
                 Stream_ = OpenFileControl();
 
-                if (WriteTmepFileToMainMyNumberLog(sTempFile_, Stream_, InDataClass_, InDataClass_[0].camelThredCount, ref IsMeisaiOver_))
+                if (WriteTmepFileToMainMyNumberLog(sTempFile_, Stream_, InDataClass_, InDataClass_[0].ThredCount, ref IsMeisaiOver_))
                 {
                     try
                     {
