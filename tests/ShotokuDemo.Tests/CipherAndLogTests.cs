@@ -76,7 +76,7 @@ namespace ShotokuDemo.Tests
 		{
 			CsvLogMyNumberObjctClass entry = new CsvLogMyNumberObjctClass();
 			entry.camelFendevioMyNumberLogType = (int)type_;
-			entry.camelDataID = dataID_;
+			entry.DataID = dataID_;
 			entry.camelExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
 			entry.camelDatails = details_;
 			return entry;

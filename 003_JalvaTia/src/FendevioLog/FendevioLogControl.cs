@@ -117,7 +117,7 @@ namespace JalvaTia.FendevioLog
 
             CsvLogMyNumberObjctClass item_ = new CsvLogMyNumberObjctClass();
             item_.camelFendevioMyNumberLogType = (int)Type_;
-            item_.camelDataID = DataID_ ?? string.Empty;
+            item_.DataID = DataID_ ?? string.Empty;
             item_.camelExecDateTime = DateTime.Now;
             item_.camelDatails = Detail_;
 

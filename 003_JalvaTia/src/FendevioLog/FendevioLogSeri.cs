@@ -178,7 +178,7 @@ namespace JalvaTia.FendevioLog
     {
         public int ThredCount;
         public int camelFendevioMyNumberLogType;
-        public string camelDataID;
+        public string DataID;
         public DateTime camelExecDateTime;
         public string[] camelDatails;
 

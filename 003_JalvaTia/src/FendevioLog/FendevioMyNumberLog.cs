@@ -735,7 +735,7 @@ namespace JalvaTia.FendevioLog
                     {
                         xtw_.WriteStartElement("Log");
                         xtw_.WriteWhitespace(Environment.NewLine);
-                        xtw_.WriteElementString("dataid", Prm_.camelDataID == string.Empty ? "" : Prm_.camelDataID);
+                        xtw_.WriteElementString("dataid", Prm_.DataID == string.Empty ? "" : Prm_.DataID);
                         xtw_.WriteWhitespace(Environment.NewLine);
                         xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(Prm_), fendevioMyNumberKey, logCipherType));
                         xtw_.WriteWhitespace(Environment.NewLine);
