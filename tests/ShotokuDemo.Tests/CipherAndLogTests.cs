@@ -77,7 +77,7 @@ namespace ShotokuDemo.Tests
 			CsvLogMyNumberObjctClass entry = new CsvLogMyNumberObjctClass();
 			entry.camelFendevioMyNumberLogType = (int)type_;
 			entry.DataID = dataID_;
-			entry.camelExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
+			entry.ExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
 			entry.camelDatails = details_;
 			return entry;
 		}

@@ -118,7 +118,7 @@ namespace JalvaTia.FendevioLog
             CsvLogMyNumberObjctClass item_ = new CsvLogMyNumberObjctClass();
             item_.camelFendevioMyNumberLogType = (int)Type_;
             item_.DataID = DataID_ ?? string.Empty;
-            item_.camelExecDateTime = DateTime.Now;
+            item_.ExecDateTime = DateTime.Now;
             item_.camelDatails = Detail_;
 
             try

@@ -157,7 +157,7 @@ namespace JalvaTia.FendevioLog
     public class CsvLogObjctClass
     {
         public int camelActionType;
-        public DateTime camelExecDateTime;
+        public DateTime ExecDateTime;
         public string camelDetail1;
         public string camelDetail2;
         public string camelDetail3;
@@ -179,7 +179,7 @@ namespace JalvaTia.FendevioLog
         public int ThredCount;
         public int camelFendevioMyNumberLogType;
         public string DataID;
-        public DateTime camelExecDateTime;
+        public DateTime ExecDateTime;
         public string[] camelDatails;
 
         public CsvLogMyNumberObjctClass()

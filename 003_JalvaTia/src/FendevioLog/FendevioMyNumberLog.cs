@@ -712,7 +712,7 @@ namespace JalvaTia.FendevioLog
 
                     xtw_.WriteWhitespace(Environment.NewLine);
                     xtw_.WriteStartElement("EndDateTime");
-                    xtw_.WriteValue(InDataClass_[InDataClass_.Count-1].camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff"));
+                    xtw_.WriteValue(InDataClass_[InDataClass_.Count-1].ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff"));
                     xtw_.WriteEndElement();
 
                     xtw_.WriteWhitespace(Environment.NewLine);
@@ -774,7 +774,7 @@ namespace JalvaTia.FendevioLog
                 //個人指定パス設定時
                 InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
 
-                InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
+                InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
                 InMessage_ += userName + "\t" + ban;
                 if (InDataClass_.camelDatails != null)
                 {
@@ -787,7 +787,7 @@ namespace JalvaTia.FendevioLog
                 return InMessage_;
             }
             InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
-            InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + ban;
+            InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + ban;
             if (InDataClass_.camelDatails != null)
             {
                 for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
