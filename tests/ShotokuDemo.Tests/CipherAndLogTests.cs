@@ -78,7 +78,7 @@ namespace ShotokuDemo.Tests
 			entry.camelFendevioMyNumberLogType = (int)type_;
 			entry.DataID = dataID_;
 			entry.ExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
-			entry.camelDatails = details_;
+			entry.Datails = details_;
 			return entry;
 		}
 

@@ -119,7 +119,7 @@ namespace JalvaTia.FendevioLog
             item_.camelFendevioMyNumberLogType = (int)Type_;
             item_.DataID = DataID_ ?? string.Empty;
             item_.ExecDateTime = DateTime.Now;
-            item_.camelDatails = Detail_;
+            item_.Datails = Detail_;
 
             try
             {

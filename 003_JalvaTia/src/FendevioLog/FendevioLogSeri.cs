@@ -180,7 +180,7 @@ namespace JalvaTia.FendevioLog
         public int camelFendevioMyNumberLogType;
         public string DataID;
         public DateTime ExecDateTime;
-        public string[] camelDatails;
+        public string[] Datails;
 
         public CsvLogMyNumberObjctClass()
         {

@@ -776,11 +776,11 @@ namespace JalvaTia.FendevioLog
 
                 InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
                 InMessage_ += userName + "\t" + ban;
-                if (InDataClass_.camelDatails != null)
+                if (InDataClass_.Datails != null)
                 {
-                    for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
+                    for (int i = 0; i < InDataClass_.Datails.Length; i++)
                     {
-                        InMessage_ += "\t" + InDataClass_.camelDatails[i];
+                        InMessage_ += "\t" + InDataClass_.Datails[i];
                     }
                 }
 
@@ -788,11 +788,11 @@ namespace JalvaTia.FendevioLog
             }
             InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
             InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + ban;
-            if (InDataClass_.camelDatails != null)
+            if (InDataClass_.Datails != null)
             {
-                for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
+                for (int i = 0; i < InDataClass_.Datails.Length; i++)
                 {
-                    InMessage_ += "\t" + (InDataClass_.camelDatails[i] == null ? string.Empty : "\"" + InDataClass_.camelDatails[i] + "\"");
+                    InMessage_ += "\t" + (InDataClass_.Datails[i] == null ? string.Empty : "\"" + InDataClass_.Datails[i] + "\"");
                 }
             }
 
