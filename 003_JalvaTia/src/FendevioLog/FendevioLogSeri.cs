@@ -156,7 +156,7 @@ namespace JalvaTia.FendevioLog
 
     public class CsvLogObjctClass
     {
-        public int camelActionType;
+        public int ActionType;
         public DateTime ExecDateTime;
         public string camelDetail1;
         public string camelDetail2;
