@@ -75,7 +75,7 @@ namespace ShotokuDemo.Tests
 		private static CsvLogMyNumberObjctClass Entry(FendevioMyNumberLogType type_, string dataID_, params string[] details_)
 		{
 			CsvLogMyNumberObjctClass entry = new CsvLogMyNumberObjctClass();
-			entry.camelFendevioMyNumberLogType = (int)type_;
+			entry.FendevioMyNumberLogType = (int)type_;
 			entry.DataID = dataID_;
 			entry.ExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
 			entry.Datails = details_;

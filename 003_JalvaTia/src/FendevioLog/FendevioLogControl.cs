@@ -116,7 +116,7 @@ namespace JalvaTia.FendevioLog
             }
 
             CsvLogMyNumberObjctClass item_ = new CsvLogMyNumberObjctClass();
-            item_.camelFendevioMyNumberLogType = (int)Type_;
+            item_.FendevioMyNumberLogType = (int)Type_;
             item_.DataID = DataID_ ?? string.Empty;
             item_.ExecDateTime = DateTime.Now;
             item_.Datails = Detail_;

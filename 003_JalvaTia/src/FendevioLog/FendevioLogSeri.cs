@@ -177,7 +177,7 @@ namespace JalvaTia.FendevioLog
     public class CsvLogMyNumberObjctClass
     {
         public int ThredCount;
-        public int camelFendevioMyNumberLogType;
+        public int FendevioMyNumberLogType;
         public string DataID;
         public DateTime ExecDateTime;
         public string[] Datails;

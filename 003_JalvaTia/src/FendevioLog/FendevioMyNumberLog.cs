@@ -772,7 +772,7 @@ namespace JalvaTia.FendevioLog
             if (userControl)
             {
                 //個人指定パス設定時
-                InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
+                InMessage_ = InDataClass_.FendevioMyNumberLogType.ToString() + "\t";
 
                 InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
                 InMessage_ += userName + "\t" + ban;
@@ -786,7 +786,7 @@ namespace JalvaTia.FendevioLog
 
                 return InMessage_;
             }
-            InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
+            InMessage_ = InDataClass_.FendevioMyNumberLogType.ToString() + "\t";
             InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + ban;
             if (InDataClass_.Datails != null)
             {
