@@ -158,16 +158,16 @@ namespace JalvaTia.FendevioLog
     {
         public int ActionType;
         public DateTime ExecDateTime;
-        public string camelDetail1;
-        public string camelDetail2;
-        public string camelDetail3;
-        public string camelDetail4;
-        public string camelDetail5;
-        public string camelDetail6;
-        public string camelDetail7;
-        public string camelDetail8;
-        public string camelDetail9;
-        public string camelDetail10;
+        public string Detail1;
+        public string Detail2;
+        public string Detail3;
+        public string Detail4;
+        public string Detail5;
+        public string Detail6;
+        public string Detail7;
+        public string Detail8;
+        public string Detail9;
+        public string Detail10;
 
         public CsvLogObjctClass()
         {
