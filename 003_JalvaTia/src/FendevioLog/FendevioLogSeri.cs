@@ -194,19 +194,19 @@ namespace JalvaTia.FendevioLog
     /// </summary>
     public class FendevioLogDictionaryClass
     {
-        private string camelElementName;
+        private string elementName;
         private string camelValue;
 
         public FendevioLogDictionaryClass(string value1_, string value2_)
         {
-            camelElementName = value1_;
+            elementName = value1_;
             camelValue = value2_;
         }
 
         public string IsElementName
         {
-            get { return camelElementName; }
-            set { this.camelElementName = value; }
+            get { return elementName; }
+            set { this.elementName = value; }
         }
         public string IsValue
         {
