@@ -195,12 +195,12 @@ namespace JalvaTia.FendevioLog
     public class FendevioLogDictionaryClass
     {
         private string elementName;
-        private string camelValue;
+        private string elementValue;
 
         public FendevioLogDictionaryClass(string value1_, string value2_)
         {
             elementName = value1_;
-            camelValue = value2_;
+            elementValue = value2_;
         }
 
         public string IsElementName
@@ -210,8 +210,8 @@ namespace JalvaTia.FendevioLog
         }
         public string IsValue
         {
-            get { return camelValue; }
-            set { this.camelValue = value; }
+            get { return elementValue; }
+            set { this.elementValue = value; }
         }
 
     }
