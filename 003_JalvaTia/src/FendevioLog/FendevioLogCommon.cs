@@ -19,7 +19,7 @@ namespace JalvaTia.FendevioLog
     public class FendevioLogCommon
     {
 
-        public static CultureInfo camelCultureInfo = null;
+        public static CultureInfo CultureInfo = null;
         public const string MYNUMBER_PASSWORD = "YOUR_MYNUMBER_PASSWORD";
         public const string FENDEVIO_MYNUMBERTMPFILE = "Fendevio_MLog{0}.tmplog";
         public const string FENDEVIO_MYNUMBERTMPFILECSV = "Fendevio_MLog{0}.log";

@@ -134,8 +134,8 @@ namespace JalvaTia.FendevioLog
             bool IsMeisaiOver_ = false;
             FileStream Stream_ = null;
 
-            string sTempFile_ = System.Windows.Forms.Application.StartupPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.camelCultureInfo));
-            string sTempFile2_ = IsMyNumberUserFolderPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.camelCultureInfo));
+            string sTempFile_ = System.Windows.Forms.Application.StartupPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.CultureInfo));
+            string sTempFile2_ = IsMyNumberUserFolderPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.CultureInfo));
 
             /**********************************
              * 印刷統制ログCSVUPDUSER出力処理 *
@@ -275,9 +275,9 @@ namespace JalvaTia.FendevioLog
                 {
                     while (true)
                     {
-                        if (DirI_.GetFiles(DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog").Length == 0)
+                        if (DirI_.GetFiles(DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + constinc_.ToString("000") + ".mlog").Length == 0)
                         {
-                            strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog";
+                            strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + constinc_.ToString("000") + ".mlog";
                             break;
                         }
                         constinc_++;
@@ -285,7 +285,7 @@ namespace JalvaTia.FendevioLog
                     if(constinc_ > 999)
                     {
                         constinc_ = 999;
-                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog";
+                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + constinc_.ToString("000") + ".mlog";
                     }
                     WriteLog(System.IO.Path.GetFileName(GetType().Assembly.Location), GetType().FullName, MethodBase.GetCurrentMethod().Name, "明細数OVERファイル名：" + strReturn_);
                     myNumberLogFilePath = strReturn_;
@@ -294,7 +294,7 @@ namespace JalvaTia.FendevioLog
                 else
                 {
                     int intrenban_ = 0;
-                    strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + intMax_.ToString("000") + ".mlog";
+                    strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + intMax_.ToString("000") + ".mlog";
 
                     foreach (FileInfo f in DirI_.GetFiles(DateTime.Now.ToString("yyyyMM") + "*.mlog"))
                     {
@@ -306,7 +306,7 @@ namespace JalvaTia.FendevioLog
                     }
                     if (intMax_ > 0)
                     {
-                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + intMax_.ToString("000") + ".mlog";
+                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + intMax_.ToString("000") + ".mlog";
                     }
                     WriteLog(System.IO.Path.GetFileName(GetType().Assembly.Location), GetType().FullName, MethodBase.GetCurrentMethod().Name, "ファイル名：" + strReturn_);
                 }
@@ -314,7 +314,7 @@ namespace JalvaTia.FendevioLog
             catch
             {
                 intMax_ = 999;
-                strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + intMax_.ToString("000") + ".mlog";
+                strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + intMax_.ToString("000") + ".mlog";
             }
 
             return strReturn_;
@@ -327,7 +327,7 @@ namespace JalvaTia.FendevioLog
                 if (sFileName_.Length == 9)
                 {
                     //年月が一致したらOK
-                    if (DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) != sFileName_.Substring(0, 6))
+                    if (DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) != sFileName_.Substring(0, 6))
                         return true;
                 }
             }
@@ -558,7 +558,7 @@ namespace JalvaTia.FendevioLog
                 else
                 {
                     fendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
-                    startDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo);
+                    startDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.CultureInfo);
 
                     //---------キーが取得できなかったので新しく作って保存
                     using (XmlTextWriter _writer_ = new XmlTextWriter(myNumberLogFilePath, System.Text.Encoding.UTF8))
@@ -774,7 +774,7 @@ namespace JalvaTia.FendevioLog
                 //個人指定パス設定時
                 InMessage_ = InDataClass_.FendevioMyNumberLogType.ToString() + "\t";
 
-                InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
+                InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.CultureInfo) + "\t\t";
                 InMessage_ += userName + "\t" + ban;
                 if (InDataClass_.Datails != null)
                 {
@@ -787,7 +787,7 @@ namespace JalvaTia.FendevioLog
                 return InMessage_;
             }
             InMessage_ = InDataClass_.FendevioMyNumberLogType.ToString() + "\t";
-            InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + zeihoType + "\t" + ban;
+            InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.CultureInfo) + "\t" + zeihoType + "\t" + ban;
             if (InDataClass_.Datails != null)
             {
                 for (int i = 0; i < InDataClass_.Datails.Length; i++)
