@@ -398,7 +398,7 @@ namespace JalvaTia.FendevioLog
 
             DateTime temp = DateTime.Now;
 
-            List<LogListClass> camelList_ = new List<LogListClass>();
+            List<LogListClass> list_ = new List<LogListClass>();
             try
             {
 
@@ -442,7 +442,7 @@ namespace JalvaTia.FendevioLog
                                 camelLogListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
                             }
 
-                            camelList_.Add(camelLogListClass_);
+                            list_.Add(camelLogListClass_);
 
                         }
 
@@ -455,7 +455,7 @@ namespace JalvaTia.FendevioLog
                 throw ex;
             }
 
-            return camelList_;
+            return list_;
 
 
         }
@@ -470,7 +470,7 @@ namespace JalvaTia.FendevioLog
 
             DateTime temp = DateTime.Now;
 
-            List<LogListClass> camelList_ = new List<LogListClass>();
+            List<LogListClass> list_ = new List<LogListClass>();
             try
             {
 
@@ -524,7 +524,7 @@ namespace JalvaTia.FendevioLog
                                 camelLogListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
                             }
 
-                            camelList_.Add(camelLogListClass_);
+                            list_.Add(camelLogListClass_);
 
                         }
 
@@ -537,7 +537,7 @@ namespace JalvaTia.FendevioLog
                 throw ex;
             }
 
-            return camelList_;
+            return list_;
 
 
         }
