@@ -413,7 +413,7 @@ namespace JalvaTia.FendevioLog
                         {
                             // The backup time is the time of the scan, not a value taken from the
                             // files.
-                            LogListClass camelLogListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
+                            LogListClass logListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
 
                             foreach (DirectoryInfo zeihodir_ in pcdir_.GetDirectories())
                             {
@@ -439,10 +439,10 @@ namespace JalvaTia.FendevioLog
 
                                 }
 
-                                camelLogListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
+                                logListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
                             }
 
-                            list_.Add(camelLogListClass_);
+                            list_.Add(logListClass_);
 
                         }
 
@@ -496,8 +496,8 @@ namespace JalvaTia.FendevioLog
                             }
 
 
-                            LogListClass camelLogListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
-                            camelLogListClass_.camelCheck = true;
+                            LogListClass logListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
+                            logListClass_.camelCheck = true;
                             
                             foreach (DirectoryInfo zeihodir_ in pcdir_.GetDirectories())
                             {
@@ -521,10 +521,10 @@ namespace JalvaTia.FendevioLog
                                 }
 
 
-                                camelLogListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
+                                logListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
                             }
 
-                            list_.Add(camelLogListClass_);
+                            list_.Add(logListClass_);
 
                         }
 
