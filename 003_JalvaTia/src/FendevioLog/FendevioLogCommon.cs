@@ -417,7 +417,7 @@ namespace JalvaTia.FendevioLog
 
                             foreach (DirectoryInfo zeihodir_ in pcdir_.GetDirectories())
                             {
-                                LogZeihoListClass camelLogZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
+                                LogZeihoListClass logZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
                                 foreach (FileInfo logfile_ in zeihodir_.GetFiles("*.mlog"))
                                 {
 
@@ -433,13 +433,13 @@ namespace JalvaTia.FendevioLog
                                          if (DateTime.TryParse(datestr_.Substring(0, 4) + "/" + datestr_.Substring(4, 2)+"/01", out temp))
                                          {
                                              LogFileListClass camelLogFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime,logfile_.CreationTime);
-                                             camelLogZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
+                                             logZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
                                          }
                                     }
 
                                 }
 
-                                logListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
+                                logListClass_.camelLogUserListFileClass.Add(logZeihoListClass_);
                             }
 
                             list_.Add(logListClass_);
@@ -501,7 +501,7 @@ namespace JalvaTia.FendevioLog
                             
                             foreach (DirectoryInfo zeihodir_ in pcdir_.GetDirectories())
                             {
-                                LogZeihoListClass camelLogZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
+                                LogZeihoListClass logZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
                                 foreach (FileInfo logfile_ in zeihodir_.GetFiles("*.mlog"))
                                 {
 
@@ -513,7 +513,7 @@ namespace JalvaTia.FendevioLog
                                         {
                                             LogFileListClass camelLogFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime, logfile_.CreationTime);
                                             camelLogFileListClass_.camelRead = true;
-                                            camelLogZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
+                                            logZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
 
                                         }
                                     }
@@ -521,7 +521,7 @@ namespace JalvaTia.FendevioLog
                                 }
 
 
-                                logListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
+                                logListClass_.camelLogUserListFileClass.Add(logZeihoListClass_);
                             }
 
                             list_.Add(logListClass_);
