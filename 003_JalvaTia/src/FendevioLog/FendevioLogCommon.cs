@@ -432,8 +432,8 @@ namespace JalvaTia.FendevioLog
                                          // culture, and names that fail to parse are skipped.
                                          if (DateTime.TryParse(datestr_.Substring(0, 4) + "/" + datestr_.Substring(4, 2)+"/01", out temp))
                                          {
-                                             LogFileListClass camelLogFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime,logfile_.CreationTime);
-                                             logZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
+                                             LogFileListClass logFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime,logfile_.CreationTime);
+                                             logZeihoListClass_.camelLogUserFileList.Add(logFileListClass_);
                                          }
                                     }
 
@@ -511,9 +511,9 @@ namespace JalvaTia.FendevioLog
 
                                         if (DateTime.TryParse(datestr_.Substring(0, 4) + "/" + datestr_.Substring(4, 2) + "/01", out temp))
                                         {
-                                            LogFileListClass camelLogFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime, logfile_.CreationTime);
-                                            camelLogFileListClass_.camelRead = true;
-                                            logZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
+                                            LogFileListClass logFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime, logfile_.CreationTime);
+                                            logFileListClass_.camelRead = true;
+                                            logZeihoListClass_.camelLogUserFileList.Add(logFileListClass_);
 
                                         }
                                     }
