@@ -16,7 +16,7 @@ namespace JalvaTia.FendevioLog
         /// Built once, on the first use of the class. A process that runs past midnight keeps
         /// writing to the file named for its first day.
         /// </summary>
-        private static string camelLogFilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" +"fendeviologTimer" + DateTime.Now.ToString("yyyyMMdd") + @".csv"; 
+        private static string logFilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" +"fendeviologTimer" + DateTime.Now.ToString("yyyyMMdd") + @".csv"; 
 
         public DebugWrite()
         {
@@ -45,7 +45,7 @@ namespace JalvaTia.FendevioLog
                     strWriteData = strWriteData + "," + strWriteData_;
                 }
 
-                using (StreamWriter Sw_ = new StreamWriter(camelLogFilePath, true, Encoding.UTF8))
+                using (StreamWriter Sw_ = new StreamWriter(logFilePath, true, Encoding.UTF8))
                 {
                     Sw_.WriteLine(strWriteData);
                 }
@@ -74,7 +74,7 @@ namespace JalvaTia.FendevioLog
                     strWriteData = strWriteData + "," + strWriteData_;
                 }
 
-                using (StreamWriter Sw_ = new StreamWriter(camelLogFilePath, true, Encoding.UTF8))
+                using (StreamWriter Sw_ = new StreamWriter(logFilePath, true, Encoding.UTF8))
                 {
                     Sw_.WriteLine(strWriteData);
                 }
@@ -99,7 +99,7 @@ namespace JalvaTia.FendevioLog
 
             System.Threading.ThreadPool.GetAvailableThreads(out iWorkerThreads, out iCompletionPortThreads);
 
-            using (StreamWriter Sw_ = new StreamWriter(camelLogFilePath, true, Encoding.UTF8))
+            using (StreamWriter Sw_ = new StreamWriter(logFilePath, true, Encoding.UTF8))
             {
                 // Only the free worker-thread count is written; the completion-port count is read
                 // but not logged.
@@ -118,7 +118,7 @@ namespace JalvaTia.FendevioLog
 
             try
             {
-                using (StreamWriter Sw_ = new StreamWriter(camelLogFilePath, true, Encoding.UTF8))
+                using (StreamWriter Sw_ = new StreamWriter(logFilePath, true, Encoding.UTF8))
                 {
                     Sw_.WriteLine(Message_);
                 }
@@ -137,7 +137,7 @@ namespace JalvaTia.FendevioLog
         {
             try
             {
-                using (StreamWriter Sw_ = new StreamWriter(camelLogFilePath, true, Encoding.UTF8))
+                using (StreamWriter Sw_ = new StreamWriter(logFilePath, true, Encoding.UTF8))
                 {
                     // Writes one line of the form 【action】(file) 経過時間:elapsed.
                     Sw_.WriteLine("【" + Action_ + "】(" + FileName + ") 経過時間:" + sw_.Elapsed.ToString());
