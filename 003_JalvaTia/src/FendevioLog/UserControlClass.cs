@@ -3,7 +3,7 @@ namespace JalvaTia.FendevioLog
     public class UserControlClass
     {
         public int camelIndex = 0;
-        public string camelUserName;
+        public string UserName;
 
         public UserControlClass()
         {
@@ -15,7 +15,7 @@ namespace JalvaTia.FendevioLog
         public UserControlClass(int Index_, string UserName_)
         {
             camelIndex = Index_;
-            camelUserName = UserName_;
+            UserName = UserName_;
         }
 
     }
