@@ -2,7 +2,7 @@ namespace JalvaTia.FendevioLog
 {
     public class UserControlClass
     {
-        public int camelIndex = 0;
+        public int Index = 0;
         public string UserName;
 
         public UserControlClass()
@@ -14,7 +14,7 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public UserControlClass(int Index_, string UserName_)
         {
-            camelIndex = Index_;
+            Index = Index_;
             UserName = UserName_;
         }
 
