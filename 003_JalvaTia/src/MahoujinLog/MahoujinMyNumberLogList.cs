@@ -8,19 +8,19 @@ namespace JalvaTia.MahoujinLog
     /// </summary>
     public class MahoujinMyNumberLogList
     {
-        private string camelMyNumberFolderPath = string.Empty;
+        private string myNumberFolderPath = string.Empty;
         private bool camelUserControl;
 
         public MahoujinMyNumberLogList(string MyNumberFolderPath_, bool UserControl_)
         {
-            camelMyNumberFolderPath = MyNumberFolderPath_;
+            myNumberFolderPath = MyNumberFolderPath_;
             camelUserControl = UserControl_;
         }
 
         public string IsMyNumberFolderPath
         {
-            get { return camelMyNumberFolderPath; }
-            set { camelMyNumberFolderPath = value; }
+            get { return myNumberFolderPath; }
+            set { myNumberFolderPath = value; }
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace JalvaTia.MahoujinLog
         /// </summary>
         public List<LogListClass> ALLLogFolderSearch()
         {
-            return FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, camelUserControl);
+            return FendevioLogCommon.LogFolderSearch(myNumberFolderPath, camelUserControl);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace JalvaTia.MahoujinLog
         public List<LogZeihoListClass> ReadPCUSERNameLISTFILE(string UserName_, string PCName_)
         {
             List<LogZeihoListClass> list_ = new List<LogZeihoListClass>();
-            foreach (LogListClass llc in FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, camelUserControl, UserName_, PCName_))
+            foreach (LogListClass llc in FendevioLogCommon.LogFolderSearch(myNumberFolderPath, camelUserControl, UserName_, PCName_))
             {
                 list_.AddRange(llc.camelLogUserListFileClass);
             }
