@@ -9,12 +9,12 @@ namespace JalvaTia.MahoujinLog
     public class MahoujinMyNumberLogList
     {
         private string myNumberFolderPath = string.Empty;
-        private bool camelUserControl;
+        private bool userControl;
 
         public MahoujinMyNumberLogList(string MyNumberFolderPath_, bool UserControl_)
         {
             myNumberFolderPath = MyNumberFolderPath_;
-            camelUserControl = UserControl_;
+            userControl = UserControl_;
         }
 
         public string IsMyNumberFolderPath
@@ -28,7 +28,7 @@ namespace JalvaTia.MahoujinLog
         /// </summary>
         public List<LogListClass> ALLLogFolderSearch()
         {
-            return FendevioLogCommon.LogFolderSearch(myNumberFolderPath, camelUserControl);
+            return FendevioLogCommon.LogFolderSearch(myNumberFolderPath, userControl);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace JalvaTia.MahoujinLog
         public List<LogZeihoListClass> ReadPCUSERNameLISTFILE(string UserName_, string PCName_)
         {
             List<LogZeihoListClass> list_ = new List<LogZeihoListClass>();
-            foreach (LogListClass llc in FendevioLogCommon.LogFolderSearch(myNumberFolderPath, camelUserControl, UserName_, PCName_))
+            foreach (LogListClass llc in FendevioLogCommon.LogFolderSearch(myNumberFolderPath, userControl, UserName_, PCName_))
             {
                 list_.AddRange(llc.camelLogUserListFileClass);
             }
