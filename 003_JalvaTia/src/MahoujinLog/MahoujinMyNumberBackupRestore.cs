@@ -10,7 +10,7 @@ namespace JalvaTia.MahoujinLog
 {
     public class MahoujinMyNumberBackupRestore
     {
-        private MahoujinMyNumberLogList camelMahoujinMyNumberLogList;
+        private MahoujinMyNumberLogList mahoujinMyNumberLogList;
         private bool camelUserControl;
         private bool camelSameFile;
         private string camelMyNumberFolderPath=string.Empty;
@@ -22,7 +22,7 @@ namespace JalvaTia.MahoujinLog
         {
             camelMyNumberFolderPath = MyNumberFolderPath_;//マイナンバーファイルパス
             camelUserControl = UserControl_;
-            camelMahoujinMyNumberLogList = new MahoujinMyNumberLogList(MyNumberFolderPath_, UserControl_);
+            mahoujinMyNumberLogList = new MahoujinMyNumberLogList(MyNumberFolderPath_, UserControl_);
         }
 
         public string IsMyNumberFolderPath 
@@ -32,7 +32,7 @@ namespace JalvaTia.MahoujinLog
                 camelMyNumberFolderPath = value;
                 // The folder path is kept in step with the inner log list so that later searches
                 // read from the new root.
-                camelMahoujinMyNumberLogList.IsMyNumberFolderPath = value;
+                mahoujinMyNumberLogList.IsMyNumberFolderPath = value;
             }
         }
         public bool SetSamefile { set { camelSameFile = value; } }
@@ -49,7 +49,7 @@ namespace JalvaTia.MahoujinLog
             DirectoryInfo MoveFolder = new DirectoryInfo(BackUpFolder_);
             try
             {
-                InList = camelMahoujinMyNumberLogList.ALLLogFolderSearch();
+                InList = mahoujinMyNumberLogList.ALLLogFolderSearch();
                 if (InList != null)
                 {
                     for (int i = 0; i < InList.Count; i++)
@@ -210,7 +210,7 @@ namespace JalvaTia.MahoujinLog
                         // The file list is re-read here and stored on the entry, so the XML
                         // written afterwards records what was actually considered for copying
                         // rather than what the caller passed in.
-                        List<LogZeihoListClass> lrloc = camelMahoujinMyNumberLogList.ReadPCUSERNameLISTFILE(llr.camelUserName, llr.camelPCName);
+                        List<LogZeihoListClass> lrloc = mahoujinMyNumberLogList.ReadPCUSERNameLISTFILE(llr.camelUserName, llr.camelPCName);
 
                         llr.camelLogUserListFileClass = lrloc;
                         foreach (LogZeihoListClass loc in llr.camelLogUserListFileClass)
