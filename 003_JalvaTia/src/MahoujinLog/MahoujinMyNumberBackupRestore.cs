@@ -11,7 +11,7 @@ namespace JalvaTia.MahoujinLog
     public class MahoujinMyNumberBackupRestore
     {
         private MahoujinMyNumberLogList mahoujinMyNumberLogList;
-        private bool camelUserControl;
+        private bool userControl;
         private bool camelSameFile;
         private string camelMyNumberFolderPath=string.Empty;
         private string camelMakeFolderPath = string.Empty;
@@ -21,7 +21,7 @@ namespace JalvaTia.MahoujinLog
         public MahoujinMyNumberBackupRestore(string MyNumberFolderPath_, bool UserControl_)
         {
             camelMyNumberFolderPath = MyNumberFolderPath_;//マイナンバーファイルパス
-            camelUserControl = UserControl_;
+            userControl = UserControl_;
             mahoujinMyNumberLogList = new MahoujinMyNumberLogList(MyNumberFolderPath_, UserControl_);
         }
 
