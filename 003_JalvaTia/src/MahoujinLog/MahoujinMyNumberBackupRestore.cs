@@ -12,7 +12,7 @@ namespace JalvaTia.MahoujinLog
     {
         private MahoujinMyNumberLogList mahoujinMyNumberLogList;
         private bool userControl;
-        private bool camelSameFile;
+        private bool sameFile;
         private string camelMyNumberFolderPath=string.Empty;
         private string camelMakeFolderPath = string.Empty;
         /// <summary>
@@ -35,7 +35,7 @@ namespace JalvaTia.MahoujinLog
                 mahoujinMyNumberLogList.IsMyNumberFolderPath = value;
             }
         }
-        public bool SetSamefile { set { camelSameFile = value; } }
+        public bool SetSamefile { set { sameFile = value; } }
         public string GetMakeFolderPath { get { return camelMakeFolderPath; } }
 
         /// <summary>
@@ -381,9 +381,9 @@ namespace JalvaTia.MahoujinLog
 
                                         if (File.Exists(InFilePath))
                                         {
-                                            // When the target exists and camelSameFile is set, the
+                                            // When the target exists and sameFile is set, the
                                             // copy below overwrites the existing file.
-                                            if (File.Exists(ReStoreFilePath)&&(!camelSameFile))
+                                            if (File.Exists(ReStoreFilePath)&&(!sameFile))
                                             {
                                                 //同じファイルを移動しない場合はファイル名を変えて名前だけをかえてコピー
                                                 ReStoreFilePath = GetFileName(ReStoreFolder.FullName, ReStoreFilePath);
