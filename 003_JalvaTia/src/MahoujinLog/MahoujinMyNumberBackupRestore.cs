@@ -13,23 +13,23 @@ namespace JalvaTia.MahoujinLog
         private MahoujinMyNumberLogList mahoujinMyNumberLogList;
         private bool userControl;
         private bool sameFile;
-        private string camelMyNumberFolderPath=string.Empty;
+        private string myNumberFolderPath=string.Empty;
         private string camelMakeFolderPath = string.Empty;
         /// <summary>
         /// コンストラクタ
         /// </summary>
         public MahoujinMyNumberBackupRestore(string MyNumberFolderPath_, bool UserControl_)
         {
-            camelMyNumberFolderPath = MyNumberFolderPath_;//マイナンバーファイルパス
+            myNumberFolderPath = MyNumberFolderPath_;//マイナンバーファイルパス
             userControl = UserControl_;
             mahoujinMyNumberLogList = new MahoujinMyNumberLogList(MyNumberFolderPath_, UserControl_);
         }
 
         public string IsMyNumberFolderPath 
         { 
-            get { return camelMyNumberFolderPath; }
+            get { return myNumberFolderPath; }
             set { 
-                camelMyNumberFolderPath = value;
+                myNumberFolderPath = value;
                 // The folder path is kept in step with the inner log list so that later searches
                 // read from the new root.
                 mahoujinMyNumberLogList.IsMyNumberFolderPath = value;
@@ -116,7 +116,7 @@ namespace JalvaTia.MahoujinLog
             {
                 // Unlike the full backup, the found entries are not marked here, so only those
                 // already flagged in the search result are copied.
-                InList = FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, false, PCUser_, PCName_);
+                InList = FendevioLogCommon.LogFolderSearch(myNumberFolderPath, false, PCUser_, PCName_);
                 if (InList != null)
                 {
                     camelMakeFolderPath = ExecBackUp(BackUpFolder_, InList);
@@ -312,7 +312,7 @@ namespace JalvaTia.MahoujinLog
  
             string InFilePath = string.Empty;
             string ReStoreFilePath = string.Empty;
-            DirectoryInfo ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath);
+            DirectoryInfo ReStoreFolder = new DirectoryInfo(myNumberFolderPath);
             DirectoryInfo BackUpFolder = new DirectoryInfo(BackUpFolderPath_);
             try
             {
@@ -326,11 +326,11 @@ namespace JalvaTia.MahoujinLog
                         BackUpFolder = new DirectoryInfo(BackUpFolderPath_ + "\\" + llc.camelUserName);
                         if (BackUpFolder.Exists)
                         {
-                            ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName);
+                            ReStoreFolder = new DirectoryInfo(myNumberFolderPath + "\\" + llc.camelUserName);
                             // User and PC names come from the deserialized XML. A folder is
                             // created only after its resolved path is confirmed to lie under the
                             // MyNumber root, and a name that leads outside it skips that entry.
-                            if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
+                            if (!IsInsideFolder(myNumberFolderPath, ReStoreFolder.FullName))
                             {
                                 continue;
                             }
@@ -341,8 +341,8 @@ namespace JalvaTia.MahoujinLog
                             BackUpFolder = new DirectoryInfo(BackUpFolderPath_ + "\\" + llc.camelUserName + "\\" + llc.camelPCName);
                             if (BackUpFolder.Exists)
                             {
-                                ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName);
-                                if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
+                                ReStoreFolder = new DirectoryInfo(myNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName);
+                                if (!IsInsideFolder(myNumberFolderPath, ReStoreFolder.FullName))
                                 {
                                     continue;
                                 }
@@ -356,8 +356,8 @@ namespace JalvaTia.MahoujinLog
                                 if (BackUpFolder.Exists)
                                 {
                                     //バックアップからの転送先のフォルダを用意 
-                                    ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
-                                    if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
+                                    ReStoreFolder = new DirectoryInfo(myNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
+                                    if (!IsInsideFolder(myNumberFolderPath, ReStoreFolder.FullName))
                                     {
                                         continue;
                                     }
