@@ -14,7 +14,7 @@ namespace JalvaTia.MahoujinLog
         private bool userControl;
         private bool sameFile;
         private string myNumberFolderPath=string.Empty;
-        private string camelMakeFolderPath = string.Empty;
+        private string makeFolderPath = string.Empty;
         /// <summary>
         /// コンストラクタ
         /// </summary>
@@ -36,7 +36,7 @@ namespace JalvaTia.MahoujinLog
             }
         }
         public bool SetSamefile { set { sameFile = value; } }
-        public string GetMakeFolderPath { get { return camelMakeFolderPath; } }
+        public string GetMakeFolderPath { get { return makeFolderPath; } }
 
         /// <summary>
         /// バックアップ処理
@@ -58,11 +58,11 @@ namespace JalvaTia.MahoujinLog
                         // whose camelCheck is set.
                         InList[i].camelCheck = true;
                     }
-                    camelMakeFolderPath = ExecBackUp(BackUpFolder_, InList);
+                    makeFolderPath = ExecBackUp(BackUpFolder_, InList);
                     // The XML is written into the newly created folder after the copies and lists
                     // every entry, including those with camelCheck false. ReStore depends on
                     // finding it there.
-                    OutSerializeFile(camelMakeFolderPath, InList);//ConfigFileは常に出力する
+                    OutSerializeFile(makeFolderPath, InList);//ConfigFileは常に出力する
                 }
                 else
                 {
@@ -87,10 +87,10 @@ namespace JalvaTia.MahoujinLog
             DirectoryInfo MoveFolder = new DirectoryInfo(BackUpFolder_);
             try
             {
-                camelMakeFolderPath = ExecBackUp(BackUpFolder_, Target_);
+                makeFolderPath = ExecBackUp(BackUpFolder_, Target_);
                 // Only entries of Target_ that the caller has flagged with camelCheck are copied.
                 // The XML still lists all of them.
-                OutSerializeFile(camelMakeFolderPath, Target_);//ConfigFileは常に出力する
+                OutSerializeFile(makeFolderPath, Target_);//ConfigFileは常に出力する
             }
             catch
             {
@@ -119,8 +119,8 @@ namespace JalvaTia.MahoujinLog
                 InList = FendevioLogCommon.LogFolderSearch(myNumberFolderPath, false, PCUser_, PCName_);
                 if (InList != null)
                 {
-                    camelMakeFolderPath = ExecBackUp(BackUpFolder_, InList);
-                    OutSerializeFile(camelMakeFolderPath, InList);//ConfigFileは常に出力する
+                    makeFolderPath = ExecBackUp(BackUpFolder_, InList);
+                    OutSerializeFile(makeFolderPath, InList);//ConfigFileは常に出力する
                 }
                 else
                 {
