@@ -10,7 +10,7 @@ namespace JalvaTia.Lambda
 		/// Holds the settings the designer verb hands over; it may be null when the designed
 		/// component is not a DataListColumnSettings.
 		/// </summary>
-		protected DataListColumnSettings camelDataListColumnSettings = null;
+		protected DataListColumnSettings dataListColumnSettings = null;
 
 		public DataListColumnSettingsDesignerForm()
 		{
@@ -24,8 +24,8 @@ namespace JalvaTia.Lambda
 		]
 		public DataListColumnSettings DataListColumnSettings1
 		{
-			get { return camelDataListColumnSettings; }
-			set { camelDataListColumnSettings = value; }
+			get { return dataListColumnSettings; }
+			set { dataListColumnSettings = value; }
 		}
 
 
