@@ -136,13 +136,13 @@ namespace JalvaTia.Lambda
 			}
 		}
 
-		private string camelImportExportFile = string.Empty;
+		private string importExportFile = string.Empty;
 
 		public string IsImportExportFile
 		{
 			get
 			{
-				return (camelImportExportFile);
+				return (importExportFile);
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace JalvaTia.Lambda
 					try
 					{
 						ImportFileLoad(textImportFile.Text);
-						camelImportExportFile = textImportFile.Text;
+						importExportFile = textImportFile.Text;
 					}
 					catch (Exception)
 					{
@@ -443,7 +443,7 @@ namespace JalvaTia.Lambda
 				if (ZeirishiManager.FileExport(dir, MessageMan))
 				{
 					MessageMan.MessageShow("M110", dir);
-					camelImportExportFile = dir;
+					importExportFile = dir;
 					return true;
 				}
 			}
