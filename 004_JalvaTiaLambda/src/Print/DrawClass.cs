@@ -60,7 +60,7 @@ namespace JalvaTia.Lambda.Print {
 		private bool isZeimu = false;
 
 		//個人番号のLOG書くのは一回のみ
-		private bool camelMyNumberWrite = false;
+		private bool myNumberWrite = false;
 
 		//デバッグ機能
 		private bool debugFormOnly		= false;
@@ -380,8 +380,8 @@ namespace JalvaTia.Lambda.Print {
 			set { debugZeimu = value; }
 		}
 		public bool IsMyNumberWrite {
-			get {return camelMyNumberWrite; }
-			set { camelMyNumberWrite = value;}
+			get {return myNumberWrite; }
+			set { myNumberWrite = value;}
 		}
 		#region インナークラス型定義
 		public delegate void onWriteMyNumberLog();
@@ -580,17 +580,17 @@ namespace JalvaTia.Lambda.Print {
 									// The personal-number log flag is set at most once per
 									// instance; once true, later personal-number items skip the
 									// check.
-									if (drawItem.Code == DrawCode.マイナンバー && !camelMyNumberWrite) {
+									if (drawItem.Code == DrawCode.マイナンバー && !myNumberWrite) {
 										switch (DataManager.Product) {
 											case ProductType.RT4:
 											case ProductType.RT5:
 												if (ID == "CFMLST" || (this.onGetMynumber != null && this.DataManager.CipherD != null && this.DataManager.CipherD.T.Tables["NUMBER1"] != null)) {
-													camelMyNumberWrite = onMyNumberPrintLogFlgSet(ref drawItem, datasetIndex > 0 ? datasetIndex - 1 : 0);
+													myNumberWrite = onMyNumberPrintLogFlgSet(ref drawItem, datasetIndex > 0 ? datasetIndex - 1 : 0);
 												}
 												break;
 											default:
 												if (this.onGetMynumber != null && this.DataManager.CipherD != null && this.DataManager.CipherD.T.Tables["NUMBER1"] != null) {
-													camelMyNumberWrite = onMyNumberPrintLogFlgSet(ref drawItem, datasetIndex > 0 ? datasetIndex - 1 : 0);
+													myNumberWrite = onMyNumberPrintLogFlgSet(ref drawItem, datasetIndex > 0 ? datasetIndex - 1 : 0);
 												}
 												break;
 										}
