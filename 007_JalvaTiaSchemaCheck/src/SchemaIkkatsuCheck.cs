@@ -84,11 +84,11 @@ namespace JalvaTia.SchemaCheck
         /// can tell the caller that data changed and a recalculation is needed.
         /// </summary>
         bool _isReCalc = false;
-        bool camelZenshisan = false;
+        bool _zenshisan = false;
         public bool IsZenshisan
         {
-            get { return camelZenshisan; }
-            set { camelZenshisan = value; }
+            get { return _zenshisan; }
+            set { _zenshisan = value; }
         }
 
         public SchemaIkkatsuCheck(SchemaClass sc_, DataManager d_, MahoujinTree tree_)
