@@ -103,7 +103,7 @@ namespace JalvaTia.Lambda
 				// Both stores are emptied first so a repeated Load never appends to rows from an
 				// earlier read.
 				camelZeirishiDataSet.Tables.Clear();
-				camelZeirishiDB.Clear();
+				zeirishiDB.Clear();
 
 				// 古いファイルを変換する。(新ファイルがない場合に限り）
 				if (File.Exists(camelZeirishiFileName) == true && File.Exists(camelNewZeirishiFileName) == false)
@@ -117,14 +117,14 @@ namespace JalvaTia.Lambda
 				{
 					// ファイルがない場合、新しくスキーマ付きのファイルを作っておく。
 					// その結果、書き込みができなくて、通常版が起動できない問題の対応
-					camelZeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+					zeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
 				}
 
 				// スキーマ付きのXMLからデータを取得（こうすることで全角、半角、アンケート、改行等が正しくロードできる）
 				camelZeirishiDataSet.ReadXml(camelNewZeirishiFileName, XmlReadMode.ReadSchema);
 				// The typed store is read as well so its schema can be merged in, adding any
 				// columns the file lacks.
-				camelZeirishiDB.ReadXml(camelNewZeirishiFileName);
+				zeirishiDB.ReadXml(camelNewZeirishiFileName);
 
 				// 数が合わない場合は合わせる
 				convetDataTable();
@@ -169,7 +169,7 @@ namespace JalvaTia.Lambda
 			try
 			{
 				// Any merge failure is swallowed and the DataSet read from the file is kept as is.
-				camelZeirishiDataSet = MergeDataTable(camelZeirishiDB, camelZeirishiDataSet);
+				camelZeirishiDataSet = MergeDataTable(zeirishiDB, camelZeirishiDataSet);
 			}
 			catch
 			{
@@ -241,9 +241,9 @@ namespace JalvaTia.Lambda
 				// Read, write with schema, then clear: the typed store is emptied again so Load
 				// can refill it from the new file. Any error leaves the new file missing and the
 				// next read in Load throws.
-				camelZeirishiDB.ReadXml(camelZeirishiFileName);
-				camelZeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
-				camelZeirishiDB.Clear();
+				zeirishiDB.ReadXml(camelZeirishiFileName);
+				zeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+				zeirishiDB.Clear();
 			}
 			catch
 			{
@@ -627,7 +627,7 @@ namespace JalvaTia.Lambda
 
 		#region プライベート変数
 		private static bool IsRead = false;
-		private static ZeirishiDB camelZeirishiDB = new ZeirishiDB();
+		private static ZeirishiDB zeirishiDB = new ZeirishiDB();
 		private static DataSet camelZeirishiDataSet = new DataSet();
 		/// <summary>
 		/// Both paths are read once from configuration when the class is first used.
