@@ -57,11 +57,11 @@ namespace JalvaTia.Lambda
 		{
 			get
 			{
-				return camelZeirishiDataSet;
+				return zeirishiDataSet;
 			}
 			set
 			{
-				camelZeirishiDataSet = value;
+				zeirishiDataSet = value;
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace JalvaTia.Lambda
 			get
 			{
 				// Throws if Load has not created the table yet, since the DataSet starts empty.
-				return camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME];
+				return zeirishiDataSet.Tables[ZEIRISHI_TABLENAME];
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace JalvaTia.Lambda
 				IsConvertOldFile = false;
 				// Both stores are emptied first so a repeated Load never appends to rows from an
 				// earlier read.
-				camelZeirishiDataSet.Tables.Clear();
+				zeirishiDataSet.Tables.Clear();
 				zeirishiDB.Clear();
 
 				// 古いファイルを変換する。(新ファイルがない場合に限り）
@@ -121,7 +121,7 @@ namespace JalvaTia.Lambda
 				}
 
 				// スキーマ付きのXMLからデータを取得（こうすることで全角、半角、アンケート、改行等が正しくロードできる）
-				camelZeirishiDataSet.ReadXml(camelNewZeirishiFileName, XmlReadMode.ReadSchema);
+				zeirishiDataSet.ReadXml(camelNewZeirishiFileName, XmlReadMode.ReadSchema);
 				// The typed store is read as well so its schema can be merged in, adding any
 				// columns the file lacks.
 				zeirishiDB.ReadXml(camelNewZeirishiFileName);
@@ -149,7 +149,7 @@ namespace JalvaTia.Lambda
 		{
 			try
 			{
-				camelZeirishiDataSet.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+				zeirishiDataSet.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
 			}
 			catch (System.Exception ex)
 			{
@@ -169,7 +169,7 @@ namespace JalvaTia.Lambda
 			try
 			{
 				// Any merge failure is swallowed and the DataSet read from the file is kept as is.
-				camelZeirishiDataSet = MergeDataTable(zeirishiDB, camelZeirishiDataSet);
+				zeirishiDataSet = MergeDataTable(zeirishiDB, zeirishiDataSet);
 			}
 			catch
 			{
@@ -328,10 +328,10 @@ namespace JalvaTia.Lambda
 		{
 			// The id is compared as a quoted string in the filter expression; only the first match
 			// is removed.
-			DataRow[] rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + removeID_.ToString() + "'");
+			DataRow[] rows = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + removeID_.ToString() + "'");
 			if (rows.Length != 0)
 			{
-				camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Remove(rows[0]);
+				zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Remove(rows[0]);
 			}
 			// Renumbers and saves even when no row matched the id.
 			removeAfterViewIdx();
@@ -349,7 +349,7 @@ namespace JalvaTia.Lambda
 			{
 				// Sorting by ViewIndex before numbering keeps the relative order: 1,3,4 becomes
 				// 1,2,3.
-				rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select(string.Empty, "ViewIndex");
+				rows = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select(string.Empty, "ViewIndex");
 				for ( int i = 0; i < rows.Length; i ++ )
 				{
 					rows[i]["ViewIndex"] = i + 1;
@@ -374,10 +374,10 @@ namespace JalvaTia.Lambda
 			{
 				// The key and value are joined with no quoting, so a string key must arrive
 				// already quoted to filter correctly.
-				rows = camelZeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + removeID_);
+				rows = zeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + removeID_);
 				if (rows.Length == 1)
 				{
-					camelZeirishiDataSet.Tables[TableName_].Rows.Remove(rows[0]);
+					zeirishiDataSet.Tables[TableName_].Rows.Remove(rows[0]);
 				}
 			}
 			catch
@@ -393,12 +393,12 @@ namespace JalvaTia.Lambda
 			object viewIndex = null;
 			try
 			{
-				viewIndex = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Compute("MAX(ViewIndex)", string.Empty);
-				DataRow row = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].NewRow();
+				viewIndex = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Compute("MAX(ViewIndex)", string.Empty);
+				DataRow row = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].NewRow();
 				// MAX returns DBNull on an empty table, so the first row gets 1; otherwise e.g. a
 				// max of 4 gives 5. The row is not saved here.
 				row["ViewIndex"] = viewIndex is System.DBNull ? 1 : (int)viewIndex + 1;
-				camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Add(row);
+				zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Add(row);
 				return row;
 			}
 			catch { }
@@ -416,8 +416,8 @@ namespace JalvaTia.Lambda
 			DataRow row = null;
 			try
 			{
-				row = camelZeirishiDataSet.Tables[TableName_].NewRow();
-				camelZeirishiDataSet.Tables[TableName_].Rows.Add(row);
+				row = zeirishiDataSet.Tables[TableName_].NewRow();
+				zeirishiDataSet.Tables[TableName_].Rows.Add(row);
 			}
 			catch { }
 			// If adding failed, row is null and this line throws a NullReferenceException.
@@ -433,7 +433,7 @@ namespace JalvaTia.Lambda
 			{
 				// The default is marked by the "※" symbol in IsDefault; if several rows carry it,
 				// the first match wins.
-				DataRow[] rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("IsDefault = '" + ZEIRISHI_DEFAULT_SYMBOL + "'");			// ※
+				DataRow[] rows = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("IsDefault = '" + ZEIRISHI_DEFAULT_SYMBOL + "'");			// ※
 				if (rows.Length < 1)
 				{
 					return null;
@@ -449,7 +449,7 @@ namespace JalvaTia.Lambda
 		{
 			try
 			{
-				foreach (DataRow row in camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
+				foreach (DataRow row in zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
 				{
 					row["IsDefault"] = string.Empty;
 				}
@@ -468,7 +468,7 @@ namespace JalvaTia.Lambda
 		{
 			try
 			{
-				DataRow[] rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + getID_.ToString() + "'");
+				DataRow[] rows = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + getID_.ToString() + "'");
 				if (rows.Length == 0)
 					return null;
 				else
@@ -492,7 +492,7 @@ namespace JalvaTia.Lambda
 			DataRow[] rows = null;
 			try
 			{
-				rows = camelZeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + getID_);
+				rows = zeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + getID_);
 				if (rows.Length == 1)
 				{
 					return rows[0];
@@ -513,8 +513,8 @@ namespace JalvaTia.Lambda
 		{
 			try
 			{
-				DataRow[] sourceRows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + sourceID_.ToString() + "'");
-				DataRow[] newRows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + newRowID_.ToString() + "'");
+				DataRow[] sourceRows = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + sourceID_.ToString() + "'");
+				DataRow[] newRows = zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + newRowID_.ToString() + "'");
 				if (sourceRows.Length < 1 || newRows.Length < 1)
 				{
 					return;
@@ -548,7 +548,7 @@ namespace JalvaTia.Lambda
 		{
 			// Moves that would leave the range 1..row count are ignored, e.g. moving row 1 up by
 			// -1.
-			if (viewIndex_ + dir_ < 1 || viewIndex_ + dir_ > camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count)
+			if (viewIndex_ + dir_ < 1 || viewIndex_ + dir_ > zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count)
 			{
 				return;
 			}
@@ -558,7 +558,7 @@ namespace JalvaTia.Lambda
 			{
 				// Swaps the two ViewIndex values in one pass; this relies on the indexes being
 				// unique.
-				foreach (DataRow row in camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
+				foreach (DataRow row in zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
 				{
 					int index = System.Convert.ToInt32(row["ViewIndex"]);
 					if (index == viewIndex_)
@@ -583,7 +583,7 @@ namespace JalvaTia.Lambda
 		{
 			get 
 			{
-				return camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count; 
+				return zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count; 
 			}
 		}
 		#endregion
@@ -628,7 +628,7 @@ namespace JalvaTia.Lambda
 		#region プライベート変数
 		private static bool IsRead = false;
 		private static ZeirishiDB zeirishiDB = new ZeirishiDB();
-		private static DataSet camelZeirishiDataSet = new DataSet();
+		private static DataSet zeirishiDataSet = new DataSet();
 		/// <summary>
 		/// Both paths are read once from configuration when the class is first used.
 		/// </summary>
