@@ -39,7 +39,7 @@ namespace JalvaTia.Lambda
 		{
 			get
 			{
-				return camelZeirishiFileName;
+				return zeirishiFileName;
 			}
 		}
 
@@ -106,14 +106,14 @@ namespace JalvaTia.Lambda
 				zeirishiDB.Clear();
 
 				// 古いファイルを変換する。(新ファイルがない場合に限り）
-				if (File.Exists(camelZeirishiFileName) == true && File.Exists(camelNewZeirishiFileName) == false)
+				if (File.Exists(zeirishiFileName) == true && File.Exists(camelNewZeirishiFileName) == false)
 				{
 					// Set before conversion so callers can tell the old file was converted even if
 					// conversion itself fails quietly.
 					IsConvertOldFile = true;
 					convertOldFile();
 				}
-				else if (File.Exists(camelZeirishiFileName) == false && File.Exists(camelNewZeirishiFileName) == false)
+				else if (File.Exists(zeirishiFileName) == false && File.Exists(camelNewZeirishiFileName) == false)
 				{
 					// ファイルがない場合、新しくスキーマ付きのファイルを作っておく。
 					// その結果、書き込みができなくて、通常版が起動できない問題の対応
@@ -241,7 +241,7 @@ namespace JalvaTia.Lambda
 				// Read, write with schema, then clear: the typed store is emptied again so Load
 				// can refill it from the new file. Any error leaves the new file missing and the
 				// next read in Load throws.
-				zeirishiDB.ReadXml(camelZeirishiFileName);
+				zeirishiDB.ReadXml(zeirishiFileName);
 				zeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
 				zeirishiDB.Clear();
 			}
@@ -632,7 +632,7 @@ namespace JalvaTia.Lambda
 		/// <summary>
 		/// Both paths are read once from configuration when the class is first used.
 		/// </summary>
-		private static string camelZeirishiFileName = MahoujinCommonConfigManager.GetInstance().ZeirishiFilePath;
+		private static string zeirishiFileName = MahoujinCommonConfigManager.GetInstance().ZeirishiFilePath;
 		private static string camelNewZeirishiFileName = MahoujinCommonConfigManager.GetInstance().NewZeirishiFilePath;
 		private static bool isConvertOldFile = false;
 		#endregion プライベート変数
