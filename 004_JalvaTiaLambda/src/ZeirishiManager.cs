@@ -47,7 +47,7 @@ namespace JalvaTia.Lambda
 		{
 			get
 			{
-				return camelNewZeirishiFileName;
+				return newZeirishiFileName;
 			}
 		}
 		/// <summary>
@@ -106,25 +106,25 @@ namespace JalvaTia.Lambda
 				zeirishiDB.Clear();
 
 				// 古いファイルを変換する。(新ファイルがない場合に限り）
-				if (File.Exists(zeirishiFileName) == true && File.Exists(camelNewZeirishiFileName) == false)
+				if (File.Exists(zeirishiFileName) == true && File.Exists(newZeirishiFileName) == false)
 				{
 					// Set before conversion so callers can tell the old file was converted even if
 					// conversion itself fails quietly.
 					IsConvertOldFile = true;
 					convertOldFile();
 				}
-				else if (File.Exists(zeirishiFileName) == false && File.Exists(camelNewZeirishiFileName) == false)
+				else if (File.Exists(zeirishiFileName) == false && File.Exists(newZeirishiFileName) == false)
 				{
 					// ファイルがない場合、新しくスキーマ付きのファイルを作っておく。
 					// その結果、書き込みができなくて、通常版が起動できない問題の対応
-					zeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+					zeirishiDB.WriteXml(newZeirishiFileName, XmlWriteMode.WriteSchema);
 				}
 
 				// スキーマ付きのXMLからデータを取得（こうすることで全角、半角、アンケート、改行等が正しくロードできる）
-				zeirishiDataSet.ReadXml(camelNewZeirishiFileName, XmlReadMode.ReadSchema);
+				zeirishiDataSet.ReadXml(newZeirishiFileName, XmlReadMode.ReadSchema);
 				// The typed store is read as well so its schema can be merged in, adding any
 				// columns the file lacks.
-				zeirishiDB.ReadXml(camelNewZeirishiFileName);
+				zeirishiDB.ReadXml(newZeirishiFileName);
 
 				// 数が合わない場合は合わせる
 				convetDataTable();
@@ -137,7 +137,7 @@ namespace JalvaTia.Lambda
 				// The original exception is wrapped so the file path can travel in
 				// Data["FileName"] for the caller's message.
 				Exception innerEx = new System.Exception(ex.Message, ex);
-				innerEx.Data["FileName"] = camelNewZeirishiFileName;
+				innerEx.Data["FileName"] = newZeirishiFileName;
 				throw (innerEx);
 			}
 		}
@@ -149,12 +149,12 @@ namespace JalvaTia.Lambda
 		{
 			try
 			{
-				zeirishiDataSet.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+				zeirishiDataSet.WriteXml(newZeirishiFileName, XmlWriteMode.WriteSchema);
 			}
 			catch (System.Exception ex)
 			{
 				Exception innerEx = new System.Exception(ex.Message, ex);
-				innerEx.Data["FileName"] = camelNewZeirishiFileName;
+				innerEx.Data["FileName"] = newZeirishiFileName;
 				throw (innerEx);
 			}
 		}
@@ -242,7 +242,7 @@ namespace JalvaTia.Lambda
 				// can refill it from the new file. Any error leaves the new file missing and the
 				// next read in Load throws.
 				zeirishiDB.ReadXml(zeirishiFileName);
-				zeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+				zeirishiDB.WriteXml(newZeirishiFileName, XmlWriteMode.WriteSchema);
 				zeirishiDB.Clear();
 			}
 			catch
@@ -262,7 +262,7 @@ namespace JalvaTia.Lambda
 			{
 				bool isOverwrite = false;
 
-				FileInfo fileInfo = new FileInfo(camelNewZeirishiFileName);
+				FileInfo fileInfo = new FileInfo(newZeirishiFileName);
 				// An empty list counts as an error just like a missing file, so an empty file is
 				// never exported.
 				if (fileInfo.Exists == false || ZeirishiCount <= 0)
@@ -633,7 +633,7 @@ namespace JalvaTia.Lambda
 		/// Both paths are read once from configuration when the class is first used.
 		/// </summary>
 		private static string zeirishiFileName = MahoujinCommonConfigManager.GetInstance().ZeirishiFilePath;
-		private static string camelNewZeirishiFileName = MahoujinCommonConfigManager.GetInstance().NewZeirishiFilePath;
+		private static string newZeirishiFileName = MahoujinCommonConfigManager.GetInstance().NewZeirishiFilePath;
 		private static bool isConvertOldFile = false;
 		#endregion プライベート変数
 	}
