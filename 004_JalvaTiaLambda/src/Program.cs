@@ -906,25 +906,25 @@ namespace JalvaTia.Lambda
         /// </summary>
         protected virtual void DefaultValueSet()
         {
-            _dataManager[(object)"X_Nendo"].SS = _dataManager.Edition.ToString();
-            _dataManager[(object)"X_Ban"].SS = _dataManager.Ban.ToString();
-            _dataManager[(object)"X_Version"].SS = _dataManager.Version.ToString();
-            _dataManager[(object)"X_SHINKOKUKBNkubunCD"].SS = LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString();
-            _dataManager[(object)"X_JIGYONENDOFROMyy"].SS = "0";
-            _dataManager[(object)"X_JIGYONENDOFROMmm"].SS = "0";
-            _dataManager[(object)"X_JIGYONENDOFROMdd"].SS = "0";
-            _dataManager[(object)"X_JIGYONENDOTOyy"].SS = "0";
-            _dataManager[(object)"X_JIGYONENDOTOmm"].SS = "0";
-            _dataManager[(object)"X_JIGYONENDOTOdd"].SS = "0";
-            _dataManager[(object)"X_STATUS"].SS = DataStatusType.作成中.ToString();
+            _dataManager["X_Nendo"].SS = _dataManager.Edition.ToString();
+            _dataManager["X_Ban"].SS = _dataManager.Ban.ToString();
+            _dataManager["X_Version"].SS = _dataManager.Version.ToString();
+            _dataManager["X_SHINKOKUKBNkubunCD"].SS = LambdaMainProperty.ShinkokuKubunNo(ShinkokuKubunCD.確定).ToString();
+            _dataManager["X_JIGYONENDOFROMyy"].SS = "0";
+            _dataManager["X_JIGYONENDOFROMmm"].SS = "0";
+            _dataManager["X_JIGYONENDOFROMdd"].SS = "0";
+            _dataManager["X_JIGYONENDOTOyy"].SS = "0";
+            _dataManager["X_JIGYONENDOTOmm"].SS = "0";
+            _dataManager["X_JIGYONENDOTOdd"].SS = "0";
+            _dataManager["X_STATUS"].SS = DataStatusType.作成中.ToString();
             // Exactly one of the national and local tax flags is "1", depending on whether the
             // product is TihoZei.
-            _dataManager[(object)"X_KokuzeiCheck"].SS = _dataManager.Product != ProductType.TihoZei ? "1" : "0";
-            _dataManager[(object)"X_TihozeiCheck"].SS = _dataManager.Product != ProductType.TihoZei ? "0" : "1";
+            _dataManager["X_KokuzeiCheck"].SS = _dataManager.Product != ProductType.TihoZei ? "1" : "0";
+            _dataManager["X_TihozeiCheck"].SS = _dataManager.Product != ProductType.TihoZei ? "0" : "1";
             _dataManager.InitialShinkokuKubun = "";
 
             // ver23.0.3 レポートでクラウド集計をするかをデータに保存できる
-            _dataManager[(object)"X_Cloud"].SS = "0";
+            _dataManager["X_Cloud"].SS = "0";
         }
 
         protected virtual void IniFileMove()
