@@ -138,11 +138,11 @@ namespace JalvaTia.Lambda
 			// main column is 200*144/96 = 300 px and each version column is 100*144/96 = 150 px.
 			float dpix = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
 			//最初の列幅
-			this.ultraListView1.MainColumn.Width = (int)((float)200 * dpix / (float)96);
+			this.ultraListView1.MainColumn.Width = (int)(200 * dpix / 96);
 			//SubItemColumns列幅
 			foreach (Infragistics.Win.UltraWinListView.UltraListViewSubItemColumn item in this.ultraListView1.SubItemColumns)
 			{
-				item.Width = (int)((float)100 * dpix / (float)96);
+				item.Width = (int)(100 * dpix / 96);
 			}
 		}
 
