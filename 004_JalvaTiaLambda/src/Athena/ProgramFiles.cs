@@ -149,14 +149,14 @@ namespace JalvaTia.Lambda.Athena
 			webClient = webClient_;
 
 			currentDownloadIndex = 0;
-			ProgramFile programFile = (ProgramFile)programs[currentDownloadIndex];
+			ProgramFile programFile = programs[currentDownloadIndex];
 			programFileDownloadProc();
 		}
 		private void programFileDownloadProc()
 		{
 			while (currentDownloadIndex < programs.Count)
 			{
-				ProgramFile programFile = (ProgramFile)programs[currentDownloadIndex];
+				ProgramFile programFile = programs[currentDownloadIndex];
 				progressBar.Value = currentDownloadIndex * 100 / programs.Count;
 				if (programFile.IsNeedVersionUp && !IsUnderDirectory(programFile.DownloadDirectory, programFile.FileName))
 				{
@@ -257,7 +257,7 @@ namespace JalvaTia.Lambda.Athena
 			{
 				do
 				{
-					programFile = (ProgramFile)programs[currentDownloadIndex];
+					programFile = programs[currentDownloadIndex];
 					if (programFile.DownloadResult != DownloadResultType.すでに最新バージョンが存在します)
 						programFile.DownloadResult = DownloadResultType.キャンセルしました;
 					currentDownloadIndex++;
@@ -493,10 +493,10 @@ namespace JalvaTia.Lambda.Athena
 					for (int k = 0; k < targetFileNames.Count; k++)
 					{
 						//検査対象のファイルパス
-                        string targetFilePath = Path.Combine(systemDirectory, (string)targetFileNames[k]);
+                        string targetFilePath = Path.Combine(systemDirectory, targetFileNames[k]);
 						if (File.Exists(targetFilePath))
 						{
-							isNeedVersionUp = MD5Check(targetFilePath, (string)targetMD5s[k]);
+							isNeedVersionUp = MD5Check(targetFilePath, targetMD5s[k]);
 						}
 						else
 						{
