@@ -67,6 +67,9 @@ namespace ShotokuDemo.Tests
 			{
 				Console.WriteLine(item.Text + " " + item.SubItems[1].Text);
 			}
+			// 開いたままのダイアログを終了時のファイナライザに残さない（Mono はそこで破棄済みのフォントに触れて落ちることがある）
+			open.Close();
+			yield return null;
 		}
 
 		public static IEnumerable<object> BadFileRecentExit(FormMain form)
