@@ -75,10 +75,10 @@ namespace ShotokuDemo.Tests
 		private static CsvLogMyNumberObjctClass Entry(FendevioMyNumberLogType type_, string dataID_, params string[] details_)
 		{
 			CsvLogMyNumberObjctClass entry = new CsvLogMyNumberObjctClass();
-			entry.camelFendevioMyNumberLogType = (int)type_;
-			entry.camelDataID = dataID_;
-			entry.camelExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
-			entry.camelDatails = details_;
+			entry.FendevioMyNumberLogType = (int)type_;
+			entry.DataID = dataID_;
+			entry.ExecDateTime = new DateTime(2026, 1, 2, 3, 4, 5);
+			entry.Datails = details_;
 			return entry;
 		}
 
@@ -93,7 +93,7 @@ namespace ShotokuDemo.Tests
 			// A second log on the same folder takes the key stored in the file.
 			FendevioMyNumberLog reader = new FendevioMyNumberLog(false, 3, "");
 			reader.IsMyNumberFolderPath = dir;
-			byte[] key = (byte[])typeof(FendevioMyNumberLog).GetField("camelfendevioMyNumberKey", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reader);
+			byte[] key = (byte[])typeof(FendevioMyNumberLog).GetField("fendevioMyNumberKey", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reader);
 
 			string file = Directory.GetFiles(dir, "*.mlog", SearchOption.AllDirectories).Single();
 			XElement[] logs = XDocument.Load(file).Descendants().Where(e => e.Name.LocalName == "Log").ToArray();

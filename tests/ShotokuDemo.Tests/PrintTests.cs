@@ -223,6 +223,17 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// 居住用財産の譲渡損失の計算明細書：二桁の令和の年（10）はその年の欄に描く
+		/// </summary>
+		[Fact]
+		public void ResidentialPropertyLossDrawsATwoDigitEraYear()
+		{
+			DataManager dm = Sample();
+			dm["KOC070_T_1_2_14"].S = "10";
+			Assert.Equal("10", Draw((DrawClass)Load("KOC160", dm).DrawClasses[0])["KOC070_T_1_2_14"]);
+		}
+
+		/// <summary>
 		/// プリンタへの印刷：申告書第一表を既定のプリンタ（代わりの CUPS の PDF プリンタ）に印刷すると、その出力先に
 		/// 1頁の PDF ができ、見本データの金額がその欄（帳票定義で右端 73mm）に帳票定義の大きさ（3.2mm）で印字されている
 		/// </summary>
@@ -267,6 +278,28 @@ namespace ShotokuDemo.Tests
 			printer.PrinterSettings.DefaultPageSettings.PaperSize = printer.PrinterSettings.PaperSizes.Cast<PaperSize>().First(p => p.Kind == PaperKind.A3);
 			string pdf = PrintToPdf(printer, (DrawClass)Load("KOA021", Sample()).DrawClasses[0]);
 			Assert.Matches(@"/MediaBox \[0 0 84[12] 119[01]\]", File.ReadAllText(pdf, Encoding.ASCII));
+		}
+
+		/// <summary>
+		/// 白紙印刷の部数：提出用と控用に印を付けても、提出用だけの基本情報は1頁だけで、控用の白紙の頁はない
+		/// </summary>
+		[Fact]
+		public void CopyTypeTheFormDoesNotTakePrintsNoBlankSheet()
+		{
+			DrawClass draw = (DrawClass)Load("KKIHON", Sample()).DrawClasses[0];
+			Assert.Equal((int)Targets.提出, draw.Target.Target);
+			PreviewPrintController preview = new PreviewPrintController();
+			using (HandDocument document = new HandDocument())
+			{
+				PrinterManager printer = new PrinterManager(PrintMode.白紙);
+				document.PrinterSettings = printer.PrinterSettings;
+				document.PrintableRect = printer.PrintableRect;
+				document.PrintController = preview;
+				draw.TargetFlags = (int)(Targets.提出 | Targets.控);
+				document.DrawClassList.Add(draw);
+				document.Print();
+			}
+			Assert.Equal(draw.MaxPageNo, preview.GetPreviewPageInfo().Length);
 		}
 
 		/// <summary>

@@ -39,6 +39,66 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(1322800m, CalcCommon.CalcKyuyoShotokuHyo(2004000m));
 		}
 
+		[Fact]
+		public void ElderlyDependantKeepsTheElderlyDeduction()
+		{
+			// A parent born 昭和20 (on or before the 昭和29 cut-off) living together is 老親等: 580,000, not 一般 380,000.
+			DataManager d = new DataManager();
+			d["KKIHON_T_2_1_3"].S = "見本　花子";
+			d["KKIHON_T_2_3_3"].S = "昭和";
+			d["KKIHON_T_2_4_3"].S = "20";
+			d["KKIHON_T_2_5_3"].S = "4";
+			d["KKIHON_T_2_6_3"].S = "1";
+			d["KKIHON_T_2_7_3"].S = "同居";
+			new CalculateKKIHON().Calculate(d, EventArgs.Empty);
+			Assert.Equal("老親等", d["KKIHON_T_2_8_3"].S);
+			Assert.Equal(580000m, d["KKIHON_T_2_10_3"].C);
+		}
+
+		[Fact]
+		public void DeductionTotalTypedFromTheWithholdingSlipIsKept()
+		{
+			// With the direct-entry flag the total of deductions is typed in (源泉徴収票の合計金額) and must survive the calculation.
+			DataManager d = new DataManager();
+			// The deduction detail tables come from the program's schema, as FormMain loads it.
+			d.T.ReadXmlSchema(typeof(CalculateKOA024).Assembly.GetManifestResourceStream("JalvaTia.Shotoku35.Shotoku2023.xsd"));
+			d["KOA012_T_1_1_14"].I = 1;
+			d["KOA012_T_1_1_13"].C = 1500000m;
+			new CalculateKOA024().Calculate(d, EventArgs.Empty);
+			Assert.Equal(1500000m, d["KOA012_T_1_1_13"].C);
+			Assert.Equal(1500000m, d["KOA024_T_10_1_16"].C);
+		}
+
+		[Fact]
+		public void PayableTaxAbove500IsReducedByTheShareOver500()
+		{
+			// CalculateKOC130 is internal: it is reached as CalculateMain reaches it, as an ICalculate.
+			ICalculate koc130 = (ICalculate)Activator.CreateInstance(
+				typeof(CalculateKOA221).Assembly.GetType("JalvaTia.Shotoku35.CalculateKOC130", true), true);
+			DataManager d = new DataManager();
+			d["KOC070_T_1_1_6"].C = 300000m;
+			d["KOC070_T_1_3_4"].C = 1000m;
+			d["KOC130_T_1_2_2"].C = 200000m;
+			d["KOC130_T_1_2_4"].C = 500000m;
+			koc130.Calculate(d, EventArgs.Empty);
+			// 200,000 / 200,000 * (1,000 - 500) / 1,000 = 0.5 of 200,000 comes off: 100,000 is payable.
+			Assert.Equal(200000m, d["KOC130_T_1_1_1"].C);
+			Assert.Equal(100000m, d["KOC130_T_1_2_8"].C);
+		}
+
+		[Fact]
+		public void PayerTypedUnderOtherIsKeptAndJoinedToTheName()
+		{
+			// Payer type その他 opens field 13 for the user's own suffix; a recalculation must not erase it.
+			DataManager d = new DataManager();
+			d["KOC113_T_1_1_1"].S = "見本";
+			d["KOC113_T_1_12_1"].S = "その他";
+			d["KOC113_T_1_13_1"].S = "信用金庫";
+			new CalculateKOC113().Calculate(d, EventArgs.Empty);
+			Assert.Equal("信用金庫", d["KOC113_T_1_13_1"].S);
+			Assert.Equal("見本信用金庫", d["KOC113_T_1_17_1"].S);
+		}
+
 		private static DataManager RealEstate(decimal rent_, decimal expenses_, string flag_)
 		{
 			DataManager d = new DataManager();

@@ -19,7 +19,7 @@ namespace JalvaTia.FendevioLog
     public class FendevioLogCommon
     {
 
-        public static CultureInfo camelCultureInfo = null;
+        public static CultureInfo CultureInfo = null;
         public const string MYNUMBER_PASSWORD = "YOUR_MYNUMBER_PASSWORD";
         public const string FENDEVIO_MYNUMBERTMPFILE = "Fendevio_MLog{0}.tmplog";
         public const string FENDEVIO_MYNUMBERTMPFILECSV = "Fendevio_MLog{0}.log";
@@ -398,7 +398,7 @@ namespace JalvaTia.FendevioLog
 
             DateTime temp = DateTime.Now;
 
-            List<LogListClass> camelList_ = new List<LogListClass>();
+            List<LogListClass> list_ = new List<LogListClass>();
             try
             {
 
@@ -413,11 +413,11 @@ namespace JalvaTia.FendevioLog
                         {
                             // The backup time is the time of the scan, not a value taken from the
                             // files.
-                            LogListClass camelLogListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
+                            LogListClass logListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
 
                             foreach (DirectoryInfo zeihodir_ in pcdir_.GetDirectories())
                             {
-                                LogZeihoListClass camelLogZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
+                                LogZeihoListClass logZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
                                 foreach (FileInfo logfile_ in zeihodir_.GetFiles("*.mlog"))
                                 {
 
@@ -432,17 +432,17 @@ namespace JalvaTia.FendevioLog
                                          // culture, and names that fail to parse are skipped.
                                          if (DateTime.TryParse(datestr_.Substring(0, 4) + "/" + datestr_.Substring(4, 2)+"/01", out temp))
                                          {
-                                             LogFileListClass camelLogFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime,logfile_.CreationTime);
-                                             camelLogZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
+                                             LogFileListClass logFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime,logfile_.CreationTime);
+                                             logZeihoListClass_.camelLogUserFileList.Add(logFileListClass_);
                                          }
                                     }
 
                                 }
 
-                                camelLogListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
+                                logListClass_.camelLogUserListFileClass.Add(logZeihoListClass_);
                             }
 
-                            camelList_.Add(camelLogListClass_);
+                            list_.Add(logListClass_);
 
                         }
 
@@ -455,7 +455,7 @@ namespace JalvaTia.FendevioLog
                 throw ex;
             }
 
-            return camelList_;
+            return list_;
 
 
         }
@@ -470,7 +470,7 @@ namespace JalvaTia.FendevioLog
 
             DateTime temp = DateTime.Now;
 
-            List<LogListClass> camelList_ = new List<LogListClass>();
+            List<LogListClass> list_ = new List<LogListClass>();
             try
             {
 
@@ -496,12 +496,12 @@ namespace JalvaTia.FendevioLog
                             }
 
 
-                            LogListClass camelLogListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
-                            camelLogListClass_.camelCheck = true;
+                            LogListClass logListClass_ = new LogListClass(userdir_.Name, pcdir_.Name, DateTime.Now);
+                            logListClass_.camelCheck = true;
                             
                             foreach (DirectoryInfo zeihodir_ in pcdir_.GetDirectories())
                             {
-                                LogZeihoListClass camelLogZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
+                                LogZeihoListClass logZeihoListClass_ = new LogZeihoListClass(GetZeihoTypeFolderType(zeihodir_.Name));
                                 foreach (FileInfo logfile_ in zeihodir_.GetFiles("*.mlog"))
                                 {
 
@@ -511,9 +511,9 @@ namespace JalvaTia.FendevioLog
 
                                         if (DateTime.TryParse(datestr_.Substring(0, 4) + "/" + datestr_.Substring(4, 2) + "/01", out temp))
                                         {
-                                            LogFileListClass camelLogFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime, logfile_.CreationTime);
-                                            camelLogFileListClass_.camelRead = true;
-                                            camelLogZeihoListClass_.camelLogUserFileList.Add(camelLogFileListClass_);
+                                            LogFileListClass logFileListClass_ = new LogFileListClass(logfile_.FullName, logfile_.Name, temp, logfile_.LastWriteTime, logfile_.CreationTime);
+                                            logFileListClass_.camelRead = true;
+                                            logZeihoListClass_.camelLogUserFileList.Add(logFileListClass_);
 
                                         }
                                     }
@@ -521,10 +521,10 @@ namespace JalvaTia.FendevioLog
                                 }
 
 
-                                camelLogListClass_.camelLogUserListFileClass.Add(camelLogZeihoListClass_);
+                                logListClass_.camelLogUserListFileClass.Add(logZeihoListClass_);
                             }
 
-                            camelList_.Add(camelLogListClass_);
+                            list_.Add(logListClass_);
 
                         }
 
@@ -537,7 +537,7 @@ namespace JalvaTia.FendevioLog
                 throw ex;
             }
 
-            return camelList_;
+            return list_;
 
 
         }

@@ -156,18 +156,18 @@ namespace JalvaTia.FendevioLog
 
     public class CsvLogObjctClass
     {
-        public int camelActionType;
-        public DateTime camelExecDateTime;
-        public string camelDetail1;
-        public string camelDetail2;
-        public string camelDetail3;
-        public string camelDetail4;
-        public string camelDetail5;
-        public string camelDetail6;
-        public string camelDetail7;
-        public string camelDetail8;
-        public string camelDetail9;
-        public string camelDetail10;
+        public int ActionType;
+        public DateTime ExecDateTime;
+        public string Detail1;
+        public string Detail2;
+        public string Detail3;
+        public string Detail4;
+        public string Detail5;
+        public string Detail6;
+        public string Detail7;
+        public string Detail8;
+        public string Detail9;
+        public string Detail10;
 
         public CsvLogObjctClass()
         {
@@ -176,11 +176,11 @@ namespace JalvaTia.FendevioLog
     }
     public class CsvLogMyNumberObjctClass
     {
-        public int camelThredCount;
-        public int camelFendevioMyNumberLogType;
-        public string camelDataID;
-        public DateTime camelExecDateTime;
-        public string[] camelDatails;
+        public int ThredCount;
+        public int FendevioMyNumberLogType;
+        public string DataID;
+        public DateTime ExecDateTime;
+        public string[] Datails;
 
         public CsvLogMyNumberObjctClass()
         {
@@ -194,24 +194,24 @@ namespace JalvaTia.FendevioLog
     /// </summary>
     public class FendevioLogDictionaryClass
     {
-        private string camelElementName;
-        private string camelValue;
+        private string elementName;
+        private string elementValue;
 
         public FendevioLogDictionaryClass(string value1_, string value2_)
         {
-            camelElementName = value1_;
-            camelValue = value2_;
+            elementName = value1_;
+            elementValue = value2_;
         }
 
         public string IsElementName
         {
-            get { return camelElementName; }
-            set { this.camelElementName = value; }
+            get { return elementName; }
+            set { this.elementName = value; }
         }
         public string IsValue
         {
-            get { return camelValue; }
-            set { this.camelValue = value; }
+            get { return elementValue; }
+            set { this.elementValue = value; }
         }
 
     }

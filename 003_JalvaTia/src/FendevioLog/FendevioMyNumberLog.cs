@@ -11,39 +11,39 @@ namespace JalvaTia.FendevioLog
 {
     public class FendevioMyNumberLog
     {
-        bool camelUserControl;
-        int camelZeihoType;
-        string camelMyNumberFolderPath = string.Empty;
-        string camelMyNumberUserFolderPath = string.Empty;
-        string camelMyNumberLogFilePath = string.Empty;
-        string camelBan = string.Empty;
-        string camelPCUserName = string.Empty;
-        string camelPCName = string.Empty;
-        string camelUserName = string.Empty;
-        string camelStartDateTime = string.Empty;
-        byte[] camelfendevioMyNumberKey;
+        bool userControl;
+        int zeihoType;
+        string myNumberFolderPath = string.Empty;
+        string myNumberUserFolderPath = string.Empty;
+        string myNumberLogFilePath = string.Empty;
+        string ban = string.Empty;
+        string pcUserName = string.Empty;
+        string pcName = string.Empty;
+        string userName = string.Empty;
+        string startDateTime = string.Empty;
+        byte[] fendevioMyNumberKey;
         const string FENDEVIO_MYNUMBERFILEPATTERN = @"Fendevio_MLog*.log";
         const MahoujinCipherType logCipherType = MahoujinCipherType.DES;
-        bool camelLogWrite = true;
-        public bool IsLogWrite { get { return camelLogWrite; } set { camelLogWrite = value; } }
-        bool camelDebug = false;
-        public bool IsDebug { get { return camelDebug; } set { camelDebug = value; } }
+        bool logWrite = true;
+        public bool IsLogWrite { get { return logWrite; } set { logWrite = value; } }
+        bool debug = false;
+        public bool IsDebug { get { return debug; } set { debug = value; } }
         public FendevioMyNumberLog() { }
         public FendevioMyNumberLog(bool UserControl_, int ZeihoType_, string Ban_)
         {
-            this.camelUserControl = UserControl_;
-            this.camelPCName = Environment.MachineName;
-            this.camelPCUserName = Environment.UserName;
-            this.camelZeihoType = ZeihoType_;
+            this.userControl = UserControl_;
+            this.pcName = Environment.MachineName;
+            this.pcUserName = Environment.UserName;
+            this.zeihoType = ZeihoType_;
             this.SetBan = Ban_;
         }
 
         public string IsMyNumberFolderPath
         {
-            get { return camelMyNumberFolderPath; }
+            get { return myNumberFolderPath; }
             set
             {
-                camelMyNumberFolderPath = value;
+                myNumberFolderPath = value;
 
                 FileSystemError Error_ = FSManager.FolderCheck(value);
                 if (Error_ != FileSystemError.Empty)
@@ -66,14 +66,14 @@ namespace JalvaTia.FendevioLog
         }
         public string IsMyNumberUserFolderPath
         {
-            get { return camelMyNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(camelZeihoType); }
+            get { return myNumberFolderPath + @"\" + pcUserName + @"\" + pcName + FendevioLogCommon.GetZeihoTypeFolderName(zeihoType); }
         }
         public string IsUserName
         {
-            get { return camelUserName; }
+            get { return userName; }
             set
             {
-                camelUserName = value;
+                userName = value;
                 try {
                     //ログファイルパスセット
                     SetUserMyNumberFolderPath(true);
@@ -87,10 +87,10 @@ namespace JalvaTia.FendevioLog
         }
         public int IsZeihoType
         {
-            get { return camelZeihoType; }
+            get { return zeihoType; }
             set
             {
-                camelZeihoType = value;
+                zeihoType = value;
                 try
                 {
                     //ログファイルパスセット
@@ -118,10 +118,10 @@ namespace JalvaTia.FendevioLog
                         case ProductType.HoujinZei:
                         case ProductType.Chihozei:
                         case ProductType.GouseiTokyo:
-                            this.camelBan = value;
+                            this.ban = value;
                             break;
                         default:
-                            this.camelBan = CommonUtility.GetBanShortString(value, Type_);
+                            this.ban = CommonUtility.GetBanShortString(value, Type_);
                             break;
                     }
                 }
@@ -134,8 +134,8 @@ namespace JalvaTia.FendevioLog
             bool IsMeisaiOver_ = false;
             FileStream Stream_ = null;
 
-            string sTempFile_ = System.Windows.Forms.Application.StartupPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.camelCultureInfo));
-            string sTempFile2_ = IsMyNumberUserFolderPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.camelCultureInfo));
+            string sTempFile_ = System.Windows.Forms.Application.StartupPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.CultureInfo));
+            string sTempFile2_ = IsMyNumberUserFolderPath + @"\" + string.Format("Fendevio_MLog{0}.tmplog", DateTime.Now.ToString("yyyyMMddHHmmssfffff", FendevioLogCommon.CultureInfo));
 
             /**********************************
              * 印刷統制ログCSVUPDUSER出力処理 *
@@ -149,7 +149,7 @@ namespace JalvaTia.FendevioLog
                 if (IsChangeMonthHantei())
                 {
                     //1カ月過ぎているので新しいファイルを作成する
-                    camelMyNumberLogFilePath = GetLogFileFullPath(false);
+                    myNumberLogFilePath = GetLogFileFullPath(false);
                 }
 
                 //----------保管用キーの取得
@@ -157,7 +157,7 @@ namespace JalvaTia.FendevioLog
 
                 Stream_ = OpenFileControl();
 
-                if (WriteTmepFileToMainMyNumberLog(sTempFile_, Stream_, InDataClass_, InDataClass_[0].camelThredCount, ref IsMeisaiOver_))
+                if (WriteTmepFileToMainMyNumberLog(sTempFile_, Stream_, InDataClass_, InDataClass_[0].ThredCount, ref IsMeisaiOver_))
                 {
                     try
                     {
@@ -172,15 +172,15 @@ namespace JalvaTia.FendevioLog
                         }
 
                         //リネームのキャンセルができないので既存のファイルをdelete
-                        File.Delete(camelMyNumberLogFilePath);
+                        File.Delete(myNumberLogFilePath);
                         
                         //書き込んだファイルをパスのファイル名でリネーム
-                        File.Move(sTempFile2_, camelMyNumberLogFilePath);
+                        File.Move(sTempFile2_, myNumberLogFilePath);
 
                         if (IsMeisaiOver_)
                         {
                             //1カ月分のログに対して明細数が500以上になった場合
-                            camelMyNumberLogFilePath = GetLogFileFullPath(IsMeisaiOver_); //新しいファイルを作成する
+                            myNumberLogFilePath = GetLogFileFullPath(IsMeisaiOver_); //新しいファイルを作成する
                         }
                     }
                     catch  //ログ出力が行われなかった場合
@@ -198,10 +198,10 @@ namespace JalvaTia.FendevioLog
                             try
                             {
                                 //既存のファイルをdelete
-                                File.Delete(camelMyNumberLogFilePath);
+                                File.Delete(myNumberLogFilePath);
 
                                 //書き込んだファイルをパスのファイル名でリネーム
-                                File.Move(sTempFile2_, camelMyNumberLogFilePath);
+                                File.Move(sTempFile2_, myNumberLogFilePath);
                             }
                             catch 
                             {
@@ -275,9 +275,9 @@ namespace JalvaTia.FendevioLog
                 {
                     while (true)
                     {
-                        if (DirI_.GetFiles(DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog").Length == 0)
+                        if (DirI_.GetFiles(DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + constinc_.ToString("000") + ".mlog").Length == 0)
                         {
-                            strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog";
+                            strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + constinc_.ToString("000") + ".mlog";
                             break;
                         }
                         constinc_++;
@@ -285,16 +285,16 @@ namespace JalvaTia.FendevioLog
                     if(constinc_ > 999)
                     {
                         constinc_ = 999;
-                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + constinc_.ToString("000") + ".mlog";
+                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + constinc_.ToString("000") + ".mlog";
                     }
                     WriteLog(System.IO.Path.GetFileName(GetType().Assembly.Location), GetType().FullName, MethodBase.GetCurrentMethod().Name, "明細数OVERファイル名：" + strReturn_);
-                    camelMyNumberLogFilePath = strReturn_;
+                    myNumberLogFilePath = strReturn_;
                     SetOrGetKeyString();
                 }
                 else
                 {
                     int intrenban_ = 0;
-                    strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + intMax_.ToString("000") + ".mlog";
+                    strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + intMax_.ToString("000") + ".mlog";
 
                     foreach (FileInfo f in DirI_.GetFiles(DateTime.Now.ToString("yyyyMM") + "*.mlog"))
                     {
@@ -306,7 +306,7 @@ namespace JalvaTia.FendevioLog
                     }
                     if (intMax_ > 0)
                     {
-                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + intMax_.ToString("000") + ".mlog";
+                        strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + intMax_.ToString("000") + ".mlog";
                     }
                     WriteLog(System.IO.Path.GetFileName(GetType().Assembly.Location), GetType().FullName, MethodBase.GetCurrentMethod().Name, "ファイル名：" + strReturn_);
                 }
@@ -314,7 +314,7 @@ namespace JalvaTia.FendevioLog
             catch
             {
                 intMax_ = 999;
-                strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) + intMax_.ToString("000") + ".mlog";
+                strReturn_ = IsMyNumberUserFolderPath + @"\" + DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) + intMax_.ToString("000") + ".mlog";
             }
 
             return strReturn_;
@@ -323,11 +323,11 @@ namespace JalvaTia.FendevioLog
         {
             try
             {
-                string sFileName_ = Path.GetFileName(camelMyNumberLogFilePath).Replace(".mlog", string.Empty);
+                string sFileName_ = Path.GetFileName(myNumberLogFilePath).Replace(".mlog", string.Empty);
                 if (sFileName_.Length == 9)
                 {
                     //年月が一致したらOK
-                    if (DateTime.Now.ToString("yyyyMM", FendevioLogCommon.camelCultureInfo) != sFileName_.Substring(0, 6))
+                    if (DateTime.Now.ToString("yyyyMM", FendevioLogCommon.CultureInfo) != sFileName_.Substring(0, 6))
                         return true;
                 }
             }
@@ -426,11 +426,11 @@ namespace JalvaTia.FendevioLog
             try
             {
                 CheckUserMyNumberFolderPath();
-                camelMyNumberLogFilePath = GetLogFileFullPath(false);
+                myNumberLogFilePath = GetLogFileFullPath(false);
 
                 if (IsFirst_) //ログチェック
                 {
-                    LogFileCheck(camelMyNumberLogFilePath);
+                    LogFileCheck(myNumberLogFilePath);
                 }
 
                 //----------保管用キーの取得
@@ -524,9 +524,9 @@ namespace JalvaTia.FendevioLog
 
             try
             {
-                if (File.Exists(camelMyNumberLogFilePath))
+                if (File.Exists(myNumberLogFilePath))
                 {
-                    using (XmlTextReader _reader_ = new XmlTextReader(camelMyNumberLogFilePath))
+                    using (XmlTextReader _reader_ = new XmlTextReader(myNumberLogFilePath))
                     {
                         _reader_.DtdProcessing = DtdProcessing.Prohibit;
                         while (_reader_.Read())
@@ -543,9 +543,9 @@ namespace JalvaTia.FendevioLog
                                 case XmlNodeType.Text:
 
                                     if (MemberName == "Keys")
-                                        camelfendevioMyNumberKey = CipherUtility.DecryptKey(_reader_.Value, "<KEY_PASSPHRASE>");
+                                        fendevioMyNumberKey = CipherUtility.DecryptKey(_reader_.Value, "<KEY_PASSPHRASE>");
                                     else if (MemberName == "StartDateTime")
-                                        camelStartDateTime = _reader_.Value;
+                                        startDateTime = _reader_.Value;
                                     break;
                             }
                             if (IsKeyFlag_)
@@ -557,11 +557,11 @@ namespace JalvaTia.FendevioLog
                 }
                 else
                 {
-                    camelfendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
-                    camelStartDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo);
+                    fendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
+                    startDateTime = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.CultureInfo);
 
                     //---------キーが取得できなかったので新しく作って保存
-                    using (XmlTextWriter _writer_ = new XmlTextWriter(camelMyNumberLogFilePath, System.Text.Encoding.UTF8))
+                    using (XmlTextWriter _writer_ = new XmlTextWriter(myNumberLogFilePath, System.Text.Encoding.UTF8))
                     {
                         _writer_.WriteStartDocument(true);
                         _writer_.WriteWhitespace(Environment.NewLine);
@@ -570,7 +570,7 @@ namespace JalvaTia.FendevioLog
                         _writer_.WriteAttributeString("xmlns", "http://www.taxlog.example/XSD/taxLog");
                         _writer_.WriteWhitespace(Environment.NewLine);
                         _writer_.WriteStartElement("StartDateTime");
-                        _writer_.WriteValue(camelStartDateTime);
+                        _writer_.WriteValue(startDateTime);
                         _writer_.WriteEndElement();
 
                         _writer_.WriteWhitespace(Environment.NewLine);
@@ -585,7 +585,7 @@ namespace JalvaTia.FendevioLog
 
                         _writer_.WriteWhitespace(Environment.NewLine);
                         _writer_.WriteStartElement("Keys");
-                        _writer_.WriteValue(CipherUtility.EncryptKey(camelfendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
+                        _writer_.WriteValue(CipherUtility.EncryptKey(fendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
                         _writer_.WriteEndElement();
 
                         _writer_.WriteStartElement("Logs");
@@ -625,7 +625,7 @@ namespace JalvaTia.FendevioLog
 
                         throw new Exception();
                     }
-                    StreamFCS_ = File.Open(camelMyNumberLogFilePath, FileMode.Open, FileAccess.ReadWrite, FileShare.Read);
+                    StreamFCS_ = File.Open(myNumberLogFilePath, FileMode.Open, FileAccess.ReadWrite, FileShare.Read);
 
                     IsOpenFlag_ = false;
                 }
@@ -641,7 +641,7 @@ namespace JalvaTia.FendevioLog
                     //アクセス権が無い場合ここに来る
 
                     //大元のフォルダの権限を確認する
-                    if (FSManager.FolderCheck(camelMyNumberFolderPath) != FileSystemError.Empty)
+                    if (FSManager.FolderCheck(myNumberFolderPath) != FileSystemError.Empty)
                         throw new LambdaException(ioex.Message);
 
                     //個人のフォルダの権限を確認する(指定していない場合)
@@ -649,7 +649,7 @@ namespace JalvaTia.FendevioLog
                         throw new LambdaException(ioex.Message);
 
                     //ファイルを作成する
-                    camelMyNumberLogFilePath = GetLogFileFullPath(true);
+                    myNumberLogFilePath = GetLogFileFullPath(true);
                 }
                 catch (UnauthorizedAccessException uex)
                 {
@@ -657,7 +657,7 @@ namespace JalvaTia.FendevioLog
                     //アクセス権が無い場合ここに来る
 
                     //大元のフォルダの権限を確認する
-                    if (FSManager.FolderCheck(camelMyNumberFolderPath) != FileSystemError.Empty)
+                    if (FSManager.FolderCheck(myNumberFolderPath) != FileSystemError.Empty)
                         throw new LambdaException(uex.Message);
 
                     //個人のフォルダの権限を確認する(指定していない場合)
@@ -665,7 +665,7 @@ namespace JalvaTia.FendevioLog
                         throw new LambdaException(uex.Message);
 
                     //ファイルを作成する
-                    camelMyNumberLogFilePath = GetLogFileFullPath(true);
+                    myNumberLogFilePath = GetLogFileFullPath(true);
 
                 }
                 catch (Exception ex)
@@ -707,12 +707,12 @@ namespace JalvaTia.FendevioLog
                     xtw_.WriteAttributeString("xmlns", "http://www.taxlog.example/XSD/taxLog");
                     xtw_.WriteWhitespace(Environment.NewLine);
                     xtw_.WriteStartElement("StartDateTime");
-                    xtw_.WriteValue(camelStartDateTime);
+                    xtw_.WriteValue(startDateTime);
                     xtw_.WriteEndElement();
 
                     xtw_.WriteWhitespace(Environment.NewLine);
                     xtw_.WriteStartElement("EndDateTime");
-                    xtw_.WriteValue(InDataClass_[InDataClass_.Count-1].camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff"));
+                    xtw_.WriteValue(InDataClass_[InDataClass_.Count-1].ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff"));
                     xtw_.WriteEndElement();
 
                     xtw_.WriteWhitespace(Environment.NewLine);
@@ -722,7 +722,7 @@ namespace JalvaTia.FendevioLog
 
                     xtw_.WriteWhitespace(Environment.NewLine);
                     xtw_.WriteStartElement("Keys");
-                    xtw_.WriteValue(CipherUtility.EncryptKey(camelfendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
+                    xtw_.WriteValue(CipherUtility.EncryptKey(fendevioMyNumberKey, "<KEY_PASSPHRASE>", logCipherType));
                     xtw_.WriteEndElement();
 
                     xtw_.WriteWhitespace(Environment.NewLine);
@@ -735,9 +735,9 @@ namespace JalvaTia.FendevioLog
                     {
                         xtw_.WriteStartElement("Log");
                         xtw_.WriteWhitespace(Environment.NewLine);
-                        xtw_.WriteElementString("dataid", Prm_.camelDataID == string.Empty ? "" : Prm_.camelDataID);
+                        xtw_.WriteElementString("dataid", Prm_.DataID == string.Empty ? "" : Prm_.DataID);
                         xtw_.WriteWhitespace(Environment.NewLine);
-                        xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(Prm_), camelfendevioMyNumberKey, logCipherType));
+                        xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(Prm_), fendevioMyNumberKey, logCipherType));
                         xtw_.WriteWhitespace(Environment.NewLine);
                         xtw_.WriteEndElement();
                         xtw_.WriteWhitespace(Environment.NewLine);
@@ -769,30 +769,30 @@ namespace JalvaTia.FendevioLog
         private string MyNumberStringFormat(CsvLogMyNumberObjctClass InDataClass_)
         {
             string InMessage_ = string.Empty;
-            if (camelUserControl)
+            if (userControl)
             {
                 //個人指定パス設定時
-                InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
+                InMessage_ = InDataClass_.FendevioMyNumberLogType.ToString() + "\t";
 
-                InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
-                InMessage_ += camelUserName + "\t" + camelBan;
-                if (InDataClass_.camelDatails != null)
+                InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.CultureInfo) + "\t\t";
+                InMessage_ += userName + "\t" + ban;
+                if (InDataClass_.Datails != null)
                 {
-                    for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
+                    for (int i = 0; i < InDataClass_.Datails.Length; i++)
                     {
-                        InMessage_ += "\t" + InDataClass_.camelDatails[i];
+                        InMessage_ += "\t" + InDataClass_.Datails[i];
                     }
                 }
 
                 return InMessage_;
             }
-            InMessage_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
-            InMessage_ += InDataClass_.camelExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t" + camelZeihoType + "\t" + camelBan;
-            if (InDataClass_.camelDatails != null)
+            InMessage_ = InDataClass_.FendevioMyNumberLogType.ToString() + "\t";
+            InMessage_ += InDataClass_.ExecDateTime.ToString(@"yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.CultureInfo) + "\t" + zeihoType + "\t" + ban;
+            if (InDataClass_.Datails != null)
             {
-                for (int i = 0; i < InDataClass_.camelDatails.Length; i++)
+                for (int i = 0; i < InDataClass_.Datails.Length; i++)
                 {
-                    InMessage_ += "\t" + (InDataClass_.camelDatails[i] == null ? string.Empty : "\"" + InDataClass_.camelDatails[i] + "\"");
+                    InMessage_ += "\t" + (InDataClass_.Datails[i] == null ? string.Empty : "\"" + InDataClass_.Datails[i] + "\"");
                 }
             }
 

@@ -2,8 +2,8 @@ namespace JalvaTia.FendevioLog
 {
     public class UserControlClass
     {
-        public int camelIndex = 0;
-        public string camelUserName;
+        public int Index = 0;
+        public string UserName;
 
         public UserControlClass()
         {
@@ -14,8 +14,8 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public UserControlClass(int Index_, string UserName_)
         {
-            camelIndex = Index_;
-            camelUserName = UserName_;
+            Index = Index_;
+            UserName = UserName_;
         }
 
     }

@@ -10,33 +10,33 @@ namespace JalvaTia.MahoujinLog
 {
     public class MahoujinMyNumberBackupRestore
     {
-        private MahoujinMyNumberLogList camelMahoujinMyNumberLogList;
-        private bool camelUserControl;
-        private bool camelSameFile;
-        private string camelMyNumberFolderPath=string.Empty;
-        private string camelMakeFolderPath = string.Empty;
+        private MahoujinMyNumberLogList mahoujinMyNumberLogList;
+        private bool userControl;
+        private bool sameFile;
+        private string myNumberFolderPath=string.Empty;
+        private string makeFolderPath = string.Empty;
         /// <summary>
         /// コンストラクタ
         /// </summary>
         public MahoujinMyNumberBackupRestore(string MyNumberFolderPath_, bool UserControl_)
         {
-            camelMyNumberFolderPath = MyNumberFolderPath_;//マイナンバーファイルパス
-            camelUserControl = UserControl_;
-            camelMahoujinMyNumberLogList = new MahoujinMyNumberLogList(MyNumberFolderPath_, UserControl_);
+            myNumberFolderPath = MyNumberFolderPath_;//マイナンバーファイルパス
+            userControl = UserControl_;
+            mahoujinMyNumberLogList = new MahoujinMyNumberLogList(MyNumberFolderPath_, UserControl_);
         }
 
         public string IsMyNumberFolderPath 
         { 
-            get { return camelMyNumberFolderPath; }
+            get { return myNumberFolderPath; }
             set { 
-                camelMyNumberFolderPath = value;
+                myNumberFolderPath = value;
                 // The folder path is kept in step with the inner log list so that later searches
                 // read from the new root.
-                camelMahoujinMyNumberLogList.IsMyNumberFolderPath = value;
+                mahoujinMyNumberLogList.IsMyNumberFolderPath = value;
             }
         }
-        public bool SetSamefile { set { camelSameFile = value; } }
-        public string GetMakeFolderPath { get { return camelMakeFolderPath; } }
+        public bool SetSamefile { set { sameFile = value; } }
+        public string GetMakeFolderPath { get { return makeFolderPath; } }
 
         /// <summary>
         /// バックアップ処理
@@ -49,7 +49,7 @@ namespace JalvaTia.MahoujinLog
             DirectoryInfo MoveFolder = new DirectoryInfo(BackUpFolder_);
             try
             {
-                InList = camelMahoujinMyNumberLogList.ALLLogFolderSearch();
+                InList = mahoujinMyNumberLogList.ALLLogFolderSearch();
                 if (InList != null)
                 {
                     for (int i = 0; i < InList.Count; i++)
@@ -58,11 +58,11 @@ namespace JalvaTia.MahoujinLog
                         // whose camelCheck is set.
                         InList[i].camelCheck = true;
                     }
-                    camelMakeFolderPath = ExecBackUp(BackUpFolder_, InList);
+                    makeFolderPath = ExecBackUp(BackUpFolder_, InList);
                     // The XML is written into the newly created folder after the copies and lists
                     // every entry, including those with camelCheck false. ReStore depends on
                     // finding it there.
-                    OutSerializeFile(camelMakeFolderPath, InList);//ConfigFileは常に出力する
+                    OutSerializeFile(makeFolderPath, InList);//ConfigFileは常に出力する
                 }
                 else
                 {
@@ -87,10 +87,10 @@ namespace JalvaTia.MahoujinLog
             DirectoryInfo MoveFolder = new DirectoryInfo(BackUpFolder_);
             try
             {
-                camelMakeFolderPath = ExecBackUp(BackUpFolder_, Target_);
+                makeFolderPath = ExecBackUp(BackUpFolder_, Target_);
                 // Only entries of Target_ that the caller has flagged with camelCheck are copied.
                 // The XML still lists all of them.
-                OutSerializeFile(camelMakeFolderPath, Target_);//ConfigFileは常に出力する
+                OutSerializeFile(makeFolderPath, Target_);//ConfigFileは常に出力する
             }
             catch
             {
@@ -116,11 +116,11 @@ namespace JalvaTia.MahoujinLog
             {
                 // Unlike the full backup, the found entries are not marked here, so only those
                 // already flagged in the search result are copied.
-                InList = FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, false, PCUser_, PCName_);
+                InList = FendevioLogCommon.LogFolderSearch(myNumberFolderPath, false, PCUser_, PCName_);
                 if (InList != null)
                 {
-                    camelMakeFolderPath = ExecBackUp(BackUpFolder_, InList);
-                    OutSerializeFile(camelMakeFolderPath, InList);//ConfigFileは常に出力する
+                    makeFolderPath = ExecBackUp(BackUpFolder_, InList);
+                    OutSerializeFile(makeFolderPath, InList);//ConfigFileは常に出力する
                 }
                 else
                 {
@@ -210,7 +210,7 @@ namespace JalvaTia.MahoujinLog
                         // The file list is re-read here and stored on the entry, so the XML
                         // written afterwards records what was actually considered for copying
                         // rather than what the caller passed in.
-                        List<LogZeihoListClass> lrloc = camelMahoujinMyNumberLogList.ReadPCUSERNameLISTFILE(llr.camelUserName, llr.camelPCName);
+                        List<LogZeihoListClass> lrloc = mahoujinMyNumberLogList.ReadPCUSERNameLISTFILE(llr.camelUserName, llr.camelPCName);
 
                         llr.camelLogUserListFileClass = lrloc;
                         foreach (LogZeihoListClass loc in llr.camelLogUserListFileClass)
@@ -312,7 +312,7 @@ namespace JalvaTia.MahoujinLog
  
             string InFilePath = string.Empty;
             string ReStoreFilePath = string.Empty;
-            DirectoryInfo ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath);
+            DirectoryInfo ReStoreFolder = new DirectoryInfo(myNumberFolderPath);
             DirectoryInfo BackUpFolder = new DirectoryInfo(BackUpFolderPath_);
             try
             {
@@ -326,11 +326,11 @@ namespace JalvaTia.MahoujinLog
                         BackUpFolder = new DirectoryInfo(BackUpFolderPath_ + "\\" + llc.camelUserName);
                         if (BackUpFolder.Exists)
                         {
-                            ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName);
+                            ReStoreFolder = new DirectoryInfo(myNumberFolderPath + "\\" + llc.camelUserName);
                             // User and PC names come from the deserialized XML. A folder is
                             // created only after its resolved path is confirmed to lie under the
                             // MyNumber root, and a name that leads outside it skips that entry.
-                            if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
+                            if (!IsInsideFolder(myNumberFolderPath, ReStoreFolder.FullName))
                             {
                                 continue;
                             }
@@ -341,8 +341,8 @@ namespace JalvaTia.MahoujinLog
                             BackUpFolder = new DirectoryInfo(BackUpFolderPath_ + "\\" + llc.camelUserName + "\\" + llc.camelPCName);
                             if (BackUpFolder.Exists)
                             {
-                                ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName);
-                                if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
+                                ReStoreFolder = new DirectoryInfo(myNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName);
+                                if (!IsInsideFolder(myNumberFolderPath, ReStoreFolder.FullName))
                                 {
                                     continue;
                                 }
@@ -356,8 +356,8 @@ namespace JalvaTia.MahoujinLog
                                 if (BackUpFolder.Exists)
                                 {
                                     //バックアップからの転送先のフォルダを用意 
-                                    ReStoreFolder = new DirectoryInfo(camelMyNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
-                                    if (!IsInsideFolder(camelMyNumberFolderPath, ReStoreFolder.FullName))
+                                    ReStoreFolder = new DirectoryInfo(myNumberFolderPath + "\\" + llc.camelUserName + "\\" + llc.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(loc.camelZeihoType));
+                                    if (!IsInsideFolder(myNumberFolderPath, ReStoreFolder.FullName))
                                     {
                                         continue;
                                     }
@@ -381,23 +381,28 @@ namespace JalvaTia.MahoujinLog
 
                                         if (File.Exists(InFilePath))
                                         {
-                                            // When the target exists and camelSameFile is set, the
-                                            // plain copy below throws because File.Copy does not
-                                            // overwrite, and the file is marked not complete.
-                                            if (File.Exists(ReStoreFilePath)&&(!camelSameFile))
+                                            // When the target exists and sameFile is set, the
+                                            // copy below overwrites the existing file.
+                                            if (File.Exists(ReStoreFilePath)&&(!sameFile))
                                             {
                                                 //同じファイルを移動しない場合はファイル名を変えて名前だけをかえてコピー
                                                 ReStoreFilePath = GetFileName(ReStoreFolder.FullName, ReStoreFilePath);
+                                                try
                                                 {
                                                 File.Copy(InFilePath, ReStoreFilePath);
                                                     loc.camelLogUserFileList[i].camelComplete = true;
+                                                }
+                                                catch
+                                                {
+                                                    //コピー失敗
+                                                    loc.camelLogUserFileList[i].camelComplete = false;
                                                 }
                                             }
                                             else
                                             {
                                                     try
                                                     {
-                                                        File.Copy(InFilePath, ReStoreFilePath);
+                                                        File.Copy(InFilePath, ReStoreFilePath, true);
                                                         loc.camelLogUserFileList[i].camelComplete = true;
                                                     }
                                                     catch

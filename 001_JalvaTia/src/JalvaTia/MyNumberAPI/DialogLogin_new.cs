@@ -20,17 +20,17 @@ namespace JalvaTia.MyNumberAPI
 
 		private CLOUD_PAGE _page;
 
-		private UserControlLogin camelUserControlLogin;
+		private UserControlLogin userControlLogin;
 
-		private UserControlVerify camelUserControlVerify;
+		private UserControlVerify userControlVerify;
 
-		private UserControlError camelUserControlMessageForm;
+		private UserControlError userControlMessageForm;
 
 		private bool IsLoginErr;
 
 		private bool IsPageLoginErr;
 
-		private string camelResponse = string.Empty;
+		private string response = string.Empty;
 
 		private bool IsErr = true;
 
@@ -79,28 +79,28 @@ namespace JalvaTia.MyNumberAPI
 			this.buttonPasswordForget.Visible = false;
 			// Only one page control lives in panel1 at a time, so the previous one is disposed
 			// before the next is built.
-			if (this.camelUserControlLogin != null)
+			if (this.userControlLogin != null)
 			{
-				this.camelUserControlLogin.Dispose();
-				this.camelUserControlLogin = null;
+				this.userControlLogin.Dispose();
+				this.userControlLogin = null;
 			}
-			if (this.camelUserControlMessageForm != null)
+			if (this.userControlMessageForm != null)
 			{
-				this.camelUserControlMessageForm.Dispose();
-				this.camelUserControlMessageForm = null;
+				this.userControlMessageForm.Dispose();
+				this.userControlMessageForm = null;
 			}
-			if (this.camelUserControlVerify != null)
+			if (this.userControlVerify != null)
 			{
-				this.camelUserControlVerify.Dispose();
-				this.camelUserControlVerify = null;
+				this.userControlVerify.Dispose();
+				this.userControlVerify = null;
 			}
 			switch (page_)
 			{
 			case CLOUD_PAGE.PAGE_LOGIN:
-				this.camelUserControlLogin = new UserControlLogin(this.myNumberL, this.linkD, base.messageManager);
-				this.camelUserControlLogin.Parent = this.panel1;
-				this.camelUserControlLogin.Dock = DockStyle.Fill;
-				this.camelUserControlLogin.Show();
+				this.userControlLogin = new UserControlLogin(this.myNumberL, this.linkD, base.messageManager);
+				this.userControlLogin.Parent = this.panel1;
+				this.userControlLogin.Dock = DockStyle.Fill;
+				this.userControlLogin.Show();
 				this.buttonOK.Text = "&OK";
 				this.buttonCancel.Text = "キャンセル";
 				this.buttonPasswordForget.Visible = this.linkD.IsMenuSignIn;
@@ -111,14 +111,14 @@ namespace JalvaTia.MyNumberAPI
 				{
 					base.Size = new Size((int)(650f * base.BaseDPISize), 458);
 				}
-				this.camelUserControlLogin.Focus();
-				this.camelUserControlLogin.UserControlLogin_FocusSetting();
+				this.userControlLogin.Focus();
+				this.userControlLogin.UserControlLogin_FocusSetting();
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY_START:
-				this.camelUserControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine + "防止するために、ユーザーIDとパスワードに加えて、こちらから送信するメールに記載されたパスワード" + Environment.NewLine + "(認証キー)の入力が必要です。" + Environment.NewLine + Environment.NewLine + "「開始」ボタンを押すと、ご登録のメールアドレスに認証用メールが送信されます。");
-				this.camelUserControlMessageForm.Parent = this.panel1;
-				this.camelUserControlMessageForm.Dock = DockStyle.Fill;
-				this.camelUserControlMessageForm.Show();
+				this.userControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine + "防止するために、ユーザーIDとパスワードに加えて、こちらから送信するメールに記載されたパスワード" + Environment.NewLine + "(認証キー)の入力が必要です。" + Environment.NewLine + Environment.NewLine + "「開始」ボタンを押すと、ご登録のメールアドレスに認証用メールが送信されます。");
+				this.userControlMessageForm.Parent = this.panel1;
+				this.userControlMessageForm.Dock = DockStyle.Fill;
+				this.userControlMessageForm.Show();
 				this.buttonOK.Text = "開始";
 				this.buttonCancel.Text = "キャンセル";
 				this.Text = (this.titleLabel.Text = "二段階認証");
@@ -128,29 +128,29 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY:
-				// Gets the response from the PAGE_VERIFY_START request, so camelResponse must be
+				// Gets the response from the PAGE_VERIFY_START request, so response must be
 				// set before switching to this page.
-				this.camelUserControlVerify = new UserControlVerify(base.messageManager, this.linkD, this.camelResponse);
-				this.camelUserControlVerify.Parent = this.panel1;
-				this.camelUserControlVerify.Dock = DockStyle.Fill;
-				this.camelUserControlVerify.Show();
+				this.userControlVerify = new UserControlVerify(base.messageManager, this.linkD, this.response);
+				this.userControlVerify.Parent = this.panel1;
+				this.userControlVerify.Dock = DockStyle.Fill;
+				this.userControlVerify.Show();
 				this.buttonOK.Text = "&OK";
 				this.buttonCancel.Text = "キャンセル";
 				this.Text = (this.titleLabel.Text = "二段階認証");
-				this.camelUserControlVerify.Focus();
+				this.userControlVerify.Focus();
 				break;
 			// This page has no view of its own; the request runs as soon as the page is set. "OK"
 			// closes with OK, "error" closes with Cancel, and any other response restarts two-step
 			// authentication.
 			case CLOUD_PAGE.PAGE_SEND_CHECK:
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
-				if (this.camelResponse == "OK")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
+				if (this.response == "OK")
 				{
 					base.DialogResult = DialogResult.OK;
 					this.IsErr = false;
 					base.Close();
 				}
-				else if (this.camelResponse == "error")
+				else if (this.response == "error")
 				{
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
@@ -161,10 +161,10 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_ERROR:
-				this.camelUserControlMessageForm = new UserControlError("認証に失敗しました。" + Environment.NewLine + "もう一度、認証をやり直してください。");
-				this.camelUserControlMessageForm.Parent = this.panel1;
-				this.camelUserControlMessageForm.Dock = DockStyle.Fill;
-				this.camelUserControlMessageForm.Show();
+				this.userControlMessageForm = new UserControlError("認証に失敗しました。" + Environment.NewLine + "もう一度、認証をやり直してください。");
+				this.userControlMessageForm.Parent = this.panel1;
+				this.userControlMessageForm.Dock = DockStyle.Fill;
+				this.userControlMessageForm.Show();
 				this.buttonOK.Text = "再認証";
 				this.buttonCancel.Text = "閉じる";
 				this.Text = (this.titleLabel.Text = "二段階認証");
@@ -225,12 +225,12 @@ namespace JalvaTia.MyNumberAPI
 			switch (this._page)
 			{
 			case CLOUD_PAGE.PAGE_LOGIN:
-				if (!this.camelUserControlLogin.textBoxInputCheck())
+				if (!this.userControlLogin.textBoxInputCheck())
 				{
 					break;
 				}
-				this.linkD.UserID = this.camelUserControlLogin.GetID.Trim();
-				this.linkD.Password = this.camelUserControlLogin.GetPassword;
+				this.linkD.UserID = this.userControlLogin.GetID.Trim();
+				this.linkD.Password = this.userControlLogin.GetPassword;
 				MahoujinCloudConfigManager.GetInstance().Load(false);
 				// A new web client is created on every attempt, because a "NG" login disposes the
 				// old one.
@@ -238,13 +238,13 @@ namespace JalvaTia.MyNumberAPI
 				this.UploadValues_PageLogin();
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY_START:
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY_START, "", false);
-				if (this.camelResponse == "error")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY_START, "", false);
+				if (this.response == "error")
 				{
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
 				}
-				else if (this.camelResponse == "LOGIN")
+				else if (this.response == "LOGIN")
 				{
 					// Marks the failure as a login failure, so the retry button repeats the login
 					// instead of restarting two-step authentication.
@@ -252,7 +252,7 @@ namespace JalvaTia.MyNumberAPI
 					this.SetPage(CLOUD_PAGE.PAGE_ERROR);
 					break;
 				}
-				if (this.IsEnableElmentCheck(this.camelResponse))
+				if (this.IsEnableElmentCheck(this.response))
 				{
 					this.SetPage(CLOUD_PAGE.PAGE_VERIFY);
 				}
@@ -263,18 +263,18 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_VERIFY:
-				this.linkD.VerifyKey = this.camelUserControlVerify.Getkey;
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, "", false);
-				if (this.camelResponse == "OK")
+				this.linkD.VerifyKey = this.userControlVerify.Getkey;
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, "", false);
+				if (this.response == "OK")
 				{
 					this.SetPage(CLOUD_PAGE.PAGE_SEND_CHECK);
 				}
-				else if (this.camelResponse == "error")
+				else if (this.response == "error")
 				{
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
 				}
-				else if (this.camelResponse == "LOGIN")
+				else if (this.response == "LOGIN")
 				{
 					this.IsLoginErr = true;
 					this.SetPage(CLOUD_PAGE.PAGE_ERROR);
@@ -285,8 +285,8 @@ namespace JalvaTia.MyNumberAPI
 				}
 				break;
 			case CLOUD_PAGE.PAGE_SEND_CHECK:
-				this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
-				if (this.camelResponse != "OK")
+				this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false);
+				if (this.response != "OK")
 				{
 					this.SetPage(CLOUD_PAGE.PAGE_VERIFY_START);
 				}
@@ -321,8 +321,8 @@ namespace JalvaTia.MyNumberAPI
 
 		private void UploadValues_PageLogin()
 		{
-			this.camelResponse = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_LOGIN, "", false);
-			if (this.camelResponse == "NG")
+			this.response = this.myNumberL.UploadValues(CLOUD_PAGE.PAGE_LOGIN, "", false);
+			if (this.response == "NG")
 			{
 				this.IsPageLoginErr = true;
 				// The dialog stays open after "NG", so the user can correct the ID or password and
@@ -337,7 +337,7 @@ namespace JalvaTia.MyNumberAPI
 					this.myNumberL.onEvent_PasswordLog(false);
 				}
 			}
-			else if (this.camelResponse == "error")
+			else if (this.response == "error")
 			{
 				this.IsPageLoginErr = true;
 				if (this.myNumberL.onEvent_PasswordLog != null)
@@ -350,7 +350,8 @@ namespace JalvaTia.MyNumberAPI
 			else
 			{
 				// Any response other than "NG" or "error" is taken as the customer ID.
-				this.linkD.CustomerID = this.camelResponse;
+				this.IsPageLoginErr = false;
+				this.linkD.CustomerID = this.response;
 				if (this.myNumberL.onEvent_PasswordLog != null)
 				{
 					this.myNumberL.onEvent_PasswordLog(true);
