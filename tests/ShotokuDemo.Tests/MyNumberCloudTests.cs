@@ -149,6 +149,25 @@ namespace ShotokuDemo.Tests
 		}
 
 		/// <summary>
+		/// サインイン済みのまま、まだサインイン画面を出していないときに会員サイトに断られると、自動サインインの失敗（A02）を出してサインアウトする。
+		/// </summary>
+		[Fact]
+		public void RefusedAutoSignInBeforeAnyDialogShowsItsMessage()
+		{
+			List<string> messages = new List<string>();
+			using (FormMain form = NewForm(out DataManager D))
+			using (DriveSignIn("taro", messages, "wrong"))
+			{
+				D.LinkD.UserID = "taro";
+				D.LinkD.Password = "wrong";
+				D.LinkD.IsLogin = true;
+				Assert.False(form.MyNumberLink(modeType.login));
+				Assert.Equal(new[] { "A02" }, messages);
+				Assert.False(D.LinkD.IsLogin);
+			}
+		}
+
+		/// <summary>
 		/// 他の会員が登録したデータには、サインインできてもアクセスできない（M196）。データが無ければダウンロードは M216。
 		/// </summary>
 		[Fact]

@@ -98,6 +98,14 @@ namespace JalvaTia.MyNumberAPI
 
             if (linkD.IsLogin)
             {
+                if (messageManager == null)
+                {
+                    // ダイアログ未表示ならダイアログのメッセージを使う
+                    using (DialogLoginBase dialog = new DialogLoginBase())
+                    {
+                        messageManager = dialog.messageManager;
+                    }
+                }
                 CreateWebclient(linkD.PaID);
                 string res;
                 res = UploadValues(CLOUD_PAGE.PAGE_LOGIN);
