@@ -29,9 +29,10 @@ namespace JalvaTia.Shotoku35
 
 				// 5.5% of the entered amount, truncated to whole yen; e.g. 123,456 gives 6,790.
 				D["KOA212_T_2_1_3"].C = Utility.RoundDown(D["KOA212_T_2_1_2"].C * 0.055M, 0);
-				// This line is set equal to the one above, so the Math.Min below always yields
-				// that same value.
-				D["KOA212_T_2_1_4"].C = D["KOA212_T_2_1_3"].C;
+				// The limit is the default for this line; an amount typed in is kept, and the
+				// Math.Min below caps it at the limit.
+				if (Utility.DataFieldInputCheck(D, "KOA212_T_2_1_4"))
+					D["KOA212_T_2_1_4"].C = D["KOA212_T_2_1_3"].C;
 
 				decimal jiritsuTeikanFutanKingaku = Math.Min(D["KOA212_T_2_1_3"].C, D["KOA212_T_2_1_4"].C);
 
