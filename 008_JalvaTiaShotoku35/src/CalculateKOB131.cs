@@ -25,15 +25,16 @@ namespace JalvaTia.Shotoku35 {
                 /*居住開始の判定 */
                 kyojuStartDate = KyojuStartDate(D, false);
                 // The date comes from flg=false, so with no usable date it is MinValue and the
-                // else branch runs. The else branch resets the start-year and start-month flags
-                // 7_4_6 and 7_4_7 to 0 and makes them editable. Those flags are read later by the
-                // cap and row logic, so this reset must run before them.
+                // else branch runs. From H26.4.1 the start-year and start-month flags 7_4_6 and
+                // 7_4_7 are open for input; otherwise they take the cell's own attribute and are
+                // reset to 0. Those flags are read later by the cap and row logic, so this reset
+                // must run before them.
                 if (Utility.WarekiToDateTime("平成", "26", "4", "1") <= kyojuStartDate) {
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.未指定);       //居住開始年
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.未指定);       //居住開始月  
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.入力);       //居住開始年
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.入力);       //居住開始月  
                 } else {
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.入力);
-                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.入力);
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_6"], FieldAttribute.未指定);
+                    CalcCommon.SetAtrEx(D["KOB131_T_7_4_7"], FieldAttribute.未指定);
                     D["KOB131_T_7_4_6"].I = 0;
                     D["KOB131_T_7_4_7"].I = 0;
                 }
