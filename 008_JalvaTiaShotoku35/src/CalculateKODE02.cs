@@ -45,10 +45,10 @@ namespace JalvaTia.Shotoku35
                 // use stays capped by its loss.
                 CalcKuriSonKojo(D, new string[] {
                     "KODE02_T_1_1_1"
-                    , "KODE02_T_1_2_9"
                     , "KODE02_T_1_1_9"
                     , "KODE02_T_1_1_10"
                     , "KODE02_T_1_2_1"
+                    , "KODE02_T_1_2_9"
                     , "KODE02_T_1_2_10"
                     , "KODE02_T_1_3_4"
                     , "KODE02_T_1_3_5"
