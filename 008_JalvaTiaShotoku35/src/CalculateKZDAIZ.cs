@@ -48,11 +48,10 @@ namespace JalvaTia.Shotoku35
                     // number for 0, the corporate number otherwise.
                     if (Utility.DataFieldInputCheck(row, "C18")) row["C18"] = D["X_ZEIRISHIKBN"].I == 0 ? D["X_ZEIRISHINumber"].S : D["X_ZEIRISHIHOJINNumber"].S;
                     row["C102"] = (int)(row["C103"]) != 0 ? 5 : 0;
-                    // C202 is computed from C203 before C203 may be overwritten with "令". So the
-                    // code comes from the era text present when this method starts, not from the
-                    // new text.
-                    row["C202"] = Utility.GengoNo((string)(row["C203"]));
+                    // C202 is computed from C203 after C203 may be set to "令", so the code
+                    // follows the era text the row keeps.
                     if (Utility.DataFieldInputCheck(row, "C203")) row["C203"] = "令";
+                    row["C202"] = Utility.GengoNo((string)(row["C203"]));
                     if (Utility.DataFieldInputCheck(row, "C204")) row["C204"] = D["KKIHON_T_1_99_2"].I;
                     row["C206"] = Utility.GengoNo((string)(row["C207"]));
                     row["C211"] = Utility.GengoNo((string)(row["C212"]));

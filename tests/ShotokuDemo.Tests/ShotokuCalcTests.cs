@@ -145,5 +145,69 @@ namespace ShotokuDemo.Tests
 			Assert.Equal(0m, d["KOF020_T_1_1_2"].C);
 			Assert.Equal(0m, d["KOF020_T_1_1_3"].C);
 		}
+
+		[Fact]
+		public void BadDebtReserveTypedBelowTheLimitIsKeptAndAdded()
+		{
+			// 5.5% of 1,000,000 is the limit 55,000; a typed 30,000 (本年分繰入額) stays and is what is added.
+			DataManager d = new DataManager();
+			d["KOA212_T_2_1_1"].C = 10000m;
+			d["KOA212_T_2_1_2"].C = 1000000m;
+			d["KOA212_T_2_1_4"].A = FieldAttribute.上書入力;
+			d["KOA212_T_2_1_4"].C = 30000m;
+			new CalculateKOA212().Calculate(d, EventArgs.Empty);
+			Assert.Equal(55000m, d["KOA212_T_2_1_3"].C);
+			Assert.Equal(30000m, d["KOA212_T_2_1_4"].C);
+			Assert.Equal(40000m, d["KOA212_T_2_1_5"].C);
+		}
+
+		[Fact]
+		public void SpecifiedAcquisitionFlagsOpenOnlyFromApril2014()
+		{
+			// Residence from 令和1年5月1日: the flags for the 8%/10% purchase are typed in and kept.
+			DataManager d = new DataManager();
+			d["KOB131_T_2_0_7"].S = "令";
+			d["KOB131_T_2_0_1"].S = "1";
+			d["KOB131_T_2_0_2"].S = "5";
+			d["KOB131_T_2_0_3"].S = "1";
+			d["KOB131_T_7_4_6"].I = 1;
+			new CalculateKOB131().Calculate(d, EventArgs.Empty);
+			Assert.Equal(FieldAttribute.入力, d["KOB131_T_7_4_6"].A);
+			Assert.Equal(1, d["KOB131_T_7_4_6"].I);
+			// No residence date: the flags are closed and cleared.
+			d["KOB131_T_2_0_1"].S = "";
+			new CalculateKOB131().Calculate(d, EventArgs.Empty);
+			Assert.NotEqual(FieldAttribute.入力, d["KOB131_T_7_4_6"].A);
+			Assert.Equal(0, d["KOB131_T_7_4_6"].I);
+		}
+
+		[Fact]
+		public void CarriedLossIsTakenFromTheAggregateIncomeBeforeTheForestIncome()
+		{
+			// The second carried loss of 100 meets 総所得 100 and column 9 income 100: like every other loss, it takes column 1 first.
+			DataManager d = new DataManager();
+			d["X_KKIHON_T_1_22_1"].I = 2;
+			d["KODE01_T_1_6_8"].C = 100m;
+			d["KODE01_T_1_6_23"].C = 100m;
+			d["KKIHON_T_3_1_3"].C = 100m;
+			new CalculateKODE02().Calculate(d, EventArgs.Empty);
+			Assert.Equal(100m, d["KODE02_T_1_5_1"].C);
+			Assert.Equal(0m, d["KODE02_T_1_5_9"].C);
+		}
+
+		[Fact]
+		public void AgentCertificateEraCodeFollowsTheEraTextItSets()
+		{
+			// CalculateKZDAIZ is internal: it is reached as CalculateMain reaches it, as an ICalculate.
+			ICalculate kzdaiz = (ICalculate)Activator.CreateInstance(
+				typeof(CalculateKOA221).Assembly.GetType("JalvaTia.Shotoku35.CalculateKZDAIZ", true), true);
+			DataManager d = new DataManager();
+			d.T.ReadXmlSchema(typeof(CalculateKOA024).Assembly.GetManifestResourceStream("JalvaTia.Shotoku35.Shotoku2023.xsd"));
+			d.T.Tables["KZDAIZ1"].Rows.Add(d.T.Tables["KZDAIZ1"].NewRow());
+			kzdaiz.Calculate(d, EventArgs.Empty);
+			// A new row gets the era 令: its code is 5 (令和) at once.
+			Assert.Equal("令", d.T.Tables["KZDAIZ1"].Rows[0]["C203"]);
+			Assert.Equal(5, d.T.Tables["KZDAIZ1"].Rows[0]["C202"]);
+		}
 	}
 }
