@@ -82,8 +82,8 @@ namespace JalvaTia.Shotoku35
 
 			#region ５(1)　所得税（確定申告）
 
-			D["KZDAIR_T_5_1_2"].I = Utility.GengoNo(D["KZDAIR_T_5_1_102"].S);
 			D["KZDAIR_T_5_1_102"].S = "令";
+			D["KZDAIR_T_5_1_2"].I = Utility.GengoNo(D["KZDAIR_T_5_1_102"].S);
 
 			D["KZDAIR_T_5_1_3"].I = D["KKIHON_T_1_99_2"].I;
 
