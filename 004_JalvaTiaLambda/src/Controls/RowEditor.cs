@@ -59,13 +59,11 @@ public class RowEditorForm : System.Windows.Forms.Form
 				// A repeated marker switches back and appends to the same box.
 				bool fixedCells = false;
 				bool cells = false;
-				// The boxes are emptied before the encoding check, so cancelling or failing
-				// encoding detection still leaves both boxes blank.
-				textBox_FixedCell.Text = string.Empty;
-				textBox_Cell.Text = string.Empty;
 
 				Encoding enc = UtilityJEncoding.GetEncoding(openFileDialog1.FileName, this);
 				if (enc == null) { return; }
+				textBox_FixedCell.Text = string.Empty;
+				textBox_Cell.Text = string.Empty;
 
 				StreamReader sr = new StreamReader(openFileDialog1.FileName, enc);
 				string line;
@@ -106,10 +104,11 @@ public class RowEditorForm : System.Windows.Forms.Form
 					}
 				}
 				sr.Close();
-				// Loading a file applies it to the row at once, but IsRefresh is not set. Closing
-				// without OK therefore keeps the loaded data rather than restoring the snapshot.
+				// Loading a file applies it to the row at once, as Refresh does, so closing
+				// without OK restores the snapshot.
 				SetRowData();
 				Row.Refresh();
+				IsRefresh = true;
 			}
 			catch (Exception ex)
 			{
@@ -163,9 +162,10 @@ public class RowEditorForm : System.Windows.Forms.Form
 			{
 				SetRowData();
 				Row.Refresh();
-				// This is cleared before Close so that FormClosed keeps the applied data instead
-				// of restoring the snapshot.
+				// This is cleared before the dialog closes so that FormClosed keeps the applied
+				// data instead of restoring the snapshot.
 				IsRefresh = false;
+				this.DialogResult = DialogResult.OK;
 				this.Close();
 			}
 			catch (Exception ex)
@@ -197,10 +197,9 @@ public class RowEditorForm : System.Windows.Forms.Form
 		{
 			try
 			{
-				// Both collections are cleared before any line is parsed, so a parse error partway
-				// through leaves the row holding only the entries added so far. The caller only
-				// sees the exception.
-				Row.FixedCells.Clear();
+				// Every line is parsed before the row is changed, so a parse error leaves the row as
+				// it was. The caller only sees the exception.
+				FixedCellCollection fixedCells = new FixedCellCollection();
 				foreach (string text in textBox_FixedCell.Lines)
 				{
 					string[] texts = text.Split(',');
@@ -236,11 +235,11 @@ public class RowEditorForm : System.Windows.Forms.Form
 							fixedCell.Text += texts[i];
 						}
 
-						Row.FixedCells.Add(fixedCell);
+						fixedCells.Add(fixedCell);
 					}
 				}
 
-				Row.Cells.Clear();
+				CellCollection cells = new CellCollection();
 				foreach (string text in textBox_Cell.Lines)
 				{
 					string[] texts = text.Split(',');
@@ -279,9 +278,13 @@ public class RowEditorForm : System.Windows.Forms.Form
 						cell.MoveUp = texts[24].Trim();
 						cell.MoveDown = texts[25].Trim();
 
-						Row.Cells.Add(cell);
+						cells.Add(cell);
 					}
 				}
+				Row.FixedCells.Clear();
+				Row.FixedCells.AddRange(fixedCells);
+				Row.Cells.Clear();
+				Row.Cells.AddRange(cells);
 			}
 			catch
 			{
@@ -491,7 +494,6 @@ public class RowEditorForm : System.Windows.Forms.Form
 			// 
 			// button_OK
 			// 
-			this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_OK.Font = new System.Drawing.Font("MS UI Gothic", 9f, ((System.Drawing.FontStyle.Bold)), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.button_OK.Location = new System.Drawing.Point(242, 16);
 			this.button_OK.Name = "button_OK";
