@@ -4,8 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda.Print;
 using Xunit;
 
@@ -202,6 +205,139 @@ namespace ShotokuDemo.Tests
 			setting.OpenFileLogAdd(files[20]);
 			Assert.DoesNotContain(files[31], setting.OpenFileLog);
 			Assert.Equal(new[] { files[20], files[10] }, setting.OpenFileLog.GetRange(0, 2).ToArray());
+		}
+
+		/// <summary>
+		/// OK with a non-numeric field in a cell line shows the error and leaves the editor open and
+		/// the row as it was.
+		/// </summary>
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void RowEditor_OkWithANonNumericFieldKeepsTheDialogOpenAndTheRow(bool listEditor)
+		{
+			DialogResult result;
+			Row row = ShowRowEditor(listEditor, out result,
+				(editor, top) => { Field<TextBox>(editor, "textBox_Cell").Text = "B,x" + new string(',', 24); return Click(editor, "button_OK"); },
+				(editor, top) => top != null && Click(top, "OK"),
+				(editor, top) => top == null && Click(editor, "button_Cancel"));
+
+			Assert.Equal(DialogResult.Cancel, result);
+			Assert.Equal("A", Assert.Single(row.Cells).FieldName);
+		}
+
+		/// <summary>
+		/// OK after Refresh keeps the edited cells.
+		/// </summary>
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void RowEditor_OkAfterRefreshKeepsTheEdit(bool listEditor)
+		{
+			DialogResult result;
+			Row row = ShowRowEditor(listEditor, out result,
+				(editor, top) => { Field<TextBox>(editor, "textBox_Cell").Text = CellB; return Click(editor, "button_Refresh"); },
+				(editor, top) => Click(editor, "button_OK"));
+
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Equal("B", Assert.Single(row.Cells).FieldName);
+		}
+
+		/// <summary>
+		/// A file loaded into the editor is shown on the row, and Cancel puts the row back.
+		/// </summary>
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void RowEditor_CancelAfterLoadPutsTheRowBack(bool listEditor)
+		{
+			string loaded = null;
+			DialogResult result;
+			Row row = ShowRowEditor(listEditor, out result, LoadSteps("Yes",
+				(editor, top) =>
+				{
+					if (top != null) return false;
+					loaded = Field<Row>(editor, "Row").Cells[0].FieldName;
+					return Click(editor, "button_Cancel");
+				}));
+
+			Assert.Equal("B", loaded);
+			Assert.Equal("A", Assert.Single(row.Cells).FieldName);
+		}
+
+		/// <summary>
+		/// Cancelling the encoding choice of a load keeps the text, so OK keeps the row.
+		/// </summary>
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void RowEditor_CancelledEncodingChoiceKeepsTheText(bool listEditor)
+		{
+			DialogResult result;
+			Row row = ShowRowEditor(listEditor, out result, LoadSteps("Cancel",
+				(editor, top) => top == null && Click(editor, "button_OK")));
+
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Equal("A", Assert.Single(row.Cells).FieldName);
+		}
+
+		private const string CellB = "B,1,2,3,4,5,0,64,0,0,0,0,0,0,1,0,1,0,0,,,,,,,";
+
+		/// <summary>
+		/// Steps that load a file with cell "B" through the editor's file dialog, answer the encoding
+		/// question with the given button, then go on with next.
+		/// </summary>
+		private Func<Form, Form, bool>[] LoadSteps(string encodingButton, Func<Form, Form, bool> next)
+		{
+			string file = Path.Combine(dir, "row.csv");
+			File.WriteAllText(file, "*** FIXED_CELLS ***\n*** CELLS ***\n" + CellB + "\n");
+			return new Func<Form, Form, bool>[] {
+				(editor, top) => { Field<OpenFileDialog>(editor, "openFileDialog1").FileName = file; return Click(editor, "button_Load"); },
+				(editor, top) => top != null && top.Text == "ファイルの読込" && Click(top, "Open"),
+				(editor, top) => top != null && top.Text == "文字コード選択" && Click(top, encodingButton),
+				next };
+		}
+
+		/// <summary>
+		/// Shows the row editor (RowListEditorForm or RowEditorForm) for a row with cell "A" and runs
+		/// each step on a timer tick until it returns true; a step gets the editor and the dialog open
+		/// over it, or null.
+		/// </summary>
+		private static Row ShowRowEditor(bool listEditor, out DialogResult result, params Func<Form, Form, bool>[] steps)
+		{
+			RowList list = new RowList();
+			Row row = list.header;
+			row.Cells.Add(new Cell { FieldName = "A" });
+			using (Form editor = listEditor ? (Form)new RowListEditorForm { RowList = list, Row = row } : new RowEditorForm { Row = row })
+			using (Timer timer = new Timer { Interval = 100 })
+			{
+				int step = 0, ticks = 0;
+				timer.Tick += (s, e) =>
+				{
+					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != editor && f.Visible);
+					if (step < steps.Length && steps[step](editor, top)) step++;
+					else if (++ticks > 100) (top ?? editor).Close();
+				};
+				timer.Start();
+				result = editor.ShowDialog();
+			}
+			return row;
+		}
+
+		private static T Field<T>(Form form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+		}
+
+		/// <summary>
+		/// Clicks, after this tick, the form's button held in the named field or showing the text.
+		/// </summary>
+		private static bool Click(Form form, string button)
+		{
+			FieldInfo field = form.GetType().GetField(button, BindingFlags.Instance | BindingFlags.NonPublic);
+			Button b = field != null ? (Button)field.GetValue(form) : AppHarness.Find<Button>(form, x => x.Visible && x.Text == button);
+			form.BeginInvoke((Action)b.PerformClick);
+			return true;
 		}
 	}
 }

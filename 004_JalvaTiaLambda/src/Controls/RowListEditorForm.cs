@@ -21,8 +21,9 @@ namespace JalvaTia.Lambda.Controls
         private const string FIXED_CELLS = "*** FIXED_CELLS ***";
         private const string CELLS = "*** CELLS ***";
         /// <summary>
-        /// Set true by Refresh and false by OK. When it is still true at close, the text captured
-        /// at Load is put back, so a previewed edit is undone unless OK was pressed afterwards.
+        /// Set true by Refresh and by loading a file, and false by OK. When it is still true at
+        /// close, the text captured at Load is put back, so a previewed edit is undone unless OK
+        /// was pressed afterwards.
         /// </summary>
         private bool IsRefresh;
         /// <summary>
@@ -55,7 +56,7 @@ namespace JalvaTia.Lambda.Controls
 
         /// <summary>
         /// Replaces both text boxes with the sections of a CSV file, then applies them to Row at
-        /// once, the same way Refresh does. IsRefresh is not changed here.
+        /// once, the same way Refresh does, and sets IsRefresh as Refresh does.
         /// </summary>
         private void button_Load_Click(object sender, EventArgs e)
         {
@@ -65,12 +66,10 @@ namespace JalvaTia.Lambda.Controls
                 {
                     bool FixedCellFlg = false;
                     bool CellEditorFlg = false;
-                    // Both boxes are cleared before the encoding check, so a null encoding returns
-                    // with the boxes already empty.
-                    textBox_FixedCell.Text = string.Empty;
-                    textBox_Cell.Text = string.Empty;
                     System.Text.Encoding enc = UtilityJEncoding.GetEncoding(openFileDialog1.FileName, this);
                     if (enc == null) return;
+                    textBox_FixedCell.Text = string.Empty;
+                    textBox_Cell.Text = string.Empty;
                     StreamReader sr = new StreamReader(openFileDialog1.FileName, enc);
 
                     string str;
@@ -121,6 +120,7 @@ namespace JalvaTia.Lambda.Controls
                     SetRowData();
                     this.Row.Refresh();
                     this.RowList.Refresh();
+                    IsRefresh = true;
                 }
             }
             catch (Exception ex)
@@ -590,6 +590,7 @@ namespace JalvaTia.Lambda.Controls
                 this.Row.Refresh();
                 this.RowList.Refresh();
                 IsRefresh = false;
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)
@@ -623,15 +624,15 @@ namespace JalvaTia.Lambda.Controls
         }
 
         /// <summary>
-        /// Rebuilds Row.FixedCells and Row.Cells from the two text boxes. Each collection is
-        /// cleared before its lines are parsed. If short.Parse or a cast fails partway, the
-        /// exception is rethrown and the row keeps only the cells added so far.
+        /// Rebuilds Row.FixedCells and Row.Cells from the two text boxes. All lines are parsed
+        /// before either collection is cleared. If short.Parse or a cast fails, the exception is
+        /// rethrown and the row keeps its cells.
         /// </summary>
         private void SetRowData()
         {
             try
             {
-                this.Row.FixedCells.Clear();
+                FixedCellCollection fixedCells = new FixedCellCollection();
                 for (int lineCount = 0; lineCount < textBox_FixedCell.Lines.Length; lineCount++)
                 {
                     // A fixed-cell line needs at least 12 fields. Shorter lines, including blank
@@ -664,10 +665,10 @@ namespace JalvaTia.Lambda.Controls
                                 Ob.Text += ",";
                             Ob.Text += Str[i];
                         }
-                        this.Row.FixedCells.Add(Ob);
+                        fixedCells.Add(Ob);
                     }
                 }
-                this.Row.Cells.Clear();
+                CellCollection cells = new CellCollection();
                 for (int lineCount = 0; lineCount < textBox_Cell.Lines.Length; lineCount++)
                 {
                     string[] Str = textBox_Cell.Lines[lineCount].Split(',');
@@ -701,9 +702,13 @@ namespace JalvaTia.Lambda.Controls
                         Ob.MoveLeft = Str[23].Trim();
                         Ob.MoveUp = Str[24].Trim();
                         Ob.MoveDown = Str[25].Trim();
-                        this.Row.Cells.Add(Ob);
+                        cells.Add(Ob);
                     }
                 }
+                this.Row.FixedCells.Clear();
+                this.Row.FixedCells.AddRange(fixedCells);
+                this.Row.Cells.Clear();
+                this.Row.Cells.AddRange(cells);
                 // A Rows instance sizes its own controls. Any other Row type is sized through
                 // RowList.
                 if (this.Row is Rows)
@@ -919,7 +924,6 @@ namespace JalvaTia.Lambda.Controls
             //
             // button_OK
             //
-            this.button_OK.DialogResult = DialogResult.OK;
             this.button_OK.Font = new Font("MS UI Gothic", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
             this.button_OK.Location = new Point(242, 16);
             this.button_OK.Name = "button_OK";
