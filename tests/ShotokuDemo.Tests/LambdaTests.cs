@@ -97,6 +97,38 @@ namespace ShotokuDemo.Tests
 				new RectangleF(10, 220, 50, 40) }, drawn.ToArray());
 		}
 
+		/// <summary>
+		/// An amount from a table column (DataSet field KOB2001_C7) that is zero, with zero printing
+		/// on, prints its 0 (and no error message).
+		/// </summary>
+		[Fact]
+		public void DrawClass_ZeroAmountOfATableColumnPrintsWithZeroPrinting()
+		{
+			DataTable table = new DataTable("KOB2001");
+			table.Columns.Add("C7", typeof(decimal));
+			table.Rows.Add(0m);
+			DrawClass draw = new DrawClass();
+			draw.DataManager = new DataManager();
+			draw.DataRows = new[] { table.Select() };
+			OutRecClass item = new OutRecClass("$,KOB2001_C7,31,1,,10,10,40,,,,,,,,,,,R,T,,,3.2,,,,,\"\"");
+			bool message = false;
+			using (System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				close.Tick += delegate
+				{
+					foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray())
+					{
+						message = true;
+						form.Close();
+					}
+				};
+				close.Start();
+				draw.OnDataManager(ref item, 0);
+			}
+			Assert.False(message);
+			Assert.Equal("0", item.Text[0]);
+		}
+
 		private static DataListColumnSettings NewSettings(UltraGrid grid)
 		{
 			DataListColumnSettings settings = new DataListColumnSettings();

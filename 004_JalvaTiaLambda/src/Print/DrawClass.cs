@@ -1252,11 +1252,10 @@ namespace JalvaTia.Lambda.Print {
                         float addsizeHeight_ = 0.0f;
                         if (spacecount_ > 0) {
                             // Vertical gap is the range height minus the last character's width,
-                            // shared across the gaps, or across row count minus one when there are
-                            // none.
+                            // shared across the gaps, or across length-1 when there are none.
                             addsizeHeight_ = (range_.Height - canvas_.MeasureString(text_[row].Substring(text_[row].Length - 1, 1), font_, range_.Location, format_).Width * stretch_) / (spacecount_);
                         } else {
-                            addsizeHeight_ = (range_.Height - canvas_.MeasureString(text_[row].Substring(text_[row].Length - 1, 1), font_, range_.Location, format_).Width * stretch_) / (text_.Length - 1);
+                            addsizeHeight_ = (range_.Height - canvas_.MeasureString(text_[row].Substring(text_[row].Length - 1, 1), font_, range_.Location, format_).Width * stretch_) / (text_[row].Length - 1);
                         }
                         string workText_ = string.Empty;
                         workRange_ = new RectangleF(range_.X, range_.Y + (font_.Size * stretch_) * 1.34f + resolution_, range_.Width, range_.Height);
@@ -1751,10 +1750,12 @@ namespace JalvaTia.Lambda.Print {
                             {
                                 case DataKind.データベース:
                                 case DataKind.DataSet:
-                                    if (outrec_.Jyoken.ゼロ印刷 && recno_ < DataRows[int.Parse(outrec_.FieldName.要素１) - 1].Length)
+                                    // A DataSet field reads its column (要素１) from the first row set, as in
+                                    // GetDataSet; a database field names its row set by number.
+                                    if (outrec_.Jyoken.ゼロ印刷 && recno_ < DataRows[outrec_.FieldName._データ種類 == DataKind.DataSet ? 0 : int.Parse(outrec_.FieldName.要素１) - 1].Length)
                                     {
                                         //ゼロ印刷ありの場合には条件判定を後でやらないといけない
-                                        if (outrec_.Jyoken.条件あり && onJyokenZero != null && DataRows[int.Parse(outrec_.FieldName.要素１) - 1].Length > recno_ && !onJyokenZero(outrec_.FieldName, this.DataManager, recno_))
+                                        if (outrec_.Jyoken.条件あり && onJyokenZero != null && DataRows[outrec_.FieldName._データ種類 == DataKind.DataSet ? 0 : int.Parse(outrec_.FieldName.要素１) - 1].Length > recno_ && !onJyokenZero(outrec_.FieldName, this.DataManager, recno_))
                                         {
                                             fieldValue = string.Empty;
                                         }
