@@ -129,6 +129,19 @@ namespace ShotokuDemo.Tests
 			Assert.Equal("0", item.Text[0]);
 		}
 
+		/// <summary>
+		/// The print targets as the property grid shows them (the names of the set targets) read
+		/// back as the same targets.
+		/// </summary>
+		[Fact]
+		public void TargetClass_ShownTextReadsBackAsTheSameTargets()
+		{
+			System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(TargetClass));
+			string text = converter.ConvertToString(new TargetClass(1 | 8));
+			Assert.Equal("提出用,OCR", text);
+			Assert.Equal(1 | 8, ((TargetClass)converter.ConvertFromString(text)).Target);
+		}
+
 		private static DataListColumnSettings NewSettings(UltraGrid grid)
 		{
 			DataListColumnSettings settings = new DataListColumnSettings();

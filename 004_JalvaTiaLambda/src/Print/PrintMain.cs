@@ -673,18 +673,17 @@ namespace JalvaTia.Lambda.Print
         {
             if (value is string)
             {
-                // Expects five comma-separated Boolean texts in bit order, such as
-                // "True,False,False,True,False". Fewer than five parts throws
-                // IndexOutOfRangeException, and non-Boolean text throws FormatException.
-                string[] sAry = value.ToString().Split(new char[] { ',' }, 5);
+                // Reads the names that ConvertTo writes, such as "提出用,OCR": each target named is
+                // set and the others are cleared. An empty string sets none.
+                string[] sAry = value.ToString().Split(',');
 
                 return new TargetClass()
                 {
-                    提出用 = Boolean.Parse(sAry[0]),
-                    入力用 = Boolean.Parse(sAry[1]),
-                    控用 = Boolean.Parse(sAry[2]),
-                    OCR = Boolean.Parse(sAry[3]),
-                    OCR入力 = Boolean.Parse(sAry[4])
+                    提出用 = Array.IndexOf(sAry, "提出用") >= 0,
+                    入力用 = Array.IndexOf(sAry, "入力用") >= 0,
+                    控用 = Array.IndexOf(sAry, "控用") >= 0,
+                    OCR = Array.IndexOf(sAry, "OCR") >= 0,
+                    OCR入力 = Array.IndexOf(sAry, "OCR入力") >= 0
                 };
             }
             return base.ConvertFrom(context, culture, value);
