@@ -45,9 +45,11 @@ namespace JalvaTia.Lambda.MyNumberAPI
                     }
                     while (DialogResult != DialogResult.Cancel && DialogResult != DialogResult.OK);
 
+                    // The worker sets the result as its last step, so it is let finish; an abort
+                    // here could land inside its try and turn a finished send into an error.
                     if (thread.IsAlive)
                     {
-                        thread.Abort();
+                        thread.Join();
                     }
                     Close();
                 }
