@@ -161,7 +161,9 @@ namespace JalvaTia.Lambda
                     while (DialogResult != DialogResult.Cancel && DialogResult != DialogResult.OK);
 
                     this.timerAuto.Enabled = false;
-                    if (thread.IsAlive)
+                    // Only a cancel stops the worker: one that has set OK is ending, and an abort
+                    // could still reach its catch and turn the result into a cancel.
+                    if (thread.IsAlive && DialogResult == DialogResult.Cancel)
                     {
                         thread.Abort();
                     }
